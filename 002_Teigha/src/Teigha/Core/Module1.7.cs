@@ -1,0 +1,269 @@
+using Teigha.Core;
+using Teigha.DatabaseServices;
+using System;
+using System.Diagnostics;
+using System.Runtime.InteropServices;
+using System.Security;
+
+#pragma warning disable 1591
+
+namespace Teigha.Core 
+{
+  internal unsafe partial class Module1 {
+    /// <summary>
+    /// Each handler root is one 32-bit GCHandle word inside the reactor impl, at byte 4 times the
+    /// slot number, so slot 5 is at 20 and slot 11 is at 44. Changing the layout means updating
+    /// every offset below.
+    /// </summary>
+    public static unsafe void RaiseLayerStateSlot5(LayerStateManagerReactorImpl* a, OdString* layerStateName, OdDbObjectId* layerStateId) {
+      LayerStateEventArgs b;
+      Char* c;
+      // The id and name are copied into managed values before the handler runs, so handlers never
+      // hold the native arguments.
+      ObjectId d = new ObjectId(layerStateId);
+      c = (Char*) mec(layerStateName);
+      b = new LayerStateEventArgs(d, new String(c));
+      // The handler comes from a GCHandle that starts holding null; if no delegate was ever
+      // stored, Invoke throws a NullReferenceException back into native code. Unlike the layout
+      // events further down, nothing checks for null here.
+      GetLayerStateHandlerTarget((dnf*) ((Byte*) a + 20)).Invoke(null, b);
+}
+
+    public static unsafe void RaiseLayerStateSlot4(LayerStateManagerReactorImpl* a, OdString* layerStateName, OdDbObjectId* layerStateId) {
+      LayerStateEventArgs b;
+      Char* c;
+      ObjectId d = new ObjectId(layerStateId);
+      c = (Char*) mec(layerStateName);
+      b = new LayerStateEventArgs(d, new String(c));
+      GetLayerStateHandlerTarget((dnf*) ((Byte*) a + 16)).Invoke(null, b);
+}
+
+    public static unsafe void RaiseLayerStateSlot11(LayerStateManagerReactorImpl* a, OdString* layerStateName, OdDbObjectId* layerStateId) {
+      LayerStateEventArgs b;
+      Char* c;
+      ObjectId d = new ObjectId(layerStateId);
+      c = (Char*) mec(layerStateName);
+      b = new LayerStateEventArgs(d, new String(c));
+      GetLayerStateHandlerTarget((dnf*) ((Byte*) a + 44)).Invoke(null, b);
+}
+
+    public static unsafe void RaiseLayerStateSlot8(LayerStateManagerReactorImpl* a, OdString* layerStateName, OdDbObjectId* layerStateId) {
+      LayerStateEventArgs b;
+      Char* c;
+      ObjectId d = new ObjectId(layerStateId);
+      c = (Char*) mec(layerStateName);
+      b = new LayerStateEventArgs(d, new String(c));
+      GetLayerStateHandlerTarget((dnf*) ((Byte*) a + 32)).Invoke(null, b);
+}
+
+    public static unsafe void RaiseLayerStateSlot3(LayerStateManagerReactorImpl* a, OdString* layerStateName, OdDbObjectId* layerStateId) {
+      LayerStateEventArgs b;
+      Char* c;
+      ObjectId d = new ObjectId(layerStateId);
+      c = (Char*) mec(layerStateName);
+      b = new LayerStateEventArgs(d, new String(c));
+      GetLayerStateHandlerTarget((dnf*) ((Byte*) a + 12)).Invoke(null, b);
+}
+
+    public static unsafe void RaiseLayerStateSlot9(LayerStateManagerReactorImpl* a, OdString* layerStateName, OdDbObjectId* layerStateId) {
+      LayerStateEventArgs b;
+      Char* c;
+      ObjectId d = new ObjectId(layerStateId);
+      c = (Char*) mec(layerStateName);
+      b = new LayerStateEventArgs(d, new String(c));
+      GetLayerStateHandlerTarget((dnf*) ((Byte*) a + 36)).Invoke(null, b);
+}
+
+    /// <summary>
+    /// Slot 6 is the only one with just a name, because a deleted layer state has no id left to
+    /// report.
+    /// </summary>
+    public static unsafe void RaiseLayerStateDeletedSlot6(LayerStateManagerReactorImpl* a, OdString* layerStateName) {
+        LayerStateDeletedEventArgs b = new LayerStateDeletedEventArgs(new String((Char*) mec(layerStateName)));
+      GetLayerStateDeletedHandlerTarget((dnh*) ((Byte*) a + 24)).Invoke(null, b);
+}
+
+    public static unsafe void RaiseLayerStateSlot1(LayerStateManagerReactorImpl* a, OdString* layerStateName, OdDbObjectId* layerStateId) {
+      LayerStateEventArgs b;
+      Char* c;
+      ObjectId d = new ObjectId(layerStateId);
+      c = (Char*) mec(layerStateName);
+      b = new LayerStateEventArgs(d, new String(c));
+      GetLayerStateHandlerTarget((dnf*) ((Byte*) a + 4)).Invoke(null, b);
+}
+
+    /// <summary>
+    /// Rename slots hand over the old name first and the new name second, matching the order of the
+    /// event args constructor.
+    /// </summary>
+    public static unsafe void RaiseLayerStateRenameSlot10(LayerStateManagerReactorImpl* a, OdString* oldLayerStateName, OdString* newLayerStateName) {
+        LayerStateRenameEventArgs b;
+        Char* c = (Char*) mec(newLayerStateName);
+      b = new LayerStateRenameEventArgs(new String((Char*) mec(oldLayerStateName)), new String(c));
+      GetLayerStateRenameHandlerTarget((dng*) ((Byte*) a + 40)).Invoke(null, b);
+}
+
+    public static unsafe void RaiseLayerStateRenameSlot7(LayerStateManagerReactorImpl* a, OdString* oldLayerStateName, OdString* newLayerStateName) {
+        LayerStateRenameEventArgs b;
+        Char* c = (Char*) mec(newLayerStateName);
+      b = new LayerStateRenameEventArgs(new String((Char*) mec(oldLayerStateName)), new String(c));
+      GetLayerStateRenameHandlerTarget((dng*) ((Byte*) a + 28)).Invoke(null, b);
+}
+
+    public static unsafe void RaiseLayerStateRenameSlot2(LayerStateManagerReactorImpl* a, OdString* oldLayerStateName, OdString* newLayerStateName) {
+        LayerStateRenameEventArgs b;
+        Char* c = (Char*) mec(newLayerStateName);
+      b = new LayerStateRenameEventArgs(new String((Char*) mec(oldLayerStateName)), new String(c));
+      GetLayerStateRenameHandlerTarget((dng*) ((Byte*) a + 8)).Invoke(null, b);
+}
+
+    [SecuritySafeCritical]
+    public static unsafe LayerStateEventHandler GetLayerStateHandler(dnf* a) {
+        // The root holds a GCHandle packed into 32 bits, so this bridge relies on a 32-bit
+        // process; on 64-bit the handle would be cut short.
+        IntPtr ptr = new IntPtr(*(Int32*) a);
+        GCHandle value = (GCHandle) ptr;
+        return (LayerStateEventHandler) value.Target;
+    }
+
+    [SecuritySafeCritical]
+    public static unsafe LayerStateEventHandler GetLayerStateHandlerTarget(dnf* a) {
+        IntPtr ptr = new IntPtr(*(Int32*) a);
+        GCHandle value = (GCHandle) ptr;
+        return (LayerStateEventHandler) value.Target;
+    }
+
+    [SecuritySafeCritical]
+    public static unsafe LayerStateRenameEventHandler GetLayerStateRenameHandler(dng* a) {
+        IntPtr ptr = new IntPtr(*(Int32*) a);
+        GCHandle value = (GCHandle) ptr;
+        return (LayerStateRenameEventHandler) value.Target;
+    }
+
+    [SecuritySafeCritical]
+    public static unsafe LayerStateRenameEventHandler GetLayerStateRenameHandlerTarget(dng* a) {
+        IntPtr ptr = new IntPtr(*(Int32*) a);
+        GCHandle value = (GCHandle) ptr;
+        return (LayerStateRenameEventHandler) value.Target;
+    }
+
+    [SecuritySafeCritical]
+    public static unsafe LayerStateDeletedEventHandler GetLayerStateDeletedHandler(dnh* a) {
+        IntPtr ptr = new IntPtr(*(Int32*) a);
+        GCHandle value = (GCHandle) ptr;
+        return (LayerStateDeletedEventHandler) value.Target;
+    }
+
+    [SecuritySafeCritical]
+    public static unsafe LayerStateDeletedEventHandler GetLayerStateDeletedHandlerTarget(dnh* a) {
+        IntPtr ptr = new IntPtr(*(Int32*) a);
+        GCHandle value = (GCHandle) ptr;
+        return (LayerStateDeletedEventHandler) value.Target;
+    }
+
+    /// <summary>
+    /// The ref counter lives at byte 48, after the eleven handler slots at 4 through 44.
+    /// </summary>
+    public static unsafe void AddRefLayerStateReactor(dni* a) {
+      abqq((OdRefCounter*) ((Byte*) a + 48));
+}
+
+    /// <summary>
+    /// Returns the count after the release; when that count reaches zero the caller must free the
+    /// object.
+    /// </summary>
+    public static unsafe Int32 ReleaseLayerStateReactor(dni* a) {
+      return abqp((OdRefCounter*) ((Byte*) a + 48));
+    }
+
+    public static unsafe LayerStateManagerReactorImpl* GetLayerStateReactorImpl(dnj* a) {
+      return *(LayerStateManagerReactorImpl**) a;
+}
+
+    public static unsafe void FreeLayerStateReactorPtrMemory(void* p) {
+      odrxFree(p);
+}
+
+    /// <summary>
+    /// The pointer is stored without AddRef, so the wrapper takes over the reference the caller
+    /// already holds. The OdRxObjMod argument is ignored.
+    /// </summary>
+    public static unsafe dnj* ConstructLayerStateReactorPtr(dnj* a, LayerStateManagerReactorImpl* pObject, OdRxObjMod __unnamed001_) {
+      *(Int32*) a = (Int32) pObject;
+      return a;
+    }
+
+    /// <summary>
+    /// The reactor pointer is passed straight to wfy with no offset, so a dni and its impl have to
+    /// start at the same address.
+    /// </summary>
+    public static unsafe void DestroyLayerStateReactor(dni* a) {
+      wfy((LayerStateManagerReactorImpl*) a);
+}
+
+    public static unsafe void DeleteLayerStateManagerReactor(OdDbLayerStateManagerReactor* a) {
+      abqt((OdRxObject*) a);
+}
+
+    [SecuritySafeCritical]
+    [DebuggerStepThrough]
+    public static unsafe dnf* AllocLayerStateHandlerRoot(dnf* a) {
+        // A handle to null is allocated so that the root always holds a valid GCHandle; the
+        // delegate is put in later through its Target, and the handle itself never changes.
+        System.IntPtr ptr = (IntPtr) GCHandle.Alloc((LayerStateEventHandler) null);
+      *(Int32*) a = (Int32) ptr;
+      return a;
+}
+
+    [SecurityCritical]
+    [DebuggerStepThrough]
+    public static unsafe void FreeLayerStateHandlerRoot(dnf* a) {
+        // Every Alloc needs exactly one Free. The word is then zeroed so a later read fails on a
+        // zero handle rather than using a freed one; a second Free on that zero value throws.
+        IntPtr ptr = new IntPtr(*(Int32*) a);
+        GCHandle value = (GCHandle) ptr;
+        value.Free();
+        *(Int32*) a = 0;
+    }
+
+    [SecuritySafeCritical]
+    [DebuggerStepThrough]
+    public static unsafe dng* AllocLayerStateRenameHandlerRoot(dng* a) {
+        System.IntPtr ptr = (IntPtr) GCHandle.Alloc((LayerStateRenameEventHandler) null);
+      *(Int32*) a = (Int32) ptr;
+      return a;
+}
+
+    [SecurityCritical]
+    [DebuggerStepThrough]
+    public static unsafe void FreeLayerStateRenameHandlerRoot(dng* a) {
+        IntPtr ptr = new IntPtr(*(Int32*) a);
+        GCHandle value = (GCHandle) ptr;
+        value.Free();
+        *(Int32*) a = 0;
+    }
+
+    [SecuritySafeCritical]
+    [DebuggerStepThrough]
+    public static unsafe dnh* AllocLayerStateDeletedHandlerRoot(dnh* a) {
+        System.IntPtr ptr = (IntPtr) GCHandle.Alloc((LayerStateDeletedEventHandler) null);
+      *(Int32*) a = (Int32) ptr;
+      return a;
+}
+
+    [SecurityCritical]
+    [DebuggerStepThrough]
+    public static unsafe void FreeLayerStateDeletedHandlerRoot(dnh* a) {
+        IntPtr ptr = new IntPtr(*(Int32*) a);
+        GCHandle value = (GCHandle) ptr;
+        value.Free();
+        *(Int32*) a = 0;
+    }
+
+    public static unsafe void FreeLayerStateMemory(void* p) {
+      odrxFree(p);
+}
+  }
+}
+
+#pragma warning restore 1591
