@@ -1,6 +1,6 @@
 namespace RALRETOR {
 /// <summary>
-/// Proxy over a native title-block record with the same fields as FDT_FLX_INFO. Every property goes
+/// Proxy over a native title-block record with the same fields as FDT_FLX_INFOW. Every property goes
 /// straight to native memory and keeps no managed copy.
 /// </summary>
 public class FDT_FLX_INFOA : System.IDisposable {

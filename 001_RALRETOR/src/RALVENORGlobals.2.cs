@@ -361,7 +361,7 @@ public class CFxOsnapPoint : IDisposable {
   /// This overload maps a Teigha.TD.OsnapMode onto this class's own enum.
   /// </summary>
   public static CFxOsnapPoint.OsnapMode ConvertOsnapMode(Teigha.TD.OsnapMode osnapMode) {
-    CFxOsnapPoint.OsnapMode ret = RALVENORGlobalsPINVOKE.ConvertOsnapMode(osnapMode);
+    CFxOsnapPoint.OsnapMode ret = (CFxOsnapPoint.OsnapMode)RALVENORGlobalsPINVOKE.CFxOsnapPoint_ConvertOsnapMode__SWIG_0((int)osnapMode);
     if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -2157,6 +2157,9 @@ class RALVENORGlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_CFxCurvePE_queryX")]
   public static extern global::System.IntPtr CFxCurvePE_queryX(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_CFxDatabase_SWIGUpcast")]
+  public static extern global::System.IntPtr CFxDatabase_SWIGUpcast(global::System.IntPtr jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_CFxDeviceReactor_RedrawFinished")]
   public static extern void CFxDeviceReactor_RedrawFinished(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -2219,6 +2222,9 @@ class RALVENORGlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_CFxDeviceReactor_director_connect")]
   public static extern void CFxDeviceReactor_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, CFxDeviceReactor.SwigDelegateCFxDeviceReactor_0 delegate0, CFxDeviceReactor.SwigDelegateCFxDeviceReactor_1 delegate1, CFxDeviceReactor.SwigDelegateCFxDeviceReactor_2 delegate2, CFxDeviceReactor.SwigDelegateCFxDeviceReactor_3 delegate3, CFxDeviceReactor.SwigDelegateCFxDeviceReactor_4 delegate4, CFxDeviceReactor.SwigDelegateCFxDeviceReactor_5 delegate5, CFxDeviceReactor.SwigDelegateCFxDeviceReactor_6 delegate6, CFxDeviceReactor.SwigDelegateCFxDeviceReactor_7 delegate7, CFxDeviceReactor.SwigDelegateCFxDeviceReactor_8 delegate8, CFxDeviceReactor.SwigDelegateCFxDeviceReactor_9 delegate9);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_CFxDocumentIterator_SWIGUpcast")]
+  public static extern global::System.IntPtr CFxDocumentIterator_SWIGUpcast(global::System.IntPtr jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_CFxDocumentManager_AddReactor")]
   public static extern void CFxDocumentManager_AddReactor(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -2528,6 +2534,9 @@ class RALVENORGlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_CFxOsnapPoint_ConvertOsnapMode")]
   public static extern int CFxOsnapPoint_ConvertOsnapMode(int jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_CFxOsnapPoint_ConvertOsnapMode__SWIG_0")]
+  public static extern int CFxOsnapPoint_ConvertOsnapMode__SWIG_0(int jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_CFxOsnapPoint_GetCenterColor")]
   public static extern uint CFxOsnapPoint_GetCenterColor(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -3107,6 +3116,9 @@ class RALVENORGlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_CFxSelectionData_IsNestedSelection")]
   public static extern bool CFxSelectionData_IsNestedSelection(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_CFxString_c_str")]
+  public static extern string CFxString_c_str(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_CFxSystemServices_ActivateRibbon")]
   public static extern void CFxSystemServices_ActivateRibbon(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
@@ -4440,59 +4452,66 @@ class RALVENORGlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFOA_szProjName_set")]
   public static extern void FDT_FLX_INFOA_szProjName_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFO_First_Date_get")]
-  public static extern global::System.IntPtr FDT_FLX_INFO_First_Date_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFOW_First_Date_get")]
+  public static extern global::System.IntPtr FDT_FLX_INFOW_First_Date_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFO_First_Date_set")]
-  public static extern void FDT_FLX_INFO_First_Date_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFOW_First_Date_set")]
+  public static extern void FDT_FLX_INFOW_First_Date_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFO_Save_Date_get")]
-  public static extern global::System.IntPtr FDT_FLX_INFO_Save_Date_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFOW_Save_Date_get")]
+  public static extern global::System.IntPtr FDT_FLX_INFOW_Save_Date_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFO_Save_Date_set")]
-  public static extern void FDT_FLX_INFO_Save_Date_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFOW_Save_Date_set")]
+  public static extern void FDT_FLX_INFOW_Save_Date_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFO_szBem1_get")]
-  public static extern string FDT_FLX_INFO_szBem1_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFOW_szBem1_get")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string FDT_FLX_INFOW_szBem1_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFO_szBem1_set")]
-  public static extern void FDT_FLX_INFO_szBem1_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFOW_szBem1_set")]
+  public static extern void FDT_FLX_INFOW_szBem1_set(global::System.Runtime.InteropServices.HandleRef jarg1, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFO_szBem2_get")]
-  public static extern string FDT_FLX_INFO_szBem2_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFOW_szBem2_get")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string FDT_FLX_INFOW_szBem2_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFO_szBem2_set")]
-  public static extern void FDT_FLX_INFO_szBem2_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFOW_szBem2_set")]
+  public static extern void FDT_FLX_INFOW_szBem2_set(global::System.Runtime.InteropServices.HandleRef jarg1, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFO_szBem3_get")]
-  public static extern string FDT_FLX_INFO_szBem3_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFOW_szBem3_get")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string FDT_FLX_INFOW_szBem3_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFO_szBem3_set")]
-  public static extern void FDT_FLX_INFO_szBem3_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFOW_szBem3_set")]
+  public static extern void FDT_FLX_INFOW_szBem3_set(global::System.Runtime.InteropServices.HandleRef jarg1, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFO_szDrName_get")]
-  public static extern string FDT_FLX_INFO_szDrName_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFOW_szDrName_get")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string FDT_FLX_INFOW_szDrName_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFO_szDrName_set")]
-  public static extern void FDT_FLX_INFO_szDrName_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFOW_szDrName_set")]
+  public static extern void FDT_FLX_INFOW_szDrName_set(global::System.Runtime.InteropServices.HandleRef jarg1, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFO_szDrNumber_get")]
-  public static extern string FDT_FLX_INFO_szDrNumber_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFOW_szDrNumber_get")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string FDT_FLX_INFOW_szDrNumber_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFO_szDrNumber_set")]
-  public static extern void FDT_FLX_INFO_szDrNumber_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFOW_szDrNumber_set")]
+  public static extern void FDT_FLX_INFOW_szDrNumber_set(global::System.Runtime.InteropServices.HandleRef jarg1, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFO_szDraftsman_get")]
-  public static extern string FDT_FLX_INFO_szDraftsman_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFOW_szDraftsman_get")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string FDT_FLX_INFOW_szDraftsman_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFO_szDraftsman_set")]
-  public static extern void FDT_FLX_INFO_szDraftsman_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFOW_szDraftsman_set")]
+  public static extern void FDT_FLX_INFOW_szDraftsman_set(global::System.Runtime.InteropServices.HandleRef jarg1, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFO_szProjName_get")]
-  public static extern string FDT_FLX_INFO_szProjName_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFOW_szProjName_get")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]
+  public static extern string FDT_FLX_INFOW_szProjName_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFO_szProjName_set")]
-  public static extern void FDT_FLX_INFO_szProjName_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FDT_FLX_INFOW_szProjName_set")]
+  public static extern void FDT_FLX_INFOW_szProjName_set(global::System.Runtime.InteropServices.HandleRef jarg1, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_FXAPI")]
   public static extern global::System.IntPtr FXAPI();
@@ -4653,11 +4672,26 @@ class RALVENORGlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxCurvePE")]
   public static extern void delete_CFxCurvePE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxDatabase")]
+  public static extern void delete_CFxDatabase(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxDeviceReactor")]
   public static extern void delete_CFxDeviceReactor(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxDocument")]
+  public static extern void delete_CFxDocument(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxDocumentIterator")]
+  public static extern void delete_CFxDocumentIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxDocumentManager")]
   public static extern void delete_CFxDocumentManager(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxDocumentManagerReactor")]
+  public static extern void delete_CFxDocumentManagerReactor(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxEdInputTracker")]
+  public static extern void delete_CFxEdInputTracker(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxEditorReactor")]
   public static extern void delete_CFxEditorReactor(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -4680,6 +4714,21 @@ class RALVENORGlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxGripPointsPE")]
   public static extern void delete_CFxGripPointsPE(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxHostAppServices")]
+  public static extern void delete_CFxHostAppServices(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxIteratorEntityData")]
+  public static extern void delete_CFxIteratorEntityData(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxKeywordArray")]
+  public static extern void delete_CFxKeywordArray(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxLicenseInfo")]
+  public static extern void delete_CFxLicenseInfo(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxMainFrame")]
+  public static extern void delete_CFxMainFrame(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxModule")]
   public static extern void delete_CFxModule(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -4694,6 +4743,9 @@ class RALVENORGlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxPicture")]
   public static extern void delete_CFxPicture(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxPluginModuleInternal")]
+  public static extern void delete_CFxPluginModuleInternal(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxPreferencesDisplay")]
   public static extern void delete_CFxPreferencesDisplay(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -4719,6 +4771,12 @@ class RALVENORGlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxPreferencesPackAndGo")]
   public static extern void delete_CFxPreferencesPackAndGo(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxProfileManager")]
+  public static extern void delete_CFxProfileManager(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxRangeDouble")]
+  public static extern void delete_CFxRangeDouble(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxRangeInt")]
   public static extern void delete_CFxRangeInt(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -4737,8 +4795,32 @@ class RALVENORGlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxSelectionData")]
   public static extern void delete_CFxSelectionData(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxSelectionSet")]
+  public static extern void delete_CFxSelectionSet(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxSettings")]
+  public static extern void delete_CFxSettings(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxString")]
+  public static extern void delete_CFxString(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxStringArray")]
+  public static extern void delete_CFxStringArray(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxSystemServices")]
   public static extern void delete_CFxSystemServices(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxToolBars")]
+  public static extern void delete_CFxToolBars(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxTracker")]
+  public static extern void delete_CFxTracker(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxTrackerContext")]
+  public static extern void delete_CFxTrackerContext(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxUI")]
+  public static extern void delete_CFxUI(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxUnitsFormatter")]
   public static extern void delete_CFxUnitsFormatter(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -4749,17 +4831,23 @@ class RALVENORGlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxVectorizeDevice")]
   public static extern void delete_CFxVectorizeDevice(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxView")]
+  public static extern void delete_CFxView(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxViewDrawContext")]
+  public static extern void delete_CFxViewDrawContext(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_CFxViewDrawInfo")]
   public static extern void delete_CFxViewDrawInfo(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_ClassPtrArray")]
   public static extern void delete_ClassPtrArray(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_FDT_FLX_INFO")]
-  public static extern void delete_FDT_FLX_INFO(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_FDT_FLX_INFOA")]
   public static extern void delete_FDT_FLX_INFOA(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_FDT_FLX_INFOW")]
+  public static extern void delete_FDT_FLX_INFOW(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_FileNameRetValArray")]
   public static extern void delete_FileNameRetValArray(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -4773,6 +4861,15 @@ class RALVENORGlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_OdStaticRxObject_OdDbSelectionSet")]
   public static extern void delete_OdStaticRxObject_OdDbSelectionSet(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_PRINT_EXT_INFO")]
+  public static extern void delete_PRINT_EXT_INFO(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_TRACKER_VECTOR")]
+  public static extern void delete_TRACKER_VECTOR(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_cursordef")]
+  public static extern void delete_cursordef(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_dlg_callback_packetW")]
   public static extern void delete_dlg_callback_packetW(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -4781,6 +4878,21 @@ class RALVENORGlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_fdt_binaryW")]
   public static extern void delete_fdt_binaryW(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_fdt_resbufA")]
+  public static extern void delete_fdt_resbufA(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_fdt_resbufW")]
+  public static extern void delete_fdt_resbufW(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_fdt_tablet_recA")]
+  public static extern void delete_fdt_tablet_recA(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_fdt_tablet_recW")]
+  public static extern void delete_fdt_tablet_recW(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_fdt_u_valA")]
+  public static extern void delete_fdt_u_valA(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_delete_fdt_u_valW")]
   public static extern void delete_fdt_u_valW(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -4859,6 +4971,90 @@ class RALVENORGlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_binaryW_clen_set")]
   public static extern void fdt_binaryW_clen_set(global::System.Runtime.InteropServices.HandleRef jarg1, short jarg2);
 
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_resbufA_rbnext_get")]
+  public static extern global::System.IntPtr fdt_resbufA_rbnext_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_resbufA_rbnext_set")]
+  public static extern void fdt_resbufA_rbnext_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_resbufA_restype_get")]
+  public static extern short fdt_resbufA_restype_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_resbufA_restype_set")]
+  public static extern void fdt_resbufA_restype_set(global::System.Runtime.InteropServices.HandleRef jarg1, short jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_resbufA_resval_get")]
+  public static extern global::System.IntPtr fdt_resbufA_resval_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_resbufA_resval_set")]
+  public static extern void fdt_resbufA_resval_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_resbufW_rbnext_get")]
+  public static extern global::System.IntPtr fdt_resbufW_rbnext_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_resbufW_rbnext_set")]
+  public static extern void fdt_resbufW_rbnext_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_resbufW_restype_get")]
+  public static extern short fdt_resbufW_restype_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_resbufW_restype_set")]
+  public static extern void fdt_resbufW_restype_set(global::System.Runtime.InteropServices.HandleRef jarg1, short jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_resbufW_resval_get")]
+  public static extern global::System.IntPtr fdt_resbufW_resval_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_resbufW_resval_set")]
+  public static extern void fdt_resbufW_resval_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_u_valA_mnInt64_get")]
+  public static extern long fdt_u_valA_mnInt64_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_u_valA_mnInt64_set")]
+  public static extern void fdt_u_valA_mnInt64_set(global::System.Runtime.InteropServices.HandleRef jarg1, long jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_u_valA_rbinary_get")]
+  public static extern global::System.IntPtr fdt_u_valA_rbinary_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_u_valA_rbinary_set")]
+  public static extern void fdt_u_valA_rbinary_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_u_valA_rint_get")]
+  public static extern short fdt_u_valA_rint_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_u_valA_rint_set")]
+  public static extern void fdt_u_valA_rint_set(global::System.Runtime.InteropServices.HandleRef jarg1, short jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_u_valA_rlname_get")]
+  public static extern global::System.IntPtr fdt_u_valA_rlname_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_u_valA_rlname_set")]
+  public static extern void fdt_u_valA_rlname_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_u_valA_rlong_get")]
+  public static extern int fdt_u_valA_rlong_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_u_valA_rlong_set")]
+  public static extern void fdt_u_valA_rlong_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_u_valA_rpoint_get")]
+  public static extern global::System.IntPtr fdt_u_valA_rpoint_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_u_valA_rpoint_set")]
+  public static extern void fdt_u_valA_rpoint_set(global::System.Runtime.InteropServices.HandleRef jarg1, double[] jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_u_valA_rreal_get")]
+  public static extern double fdt_u_valA_rreal_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_u_valA_rreal_set")]
+  public static extern void fdt_u_valA_rreal_set(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_u_valA_rstring_get")]
+  public static extern string fdt_u_valA_rstring_get(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_u_valA_rstring_set")]
+  public static extern void fdt_u_valA_rstring_set(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_fdt_u_valW_mnInt64_get")]
   public static extern long fdt_u_valW_mnInt64_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -4926,6 +5122,9 @@ class RALVENORGlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_new_CFxRangeInt")]
   public static extern global::System.IntPtr new_CFxRangeInt();
 
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_new_CFxString__SWIG_1")]
+  public static extern global::System.IntPtr new_CFxString__SWIG_1(string jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_new_CFxUnitsFormatter")]
   public static extern global::System.IntPtr new_CFxUnitsFormatter();
 
@@ -4944,11 +5143,11 @@ class RALVENORGlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_new_ClassPtrArray__SWIG_3")]
   public static extern global::System.IntPtr new_ClassPtrArray__SWIG_3(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_new_FDT_FLX_INFO")]
-  public static extern global::System.IntPtr new_FDT_FLX_INFO();
-
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_new_FDT_FLX_INFOA")]
   public static extern global::System.IntPtr new_FDT_FLX_INFOA();
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_new_FDT_FLX_INFOW")]
+  public static extern global::System.IntPtr new_FDT_FLX_INFOW();
 
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_new_FileNameRetValArray__SWIG_0")]
   public static extern global::System.IntPtr new_FileNameRetValArray__SWIG_0();
@@ -4979,6 +5178,9 @@ class RALVENORGlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_new_fdt_binaryW")]
   public static extern global::System.IntPtr new_fdt_binaryW();
+
+  [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_new_fdt_u_valA")]
+  public static extern global::System.IntPtr new_fdt_u_valA();
 
   [global::System.Runtime.InteropServices.DllImport("RALVENOR", EntryPoint="CSharp_RALRETOR_new_fdt_u_valW")]
   public static extern global::System.IntPtr new_fdt_u_valW();
