@@ -54,3 +54,6 @@ EXPORT void *CSharp_RALRETOR_fxToolBars(void) { return &theToolBars; }
 EXPORT void *CSharp_RALRETOR_CFxAPI_GetUserIO__SWIG_0(Api *api) { return api->userIO; }
 EXPORT void *CSharp_RALRETOR_CFxAPI_GetFxDocument(Api *api) { (void)api; return &theDocument; }
 EXPORT void *CSharp_RALRETOR_CFxAPI_GetFxDatabase__SWIG_0(Api *api) { (void)api; return theDocument.database; }
+
+/* Single inheritance: a derived object's pointer is its base's pointer. */
+EXPORT void *CSharp_RALRETOR_CFxDatabase_SWIGUpcast(void *obj) { return obj; }

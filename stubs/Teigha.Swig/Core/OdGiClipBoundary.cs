@@ -1,0 +1,43 @@
+// Stand-in for the drawing SDK's SWIG proxy of OdGiClipBoundary (not in this
+// repository): only what 001_RALRETOR calls.
+// An owned block is C heap memory (malloc): Marshal.FreeHGlobal frees it.
+namespace Teigha.Core {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class OdGiClipBoundary : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public OdGiClipBoundary(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdGiClipBoundary obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~OdGiClipBoundary() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          Marshal.FreeHGlobal(swigCPtr.Handle);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+}
+
+}
