@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Security;
 using Teigha.DatabaseServices;
-namespace Teigha.BimCivil {
   unsafe internal partial class Module1 {
     /// <summary>
     /// Bounds-checks the index, then detaches a shared buffer before handing out a writable element
@@ -815,4 +814,3 @@ namespace Teigha.BimCivil {
       return a;
     }
   }
-}

@@ -1,5 +1,3 @@
-namespace Teigha.Core {
-using Teigha.Core;
 using Teigha.Geometry;
 using Teigha.DatabaseServices;
 using Teigha.GraphicsInterface;
@@ -157,6 +155,5 @@ using System.Security;
 			odrxFree(p);
 		}
 	}
-}
 
 #pragma warning restore 1591

@@ -1,5 +1,3 @@
-namespace Teigha.Core {
-using Teigha.Core;
 using Teigha.DatabaseServices;
 using System;
 using System.Diagnostics;
@@ -245,6 +243,5 @@ using System.Security;
 			}
 		}
 	}
-}
 
 #pragma warning restore 1591

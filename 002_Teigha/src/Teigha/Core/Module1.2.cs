@@ -1,10 +1,7 @@
-using Teigha.Core;
 using System;
 
 #pragma warning disable 1591
 
-namespace Teigha.Core 
-{
 internal unsafe partial class Module1 {
     /// <summary>
     /// Zeroes both 32-bit words and the two flag bytes at offsets 8 and 9, so a new pair begins
@@ -19,6 +16,5 @@ internal unsafe partial class Module1 {
       return a;
     }
   }
-}
 
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-namespace Teigha.Core {
 #pragma warning disable 1591
 
 	internal unsafe partial class Module1 {
@@ -11,6 +10,5 @@ namespace Teigha.Core {
 			return *(OdDbIdMapping**)a;
 		}
 	}
-}
 
 #pragma warning restore 1591

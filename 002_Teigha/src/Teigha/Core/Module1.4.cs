@@ -1,4 +1,3 @@
-namespace Teigha.Core {
 #pragma warning disable 1591
 
 	internal unsafe partial class Module1 {
@@ -9,6 +8,5 @@ namespace Teigha.Core {
 			return *(OdDbIdMappingIter**)a;
 		}
 	}
-}
 
 #pragma warning restore 1591

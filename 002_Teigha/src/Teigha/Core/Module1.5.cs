@@ -1,4 +1,3 @@
-namespace Teigha.Core {
 using System;
 
 #pragma warning disable 1591
@@ -21,6 +20,5 @@ using System;
 			return *(OdDbImageBackground**) a;
 		}
 	}
-}
 
 #pragma warning restore 1591

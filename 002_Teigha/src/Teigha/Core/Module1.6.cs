@@ -1,11 +1,8 @@
 using Teigha.Geometry;
-using Teigha.Core;
 using System;
 
 #pragma warning disable 1591
 
-namespace Teigha.Core 
-{
 internal unsafe partial class Module1 {
     /// <summary>
     /// Sets all three doubles at 0, 8 and 16 to 1.0, the identity scale, so a scale that was never
@@ -19,6 +16,5 @@ internal unsafe partial class Module1 {
       return a;
     }
   }
-}
 
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-using Teigha.Core;
 using Teigha.DatabaseServices;
 using System;
 using System.Diagnostics;
@@ -7,8 +6,6 @@ using System.Security;
 
 #pragma warning disable 1591
 
-namespace Teigha.Core 
-{
   internal unsafe partial class Module1 {
     /// <summary>
     /// Each handler root is one 32-bit GCHandle word inside the reactor impl, at byte 4 times the
@@ -264,6 +261,5 @@ namespace Teigha.Core
       odrxFree(p);
 }
   }
-}
 
 #pragma warning restore 1591

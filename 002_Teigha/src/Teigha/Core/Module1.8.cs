@@ -1,4 +1,3 @@
-namespace Teigha.Core {
 #pragma warning disable 1591
 
 	internal unsafe partial class Module1 {
@@ -14,6 +13,5 @@ namespace Teigha.Core {
 			return *(OdDbSymbolTableIterator**)a;
 		}
 	}
-}
 
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-namespace Teigha.Core {
 using System;
 
 #pragma warning disable 1591
@@ -30,6 +29,5 @@ using System;
 			return *(OdDbLayerTableRecord**)a;
 		}
 	}
-}
 
 #pragma warning restore 1591

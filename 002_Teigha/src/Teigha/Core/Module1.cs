@@ -1,4 +1,3 @@
-namespace Teigha.Core {
 using System;
 
 #pragma warning disable 1591
@@ -38,6 +37,5 @@ using System;
 			*(Int32*)((IntPtr)a + 16) = lFlags;
 		}
 	}
-}
 
 #pragma warning restore 1591

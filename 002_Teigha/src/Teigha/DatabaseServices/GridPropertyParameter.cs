@@ -44,7 +44,7 @@ namespace Teigha.DatabaseServices
         prop->eLineStyle=LineStyle;
         prop->eLineWeight = LineWeight;
         // Stores the raw object id; a default ObjectId yields a null linetype reference.
-        prop->lLinetype=Linetype.m_id;
+        prop->lLinetype=(int)Linetype.m_id;
         *((OdCmColor*)&prop->cColor)= *((Teigha.Colors.Color)Color).GetImpObj();
         prop->eVisibility=Visibility;
         prop->dDoublelineSpacing = DoubleLineSpacing;

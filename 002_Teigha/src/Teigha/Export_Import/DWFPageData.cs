@@ -23,6 +23,11 @@ namespace Teigha.Export_Import
       IntPtr p = UnmanagedObject;
       return ( DwfPageData*) p.ToPointer();
     }
+
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      NativeMethods.Delete( GetImpObj() );
+    }
     
     /// <summary>
     /// The resource is embedded at offset 40 and is 16 bytes long: a string, then three ints at +4,

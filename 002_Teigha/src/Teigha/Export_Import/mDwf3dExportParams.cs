@@ -21,6 +21,18 @@ namespace Teigha.Export_Import
       return ( Dwf3dExportParams*) p.ToPointer();
     }
 
+    /// <summary>
+    /// A new parameter block of the native side, all fields zero; the wrapper owns it.
+    /// </summary>
+    public unsafe mDwf3dExportParams() : base ( new IntPtr( NativeMethods.Allocate( (uint)sizeof( Dwf3dExportParams ) ) ), true )
+    {
+    }
+
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      NativeMethods.Delete( GetImpObj() );
+    }
+
     public unsafe int Xsize {
       get { return *(int*)((byte*)GetImpObj() + 8); }
       set { *(int*)((byte*)GetImpObj() + 8) = value; }

@@ -23,6 +23,18 @@ namespace Teigha.Export_Import
     }
 
     /// <summary>
+    /// A new parameter block of the native side, all fields zero; the wrapper owns it.
+    /// </summary>
+    public unsafe mDwfExportParams() : base ( new IntPtr( NativeMethods.Allocate( (uint)sizeof( DwExportParams ) ) ), true )
+    {
+    }
+
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      NativeMethods.Delete( GetImpObj() );
+    }
+
+    /// <summary>
     /// The flags are single bytes at offsets 32 to 39. Any nonzero byte reads as true, and the
     /// setters write 1 or 0.
     /// </summary>

@@ -24,6 +24,18 @@ namespace Teigha.Export_Import
       return ( PDFExportParams*) p.ToPointer();
     }
 
+    /// <summary>
+    /// A new parameter block of the native side, all fields zero; the wrapper owns it.
+    /// </summary>
+    public unsafe mPDFExportParams() : base ( new IntPtr( NativeMethods.Allocate( (uint)sizeof( PDFExportParams ) ) ), true )
+    {
+    }
+
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      NativeMethods.Delete( GetImpObj() );
+    }
+
     // PDF specific properties
 
     public unsafe string Title {

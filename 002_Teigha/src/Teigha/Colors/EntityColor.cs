@@ -1,0 +1,9 @@
+namespace Teigha.Colors
+{
+    /// <summary>
+    /// The color of an entity as a value.
+    /// </summary>
+    public partial struct EntityColor
+    {
+    }
+}

@@ -1,0 +1,4 @@
+namespace Teigha.DatabaseServices {
+  public enum GridLineStyle {
+  }
+}

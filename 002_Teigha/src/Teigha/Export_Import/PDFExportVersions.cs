@@ -1,0 +1,6 @@
+namespace Teigha.Export_Import
+{
+  public enum PDFExportVersions
+  {
+  }
+}

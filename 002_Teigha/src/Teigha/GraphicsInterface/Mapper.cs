@@ -1,0 +1,9 @@
+namespace Teigha.GraphicsInterface
+{
+    /// <summary>
+    /// How a material is mapped onto the geometry.
+    /// </summary>
+    public sealed class Mapper
+    {
+    }
+}

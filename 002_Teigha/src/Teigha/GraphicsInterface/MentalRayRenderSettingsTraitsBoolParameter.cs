@@ -1,0 +1,10 @@
+namespace Teigha.GraphicsInterface
+{
+    #region MentalRayRenderSettingsTraitsBoolParameter
+
+    public struct MentalRayRenderSettingsTraitsBoolParameter
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,10 @@
+namespace Teigha.GraphicsInterface
+{
+    #region MentalRayRenderSettingsTraitsDiagnosticGridModeParameter
+
+    public struct MentalRayRenderSettingsTraitsDiagnosticGridModeParameter
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,10 @@
+namespace Teigha.GraphicsInterface
+{
+    #region MentalRayRenderSettingsTraitsDoubleRangeParameter
+
+    public struct MentalRayRenderSettingsTraitsDoubleRangeParameter
+    {
+    }
+
+    #endregion
+}

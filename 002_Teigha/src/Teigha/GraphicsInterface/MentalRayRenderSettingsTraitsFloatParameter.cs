@@ -1,0 +1,10 @@
+namespace Teigha.GraphicsInterface
+{
+    #region MentalRayRenderSettingsTraitsFloatParameter
+
+    public struct MentalRayRenderSettingsTraitsFloatParameter
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,9 @@
+namespace Teigha.GraphicsInterface
+{
+    /// <summary>
+    /// The plot style of the geometry.
+    /// </summary>
+    public struct PlotStyleDescriptor
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Teigha.GraphicsInterface
+{
+    public enum ShadowMode
+    {
+    }
+}

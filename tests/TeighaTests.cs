@@ -1,0 +1,142 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Runtime.Serialization;
+using Teigha.DatabaseServices;
+using Teigha.Export_Import;
+using Teigha.Geometry;
+using Teigha.Runtime;
+using Xunit;
+
+namespace Tests
+{
+    public class TeighaTests
+    {
+        [DllImport("TD_Native")]
+        static extern IntPtr HostCreateObject([MarshalAs(UnmanagedType.LPWStr)] string className);
+
+        [DllImport("TD_Native")]
+        static extern uint HostDeleteCount(IntPtr p);
+
+        [DllImport("TD_Native")]
+        static extern IntPtr RxObjectIsA(IntPtr obj);
+
+        [Fact]
+        public void T1_GeometryValues()
+        {
+            CultureInfo inv = CultureInfo.InvariantCulture;
+            Point3d p = new Point3d(1, 2.5, 3);
+            Assert.Equal(2.5, p.Y);
+            Assert.Equal("(1,2.5,3)", p.ToString(inv));
+            Assert.Equal(4, new Point2d(new double[] { 3, 4 })[1]);
+            Assert.Equal("(0.50,2.00)", new Point2d(0.5, 2).ToString("F2", inv));
+            Assert.Equal("(0,0,0)", Point3d.Origin.ToString(inv));
+            Assert.Equal(9, new Vector3d(1, 2, 2).LengthSqrd);
+            Assert.Equal(1, Vector3d.ZAxis.Z);
+            Assert.Equal("(0,1)", Vector2d.YAxis.ToString(inv));
+            Assert.Equal(0, new Tolerance().EqualPoint);
+        }
+
+        class SerializedException : Teigha.Runtime.Exception
+        {
+            public SerializedException(SerializationInfo info, StreamingContext context) : base(info, context) { }
+        }
+
+        [Fact]
+        public void T2_Errors()
+        {
+            Teigha.Runtime.Exception e = new Teigha.Runtime.Exception(ErrorStatus.WasErased);
+            Assert.Equal("eWasErased", e.Message);
+            Assert.Equal(ErrorStatus.InvalidInput, new Teigha.Runtime.Exception().ErrorStatus);
+
+            SerializationInfo info = new SerializationInfo(typeof(Teigha.Runtime.Exception), new FormatterConverter());
+#pragma warning disable SYSLIB0051
+            e.GetObjectData(info, new StreamingContext());
+#pragma warning restore SYSLIB0051
+            SerializedException back = new SerializedException(info, new StreamingContext());
+            Assert.Equal(ErrorStatus.WasErased, back.ErrorStatus);
+            Assert.Equal("eWasErased", back.Message);
+        }
+
+        [Fact]
+        public void T3_Handles()
+        {
+            Handle h = new Handle(255);
+            Assert.Equal("FF", h.ToString());
+            Assert.True(h == new Handle(255L));
+            Assert.True(h.Equals(new Handle(255)));
+            Assert.False(h.Equals(255L));
+            Assert.True(new Handle(1).IsOne);
+            Assert.Equal(255L, h.Value);
+        }
+
+        [Fact]
+        public void T4_WrapperLifeCycle()
+        {
+            IntPtr p = HostCreateObject("AcDbMText");
+            RXObject owned = RXObject.Create(p, true);
+            Assert.IsType<MText>(owned);
+            Assert.True(owned == RXObject.Create(p, false));
+            owned.Dispose();
+            owned.Dispose();
+            Assert.True(owned.IsDisposed);
+            Assert.Equal(1u, HostDeleteCount(p));
+
+            IntPtr q = HostCreateObject("OdDwfImport");
+            using (RXObject borrowed = RXObject.Create(q, false))
+            {
+                Assert.IsType<DWFImport>(borrowed);
+            }
+            Assert.Equal(0u, HostDeleteCount(q));
+            Assert.Equal("ImpRXObject", RXObject.Create(HostCreateObject("OdRxObject"), false).GetType().Name);
+
+            IntPtr r = HostCreateObject("AcDbTableStyle");
+            Assert.Equal(RxObjectIsA(r), RXObject.GetClass(typeof(TableStyle)).UnmanagedObject);
+            Assert.NotEqual(RxObjectIsA(r), RXObject.GetClass(typeof(MentalRayRenderSettings)).UnmanagedObject);
+        }
+
+        [LispFunction("SAMPLE", "sampleId")]
+        [LispFunction("SAMPLE2")]
+        public static void LispSample() { }
+
+        class SampleApplication : IExtensionApplication
+        {
+            public void Initialize() { }
+            public void Terminate() { }
+        }
+
+        [Fact]
+        public void T6_CommandMetadata()
+        {
+            LispFunctionAttribute[] attrs = typeof(TeighaTests).GetMethod(nameof(LispSample)).GetCustomAttributes<LispFunctionAttribute>().ToArray();
+            Assert.Equal(2, attrs.Length);
+            ICommandLineCallable c = attrs.Single(a => a.GlobalName == "SAMPLE");
+            Assert.Equal(CommandFlags.Defun, c.Flags);
+            Assert.Equal("SAMPLE", c.GroupName);
+            Assert.Equal("sampleId", c.LocalizedNameId);
+            Assert.Null(c.HelpFileName);
+            Assert.Contains(typeof(SampleApplication), typeof(TeighaTests).GetNestedTypes(BindingFlags.NonPublic).Where(t => typeof(IExtensionApplication).IsAssignableFrom(t)));
+
+            DynamicLinkerEventArgs got = null;
+            ModuleLoadedEventHandler loaded = (sender, e) => got = e;
+            DynamicLinkerEventArgs args = new DynamicLinkerEventArgs();
+            loaded(null, args);
+            Assert.Same(args, got);
+        }
+
+        [Fact]
+        public void T15_MeshFaceterData()
+        {
+            MeshFaceterData d = new MeshFaceterData(0.5, 0.25, 2, 10, 64, 3, 4, 1);
+            d.FaceterMaxGrid = 70;
+            Assert.Equal(0.5, d.FaceterDevSurface);
+            Assert.Equal(0.25, d.FaceterDevNormal);
+            Assert.Equal(70, d.FaceterMaxGrid);
+            Assert.Equal(4, d.FaceterMinVGrid);
+            Assert.Equal((short)1, d.FaceterMeshType);
+            Assert.Equal(40, Marshal.SizeOf<MeshFaceterData>());
+        }
+    }
+}
