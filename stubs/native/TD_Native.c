@@ -1,0 +1,227 @@
+/*
+ * TD_Native.c - stand-in for the native drawing SDK under TD_Mgd (002_Teigha): its memory,
+ * its runtime classes and their class dictionary, and the reference counting of its objects.
+ * Built into libTD_Native.so, the library that TD_Mgd's native declarations name.
+ *
+ * TD_Mgd keeps native addresses in 4-byte slots, so every block this library hands out comes
+ * from one arena mapped below 2 GB. Blocks are never reused: a deleted block stays readable, and
+ * its header counts how often it was deleted.
+ *
+ * The Host* functions are what the host application would do: hand in an object of a class.
+ */
+#include <stdint.h>
+#include <stdlib.h>
+#include <string.h>
+#include <sys/mman.h>
+
+#ifndef MAP_FIXED_NOREPLACE
+#define MAP_FIXED_NOREPLACE 0x100000
+#endif
+
+#define ARENA_SIZE ((size_t)64 << 20)
+#define ARENA_LOW 0x10000000UL
+#define ARENA_LIMIT 0x80000000UL
+
+/* ---- memory ---------------------------------------------------------------------------- */
+
+typedef struct BlockHeader {
+    uint32_t size;
+    uint32_t deletions;
+    uint64_t reserved; /* keeps blocks 16-byte aligned */
+} BlockHeader;
+
+static unsigned char *arena;
+static size_t arena_used;
+
+static void arena_map(void)
+{
+    unsigned long hint;
+    for (hint = ARENA_LOW; hint + ARENA_SIZE <= ARENA_LIMIT; hint += ARENA_SIZE) {
+        void *p = mmap((void *)hint, ARENA_SIZE, PROT_READ | PROT_WRITE,
+                       MAP_PRIVATE | MAP_ANONYMOUS | MAP_FIXED_NOREPLACE, -1, 0);
+        if (p == MAP_FAILED)
+            continue;
+        if ((unsigned long)p + ARENA_SIZE <= ARENA_LIMIT) {
+            arena = p;
+            return;
+        }
+        munmap(p, ARENA_SIZE);
+    }
+    abort();
+}
+
+static void *arena_alloc(size_t size)
+{
+    size_t total = sizeof(BlockHeader) + ((size + 15) & ~(size_t)15);
+    BlockHeader *h;
+    if (!arena)
+        arena_map();
+    if (arena_used + total > ARENA_SIZE)
+        abort();
+    h = (BlockHeader *)(arena + arena_used);
+    arena_used += total;
+    h->size = (uint32_t)size;
+    return h + 1; /* fresh arena memory is zero */
+}
+
+static BlockHeader *header_of(void *p)
+{
+    return (BlockHeader *)p - 1;
+}
+
+void *Allocate(uint32_t size)
+{
+    return arena_alloc(size);
+}
+
+void Delete(void *p)
+{
+    if (p)
+        header_of(p)->deletions++;
+}
+
+/* ---- runtime classes and objects ------------------------------------------------------- */
+
+#define NAME_MAX_CHARS 64
+#define DICT_MAX_ENTRIES 64
+
+typedef struct RxClass RxClass;
+
+typedef struct RxObject {
+    const RxClass *isA;
+    int32_t refs;
+} RxObject;
+
+struct RxClass {
+    RxObject obj;
+    uint16_t name[NAME_MAX_CHARS];
+};
+
+typedef struct RxDictionaryEntry {
+    uint16_t key[NAME_MAX_CHARS];
+    RxObject *value;
+} RxDictionaryEntry;
+
+typedef struct RxDictionary {
+    RxObject obj;
+    int32_t count;
+    RxDictionaryEntry entries[DICT_MAX_ENTRIES];
+} RxDictionary;
+
+/* The classes this SDK registers, by the names its objects report. */
+static const char *const class_names[] = {
+    "OdRxObject", "OdRxClass", "OdRxDictionary",
+    "AcDbMText", "AcDbTableStyle", "AcDbMentalRayRenderSettings", "OdDwfImport",
+};
+
+static RxDictionary *class_dictionary;
+
+static int u16_equal(const uint16_t *a, const uint16_t *b)
+{
+    while (*a && *a == *b) {
+        a++;
+        b++;
+    }
+    return *a == *b;
+}
+
+static void u16_copy(uint16_t *dst, const uint16_t *src)
+{
+    int i;
+    for (i = 0; i < NAME_MAX_CHARS - 1 && src[i]; i++)
+        dst[i] = src[i];
+    dst[i] = 0;
+}
+
+static RxDictionaryEntry *dictionary_find(RxDictionary *dict, const uint16_t *key)
+{
+    int i;
+    for (i = 0; i < dict->count; i++)
+        if (u16_equal(dict->entries[i].key, key))
+            return &dict->entries[i];
+    return NULL;
+}
+
+static void dictionary_put(RxDictionary *dict, const uint16_t *key, RxObject *value)
+{
+    RxDictionaryEntry *e = dictionary_find(dict, key);
+    if (!e) {
+        if (dict->count == DICT_MAX_ENTRIES)
+            abort();
+        e = &dict->entries[dict->count++];
+        u16_copy(e->key, key);
+    }
+    e->value = value;
+}
+
+static void register_classes(void)
+{
+    size_t i, k;
+    RxClass *classes[sizeof class_names / sizeof class_names[0]];
+    class_dictionary = arena_alloc(sizeof(RxDictionary));
+    class_dictionary->obj.refs = 1;
+    for (i = 0; i < sizeof class_names / sizeof class_names[0]; i++) {
+        classes[i] = arena_alloc(sizeof(RxClass));
+        classes[i]->obj.refs = 1;
+        for (k = 0; class_names[i][k] && k < NAME_MAX_CHARS - 1; k++)
+            classes[i]->name[k] = (uint16_t)class_names[i][k];
+    }
+    /* The classes and the dictionary are runtime objects too: of OdRxClass, of OdRxDictionary. */
+    for (i = 0; i < sizeof class_names / sizeof class_names[0]; i++) {
+        classes[i]->obj.isA = classes[1];
+        dictionary_put(class_dictionary, classes[i]->name, &classes[i]->obj);
+    }
+    class_dictionary->obj.isA = classes[2];
+}
+
+RxDictionary *RxClassDictionary(void)
+{
+    if (!class_dictionary)
+        register_classes();
+    return class_dictionary;
+}
+
+RxObject *RxDictionaryGetAt(RxDictionary *dict, const uint16_t *key)
+{
+    RxDictionaryEntry *e = dictionary_find(dict, key);
+    return e ? e->value : NULL;
+}
+
+const RxClass *RxObjectIsA(RxObject *obj)
+{
+    return obj->isA;
+}
+
+const uint16_t *RxClassName(RxClass *cls)
+{
+    return cls->name;
+}
+
+/* Drops one reference; the last one deletes the object. */
+void RxObjectRelease(RxObject *obj)
+{
+    if (--obj->refs == 0)
+        Delete(obj);
+}
+
+/* ---- what the host hands in ------------------------------------------------------------ */
+
+/* A new object of the named class, holding one reference for the caller; NULL for a class the
+ * SDK does not know. */
+RxObject *HostCreateObject(const uint16_t *className)
+{
+    RxObject *cls = RxDictionaryGetAt(RxClassDictionary(), className);
+    RxObject *obj;
+    if (!cls)
+        return NULL;
+    obj = arena_alloc(sizeof(RxObject));
+    obj->isA = (const RxClass *)cls;
+    obj->refs = 1;
+    return obj;
+}
+
+/* How many times the block at p was deleted. */
+uint32_t HostDeleteCount(void *p)
+{
+    return header_of(p)->deletions;
+}
