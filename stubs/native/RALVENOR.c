@@ -28,6 +28,51 @@ void SetPendingArgumentNullException(const char *message, const char *paramName)
   argumentNullException(message, paramName);
 }
 
+/* ---- UTF-16 strings of the W functions ------------------------------------------------------- */
+
+size_t Utf16Len(const uint16_t *s) {
+  size_t n = 0;
+  while (s[n]) n++;
+  return n;
+}
+
+uint16_t *Utf16Dup(const uint16_t *s) {
+  if (!s) return NULL;
+  size_t n = (Utf16Len(s) + 1) * sizeof(uint16_t);
+  return memcpy(malloc(n), s, n);
+}
+
+char *Utf8FromUtf16(const uint16_t *s) {
+  if (!s) return NULL;
+  char *out = malloc(Utf16Len(s) * 3 + 1), *o = out;
+  for (; *s; s++) {
+    uint32_t c = *s;
+    if (c >= 0xD800 && c < 0xDC00 && s[1] >= 0xDC00 && s[1] < 0xE000) c = 0x10000 + ((c - 0xD800) << 10) + (*++s - 0xDC00);
+    if (c < 0x80) *o++ = (char)c;
+    else if (c < 0x800) { *o++ = (char)(0xC0 | c >> 6); *o++ = (char)(0x80 | (c & 0x3F)); }
+    else if (c < 0x10000) { *o++ = (char)(0xE0 | c >> 12); *o++ = (char)(0x80 | (c >> 6 & 0x3F)); *o++ = (char)(0x80 | (c & 0x3F)); }
+    else { *o++ = (char)(0xF0 | c >> 18); *o++ = (char)(0x80 | (c >> 12 & 0x3F)); *o++ = (char)(0x80 | (c >> 6 & 0x3F)); *o++ = (char)(0x80 | (c & 0x3F)); }
+  }
+  *o = 0;
+  return out;
+}
+
+uint16_t *Utf16FromUtf8(const char *s) {
+  if (!s) return NULL;
+  const unsigned char *u = (const unsigned char *)s;
+  uint16_t *out = malloc((strlen(s) + 1) * sizeof(uint16_t)), *o = out;
+  while (*u) {
+    uint32_t c = *u++;
+    int more = c >= 0xF0 ? 3 : c >= 0xE0 ? 2 : c >= 0xC0 ? 1 : 0;
+    c &= more == 3 ? 0x07 : more == 2 ? 0x0F : more == 1 ? 0x1F : 0x7F;
+    while (more-- && (*u & 0xC0) == 0x80) c = c << 6 | (*u++ & 0x3F);
+    if (c >= 0x10000) { c -= 0x10000; *o++ = (uint16_t)(0xD800 + (c >> 10)); *o++ = (uint16_t)(0xDC00 + (c & 0x3FF)); }
+    else *o++ = (uint16_t)c;
+  }
+  *o = 0;
+  return out;
+}
+
 /* ---- the host's objects ------------------------------------------------------------------------ */
 
 typedef struct { RxObject rx; } Database;

@@ -17,4 +17,55 @@ typedef struct { const char *className; } RxObject;
 void SetPendingApplicationException(const char *message);
 void SetPendingArgumentNullException(const char *message, const char *paramName);
 
+/* W functions take UTF-16 strings (uint16_t, not wchar_t), A functions UTF-8. Each conversion
+   returns a malloc'd copy; NULL gives NULL. */
+char *Utf8FromUtf16(const uint16_t *s);
+uint16_t *Utf16FromUtf8(const char *s);
+uint16_t *Utf16Dup(const uint16_t *s);
+size_t Utf16Len(const uint16_t *s);
+
+/* ---- result buffers (RALVENOR.ResBuf.c) ----------------------------------------------------------- */
+
+/* Strings held by a result buffer are malloc'd and belong to it. */
+typedef struct { short clen; char *buf; } fdt_binaryA;
+typedef struct { short clen; uint16_t *buf; } fdt_binaryW;
+
+typedef union {
+  double rreal;
+  double rpoint[3];
+  short rint;
+  int rlong;
+  char *rstring;
+  uintptr_t rlname[2];
+  fdt_binaryA rbinary;
+  int64_t mnInt64;
+} fdt_u_valA;
+
+typedef union {
+  double rreal;
+  double rpoint[3];
+  short rint;
+  int rlong;
+  uint16_t *rstring;
+  uintptr_t rlname[2];
+  fdt_binaryW rbinary;
+  int64_t mnInt64;
+} fdt_u_valW;
+
+typedef struct fdt_resbufA { struct fdt_resbufA *rbnext; short restype; fdt_u_valA resval; } fdt_resbufA;
+typedef struct fdt_resbufW { struct fdt_resbufW *rbnext; short restype; fdt_u_valW resval; } fdt_resbufW;
+
+/* What the value of a group code is: a string, a point, a real, a short, a long, an entity name or
+   binary chunk. */
+enum ResValKind { kResNone, kResString, kResPoint, kResReal, kResShort, kResLong, kResName, kResBinary, kResInt64 };
+enum ResValKind ResValKindOf(int restype);
+
+fdt_resbufA *ResBufNewA(short restype);
+fdt_resbufW *ResBufNewW(short restype);
+void ResBufFreeA(fdt_resbufA *rb); /* the whole list */
+void ResBufFreeW(fdt_resbufW *rb);
+fdt_resbufW *ResBufToW(const fdt_resbufA *rb); /* copies of the whole list */
+fdt_resbufA *ResBufToA(const fdt_resbufW *rb);
+fdt_resbufA *ResBufCopyA(const fdt_resbufA *rb);
+
 #endif
