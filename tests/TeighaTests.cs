@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -95,6 +96,26 @@ namespace Tests
             IntPtr r = HostCreateObject("AcDbTableStyle");
             Assert.Equal(RxObjectIsA(r), RXObject.GetClass(typeof(TableStyle)).UnmanagedObject);
             Assert.NotEqual(RxObjectIsA(r), RXObject.GetClass(typeof(MentalRayRenderSettings)).UnmanagedObject);
+        }
+
+        [Fact]
+        public void T5_RxDictionary()
+        {
+            using (Dictionary d = (Dictionary)RXObject.Create(HostCreateObject("OdRxDictionary"), true))
+            {
+                RXObject b = RXObject.Create(HostCreateObject("AcDbMText"), false);
+                RXObject a = RXObject.Create(HostCreateObject("AcDbTableStyle"), false);
+                d["b"] = b;
+                ((IDictionary)d).Add("a", a);
+                Assert.Equal(2, d.Count);
+                Assert.True(d["a"] == a);
+                Assert.True(d.Contains("b"));
+                Assert.Equal(new object[] { "a", "b" }, ((IDictionary)d).Keys.Cast<object>().ToArray());
+                Assert.True(d.Remove("a") == a);
+                Assert.False(d.Contains("a"));
+                Assert.Null(d["a"]);
+                Assert.Equal(1, d.Count);
+            }
         }
 
         [LispFunction("SAMPLE", "sampleId")]

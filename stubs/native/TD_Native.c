@@ -197,6 +197,46 @@ const uint16_t *RxClassName(RxClass *cls)
     return cls->name;
 }
 
+/* Puts value under key and gives back what stood there before, or NULL. */
+RxObject *RxDictionaryPutAt(RxDictionary *dict, const uint16_t *key, RxObject *value)
+{
+    RxObject *previous = RxDictionaryGetAt(dict, key);
+    dictionary_put(dict, key, value);
+    return previous;
+}
+
+int RxDictionaryHas(RxDictionary *dict, const uint16_t *key)
+{
+    return dictionary_find(dict, key) != NULL;
+}
+
+/* Takes the entry out and gives back its value, or NULL where there was none. */
+RxObject *RxDictionaryRemove(RxDictionary *dict, const uint16_t *key)
+{
+    RxDictionaryEntry *e = dictionary_find(dict, key);
+    RxObject *value;
+    if (!e)
+        return NULL;
+    value = e->value;
+    memmove(e, e + 1, (size_t)(dict->entries + --dict->count - e) * sizeof *e);
+    return value;
+}
+
+int32_t RxDictionaryNumEntries(RxDictionary *dict)
+{
+    return dict->count;
+}
+
+const uint16_t *RxDictionaryKeyAt(RxDictionary *dict, int32_t index)
+{
+    return dict->entries[index].key;
+}
+
+RxObject *RxDictionaryValueAt(RxDictionary *dict, int32_t index)
+{
+    return dict->entries[index].value;
+}
+
 /* Drops one reference; the last one deletes the object. */
 void RxObjectRelease(RxObject *obj)
 {
@@ -214,7 +254,8 @@ RxObject *HostCreateObject(const uint16_t *className)
     RxObject *obj;
     if (!cls)
         return NULL;
-    obj = arena_alloc(sizeof(RxObject));
+    /* A dictionary carries its entries after the object header. */
+    obj = arena_alloc((const RxClass *)cls == class_dictionary->obj.isA ? sizeof(RxDictionary) : sizeof(RxObject));
     obj->isA = (const RxClass *)cls;
     obj->refs = 1;
     return obj;
