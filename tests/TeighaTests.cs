@@ -118,6 +118,113 @@ namespace Tests
             }
         }
 
+        [DllImport("TD_Native")]
+        static extern unsafe void HostAssignString(uint* str, [MarshalAs(UnmanagedType.LPWStr)] string chars);
+
+        [DllImport("TD_Native")]
+        static extern unsafe byte* HostArrayAppend(uint* array, int recordSize);
+
+        [DllImport("TD_Native")]
+        static extern unsafe char* GetStringChars(uint* str);
+
+        [Fact]
+        public unsafe void T7_PdfExportParams()
+        {
+            using (mPDFExportParams p = new mPDFExportParams())
+            {
+                byte* b = (byte*)p.UnmanagedObject;
+                p.Versions = (PDFExportVersions)2;
+                p.FlateCompression = true;
+                p.imageDPI = 300;
+                p.Flags = (PDFExportFlags)5;
+                p.UseHLR = true;
+                p.BackgroundColor = System.Drawing.Color.FromArgb(10, 20, 30, 40);
+                Database db = (Database)RXObject.Create(HostCreateObject("AcDbDatabase"), false);
+                p.Database = db;
+                p.Palette = new[] { System.Drawing.Color.Red, System.Drawing.Color.Blue };
+                StreamBuf sb = (StreamBuf)RXObject.Create(HostCreateObject("OdStreamBuf"), false);
+                p.OutputStream = sb;
+
+                Assert.Equal(db.UnmanagedObject, p.Database.UnmanagedObject);
+                Assert.Equal((PDFExportVersions)2, p.Versions);
+                Assert.True(p.FlateCompression && p.UseHLR && !p.ASCIIHEXEncodeStream);
+                Assert.Equal(300u, p.imageDPI);
+                Assert.Equal((PDFExportFlags)5, p.Flags);
+                Assert.Equal(System.Drawing.Color.FromArgb(10, 20, 30, 40).ToArgb(), p.BackgroundColor.ToArgb());
+                Assert.Equal((uint)sb.UnmanagedObject, *(uint*)(b + 8));
+                uint* palette = (uint*)*(uint*)(b + 24);
+                Assert.Equal(new[] { 0xFF0000FFu, 0xFFFF0000u }, new[] { palette[0], palette[1] });
+
+                HostAssignString((uint*)(b + 40), "Plan");
+                HostAssignString((uint*)(b + 60), "Producer");
+                HostAssignString((uint*)HostArrayAppend((uint*)(b + 12), 4), "Layout1");
+                HostAssignString((uint*)HostArrayAppend((uint*)(b + 12), 4), "Layout2");
+                HostArrayAppend((uint*)(b + 16), 48);
+                Assert.Equal("Plan", p.Title);
+                Assert.Equal("", p.Author);
+                Assert.Equal("Producer", p.Producer);
+                Assert.Equal(new[] { "Layout1", "Layout2" }, p.Layouts.Cast<string>().ToArray());
+                Assert.Equal(1, p.PageParams.Count);
+            }
+        }
+
+        [Fact]
+        public unsafe void T8_DwfExportParams()
+        {
+            using (mDwfExportParams p = new mDwfExportParams())
+            {
+                byte* b = (byte*)p.UnmanagedObject;
+                p.Xsize = 800;
+                p.Ysize = 600;
+                p.Format = (DwfFormat)1;
+                p.Version = (DwfVersion)2;
+                p.ExportInvisibleLayers = true;
+                p.MaxPointsInPolygon = 5000;
+                p.MaxRasterResolution = 400;
+                p.Database = (Database)RXObject.Create(HostCreateObject("AcDbDatabase"), false);
+                p.Palette = new[] { System.Drawing.Color.Green };
+                Assert.Equal(800, p.Xsize);
+                Assert.Equal(600, p.Ysize);
+                Assert.Equal((DwfFormat)1, p.Format);
+                Assert.Equal((DwfVersion)2, p.Version);
+                Assert.True(p.ExportInvisibleLayers && !p.ForceInitialViewToExtents);
+                Assert.Equal(5000u, p.MaxPointsInPolygon);
+                Assert.Equal((ushort)400, p.MaxRasterResolution);
+
+                byte* page1 = HostArrayAppend((uint*)(b + 64), 76);
+                HostArrayAppend((uint*)(page1 + 72), 24);
+                HostArrayAppend((uint*)(page1 + 72), 24);
+                byte* page2 = HostArrayAppend((uint*)(b + 64), 76);
+                HostAssignString((uint*)(page2 + 56), "preview.png");
+                *(int*)(page2 + 60) = 7;
+                DWFPageData[] pages = p.PageData.Cast<DWFPageData>().ToArray();
+                Assert.Equal(2, pages.Length);
+                Assert.Equal(2, pages[0].Fonts.Count);
+                Assert.Equal(0, pages[1].Fonts.Count);
+                pages[0].Thumbnail = pages[1].Preview;
+                Assert.Equal("preview.png", new string(GetStringChars((uint*)(pages[0].UnmanagedObject + 40))));
+                Assert.Equal(7, *(int*)(pages[0].UnmanagedObject + 44));
+            }
+        }
+
+        [Fact]
+        public unsafe void T9_Dwf3dExportParams()
+        {
+            using (mDwf3dExportParams p = new mDwf3dExportParams())
+            {
+                p.Xsize = 1024;
+                p.Ysize = 768;
+                p.BackgroundColor = System.Drawing.Color.FromArgb(1, 2, 3, 4);
+                Database db = (Database)RXObject.Create(HostCreateObject("AcDbDatabase"), false);
+                p.Database = db;
+                p.Palette = new[] { System.Drawing.Color.White };
+                Assert.Equal(1024, p.Xsize);
+                Assert.Equal(768, p.Ysize);
+                Assert.Equal(db.UnmanagedObject, p.Database.UnmanagedObject);
+                Assert.Equal(System.Drawing.Color.FromArgb(1, 2, 3, 4).ToArgb(), p.BackgroundColor.ToArgb());
+            }
+        }
+
         [LispFunction("SAMPLE", "sampleId")]
         [LispFunction("SAMPLE2")]
         public static void LispSample() { }

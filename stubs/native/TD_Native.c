@@ -111,7 +111,7 @@ typedef struct RxDictionary {
 /* The classes this SDK registers, by the names its objects report. */
 static const char *const class_names[] = {
     "OdRxObject", "OdRxClass", "OdRxDictionary",
-    "AcDbMText", "AcDbTableStyle", "AcDbMentalRayRenderSettings", "OdDwfImport",
+    "AcDbMText", "AcDbTableStyle", "AcDbMentalRayRenderSettings", "OdDwfImport", "AcDbDatabase", "OdStreamBuf",
 };
 
 static RxDictionary *class_dictionary;
@@ -265,4 +265,82 @@ RxObject *HostCreateObject(const uint16_t *className)
 uint32_t HostDeleteCount(void *p)
 {
     return header_of(p)->deletions;
+}
+
+/* ---- strings and arrays inside the SDK's parameter blocks ------------------------------ */
+
+/* An OdString is a 4-byte slot holding the address of its UTF-16 characters; a zero slot is the
+ * empty string. */
+static const uint16_t empty_chars[1];
+
+const uint16_t *GetStringChars(const uint32_t *str)
+{
+    return *str ? (const uint16_t *)(uintptr_t)*str : empty_chars;
+}
+
+static uint32_t string_new(const uint16_t *chars)
+{
+    size_t n = 0;
+    uint16_t *copy;
+    while (chars[n])
+        n++;
+    copy = arena_alloc((n + 1) * sizeof(uint16_t));
+    memcpy(copy, chars, n * sizeof(uint16_t));
+    return (uint32_t)(uintptr_t)copy;
+}
+
+void AssignString(uint32_t *destination, const uint32_t *source)
+{
+    *destination = string_new(GetStringChars(source));
+}
+
+void AssignStreamBuf(uint32_t *destination, void *streamBuf)
+{
+    *destination = (uint32_t)(uintptr_t)streamBuf;
+}
+
+/* An array is a 4-byte slot holding the address of its buffer: a count, then the records. */
+typedef struct ArrayBuffer {
+    int32_t count;
+    int32_t recordSize;
+    unsigned char records[];
+} ArrayBuffer;
+
+static void *array_begin(const uint32_t *array)
+{
+    return *array ? ((ArrayBuffer *)(uintptr_t)*array)->records : NULL;
+}
+
+static void *array_end(const uint32_t *array)
+{
+    ArrayBuffer *b = (ArrayBuffer *)(uintptr_t)*array;
+    return b ? b->records + (size_t)b->count * (size_t)b->recordSize : NULL;
+}
+
+void *StringArrayBegin(const uint32_t *array) { return array_begin(array); }
+void *StringArrayEnd(const uint32_t *array) { return array_end(array); }
+void *PageParamsBegin(const uint32_t *array) { return array_begin(array); }
+void *PageParamsEnd(const uint32_t *array) { return array_end(array); }
+void *PageDataBegin(const uint32_t *array) { return array_begin(array); }
+void *PageDataEnd(const uint32_t *array) { return array_end(array); }
+void *FontsBegin(const uint32_t *array) { return array_begin(array); }
+void *FontsEnd(const uint32_t *array) { return array_end(array); }
+
+/* What the host fills in: a string, and a new zeroed record at the end of an array. */
+void HostAssignString(uint32_t *str, const uint16_t *chars)
+{
+    *str = string_new(chars);
+}
+
+void *HostArrayAppend(uint32_t *array, int32_t recordSize)
+{
+    ArrayBuffer *old = (ArrayBuffer *)(uintptr_t)*array;
+    int32_t count = old ? old->count : 0;
+    ArrayBuffer *b = arena_alloc(sizeof(ArrayBuffer) + (size_t)(count + 1) * (size_t)recordSize);
+    if (old)
+        memcpy(b->records, old->records, (size_t)count * (size_t)recordSize);
+    b->count = count + 1;
+    b->recordSize = recordSize;
+    *array = (uint32_t)(uintptr_t)b;
+    return b->records + (size_t)count * (size_t)recordSize;
 }

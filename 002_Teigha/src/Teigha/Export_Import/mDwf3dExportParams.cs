@@ -47,12 +47,12 @@ namespace Teigha.Export_Import
       get 
       {
         // Offset 0 holds the database pointer; each read wraps it in a new Database.
-        IntPtr p = new IntPtr( *(void**)GetImpObj() );
+        IntPtr p = new IntPtr( *(int*)GetImpObj() );
         return new Database( p, true );
       }
       set
       {
-        *(void**)GetImpObj() = value.GetImpObj();
+        *(int*)GetImpObj() = (int)value.GetImpObj();
       }
     }
 
@@ -93,7 +93,7 @@ namespace Teigha.Export_Import
           uint p32 = (color.R | p23);
           pPal[i] = p32;
         }
-        *(uint**)((byte*)GetImpObj() + 20) = pPal;
+        *(uint*)((byte*)GetImpObj() + 20) = (uint)pPal;
       }
     }
 

@@ -134,12 +134,12 @@ namespace Teigha.Export_Import
       get 
       {
         // Offset 0 holds the database pointer; each read returns a new Database wrapper.
-        IntPtr p = new IntPtr( *(void**)GetImpObj() );
+        IntPtr p = new IntPtr( *(int*)GetImpObj() );
         return new Database( p, true );
       }
       set
       {
-        *(void**)GetImpObj() = value.GetImpObj();
+        *(int*)GetImpObj() = (int)value.GetImpObj();
       }
     }
 
@@ -181,7 +181,7 @@ namespace Teigha.Export_Import
           uint p32 = (color.R | p23);
           pal[i] = p32;
         }
-        *(uint**)((byte*)GetImpObj() + 28) = pal;
+        *(uint*)((byte*)GetImpObj() + 28) = (uint)pal;
       }
     }
     public unsafe DwfFormat Format
@@ -210,7 +210,7 @@ namespace Teigha.Export_Import
           do
           {
             IntPtr p = new IntPtr( itBegin );
-            res.Add( new DWFPageData( p, true ));
+            res.Add( new DWFPageData( p, false ));
             itBegin = (DwfPageData*)((byte*)itBegin + 76);
           }while (itBegin != NativeMethods.PageDataEnd( (DwfPageDataArray*)((byte*)GetImpObj() + 64) ));
         }

@@ -103,12 +103,12 @@ namespace Teigha.Export_Import
       get 
       {
         // Offset 0 holds the database pointer; each read wraps it anew.
-        IntPtr p = new IntPtr( *(void**)GetImpObj() );
+        IntPtr p = new IntPtr( *(int*)GetImpObj() );
         return new Database( p, true );
       }
       set
       {
-        *(void**)GetImpObj() = value.GetImpObj();
+        *(int*)GetImpObj() = (int)value.GetImpObj();
       }
     }
 
@@ -162,7 +162,7 @@ namespace Teigha.Export_Import
           uint p32 = (color.R | p23);
           pal[i] = p32;
         }
-        *(uint**)((byte*)GetImpObj() + 24) = pal;
+        *(uint*)((byte*)GetImpObj() + 24) = (uint)pal;
       }
     }
 
@@ -205,7 +205,7 @@ namespace Teigha.Export_Import
           do
           {
             IntPtr p = new IntPtr( itBegin );
-            res.Add( new PageParams ( p, true ));
+            res.Add( new PageParams ( p, false ));
             itBegin = (OdGsPageParams*)((byte*)itBegin + 48);
           }while (itBegin != NativeMethods.PageParamsEnd( (OdGsPageParamsArray*)((byte*)GetImpObj() + 16) ));
         }
