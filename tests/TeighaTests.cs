@@ -225,6 +225,21 @@ namespace Tests
             }
         }
 
+        [DllImport("TD_Native")]
+        static extern IntPtr HostCreateTable(int rows, int columns);
+
+        [Fact]
+        public void T12_Tables()
+        {
+            Table table = (Table)RXObject.Create(HostCreateTable(3, 4), false);
+            Assert.Equal(3, table.Rows.Count);
+            Assert.Equal(4, table.Columns.Count);
+            Assert.Same(table.Cells, table.Cells);
+            TableHitTestInfo hit = new TableHitTestInfo();
+            Assert.Equal(TableHitTestType.Cell, hit.Type);
+            Assert.Equal("(0,0)", hit.ToString(CultureInfo.InvariantCulture));
+        }
+
         [LispFunction("SAMPLE", "sampleId")]
         [LispFunction("SAMPLE2")]
         public static void LispSample() { }

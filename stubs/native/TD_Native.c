@@ -111,7 +111,7 @@ typedef struct RxDictionary {
 /* The classes this SDK registers, by the names its objects report. */
 static const char *const class_names[] = {
     "OdRxObject", "OdRxClass", "OdRxDictionary",
-    "AcDbMText", "AcDbTableStyle", "AcDbMentalRayRenderSettings", "OdDwfImport", "AcDbDatabase", "OdStreamBuf",
+    "AcDbMText", "AcDbTableStyle", "AcDbMentalRayRenderSettings", "OdDwfImport", "AcDbDatabase", "OdStreamBuf", "OdDbTable",
 };
 
 static RxDictionary *class_dictionary;
@@ -246,6 +246,20 @@ void RxObjectRelease(RxObject *obj)
 
 /* ---- what the host hands in ------------------------------------------------------------ */
 
+/* A new object of the named class with size bytes, holding one reference for the caller. */
+static void *object_new(const char *className, size_t size)
+{
+    uint16_t name[NAME_MAX_CHARS];
+    RxObject *obj = arena_alloc(size);
+    size_t k;
+    for (k = 0; className[k] && k < NAME_MAX_CHARS - 1; k++)
+        name[k] = (uint16_t)className[k];
+    name[k] = 0;
+    obj->isA = (const RxClass *)RxDictionaryGetAt(RxClassDictionary(), name);
+    obj->refs = 1;
+    return obj;
+}
+
 /* A new object of the named class, holding one reference for the caller; NULL for a class the
  * SDK does not know. */
 RxObject *HostCreateObject(const uint16_t *className)
@@ -343,4 +357,24 @@ void *HostArrayAppend(uint32_t *array, int32_t recordSize)
     b->recordSize = recordSize;
     *array = (uint32_t)(uintptr_t)b;
     return b->records + (size_t)count * (size_t)recordSize;
+}
+
+/* ---- tables ---------------------------------------------------------------------------- */
+
+typedef struct Table {
+    RxObject obj;
+    int32_t rows;
+    int32_t columns;
+} Table;
+
+int32_t TableNumRows(Table *table) { return table->rows; }
+int32_t TableNumColumns(Table *table) { return table->columns; }
+
+/* A table of the given size, as the host's drawing holds it. */
+Table *HostCreateTable(int32_t rows, int32_t columns)
+{
+    Table *table = object_new("OdDbTable", sizeof(Table));
+    table->rows = rows;
+    table->columns = columns;
+    return table;
 }
