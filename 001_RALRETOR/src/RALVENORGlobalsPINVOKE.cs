@@ -37,6 +37,9 @@ class RALVENORGlobalsPINVOKE {
 
   protected static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
 
+  static RALVENORGlobalsPINVOKE() {
+  }
+
   /// <summary>
   /// One pending exception a thread. The counter lets Pending skip the thread-static read while no
   /// thread has one.
