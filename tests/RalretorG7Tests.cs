@@ -158,6 +158,7 @@ namespace Tests
             Assert.False(RALVENORGlobals.IsAllIgnored());
             RALVENORGlobals.UseCustomAssert(true);
             Assert.True(RALVENORGlobals.IsCustomAssertUsed());
+            RALVENORGlobals.UseCustomAssert(false);
             RALVENORGlobals.FxNoop();
             Assert.Equal(uint.MaxValue, RALVENORGlobals.ULONG_MAX);
             Assert.Equal(new[] { 0, 1, 2 }, new[] { RALVENORGlobals.SEEK_SET, RALVENORGlobals.SEEK_CUR, RALVENORGlobals.SEEK_END });

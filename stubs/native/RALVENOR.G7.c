@@ -8,7 +8,6 @@
  */
 #include "RALVENOR.h"
 #include <float.h>
-#include <limits.h>
 #include <stdio.h>
 #include <strings.h>
 
