@@ -3,8 +3,8 @@
  * recent files, recently erased objects, ribbon contextual state, the script engine, the native
  * arrays (ClassPtrArray, FileNameRetValArray), diagnostics and constants, and the licence answers.
  *
- * CFxString and fdt_newrbW are served by other jobs' files too: here they are weak, so that one
- * definition stands when all the files build one library.
+ * fdt_newrbW is served by another job's file too: here it is weak, so that one definition stands
+ * when all the files build one library.
  */
 #include "RALVENOR.h"
 #include <float.h>
@@ -12,34 +12,6 @@
 #include <strings.h>
 
 #define SHARED_EXPORT EXPORT __attribute__((weak))
-
-/* ---- CFxString: a UTF-8 string -------------------------------------------------------------- */
-
-typedef struct { char *str; } CFxString;
-
-static CFxString *NewString(const char *s) {
-  CFxString *str = malloc(sizeof *str);
-  str->str = strdup(s ? s : "");
-  return str;
-}
-
-SHARED_EXPORT void *CSharp_RALRETOR_new_CFxString__SWIG_1(const char *s) { return NewString(s); }
-SHARED_EXPORT void CSharp_RALRETOR_delete_CFxString(CFxString *s) {
-  if (!s) return;
-  free(s->str);
-  free(s);
-}
-SHARED_EXPORT char *CSharp_RALRETOR_CFxString_c_str(CFxString *s) { return strdup(s->str); }
-
-/* An array of strings: its length, then the strings one after another. */
-typedef struct { int length; CFxString *items; } CFxStringArray;
-
-SHARED_EXPORT void CSharp_RALRETOR_delete_CFxStringArray(CFxStringArray *a) {
-  if (!a) return;
-  for (int i = 0; i < a->length; i++) free(a->items[i].str);
-  free(a->items);
-  free(a);
-}
 
 /* ---- RX class descriptors: one a name, made when first asked for ------------------------------ */
 

@@ -73,6 +73,29 @@ uint16_t *Utf16FromUtf8(const char *s) {
   return out;
 }
 
+/* ---- CFxString, CFxStringArray ---------------------------------------------------------------- */
+
+CFxString *NewString(const char *s) {
+  CFxString *str = malloc(sizeof *str);
+  str->str = strdup(s ? s : "");
+  return str;
+}
+
+EXPORT void *CSharp_RALRETOR_new_CFxString__SWIG_1(const char *s) { return NewString(s); }
+EXPORT void CSharp_RALRETOR_delete_CFxString(CFxString *s) {
+  if (!s) return;
+  free(s->str);
+  free(s);
+}
+EXPORT char *CSharp_RALRETOR_CFxString_c_str(CFxString *s) { return strdup(s->str); }
+
+EXPORT void CSharp_RALRETOR_delete_CFxStringArray(CFxStringArray *a) {
+  if (!a) return;
+  for (int i = 0; i < a->length; i++) free(a->items[i].str);
+  free(a->items);
+  free(a);
+}
+
 /* ---- the host's objects ------------------------------------------------------------------------ */
 
 typedef struct { RxObject rx; } Database;

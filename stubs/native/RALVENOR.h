@@ -24,6 +24,11 @@ uint16_t *Utf16FromUtf8(const char *s);
 uint16_t *Utf16Dup(const uint16_t *s);
 size_t Utf16Len(const uint16_t *s);
 
+/* A CFxString holds UTF-8 text; a CFxStringArray its length, then the strings one after another. */
+typedef struct { char *str; } CFxString;
+typedef struct { int length; CFxString *items; } CFxStringArray;
+CFxString *NewString(const char *s);
+
 /* ---- result buffers (RALVENOR.ResBuf.c) ----------------------------------------------------------- */
 
 /* Strings held by a result buffer are malloc'd and belong to it. */
