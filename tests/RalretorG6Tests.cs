@@ -1,0 +1,232 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Runtime.InteropServices;
+using RALRETOR;
+using Teigha.Core;
+using Xunit;
+
+namespace Tests
+{
+    public class RalretorG6Tests
+    {
+        // What the host does on its own: hand objects in, load modules, run commands, change options.
+        [DllImport("RALVENOR")] static extern IntPtr HostCreateDocumentManagerReactor();
+        [DllImport("RALVENOR")] static extern string HostDocumentManagerReactorLog(IntPtr reactor);
+        [DllImport("RALVENOR")] static extern int HostLoadModule(IntPtr module);
+        [DllImport("RALVENOR")] static extern int HostUnloadModule(IntPtr module);
+        [DllImport("RALVENOR")] static extern string HostModuleName(IntPtr module);
+        [DllImport("RALVENOR")] static extern int HostRunCommand([MarshalAs(UnmanagedType.LPWStr)] string name);
+        [DllImport("RALVENOR")] static extern string HostTakeCommandLine();
+        [DllImport("RALVENOR")] static extern IntPtr HostCreatePreferences(string page);
+        [DllImport("RALVENOR")] static extern int HostSetPreferenceNumber(IntPtr page, string name, long value);
+        [DllImport("RALVENOR")] static extern IntPtr HostCreateVectorizeDevice();
+
+        delegate int MouseHook(int message, IntPtr point, IntPtr pickPoint);
+        delegate int EntityHook(IntPtr name);
+
+        static IntPtr Handle(CFxDocument document) => CFxDocument.getCPtr(document).Handle;
+
+        class RecordingModule : CFxModule
+        {
+            public readonly List<string> Calls = new List<string>();
+            public override void initApp() { Calls.Add("initApp"); }
+            public override void uninitApp() { Calls.Add("uninitApp"); }
+            public override int _event(ModuleEvent e) { Calls.Add(e.ToString()); return 0; }
+            public override string moduleName() { return "G6Module"; }
+        }
+
+        class CommandWatcher : CFxEditorReactor
+        {
+            public readonly List<string> Calls = new List<string>();
+            public readonly List<IntPtr> Commands = new List<IntPtr>();
+            public override void commandWillStart(OdEdCommand pCommand, OdEdCommandContext pCmdCtx) { Calls.Add("willStart"); Commands.Add(OdRxObject.getCPtr(pCommand).Handle); }
+            public override void commandEnded(OdEdCommand pCommand, OdEdCommandContext pCmdCtx) { Calls.Add("ended"); Commands.Add(OdRxObject.getCPtr(pCommand).Handle); }
+        }
+
+        class UpdateWatcher : CFxDeviceReactor
+        {
+            public readonly List<string> Calls = new List<string>();
+            public override void UpdateStarted() { Calls.Add("started"); }
+            public override void UpdateFinished() { Calls.Add("finished"); }
+        }
+
+        [Fact]
+        public void R19_DocumentManager()
+        {
+            CFxDocumentManager manager = RALVENORGlobals.GetFxSystemServices().GetFxDocumentManager();
+            IntPtr reactorPtr = HostCreateDocumentManagerReactor();
+            CFxDocumentManagerReactor reactor = new CFxDocumentManagerReactor(reactorPtr, false);
+            string path = Path.GetTempFileName();
+            ushort before = manager.GetDocumentCount();
+            manager.AddReactor(reactor);
+            CFxDocument drawing = manager.NewDocument(new CFxString(""));
+            CFxDocument opened = manager.OpenDocument(new CFxString(path), (OdCodePageId)0);
+            Assert.Equal(before + 2, manager.GetDocumentCount());
+            Assert.Equal(Handle(opened), Handle(manager.GetActiveDocument()));
+            Assert.Equal(Handle(opened), Handle(manager.GetDocumentByFileName(new CFxString(path))));
+            Assert.Equal(Handle(drawing), Handle(manager.GetDocumentByIndex(before)));
+            Assert.NotNull(manager.CreateDocumentIterator());
+            manager.SetActiveDocument(drawing);
+            manager.CloseDocument(opened);
+            Assert.Null(manager.GetDocumentByFileName(new CFxString(path)));
+            manager.RemoveReactor(reactor);
+            manager.CloseDocument(drawing);
+            Assert.Equal(before, manager.GetDocumentCount());
+            string[] told = HostDocumentManagerReactorLog(reactorPtr).TrimEnd('\n').Split('\n');
+            Assert.Equal(6, told.Length);
+            Assert.Equal("documentCreated " + path, told[2]);
+            Assert.Equal("documentActivated " + path, told[3]);
+            Assert.Equal(told[1], told[4]);
+            Assert.Equal("documentToBeDestroyed " + path, told[5]);
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void DocumentManager_OpensOnlyWhatExists()
+        {
+            CFxDocumentManager manager = RALVENORGlobals.GetFxSystemServices().GetFxDocumentManager();
+            ushort before = manager.GetDocumentCount();
+            string missing = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dwg");
+            Assert.Null(manager.OpenDocument(new CFxString(missing), (OdCodePageId)0));
+            Assert.Null(manager.NewDocument(new CFxString(missing)));
+            Assert.Null(manager.GetDocumentByIndex(before));
+            Assert.Equal(before, manager.GetDocumentCount());
+        }
+
+        [Fact]
+        public void R22_ModuleCallbacks()
+        {
+            RecordingModule module = new RecordingModule();
+            IntPtr native = CFxModule.getCPtr(module).Handle;
+            Assert.Equal(RALVENORGlobals.RTNORM, HostLoadModule(native));
+            Assert.Equal(RALVENORGlobals.RTREJ, HostLoadModule(native));
+            Assert.Equal("G6Module", HostModuleName(native));
+            Assert.Equal(RALVENORGlobals.RTNORM, HostUnloadModule(native));
+            Assert.Equal(RALVENORGlobals.RTERROR, HostUnloadModule(native));
+            Assert.Equal(new[] { "initApp", "kInitApp", "kUnloadApp", "uninitApp" }, module.Calls);
+            module.Dispose();
+        }
+
+        [Fact]
+        public void R23_EditorReactorCallbacks()
+        {
+            CommandWatcher watcher = new CommandWatcher();
+            Assert.Equal(RALVENORGlobals.RTNORM, HostRunCommand("LINE"));
+            Assert.Equal(new[] { "willStart", "ended" }, watcher.Calls);
+            Assert.NotEqual(IntPtr.Zero, watcher.Commands[0]);
+            Assert.Equal(watcher.Commands[0], watcher.Commands[1]);
+            watcher.Dispose();
+            HostRunCommand("CIRCLE");
+            Assert.Equal(2, watcher.Calls.Count);
+        }
+
+        [Fact]
+        public void R24_Hooks()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            MouseHook mouse = (message, point, pickPoint) => 0;
+            EntityHook entity = name => RALVENORGlobals.RTNORM;
+            SWIGTYPE_p_f_int_a_3__q_const__double_a_3__q_const__double__int mouseFn = new SWIGTYPE_p_f_int_a_3__q_const__double_a_3__q_const__double__int(Marshal.GetFunctionPointerForDelegate(mouse), false);
+            SWIGTYPE_p_f_a_2__q_const__uintptr_t__int entityFn = new SWIGTYPE_p_f_a_2__q_const__uintptr_t__int(Marshal.GetFunctionPointerForDelegate(entity), false);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setmousehook(mouseFn, 1));
+            Assert.Equal(1, api.fdt_ismousehook());
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_delmousehook());
+            Assert.Equal(0, api.fdt_ismousehook());
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setselecthookA(entityFn, "g6app"));
+            Assert.Equal(1, api.fdt_isselecthook());
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_delselecthook(entityFn));
+            Assert.Equal(0, api.fdt_isselecthook());
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setdbmodhookW(entityFn, "g6app"));
+            Assert.Equal(1, api.fdt_isdbmodhook());
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_purgedbmodhooklist());
+            Assert.Equal(0, api.fdt_isdbmodhook());
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setpreselect(null));
+            GC.KeepAlive(mouse);
+            GC.KeepAlive(entity);
+        }
+
+        [Fact]
+        public void Hooks_RefuseWhatIsNotThere()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            EntityHook entity = name => RALVENORGlobals.RTNORM;
+            SWIGTYPE_p_f_a_2__q_const__uintptr_t__int entityFn = new SWIGTYPE_p_f_a_2__q_const__uintptr_t__int(Marshal.GetFunctionPointerForDelegate(entity), false);
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_setmousehook(null, 1));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_delmousehook());
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_setselecthookA(null, "g6app"));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_delselecthook(entityFn));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_delselecthookex());
+            GC.KeepAlive(entity);
+        }
+
+        [Fact]
+        public void R27_SystemServices()
+        {
+            CFxSystemServices services = RALVENORGlobals.GetFxSystemServices();
+            services.Write(new CFxString("Hello, "));
+            services.WriteLine(new CFxString("world"));
+            Assert.Equal("Hello, world\n", HostTakeCommandLine());
+            string dir = Directory.CreateTempSubdirectory().FullName;
+            File.WriteAllText(Path.Combine(dir, "g6.txt"), "");
+            services.SetInitialDirPath(CFxSystemServices.InitialDir.kDirOpen, new CFxString(dir));
+            CFxString initialDir = new CFxString("");
+            services.GetInitialDirPath(CFxSystemServices.InitialDir.kDirOpen, initialDir);
+            Assert.Equal(dir, initialDir.c_str());
+            Assert.Equal(Path.Combine(dir, "g6.txt"), services.FindFile(new CFxString("g6.txt")).c_str());
+            Assert.Equal("", services.FindFile(new CFxString("g6-missing.txt")).c_str());
+            Assert.True(services.IsValidFileName(new CFxString("plan.dwg")));
+            Assert.False(services.IsValidFileName(new CFxString("plan?.dwg")));
+            services.SetSystemCodepage((OdCodePageId)30);
+            Assert.Equal(30, (int)services.GetSystemCodepage());
+            services.SetUserBreak();
+            Assert.True(services.userBreak());
+            services.SetUserBreak(false);
+            Assert.False(services.userBreak());
+            IntPtr version = Marshal.AllocHGlobal(4 * sizeof(int));
+            Assert.True(services.GetVersion(new SWIGTYPE_p_int(version, false), new SWIGTYPE_p_int(version + 4, false), new SWIGTYPE_p_int(version + 8, false), new SWIGTYPE_p_int(version + 12, false)));
+            Assert.Equal($"{Marshal.ReadInt32(version)}.{Marshal.ReadInt32(version, 4)}.{Marshal.ReadInt32(version, 8)}.{Marshal.ReadInt32(version, 12)}", services.GetVersion().c_str());
+            Marshal.FreeHGlobal(version);
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void R29_Preferences()
+        {
+            IntPtr page = HostCreatePreferences("PackAndGo");
+            CFxPreferencesPackAndGo packAndGo = new CFxPreferencesPackAndGo(page, false);
+            packAndGo.SetBindXRef(true);
+            packAndGo.SetDestFolder(new CFxString("/work/out"));
+            Assert.True(packAndGo.GetBindXRef());
+            Assert.False(packAndGo.GetPurgeDatabase());
+            Assert.Equal("/work/out", packAndGo.GetDestFolder().c_str());
+            Assert.Equal(RALVENORGlobals.RTNORM, HostSetPreferenceNumber(page, "PackageType", 2));
+            Assert.Equal(2, packAndGo.GetPackageType());
+            IntPtr displayPage = HostCreatePreferences("Display");
+            CFxPreferencesDisplay display = new CFxPreferencesDisplay(displayPage, false);
+            display.SetTextFont(new CFxString("Courier"));
+            display.SetRibbonMinimizedMode(true);
+            HostSetPreferenceNumber(displayPage, "ModelCrosshairColor", 0xFFFFFF);
+            Assert.Equal("Courier", display.GetTextFont().c_str());
+            Assert.True(display.GetRibbonMinimizedMode());
+            Assert.Equal(0xFFFFFFu, display.GetModelCrosshairColor());
+        }
+
+        [Fact]
+        public void R30_DeviceReactor()
+        {
+            CFxVectorizeDevice device = new CFxVectorizeDevice(HostCreateVectorizeDevice(), false);
+            UpdateWatcher watcher = new UpdateWatcher();
+            device.AddDeviceReactor(watcher);
+            device.Update(800, 600, true);
+            Assert.Equal(new[] { "started", "finished" }, watcher.Calls);
+            Assert.Equal(800, device.GetDeviceWidth());
+            Assert.Equal(600, device.GetDeviceHeight());
+            device.RemoveDeviceReactor(watcher);
+            device.Update(1024, 768, false);
+            Assert.Equal(2, watcher.Calls.Count);
+            Assert.Equal(1024, device.GetDeviceWidth());
+            watcher.Dispose();
+        }
+    }
+}
