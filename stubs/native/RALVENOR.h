@@ -68,4 +68,10 @@ fdt_resbufW *ResBufToW(const fdt_resbufA *rb); /* copies of the whole list */
 fdt_resbufA *ResBufToA(const fdt_resbufW *rb);
 fdt_resbufA *ResBufCopyA(const fdt_resbufA *rb);
 
+/* ---- editor reactors (RALVENOR.G6.c) ------------------------------------------------------------- */
+
+/* Tells every live editor reactor that a command will start, then that it ended; RTNORM, or RTERROR
+   for an empty name. A command run through the stand-in may call it. */
+int HostRunCommand(const uint16_t *name);
+
 #endif
