@@ -2,7 +2,7 @@
  * Stand-in for the native CAD core (libRALVENOR): the document manager and its reactors (R19), the
  * module and editor-reactor directors (R22, R23), mouse/selection/database-modification hooks and
  * the preselection (R24), the system services (R27), the preference pages (R29) and the vectorize
- * device with its device-reactor director (R30). Also the CFxString the services pass text in.
+ * device with its device-reactor director (R30).
  *
  * Where only the host can hand an object in or raise an action, a small Host* function does it, as
  * the host program would: it loads and unloads modules, runs commands, creates devices, reactors
@@ -21,34 +21,20 @@ static char *StrDup(const char *s) {
   return memcpy(malloc(n), s, n);
 }
 
-/* ---- CFxString: the host's string, UTF-8 ------------------------------------------------------- */
+/* ---- CFxString (RALVENOR.c) --------------------------------------------------------------------- */
 
-typedef struct { char *text; } FxString;
-
-static FxString *FxStringNew(const char *s) {
-  FxString *str = malloc(sizeof *str);
-  str->text = StrDup(s ? s : "");
-  return str;
-}
-
-static void FxStringSet(FxString *str, const char *s) {
-  free(str->text);
-  str->text = StrDup(s ? s : "");
+static void FxStringSet(CFxString *str, const char *s) {
+  free(str->str);
+  str->str = StrDup(s ? s : "");
 }
 
 /* A CFxString passed by reference may not be null: SWIG's ArgumentNullException. */
-static int FxStringMissing(const FxString *str) {
+static int FxStringMissing(const CFxString *str) {
   if (str) return 0;
   SetPendingArgumentNullException("CFxString const & type is null", "");
   return 1;
 }
 
-EXPORT void *CSharp_RALRETOR_new_CFxString__SWIG_1(const char *s) { return FxStringNew(s); }
-EXPORT char *CSharp_RALRETOR_CFxString_c_str(FxString *str) { return StrDup(str->text); }
-EXPORT void CSharp_RALRETOR_delete_CFxString(FxString *str) {
-  free(str->text);
-  free(str);
-}
 
 /* ---- R19: document manager --------------------------------------------------------------------- */
 
@@ -121,25 +107,25 @@ EXPORT void *CSharp_RALRETOR_CFxSystemServices_GetFxDocumentManager(void *servic
 }
 
 /* A new drawing is named after the count of untitled ones; a template, when named, must exist. */
-EXPORT void *CSharp_RALRETOR_CFxDocumentManager_NewDocument__SWIG_3(DocManager *m, FxString *templateName) {
+EXPORT void *CSharp_RALRETOR_CFxDocumentManager_NewDocument__SWIG_3(DocManager *m, CFxString *templateName) {
   if (FxStringMissing(templateName)) return NULL;
-  if (*templateName->text && !FileExists(templateName->text)) return NULL;
+  if (*templateName->str && !FileExists(templateName->str)) return NULL;
   char name[32];
   sprintf(name, "Drawing%u.dwg", ++m->untitled);
   return AddDocument(m, name);
 }
 
 /* A drawing already open is made active again; one not on disk opens nothing. */
-EXPORT void *CSharp_RALRETOR_CFxDocumentManager_OpenDocument__SWIG_2(DocManager *m, FxString *fileName, int codepage) {
+EXPORT void *CSharp_RALRETOR_CFxDocumentManager_OpenDocument__SWIG_2(DocManager *m, CFxString *fileName, int codepage) {
   (void)codepage;
   if (FxStringMissing(fileName)) return NULL;
-  FxDocument *doc = FindDocument(m, fileName->text);
+  FxDocument *doc = FindDocument(m, fileName->str);
   if (doc) {
     Activate(m, doc);
     return doc;
   }
-  if (!FileExists(fileName->text)) return NULL;
-  return AddDocument(m, fileName->text);
+  if (!FileExists(fileName->str)) return NULL;
+  return AddDocument(m, fileName->str);
 }
 
 EXPORT void CSharp_RALRETOR_CFxDocumentManager_CloseDocument(DocManager *m, FxDocument *doc) {
@@ -169,9 +155,9 @@ EXPORT void *CSharp_RALRETOR_CFxDocumentManager_GetDocumentByIndex(DocManager *m
   return index < m->count ? m->documents[index] : NULL;
 }
 
-EXPORT void *CSharp_RALRETOR_CFxDocumentManager_GetDocumentByFileName(DocManager *m, FxString *fileName) {
+EXPORT void *CSharp_RALRETOR_CFxDocumentManager_GetDocumentByFileName(DocManager *m, CFxString *fileName) {
   if (FxStringMissing(fileName)) return NULL;
-  return FindDocument(m, fileName->text);
+  return FindDocument(m, fileName->str);
 }
 
 EXPORT void CSharp_RALRETOR_CFxDocumentManager_AddReactor(DocManager *m, DocManagerReactor *r) {
@@ -515,20 +501,20 @@ static void CommandLineAppend(const char *text, const char *end) {
   strcat(commandLine, end);
 }
 
-EXPORT void CSharp_RALRETOR_CFxSystemServices_Write__SWIG_0(void *services, FxString *str, void *context) {
+EXPORT void CSharp_RALRETOR_CFxSystemServices_Write__SWIG_0(void *services, CFxString *str, void *context) {
   (void)services;
   (void)context;
-  if (!FxStringMissing(str)) CommandLineAppend(str->text, "");
+  if (!FxStringMissing(str)) CommandLineAppend(str->str, "");
 }
-EXPORT void CSharp_RALRETOR_CFxSystemServices_Write__SWIG_1(void *services, FxString *str) {
+EXPORT void CSharp_RALRETOR_CFxSystemServices_Write__SWIG_1(void *services, CFxString *str) {
   CSharp_RALRETOR_CFxSystemServices_Write__SWIG_0(services, str, NULL);
 }
-EXPORT void CSharp_RALRETOR_CFxSystemServices_WriteLine__SWIG_0(void *services, FxString *str, void *context) {
+EXPORT void CSharp_RALRETOR_CFxSystemServices_WriteLine__SWIG_0(void *services, CFxString *str, void *context) {
   (void)services;
   (void)context;
-  if (!FxStringMissing(str)) CommandLineAppend(str->text, "\n");
+  if (!FxStringMissing(str)) CommandLineAppend(str->str, "\n");
 }
-EXPORT void CSharp_RALRETOR_CFxSystemServices_WriteLine__SWIG_1(void *services, FxString *str) {
+EXPORT void CSharp_RALRETOR_CFxSystemServices_WriteLine__SWIG_1(void *services, CFxString *str) {
   CSharp_RALRETOR_CFxSystemServices_WriteLine__SWIG_0(services, str, NULL);
 }
 
@@ -540,40 +526,40 @@ EXPORT char *HostTakeCommandLine(void) {
 }
 
 /* The file as named, else in one of the initial folders; an empty string when it is nowhere. */
-EXPORT void *CSharp_RALRETOR_CFxSystemServices_FindFile__SWIG_3(void *services, FxString *file) {
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_FindFile__SWIG_3(void *services, CFxString *file) {
   (void)services;
   if (FxStringMissing(file)) return NULL;
-  if (FileExists(file->text)) return FxStringNew(file->text);
+  if (FileExists(file->str)) return NewString(file->str);
   for (int i = 0; i < INITIAL_DIR_COUNT; i++) {
     if (!initialDirs[i]) continue;
-    char *path = malloc(strlen(initialDirs[i]) + strlen(file->text) + 2);
-    sprintf(path, "%s/%s", initialDirs[i], file->text);
+    char *path = malloc(strlen(initialDirs[i]) + strlen(file->str) + 2);
+    sprintf(path, "%s/%s", initialDirs[i], file->str);
     if (FileExists(path)) {
-      FxString *found = FxStringNew(path);
+      CFxString *found = NewString(path);
       free(path);
       return found;
     }
     free(path);
   }
-  return FxStringNew("");
+  return NewString("");
 }
 
-EXPORT unsigned int CSharp_RALRETOR_CFxSystemServices_IsValidFileName(void *services, FxString *fileName) {
+EXPORT unsigned int CSharp_RALRETOR_CFxSystemServices_IsValidFileName(void *services, CFxString *fileName) {
   (void)services;
-  if (FxStringMissing(fileName) || !*fileName->text) return 0;
-  for (const unsigned char *c = (const unsigned char *)fileName->text; *c; c++)
+  if (FxStringMissing(fileName) || !*fileName->str) return 0;
+  for (const unsigned char *c = (const unsigned char *)fileName->str; *c; c++)
     if (*c < 0x20 || strchr("<>\"|?*", *c)) return 0;
   return 1;
 }
 
-EXPORT void CSharp_RALRETOR_CFxSystemServices_SetInitialDirPath(void *services, int type, FxString *path) {
+EXPORT void CSharp_RALRETOR_CFxSystemServices_SetInitialDirPath(void *services, int type, CFxString *path) {
   (void)services;
   if (FxStringMissing(path) || type < 0 || type >= INITIAL_DIR_COUNT) return;
   free(initialDirs[type]);
-  initialDirs[type] = StrDup(path->text);
+  initialDirs[type] = StrDup(path->str);
 }
 
-EXPORT void CSharp_RALRETOR_CFxSystemServices_GetInitialDirPath__SWIG_1(void *services, int type, FxString *initialDir) {
+EXPORT void CSharp_RALRETOR_CFxSystemServices_GetInitialDirPath__SWIG_1(void *services, int type, CFxString *initialDir) {
   (void)services;
   if (FxStringMissing(initialDir)) return;
   FxStringSet(initialDir, type >= 0 && type < INITIAL_DIR_COUNT ? initialDirs[type] : NULL);
@@ -600,7 +586,7 @@ EXPORT void *CSharp_RALRETOR_CFxSystemServices_GetVersion__SWIG_1(void *services
   (void)services;
   char text[64];
   sprintf(text, "%d.%d.%d.%d", kVersionMajor, kVersionMinor, kVersionProduct, kVersionBuild);
-  return FxStringNew(text);
+  return NewString(text);
 }
 
 EXPORT unsigned int CSharp_RALRETOR_CFxSystemServices_userBreak(void *services) {
@@ -662,13 +648,13 @@ EXPORT int HostSetPreferenceNumber(Preferences *p, const char *name, int64_t val
 
 #define PREF_TEXT(page, name)                                                                              \
   EXPORT void *CSharp_RALRETOR_CFxPreferences##page##_Get##name(Preferences *p) {                         \
-    return FxStringNew(PreferenceOf(p, #name)->text);                                                      \
+    return NewString(PreferenceOf(p, #name)->text);                                                      \
   }                                                                                                        \
-  EXPORT void CSharp_RALRETOR_CFxPreferences##page##_Set##name(Preferences *p, FxString *value) {         \
+  EXPORT void CSharp_RALRETOR_CFxPreferences##page##_Set##name(Preferences *p, CFxString *value) {         \
     if (FxStringMissing(value)) return;                                                                    \
     Preference *item = PreferenceOf(p, #name);                                                             \
     free(item->text);                                                                                      \
-    item->text = StrDup(value->text);                                                                      \
+    item->text = StrDup(value->str);                                                                      \
   }
 
 #define PREF_NUMBER(page, name, type)                                                                      \
