@@ -8,6 +8,7 @@ using System.Runtime.Serialization;
 using Teigha.DatabaseServices;
 using Teigha.Export_Import;
 using Teigha.Geometry;
+using Teigha.GraphicsInterface;
 using Teigha.Runtime;
 using Xunit;
 
@@ -238,6 +239,21 @@ namespace Tests
             TableHitTestInfo hit = new TableHitTestInfo();
             Assert.Equal(TableHitTestType.Cell, hit.Type);
             Assert.Equal("(0,0)", hit.ToString(CultureInfo.InvariantCulture));
+        }
+
+        [Fact]
+        public void T14_RenderSettingsTraits()
+        {
+            NonEntityTraits traits = (NonEntityTraits)RXObject.Create(HostCreateObject("AcGiNonEntityTraits"), false);
+            Assert.Throws<NotSupportedException>(() => traits.Color = 1);
+            Assert.Throws<NotSupportedException>(() => traits.SetupForEntity(null));
+
+            MentalRayRenderSettingsTraitsSamplingParameter sampling = new MentalRayRenderSettingsTraitsSamplingParameter((Filter)2, 3.0, 1.5);
+            Assert.Equal((Filter)2, sampling.Filter);
+            Assert.Equal(3.0, sampling.Width);
+            Assert.Equal(1.5, sampling.Height);
+            MentalRayRenderSettingsTraitsTraceParameter trace = new MentalRayRenderSettingsTraitsTraceParameter(4, 5, 9);
+            Assert.Equal(new[] { 4, 5, 9 }, new[] { trace.Reflection, trace.Refraction, trace.Sum });
         }
 
         [LispFunction("SAMPLE", "sampleId")]

@@ -111,7 +111,7 @@ typedef struct RxDictionary {
 /* The classes this SDK registers, by the names its objects report. */
 static const char *const class_names[] = {
     "OdRxObject", "OdRxClass", "OdRxDictionary",
-    "AcDbMText", "AcDbTableStyle", "AcDbMentalRayRenderSettings", "OdDwfImport", "AcDbDatabase", "OdStreamBuf", "OdDbTable",
+    "AcDbMText", "AcDbTableStyle", "AcDbMentalRayRenderSettings", "OdDwfImport", "AcDbDatabase", "OdStreamBuf", "OdDbTable", "AcGiNonEntityTraits",
 };
 
 static RxDictionary *class_dictionary;
