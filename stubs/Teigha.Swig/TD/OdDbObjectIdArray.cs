@@ -1,5 +1,6 @@
 // Stand-in for the drawing SDK's SWIG proxy of OdDbObjectIdArray (not in this
 // repository): only what 001_RALRETOR calls.
+// Native layout: a pointer to the ids (an id is a pointer), then a 32-bit count.
 // An owned block is C heap memory (malloc): Marshal.FreeHGlobal frees it.
 namespace Teigha.TD {
 
@@ -36,6 +37,18 @@ public class OdDbObjectIdArray : IDisposable {
       }
       GC.SuppressFinalize(this);
     }
+  }
+
+  /// <summary>
+  /// A new array is empty.
+  /// </summary>
+  public OdDbObjectIdArray() : this(Marshal.AllocHGlobal(IntPtr.Size + 8), true) {
+    Marshal.WriteIntPtr(swigCPtr.Handle, 0, IntPtr.Zero);
+    Marshal.WriteInt64(swigCPtr.Handle, IntPtr.Size, 0);
+  }
+
+  public int Count {
+    get { return Marshal.ReadInt32(swigCPtr.Handle, IntPtr.Size); }
   }
 
 }
