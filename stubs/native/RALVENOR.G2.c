@@ -231,7 +231,7 @@ EXPORT fdt_resbufW *CSharp_RALRETOR_CFxAPI_fdt_entgetW__SWIG_1(void *api, uintpt
 }
 
 /* The list names the entity in group -1; each other group replaces the entity's group of the same
-   code, or is added. The type (group 0) can't change. */
+   code and occurrence (the second 10 the second 10), or is added. The type (group 0) can't change. */
 static int EntMod(const fdt_resbufA *rb) {
   fdt_resbufA *name = FindGroup(rb, -1);
   DbObject *o = name ? ObjectOf(name->resval.rlname) : NULL;
@@ -239,10 +239,12 @@ static int EntMod(const fdt_resbufA *rb) {
   if (o->erased) return RTERROR;
   fdt_resbufA *type = FindGroup(rb, 0);
   if (type && (!type->resval.rstring || strcasecmp(type->resval.rstring, TypeOf(o)))) return RTREJ;
-  for (; rb; rb = rb->rbnext) {
+  for (const fdt_resbufA *list = rb; rb; rb = rb->rbnext) {
     if (rb->restype == 0 || rb->restype == -1 || rb->restype == 5) continue;
+    int occurrence = 0;
+    for (const fdt_resbufA *before = list; before != rb; before = before->rbnext) occurrence += before->restype == rb->restype;
     fdt_resbufA **at = &o->data->rbnext;
-    while (*at && (*at)->restype != rb->restype) at = &(*at)->rbnext;
+    while (*at && ((*at)->restype != rb->restype || occurrence-- > 0)) at = &(*at)->rbnext;
     fdt_resbufA *copy = CopyOne(rb);
     if (*at) {
       copy->rbnext = (*at)->rbnext;
@@ -571,7 +573,8 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_ssfree(void *api, uintptr_t *sname) {
   return RTNORM;
 }
 
-/* The object API: a CFxSelectionSet is the same set, its name its pointer. */
+/* The object API: a CFxSelectionSet is the same set, its name its pointer. The set belongs to the
+   drawing of the command's context; the stand-in host has the one drawing. */
 EXPORT void *CSharp_RALRETOR_CreateSelectionSet(void *commandContext) {
   (void)commandContext;
   return NewSelSet();
