@@ -37,6 +37,11 @@ class RALVENORGlobalsPINVOKE {
 
   protected static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
 
+  // Without a static constructor the class is beforefieldinit, and the helper above (which registers
+  // the exception callbacks) would not be made before the first native call.
+  static RALVENORGlobalsPINVOKE() {
+  }
+
   /// <summary>
   /// One pending exception a thread. The counter lets Pending skip the thread-static read while no
   /// thread has one.

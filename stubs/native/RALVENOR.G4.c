@@ -85,6 +85,12 @@ EXPORT void *HostCreateCircle(const double *center, double radius) {
   return c;
 }
 
+/* The host's user starts a new drawing: its curves are gone. */
+EXPORT void HostNewDrawing(void) {
+  for (int i = 0; i < curveCount; i++) free(curves[i]);
+  curveCount = 0;
+}
+
 /* The host's curve that an entity name or object pointer names, or NULL. */
 static Curve *CurveOf(const void *p) {
   for (int i = 0; i < curveCount; i++)

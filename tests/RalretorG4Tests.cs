@@ -1,0 +1,248 @@
+using System;
+using System.Runtime.InteropServices;
+using RALRETOR;
+using Teigha.Core;
+using Teigha.TD;
+using Xunit;
+
+namespace Tests
+{
+    public class RalretorG4Tests
+    {
+        // What only the host can do: its user draws curves, splits the window, tracks the cursor;
+        // its screen shows the temporary vectors.
+        [DllImport("RALVENOR")] static extern void HostNewDrawing();
+        [DllImport("RALVENOR")] static extern IntPtr HostCreateLine(double[] start, double[] end);
+        [DllImport("RALVENOR")] static extern IntPtr HostCreateCircle(double[] center, double radius);
+        [DllImport("RALVENOR")] static extern int HostVectorCount();
+        [DllImport("RALVENOR")] static extern int HostGetVector(int i, double[] from, double[] to);
+        [DllImport("RALVENOR")] static extern int HostDrawMode(IntPtr curve);
+        [DllImport("RALVENOR")] static extern int HostAddViewport(short db, short id, double llx, double lly, double urx, double ury);
+        [DllImport("RALVENOR")] static extern int HostGetViewportView(short db, short id, double[] center, out double height);
+        [DllImport("RALVENOR")] static extern IntPtr HostCreateOsnapPoint();
+        [DllImport("RALVENOR")] static extern IntPtr HostCreateOtrackPoint();
+        [DllImport("RALVENOR")] static extern IntPtr HostCreateOrthoPoint(double[] basePoint, double[] cursor);
+
+        const int ResBufSize = 40;
+
+        // An entity name { curve, 0 } in memory the caller allocates.
+        static SWIGTYPE_p_uintptr_t EntityName(IntPtr curve)
+        {
+            IntPtr name = Marshal.AllocHGlobal(2 * IntPtr.Size);
+            Marshal.WriteIntPtr(name, curve);
+            Marshal.WriteIntPtr(name, IntPtr.Size, IntPtr.Zero);
+            return new SWIGTYPE_p_uintptr_t(name, false);
+        }
+
+        // A result buffer in zeroed memory the caller allocates, filled through the proxy.
+        static fdt_resbufA ResBuf(short restype)
+        {
+            IntPtr block = Marshal.AllocHGlobal(ResBufSize);
+            Marshal.Copy(new byte[ResBufSize], 0, block, ResBufSize);
+            return new fdt_resbufA(block, false) { restype = restype };
+        }
+
+        static double ReadDouble(SWIGTYPE_p_double slot)
+        {
+            return BitConverter.Int64BitsToDouble(Marshal.ReadInt64(SWIGTYPE_p_double.getCPtr(slot).Handle));
+        }
+
+        [Fact]
+        public void R14_GeometryHelpers()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            double[] a = { 0, 0, 0 }, b = { 3, 4, 0 }, p = new double[3];
+            Assert.Equal(5.0, api.fdt_distance(a, b), 12);
+            Assert.Equal(Math.Atan2(4, 3), api.fdt_angle(a, b), 12);
+            api.fdt_polar(b, Math.PI, 3, p);
+            Assert.Equal(new double[] { 0, 4, 0 }, p);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_inters(a, new double[] { 2, 2, 0 }, new double[] { 0, 2, 0 }, new double[] { 2, 0, 0 }, 1, p));
+            Assert.Equal(new double[] { 1, 1, 0 }, p);
+
+            fdt_resbufA wcs = ResBuf(RALVENORGlobals.RTSHORT), ecs = ResBuf(RALVENORGlobals.RT3DPOINT);
+            ecs.resval.rpoint = new double[] { 1, 0, 0 };
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_transA(new double[] { 1, 2, 3 }, wcs, ecs, 0, p));
+            Assert.Equal(new double[] { 2, 3, 1 }, p);
+
+            SWIGTYPE_p_uintptr_t line = EntityName(HostCreateLine(a, b));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_curve_getpointatdist(line, 2.5, p));
+            Assert.Equal(new double[] { 1.5, 2, 0 }, p);
+            SWIGTYPE_p_double value = new SWIGTYPE_p_double(Marshal.AllocHGlobal(sizeof(double)), false);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_curve_getparamatpoint(line, new double[] { 0.6, 0.8, 0 }, value));
+            Assert.Equal(1.0, ReadDouble(value), 12);
+            SWIGTYPE_p_uintptr_t circle = EntityName(HostCreateCircle(new double[] { 1, 1, 0 }, 2));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_curve_getarea(circle, value));
+            Assert.Equal(4 * Math.PI, ReadDouble(value), 12);
+        }
+
+        [Fact]
+        public void R15_GraphicsOsnapRedraw()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            HostNewDrawing();
+            api.fdt_grclear();
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_grdraw(new double[] { 0, 0, 0 }, new double[] { 1, 0, 0 }, 1, 0));
+            fdt_resbufA color = ResBuf(RALVENORGlobals.RTSHORT), from = ResBuf(RALVENORGlobals.RT3DPOINT), to = ResBuf(RALVENORGlobals.RT3DPOINT);
+            color.resval.rint = 3;
+            from.resval.rpoint = new double[] { 0, 0, 0 };
+            to.resval.rpoint = new double[] { 0, 1, 0 };
+            color.rbnext = from;
+            from.rbnext = to;
+            double[] shift = { 1, 0, 0, 10, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1 };
+            IntPtr matrix = Marshal.AllocHGlobal(16 * sizeof(double));
+            Marshal.Copy(shift, 0, matrix, 16);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_grvecsA(color, new SWIGTYPE_p_a_4__double(matrix, false)));
+            double[] v0 = new double[3], v1 = new double[3];
+            Assert.Equal(2, HostVectorCount());
+            Assert.Equal(3, HostGetVector(1, v0, v1));
+            Assert.Equal(new double[] { 10, 1, 0 }, v1);
+
+            IntPtr line = HostCreateLine(new double[] { 0, 0, 0 }, new double[] { 4, 2, 0 });
+            double[] snapped = new double[3];
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_osnapA(new double[] { 3.5, 2.5, 0 }, "_end", snapped));
+            Assert.Equal(new double[] { 4, 2, 0 }, snapped);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_osnapW(new double[] { 3.5, 2.5, 0 }, "_mid", snapped));
+            Assert.Equal(new double[] { 2, 1, 0 }, snapped);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_redraw(EntityName(line), 3));
+            Assert.Equal(3, HostDrawMode(line));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_regen());
+            Assert.Equal(0, HostVectorCount());
+        }
+
+        [Fact]
+        public void R16_ViewportsColours()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            HostNewDrawing();
+            HostCreateLine(new double[] { 0, 0, 0 }, new double[] { 4, 2, 0 });
+            HostAddViewport(0, 2, 0, 0, 0.5, 1);
+            HostAddViewport(0, 3, 0.5, 0, 1, 1);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setactvport(0, 3));
+            IntPtr slots = Marshal.AllocHGlobal(2 * sizeof(short));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getactvport(new SWIGTYPE_p_short(slots, false), new SWIGTYPE_p_short(slots + 2, false)));
+            Assert.Equal(3, Marshal.ReadInt16(slots, 2));
+
+            IntPtr listSlot = Marshal.AllocHGlobal(IntPtr.Size);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_vportsA(new SWIGTYPE_p_p_fdt_resbufA(listSlot, false)));
+            fdt_resbufA list = new fdt_resbufA(Marshal.ReadIntPtr(listSlot), true);
+            Assert.Equal(3, list.resval.rint);
+            Assert.Equal(0.5, list.rbnext.resval.rpoint[0]);
+            Assert.Equal(2, list.rbnext.rbnext.rbnext.resval.rint);
+
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_zoomext(0, 3));
+            double[] center = new double[2];
+            HostGetViewportView(0, 3, center, out double height);
+            Assert.Equal(new double[] { 2, 1 }, center);
+            Assert.Equal(8.0, height);
+
+            Assert.Equal(0x0000FFu, api.fdt_getrgb(1));
+            Assert.Equal(0xFF0000u, api.fdt_getrgb(5));
+            Assert.Equal(0x333333u, api.fdt_getrgb(250));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setdesktopcolor(4, 250));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getdesktopcolor(4, new SWIGTYPE_p_short(slots, false)));
+            Assert.Equal(250, Marshal.ReadInt16(slots));
+        }
+
+        [Fact]
+        public void R31_ViewDrawInfoClipper()
+        {
+            using (CFxViewDrawInfo info = new CFxViewDrawInfo())
+            {
+                info.InitializeView(new OdGePoint3d(0, 0, 10), new OdGePoint3d(0, 0, 0), new OdGeVector3d(0, 1, 0), 20, 10);
+                info.InitializeOutputSize(200, 50);
+                Assert.Equal(0.1, info.GetPixelWidth(), 12);
+                Assert.Equal(0.2, info.GetPixelHeight(), 12);
+                Assert.Equal(10.0, info.GetFocalLength(), 12);
+                info.SetDrawDecoration(CFxViewDrawInfo.DrawDecoration.kHighlight | CFxViewDrawInfo.DrawDecoration.kDrawAttDefs);
+                Assert.Equal((CFxViewDrawInfo.DrawDecoration)18, info.GetDrawDecoration());
+                info.InitializeViewByExtents(new OdGeExtents3d(new OdGePoint3d(0, 0, 0), new OdGePoint3d(8, 6, 0)));
+                Assert.Equal(8.0, info.GetFieldWidth());
+                Assert.Equal(3.0, info.GetTarget().y);
+            }
+            using (CFxGeometryClipper clipper = CFxGeometryClipper.createObject())
+            {
+                Assert.IsType<CFxGeometryClipper>(clipper);
+                clipper.SetTransform(new OdGeMatrix3d(), new OdGeMatrix3d());
+            }
+        }
+
+        [Fact]
+        public void R32_CurveExtensionGeomUtils()
+        {
+            HostNewDrawing();
+            OdDbCurve line = (OdDbCurve)Helpers.odrxCreateObjectInternal(HostCreateLine(new double[] { 0, 0, 0 }, new double[] { 2, 0, 0 }), false);
+            OdDbCurve circle = (OdDbCurve)Helpers.odrxCreateObjectInternal(HostCreateCircle(new double[] { 10, 0, 0 }, 1), false);
+            OdGePoint3dArray results = new OdGePoint3dArray();
+            Assert.True(CFxCurvePE._getExtensionPoints(line, circle, results));
+            Assert.Equal(2, results.Count);
+            Assert.Equal(9.0, results[0].x, 12);
+            Assert.Equal(11.0, results[1].x, 12);
+            Assert.False(CFxCurvePE._getExtensionPoints(line, circle, new OdGePoint3dArray(), true));
+
+            Assert.NotNull(RALVENORGlobals.GetFxSystemServices().GetGeomUtils());
+            OdGeMatrix3d pixelToModel = CFxGeomUtils.GetPixelToModelTransform(new OdGePoint3d(100, 200, 0), new OdGeVector3d(0.5, 0, 0), new OdGeVector3d(0, 0.5, 0), 40);
+            OdGePoint3dArray boundary = CFxGeomUtils.GetImageBoundary(pixelToModel, new[] { new OdGePoint2d(0, 0), new OdGePoint2d(80, 40) });
+            Assert.Equal(2, boundary.Count);
+            Assert.Equal(220.0, boundary[0].y, 12);
+            Assert.Equal(140.0, boundary[1].x, 12);
+            Assert.Equal(200.0, boundary[1].y, 12);
+        }
+
+        [Fact]
+        public void R33_SnapPoints()
+        {
+            using (CFxOsnapPoint snap = new CFxOsnapPoint(HostCreateOsnapPoint(), true))
+            using (CFxOsnapPoint copy = new CFxOsnapPoint(HostCreateOsnapPoint(), true))
+            {
+                snap.Set(CFxOsnapPoint.OsnapMode.kOsModeMid, new OdGePoint3d(1, 2, 0), null, null);
+                Assert.Equal(CFxOsnapPoint.OsnapMode.kOsModeMid, snap.GetMode());
+                Assert.Equal("Mid", snap.GetModeName().c_str());
+                copy.Set(snap);
+                Assert.True(copy.IsEqualTo(snap, 1e-9));
+                snap.Clear();
+                Assert.False(copy.IsEqualTo(snap, 1e-9));
+                Assert.Equal(2.0, copy.GetPoint().y);
+            }
+            using (CFxOtrackPoint track = new CFxOtrackPoint(HostCreateOtrackPoint(), true))
+            {
+                track.Set(CFxOtrackPoint.OtrackType.eOtrackLineIntersect, new OdGePoint3d(4, 5, 6));
+                Assert.Equal(CFxOtrackPoint.OtrackType.eOtrackLineIntersect, track.GetOtrackType());
+                Assert.Equal(6.0, track.GetPoint().z);
+            }
+            using (CFxOrthoPoint ortho = new CFxOrthoPoint(HostCreateOrthoPoint(new double[] { 1, 1, 0 }, new double[] { 6, 2, 0 }), true))
+            {
+                Assert.Equal(1.0, ortho.GetPoint().y);
+                Assert.Equal(6.0, ortho.GetPoint().x);
+            }
+            HostNewDrawing();
+            OdDbEntity line = (OdDbEntity)Helpers.odrxCreateObjectInternal(HostCreateLine(new double[] { 0, 0, 0 }, new double[] { 4, 2, 0 }), false);
+            OdGePoint3dArray snapPoints = new OdGePoint3dArray();
+            OdResult rc = CFxGripPointsPE.getOsnapPoints(line, (OsnapMode)CFxOsnapPoint.OsnapMode.kOsModeEnd, IntPtr.Zero, new OdGePoint3d(0, 0, 0), new OdGePoint3d(0, 0, 0), new OdGeMatrix3d(), snapPoints, false);
+            Assert.Equal(0, (int)rc);
+            Assert.Equal(2, snapPoints.Count);
+            Assert.Equal(4.0, snapPoints[1].x);
+        }
+
+        [Fact]
+        public void BadInputGetsHostErrorCodes()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            double[] p = new double[3];
+            HostNewDrawing();
+            fdt_resbufA wcs = ResBuf(RALVENORGlobals.RTSHORT), bad = ResBuf(RALVENORGlobals.RTSHORT);
+            bad.resval.rint = 7;
+            Assert.Equal(RALVENORGlobals.RTREJ, api.fdt_transA(p, wcs, bad, 0, p));
+            Assert.Equal(RALVENORGlobals.RTNONE, api.fdt_inters(new double[] { 0, 0, 0 }, new double[] { 1, 0, 0 }, new double[] { 0, 1, 0 }, new double[] { 1, 1, 0 }, 0, p));
+            Assert.Equal(RALVENORGlobals.RTNONE, api.fdt_inters(new double[] { 0, 0, 0 }, new double[] { 1, 1, 0 }, new double[] { 3, 0, 0 }, new double[] { 2, 1, 0 }, 1, p));
+            SWIGTYPE_p_uintptr_t line = EntityName(HostCreateLine(new double[] { 0, 0, 0 }, new double[] { 1, 0, 0 }));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_curve_getpointatparam(line, 2, p));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_curve_getstartpoint(EntityName(new IntPtr(8)), p));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_osnapA(p, "_xyz", p));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_osnapA(p, "_cen", p));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_grvecsA(ResBuf(RALVENORGlobals.RT3DPOINT), null));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_setactvport(9, 9));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_setdesktopcolor(4, 300));
+            Assert.ThrowsAny<Exception>(() => api.fdt_getrgb(0));
+        }
+    }
+}
