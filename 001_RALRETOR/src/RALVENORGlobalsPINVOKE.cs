@@ -37,6 +37,8 @@ class RALVENORGlobalsPINVOKE {
 
   protected static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
 
+  // Without a static constructor the class is beforefieldinit, and the helper above (which registers
+  // the exception callbacks) would not be made before the first native call.
   static RALVENORGlobalsPINVOKE() {
   }
 
