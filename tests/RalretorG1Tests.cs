@@ -65,7 +65,7 @@ namespace Tests
             Assert.Equal(RALVENORGlobals.RTNORM, api.AddResBuf(list, RALVENORGlobals.RT3DPOINT, value));
             value.rbinary.buf = "bin";
             value.rbinary.clen = 3;
-            Assert.Equal(RALVENORGlobals.RTNORM, api.AddResBuf(list, 1004, value));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.AddResBuf(list, 1004, value)); // group code of a binary chunk
 
             fdt_resbufA a = api.ConvertToA(list);
             Assert.Equal(RALVENORGlobals.RTSTR, a.restype);

@@ -530,6 +530,7 @@ static fdt_resbufA *Call(Reader *r, const char *fn) {
   }
   if (count == 0 && (op == '-' || op == '/')) r->error = 1;
   if (count == 0 && op == '*') acc = 1;
+  if (count == 1 && op == '-') acc = -acc;
   return r->error ? NULL : Number(acc, integer);
 }
 
@@ -692,8 +693,8 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getvarW(void *api, const uint16_t *name, f
 }
 
 /* The environment and the config: name=value texts. Getting an unknown name is an error. The result
-   text argument reaches the stand-in as a copy the caller never reads back, so only the answer tells
-   whether the name is set. */
+   text is an input string of the proxies, so nothing written there would reach the caller: only the
+   answer tells whether the name is set. */
 static Entry *environment, *config;
 
 static int SetText(Entry **list, const char *name, const char *value) {
