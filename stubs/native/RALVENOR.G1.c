@@ -95,6 +95,7 @@ static void AssignW(fdt_resbufW *dst, const fdt_resbufA *src) {
   free(w);
 }
 
+/* The body of a W function on one name: the call made with the name converted (a). */
 #define W_NAME(call)            \
   char *a = Utf8FromUtf16(name); \
   int r = call;                 \
