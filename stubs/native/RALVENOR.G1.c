@@ -356,20 +356,9 @@ EXPORT void CSharp_RALRETOR_CFxAPI_ConvertToA__SWIG_2(void *api, const fdt_resbu
   if (rbA && rbW) AssignA(rbA, rbW);
 }
 
-/* The host's string: its own copy of the text. */
-typedef struct { char *text; } FxString;
-
-EXPORT FxString *CSharp_RALRETOR_new_CFxString__SWIG_1(const char *s) {
-  FxString *str = malloc(sizeof *str);
-  str->text = strdup(s ? s : "");
-  return str;
-}
-EXPORT void CSharp_RALRETOR_delete_CFxString(FxString *s) {
-  if (s) free(s->text);
-  free(s);
-}
-EXPORT unsigned int CSharp_RALRETOR_IsEqual(const FxString *s1, const FxString *s2) { return strcmp(s1->text, s2->text) == 0; }
-EXPORT unsigned int CSharp_RALRETOR_IsNotEqual(const FxString *s1, const FxString *s2) { return strcmp(s1->text, s2->text) != 0; }
+/* The comparison runs on the native strings (CFxString, RALVENOR.c). */
+EXPORT unsigned int CSharp_RALRETOR_IsEqual(const CFxString *s1, const CFxString *s2) { return strcmp(s1->str, s2->str) == 0; }
+EXPORT unsigned int CSharp_RALRETOR_IsNotEqual(const CFxString *s1, const CFxString *s2) { return strcmp(s1->str, s2->str) != 0; }
 
 /* ---- R4: commands, LISP symbols and expressions ----------------------------------------------- */
 
@@ -378,6 +367,7 @@ static char *lastCommand;
 /* The host runs a command given as a list: its name, then its input. It echoes the line it ran. */
 static int RunCommand(const fdt_resbufA *rb) {
   if (!rb || rb->restype != RTSTR || !rb->resval.rstring) return RTREJ;
+  const fdt_resbufA *first = rb;
   size_t size = 64, n = 0;
   char *line = malloc(size), item[128];
   line[0] = 0;
@@ -402,6 +392,10 @@ static int RunCommand(const fdt_resbufA *rb) {
   }
   free(lastCommand);
   lastCommand = line;
+  /* The command itself is the host's: live editor reactors see it start and end. */
+  uint16_t *name = Utf16FromUtf8(first->resval.rstring);
+  HostRunCommand(name);
+  free(name);
   return RTNORM;
 }
 

@@ -14,29 +14,6 @@
 
 enum { RTNORM = 5100, RTERROR = -5001, RTCAN = -5002, RTREJ = -5003 };
 
-/* ---- result buffers the caller builds ----------------------------------------------------------- */
-
-/* fdt_newrbA/W and fdt_relrbA/W belong to R3's file; these weak copies over the shared helpers let
-   the lists of these jobs be built on their own, and give way to R3's when both are linked. */
-__attribute__((weak)) EXPORT fdt_resbufA *CSharp_RALRETOR_CFxAPI_fdt_newrbA(void *api, int type) {
-  (void)api;
-  return ResBufNewA((short)type);
-}
-__attribute__((weak)) EXPORT fdt_resbufW *CSharp_RALRETOR_CFxAPI_fdt_newrbW(void *api, int type) {
-  (void)api;
-  return ResBufNewW((short)type);
-}
-__attribute__((weak)) EXPORT int CSharp_RALRETOR_CFxAPI_fdt_relrbA(void *api, fdt_resbufA *rb) {
-  (void)api;
-  ResBufFreeA(rb);
-  return RTNORM;
-}
-__attribute__((weak)) EXPORT int CSharp_RALRETOR_CFxAPI_fdt_relrbW(void *api, fdt_resbufW *rb) {
-  (void)api;
-  ResBufFreeW(rb);
-  return RTNORM;
-}
-
 /* ---- the drawing's objects ----------------------------------------------------------------------- */
 
 typedef struct DictEntry { char *name; struct DbObject *object; struct DictEntry *next; } DictEntry;

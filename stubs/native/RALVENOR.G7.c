@@ -2,16 +2,11 @@
  * Stand-in for the native CAD core (libRALVENOR): file and entity data records, the DXF bag filer,
  * recent files, recently erased objects, ribbon contextual state, the script engine, the native
  * arrays (ClassPtrArray, FileNameRetValArray), diagnostics and constants, and the licence answers.
- *
- * fdt_newrbW is served by another job's file too: here it is weak, so that one definition stands
- * when all the files build one library.
  */
 #include "RALVENOR.h"
 #include <float.h>
 #include <stdio.h>
 #include <strings.h>
-
-#define SHARED_EXPORT EXPORT __attribute__((weak))
 
 /* ---- RX class descriptors: one a name, made when first asked for ------------------------------ */
 
@@ -172,10 +167,6 @@ typedef struct {
   fdt_resbufW *resBuf;
 } BagFiler;
 
-SHARED_EXPORT void *CSharp_RALRETOR_CFxAPI_fdt_newrbW(void *api, int restype) {
-  (void)api;
-  return ResBufNewW((short)restype);
-}
 
 static BagFiler *NewBagFiler(void *database, int version, const fdt_resbufW *resBuf, unsigned int includesDefaultValues) {
   BagFiler *f = calloc(1, sizeof *f);
