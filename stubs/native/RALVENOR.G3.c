@@ -1,0 +1,1214 @@
+/*
+ * Stand-in for the native CAD core (libRALVENOR): string/number conversion (R6), text output and
+ * progress (R7), user input through the C API (R8) and through CFxUserIO (R9), and the units
+ * formatter (R28).
+ *
+ * The host's command line is a text log, its keyboard a queue of input lines. The Host* functions
+ * at the end stand for the host's side: they queue what the user types and read back what was
+ * shown.
+ */
+#include "RALVENOR.h"
+#include <ctype.h>
+#include <limits.h>
+#include <math.h>
+#include <stdarg.h>
+#include <stdio.h>
+#include <strings.h>
+
+enum { RTNONE = 5000, RTNORM = 5100, RTERROR = -5001, RTCAN = -5002, RTKWORD = -5005, RTINPUTTRUNCATED = -5008 };
+enum { RSG_NONULL = 0x0001, RSG_NOZERO = 0x0002, RSG_NONEG = 0x0004 };
+
+/* ---- the command line, alerts, progress bar ------------------------------------------------ */
+
+static char *commandLine; /* what was written since the host last read it */
+static char *lastAlert;
+static char *progressText; /* NULL: no progress bar */
+static int progressState;
+
+static void Print(const char *text) {
+  size_t n = commandLine ? strlen(commandLine) : 0;
+  commandLine = realloc(commandLine, n + strlen(text) + 1);
+  strcpy(commandLine + n, text);
+}
+
+/* The line was given without arguments, so only "%%" has something to convert. */
+static int PrintFormat(const char *format) {
+  char *text = malloc(strlen(format) + 1), *o = text;
+  for (const char *f = format; *f; f++) {
+    if (f[0] == '%' && f[1] == '%') f++;
+    *o++ = *f;
+  }
+  *o = 0;
+  Print(text);
+  int n = (int)strlen(text);
+  free(text);
+  return n;
+}
+
+static int Alert(const char *message) {
+  if (!message) return RTERROR;
+  free(lastAlert);
+  lastAlert = strdup(message);
+  return RTNORM;
+}
+
+/* A second call while a bar is active only changes its text. */
+static int ActivateProgressBar(const char *message) {
+  if (!progressText) progressState = 0;
+  free(progressText);
+  progressText = strdup(message ? message : "");
+  return RTNORM;
+}
+
+/* ---- conversions of numbers and text ------------------------------------------------------- */
+
+/* The drawing's units when the caller asks for the current ones: decimal to 4 places, degrees. */
+typedef struct { int lunits, luprec, aunits, auprec; } Units;
+static const Units currentUnits = { 2, 4, 0, 0 };
+
+static char *Format(const char *format, ...) __attribute__((format(printf, 1, 2)));
+static char *Format(const char *format, ...) {
+  char buf[512];
+  va_list args;
+  va_start(args, format);
+  vsnprintf(buf, sizeof buf, format, args);
+  va_end(args);
+  return strdup(buf);
+}
+
+/* A number, a fraction b/c or a whole number and a fraction a b/c: the whole text, no sign. */
+static int ReadFraction(const char *s, double *out) {
+  double a, b, c;
+  int n = -1, len = (int)strlen(s);
+  if (sscanf(s, "%lf %lf/%lf%n", &a, &b, &c, &n) == 3 && n == len && c > 0) { *out = a + b / c; return 1; }
+  n = -1;
+  if (sscanf(s, "%lf/%lf%n", &b, &c, &n) == 2 && n == len && c > 0) { *out = b / c; return 1; }
+  n = -1;
+  if (sscanf(s, "%lf%n", &a, &n) == 1 && n == len) { *out = a; return 1; }
+  return 0;
+}
+
+/* A distance in any linear form: 1.2500E+01, 12.5, 12 1/2, and where feet are allowed
+   1'-0.5" or 1'-0 1/2" (inches are the drawing unit then). */
+static int ReadDistance(const char *s, int allowFeet, double *out) {
+  if (!s) return 0;
+  while (*s == ' ') s++;
+  int negative = *s == '-';
+  if (*s == '-' || *s == '+') s++;
+  char *text = strdup(s), *inches = text, *mark = strchr(text, '\'');
+  double feet = 0, value = 0;
+  int ok = 1;
+  if (mark) {
+    *mark = 0;
+    ok = allowFeet && ReadFraction(text, &feet);
+    inches = mark + 1;
+    if (*inches == '-') inches++;
+  }
+  size_t n = strlen(inches);
+  if (n && inches[n - 1] == '"') {
+    ok = ok && allowFeet;
+    inches[--n] = 0;
+  }
+  if (n) ok = ok && ReadFraction(inches, &value);
+  else if (!mark) ok = 0;
+  free(text);
+  if (ok) *out = (negative ? -1 : 1) * (feet * 12 + value);
+  return ok;
+}
+
+static void DropZeros(char *s, int dimzin) {
+  char *dot = strchr(s, '.');
+  if ((dimzin & 8) && dot) {
+    char *e = s + strlen(s);
+    while (e > dot + 1 && e[-1] == '0') *--e = 0;
+    if (e == dot + 1) *dot = 0;
+  }
+  char *digits = s + (*s == '-');
+  if ((dimzin & 4) && digits[0] == '0' && digits[1] == '.') memmove(digits, digits + 1, strlen(digits));
+}
+
+static long Gcd(long a, long b) { return b ? Gcd(b, a % b) : a; }
+
+/* The text of a distance in linear units 1 scientific, 2 decimal, 3 engineering, 4 architectural,
+   5 fractional; NULL for another unit or precision. */
+static char *FormatDistance(double value, int unit, int precision, int dimzin) {
+  if (unit == -1) unit = currentUnits.lunits;
+  if (precision == -1) precision = currentUnits.luprec;
+  if (precision < 0 || precision > 8) return NULL;
+  const char *sign = value < 0 ? "-" : "";
+  double v = fabs(value);
+  long d = 1L << precision;
+  switch (unit) {
+    case 1: return Format("%.*E", precision, value);
+    case 2: {
+      char *s = Format("%.*f", precision, value);
+      DropZeros(s, dimzin);
+      return s;
+    }
+    case 3: {
+      double step = pow(10, precision), feet = floor(v / 12), inches = round((v - feet * 12) * step) / step;
+      if (inches >= 12) { feet++; inches -= 12; }
+      return Format("%s%.0f'-%.*f\"", sign, feet, precision, inches);
+    }
+    case 4: case 5: {
+      long parts = lround(v * d), whole = parts / d, num = parts % d, den = d, g = num ? Gcd(num, den) : 1;
+      num /= g;
+      den /= g;
+      if (unit == 4) {
+        long feet = whole / 12;
+        whole %= 12;
+        return num ? Format("%s%ld'-%ld %ld/%ld\"", sign, feet, whole, num, den) : Format("%s%ld'-%ld\"", sign, feet, whole);
+      }
+      if (!num) return Format("%s%ld", sign, whole);
+      return whole ? Format("%s%ld %ld/%ld", sign, whole, num, den) : Format("%s%ld/%ld", sign, num, den);
+    }
+  }
+  return NULL;
+}
+
+/* Degrees, minutes and seconds as 45d30'15.5"; precision 0 gives degrees only, 1-2 minutes,
+   3-4 seconds, more decimals of seconds. */
+static char *FormatDms(double degrees, int precision) {
+  int decimals = precision > 4 ? precision - 4 : 0;
+  long scale = lround(pow(10, decimals)), perDegree = precision == 0 ? 1 : precision < 3 ? 60 : 3600 * scale;
+  long units = lround(degrees * perDegree), d = units / perDegree, rest = units % perDegree;
+  if (precision == 0) return Format("%ldd", d);
+  if (precision < 3) return Format("%ldd%ld'", d, rest);
+  return Format("%ldd%ld'%.*f\"", d, rest / (60 * scale), decimals, (double)(rest % (60 * scale)) / scale);
+}
+
+/* The text of an angle (radians, measured from east, counter-clockwise) in angular units
+   0 degrees, 1 degrees/minutes/seconds, 2 grads, 3 radians, 4 surveyor's. */
+static char *FormatAngle(double radians, int unit, int precision) {
+  if (unit == -1) unit = currentUnits.aunits;
+  if (precision == -1) precision = currentUnits.auprec;
+  if (precision < 0 || precision > 8) return NULL;
+  double a = fmod(radians, 2 * M_PI);
+  if (a < 0) a += 2 * M_PI;
+  double degrees = a * 180 / M_PI;
+  switch (unit) {
+    case 0: return Format("%.*f", precision, degrees);
+    case 1: return FormatDms(degrees, precision);
+    case 2: return Format("%.*fg", precision, a * 200 / M_PI);
+    case 3: return Format("%.*fr", precision, a);
+    case 4: {
+      const char *ns = degrees <= 180 ? "N" : "S", *ew = degrees <= 90 || degrees > 270 ? "E" : "W";
+      double bearing = degrees <= 90 ? 90 - degrees : degrees <= 180 ? degrees - 90 : degrees <= 270 ? 270 - degrees : degrees - 270;
+      char *dms = FormatDms(bearing, precision), *s = Format("%s %s %s", ns, dms, ew);
+      free(dms);
+      return s;
+    }
+  }
+  return NULL;
+}
+
+/* Degrees as 45d30'15", 45d30', 45d or a plain number. */
+static int ReadDms(const char *s, double *out) {
+  char *end;
+  double d = strtod(s, &end), m = 0, sec = 0;
+  if (end == s) return 0;
+  if (*end == 'd') {
+    s = end + 1;
+    if (*s) { m = strtod(s, &end); if (end == s || *end != '\'') return 0; s = end + 1; }
+    if (*s) { sec = strtod(s, &end); if (end == s || *end != '"') return 0; s = end + 1; }
+    end = (char *)s;
+  }
+  if (*end) return 0;
+  *out = (d < 0 ? -1 : 1) * (fabs(d) + m / 60 + sec / 3600);
+  return 1;
+}
+
+/* An angle in any angular form (45d30'15", 50g, 0.785r, N 45d E); a plain number is read in the
+   given unit. The result is in radians. */
+static int ReadAngle(const char *s, int unit, double *out) {
+  if (!s) return 0;
+  if (unit == -1) unit = currentUnits.aunits;
+  if (unit < 0 || unit > 4) return 0;
+  while (*s == ' ') s++;
+  size_t n = strlen(s);
+  if (!n) return 0;
+  char *text = strdup(s), last = (char)toupper((unsigned char)text[n - 1]);
+  double v;
+  int ok;
+  if ((text[0] == 'N' || text[0] == 'S' || text[0] == 'n' || text[0] == 's') && (last == 'E' || last == 'W')) {
+    char *middle = text + 1;
+    text[n - 1] = 0;
+    while (*middle == ' ') middle++;
+    for (char *e = middle + strlen(middle); e > middle && e[-1] == ' ';) *--e = 0;
+    ok = ReadDms(middle, &v) && v >= 0 && v <= 90;
+    int north = toupper((unsigned char)text[0]) == 'N';
+    v = north ? (last == 'E' ? 90 - v : 90 + v) : (last == 'W' ? 270 - v : 270 + v);
+    v *= M_PI / 180;
+  } else if (last == 'G' || last == 'R') {
+    char *end;
+    text[n - 1] = 0;
+    v = strtod(text, &end);
+    ok = end != text && !*end;
+    v *= last == 'G' ? M_PI / 200 : 1;
+  } else if (strchr(text, 'd')) {
+    ok = ReadDms(text, &v);
+    v *= M_PI / 180;
+  } else if (unit == 2 || unit == 3) {
+    char *end;
+    v = strtod(text, &end);
+    ok = end != text && !*end;
+    v *= unit == 2 ? M_PI / 200 : 1;
+  } else {
+    ok = ReadDms(text, &v);
+    v *= M_PI / 180;
+  }
+  free(text);
+  if (ok) *out = v;
+  return ok;
+}
+
+/* A unit of the conversion table: its kind and its size in the kind's base unit. */
+typedef struct { const char *name; char kind; double size; } UnitDef;
+static const UnitDef unitTable[] = {
+  { "meter", 'L', 1 }, { "metre", 'L', 1 }, { "millimeter", 'L', 0.001 }, { "centimeter", 'L', 0.01 },
+  { "kilometer", 'L', 1000 }, { "inch", 'L', 0.0254 }, { "foot", 'L', 0.3048 }, { "feet", 'L', 0.3048 },
+  { "yard", 'L', 0.9144 }, { "mile", 'L', 1609.344 },
+  { "radian", 'A', 1 }, { "degree", 'A', M_PI / 180 }, { "grad", 'A', M_PI / 200 },
+  { "second", 'T', 1 }, { "minute", 'T', 60 }, { "hour", 'T', 3600 }, { "day", 'T', 86400 },
+  { "gram", 'M', 0.001 }, { "kilogram", 'M', 1 }, { "pound", 'M', 0.45359237 },
+};
+
+/* A unit by name, singular or plural (-s, -es), any case. */
+static const UnitDef *FindUnit(const char *name) {
+  if (!name) return NULL;
+  for (size_t i = 0; i < sizeof unitTable / sizeof *unitTable; i++) {
+    size_t n = strlen(unitTable[i].name);
+    if (strncasecmp(name, unitTable[i].name, n)) continue;
+    if (!name[n] || !strcasecmp(name + n, "s") || !strcasecmp(name + n, "es")) return &unitTable[i];
+  }
+  return NULL;
+}
+
+static int ConvertUnit(double value, const char *from, const char *to, double *result) {
+  const UnitDef *a = FindUnit(from), *b = FindUnit(to);
+  if (!a || !b || a->kind != b->kind || !result) return RTERROR;
+  *result = value * a->size / b->size;
+  return RTNORM;
+}
+
+/* One pattern of a wildcard list: # digit, @ letter, . neither, * any run, ? any character,
+   [...] one of (~ first: none of, a-z ranges), ` takes the next character as it is. */
+static int MatchPattern(const char *s, const char *p, const char *end) {
+  while (p < end) {
+    char c = *p;
+    if (c == '*') {
+      for (p++;; s++) {
+        if (MatchPattern(s, p, end)) return 1;
+        if (!*s) return 0;
+      }
+    }
+    if (!*s) return 0;
+    unsigned char u = (unsigned char)*s;
+    if (c == '`' && p + 1 < end) {
+      if (*s != p[1]) return 0;
+      p++;
+    } else if (c == '[') {
+      const char *q = p + 1;
+      int negate = q < end && *q == '~', hit = 0;
+      q += negate;
+      for (const char *first = q; q < end && (*q != ']' || q == first); q++) {
+        if (q + 2 < end && q[1] == '-' && q[2] != ']') { hit |= u >= (unsigned char)q[0] && u <= (unsigned char)q[2]; q += 2; }
+        else hit |= *s == *q;
+      }
+      if (q >= end || hit == negate) return 0;
+      p = q;
+    } else if ((c == '#' && !isdigit(u)) || (c == '@' && !isalpha(u)) || (c == '.' && isalnum(u)) ||
+               (c != '#' && c != '@' && c != '.' && c != '?' && c != *s)) {
+      return 0;
+    }
+    p++;
+    s++;
+  }
+  return !*s;
+}
+
+/* A comma-separated list of patterns (~ first: not matching); RTNORM when one matches. */
+static int WildcardMatch(const char *s, const char *pattern) {
+  if (!s || !pattern) return RTERROR;
+  const char *p = pattern;
+  for (;;) {
+    const char *end = p;
+    int depth = 0;
+    for (; *end && (depth || *end != ','); end++) {
+      if (*end == '`' && end[1]) end++;
+      else if (*end == '[') depth = 1;
+      else if (*end == ']') depth = 0;
+    }
+    int negate = *p == '~';
+    if (MatchPattern(s, p + negate, end) != negate) return RTNORM;
+    if (!*end) return RTERROR;
+    p = end + 1;
+  }
+}
+
+/* Copies a result into the caller's buffer of size characters (with the terminator). */
+static int CopyOutA(char *buffer, unsigned int size, const char *s) {
+  if (!buffer || !size) return RTERROR;
+  size_t n = strlen(s);
+  int status = n < size ? RTNORM : RTINPUTTRUNCATED;
+  if (n >= size) n = size - 1;
+  memcpy(buffer, s, n);
+  buffer[n] = 0;
+  return status;
+}
+
+static int CopyOutW(uint16_t *buffer, unsigned int size, const char *s) {
+  if (!buffer || !size) return RTERROR;
+  uint16_t *w = Utf16FromUtf8(s);
+  size_t n = Utf16Len(w);
+  int status = n < size ? RTNORM : RTINPUTTRUNCATED;
+  if (n >= size) n = size - 1;
+  memcpy(buffer, w, n * sizeof *w);
+  buffer[n] = 0;
+  free(w);
+  return status;
+}
+
+static int DistanceFromText(const char *s, int unit, double *value) {
+  if (unit == -1) unit = currentUnits.lunits;
+  if (unit < 1 || unit > 5 || !value) return RTERROR;
+  return ReadDistance(s, unit == 3 || unit == 4, value) ? RTNORM : RTERROR;
+}
+
+static int AngleFromText(const char *s, int unit, double *value) {
+  if (!value) return RTERROR;
+  return ReadAngle(s, unit, value) ? RTNORM : RTERROR;
+}
+
+/* ---- R6: string/number conversion ---------------------------------------------------------- */
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_distofA(void *api, const char *s, int unit, double *value) {
+  (void)api;
+  return DistanceFromText(s, unit, value);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_distofW(void *api, const uint16_t *s, int unit, double *value) {
+  char *a = Utf8FromUtf16(s);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_distofA(api, a, unit, value);
+  free(a);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_angtofA(void *api, const char *s, int unit, double *value) {
+  (void)api;
+  return AngleFromText(s, unit, value);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_angtofW(void *api, const uint16_t *s, int unit, double *value) {
+  char *a = Utf8FromUtf16(s);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_angtofA(api, a, unit, value);
+  free(a);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_rtosA(void *api, double value, int unit, int precision, char *buffer, unsigned int size) {
+  (void)api;
+  char *s = FormatDistance(value, unit, precision, 0);
+  int status = s ? CopyOutA(buffer, size, s) : RTERROR;
+  free(s);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_rtosW(void *api, double value, int unit, int precision, uint16_t *buffer, unsigned int size) {
+  (void)api;
+  char *s = FormatDistance(value, unit, precision, 0);
+  int status = s ? CopyOutW(buffer, size, s) : RTERROR;
+  free(s);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_angtosA(void *api, double value, int unit, int precision, char *buffer, unsigned int size) {
+  (void)api;
+  char *s = FormatAngle(value, unit, precision);
+  int status = s ? CopyOutA(buffer, size, s) : RTERROR;
+  free(s);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_angtosW(void *api, double value, int unit, int precision, uint16_t *buffer, unsigned int size) {
+  (void)api;
+  char *s = FormatAngle(value, unit, precision);
+  int status = s ? CopyOutW(buffer, size, s) : RTERROR;
+  free(s);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_cvunitA(void *api, double value, const char *from, const char *to, double *result) {
+  (void)api;
+  return ConvertUnit(value, from, to, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_cvunitW(void *api, double value, const uint16_t *from, const uint16_t *to, double *result) {
+  char *a = Utf8FromUtf16(from), *b = Utf8FromUtf16(to);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_cvunitA(api, value, a, b, result);
+  free(a);
+  free(b);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_wcmatchA(void *api, const char *s, const char *pattern) {
+  (void)api;
+  return WildcardMatch(s, pattern);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_wcmatchW(void *api, const uint16_t *s, const uint16_t *pattern) {
+  char *a = Utf8FromUtf16(s), *b = Utf8FromUtf16(pattern);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_wcmatchA(api, a, b);
+  free(a);
+  free(b);
+  return status;
+}
+
+/* A zero-filled string of length characters, which the caller owns. */
+EXPORT char *CSharp_RALRETOR_CFxAPI_fdt_strmallocA(void *api, int length) {
+  (void)api;
+  return length < 0 ? NULL : calloc((size_t)length + 1, 1);
+}
+
+EXPORT uint16_t *CSharp_RALRETOR_CFxAPI_fdt_strmallocW(void *api, int length) {
+  (void)api;
+  return length < 0 ? NULL : calloc((size_t)length + 1, sizeof(uint16_t));
+}
+
+/* ---- R7: text output, progress ------------------------------------------------------------- */
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_promptA(void *api, const char *text) {
+  (void)api;
+  if (!text) return RTERROR;
+  Print(text);
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_promptW(void *api, const uint16_t *text) {
+  char *a = Utf8FromUtf16(text);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_promptA(api, a);
+  free(a);
+  return status;
+}
+
+/* Gives the number of characters written. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_printfA__SWIG_0(void *api, const char *format) {
+  (void)api;
+  return format ? PrintFormat(format) : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_printfW__SWIG_0(void *api, const uint16_t *format) {
+  (void)api;
+  if (!format) return RTERROR;
+  uint16_t *w = Utf16Dup(format), *o = w;
+  for (const uint16_t *f = format; *f; f++) {
+    if (f[0] == '%' && f[1] == '%') f++;
+    *o++ = *f;
+  }
+  *o = 0;
+  char *a = Utf8FromUtf16(w);
+  Print(a);
+  int n = (int)Utf16Len(w);
+  free(a);
+  free(w);
+  return n;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_alertA(void *api, const char *message) {
+  (void)api;
+  return Alert(message);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_alertW(void *api, const uint16_t *message) {
+  char *a = Utf8FromUtf16(message);
+  int status = Alert(a);
+  (void)api;
+  free(a);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_activate_progress_barA(void *api, const char *message) {
+  (void)api;
+  return ActivateProgressBar(message);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_activate_progress_barW(void *api, const uint16_t *message) {
+  char *a = Utf8FromUtf16(message);
+  int status = ActivateProgressBar(a);
+  (void)api;
+  free(a);
+  return status;
+}
+
+/* The state is a percentage of the active bar. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_set_progress_state(void *api, int progress) {
+  (void)api;
+  if (!progressText || progress < 0 || progress > 100) return RTERROR;
+  progressState = progress;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_hide_progress_bar(void *api) {
+  (void)api;
+  free(progressText);
+  progressText = NULL;
+  progressState = 0;
+  return RTNORM;
+}
+
+/* ---- user input: the keyboard queue and initget -------------------------------------------- */
+
+typedef struct InputLine { struct InputLine *next; char *text; } InputLine;
+static InputLine *inputFirst, **inputLast = &inputFirst;
+
+/* A keyword of initget: the name typed in the user's language and the global one ("_Name"). */
+typedef struct { char *local, *global; } Keyword;
+static int initgetFlags, keywordCount;
+static Keyword *keywords;
+
+static char *NextInput(void) {
+  InputLine *line = inputFirst;
+  if (!line) return NULL;
+  inputFirst = line->next;
+  if (!inputFirst) inputLast = &inputFirst;
+  char *text = line->text;
+  free(line);
+  return text;
+}
+
+/* initget holds for the next input request only. */
+static void ClearInitget(void) {
+  for (int i = 0; i < keywordCount; i++) {
+    free(keywords[i].local);
+    free(keywords[i].global);
+  }
+  free(keywords);
+  keywords = NULL;
+  keywordCount = initgetFlags = 0;
+}
+
+static void AddKeyword(const char *local, const char *global) {
+  keywords = realloc(keywords, (keywordCount + 1) * sizeof *keywords);
+  keywords[keywordCount].local = strdup(local);
+  keywords[keywordCount++].global = strdup(global);
+}
+
+/* "Yes No" or, with global names, "Ja Nein _ Yes No". */
+static int Initget(int flags, const char *list) {
+  ClearInitget();
+  initgetFlags = flags;
+  if (!list) return RTNORM;
+  char *text = strdup(list), *words[64];
+  int n = 0, split = -1;
+  for (char *w = strtok(text, " "); w && n < 64; w = strtok(NULL, " ")) {
+    if (!strcmp(w, "_")) split = n;
+    else words[n++] = w;
+  }
+  int locals = split < 0 ? n : split, status = RTNORM;
+  if (split >= 0 && n - split != locals) status = RTERROR;
+  else for (int i = 0; i < locals; i++) AddKeyword(words[i], words[split < 0 ? i : split + i]);
+  if (status != RTNORM) ClearInitget();
+  free(text);
+  return status;
+}
+
+/* Typed: the local name, its capitals (the short form), or "_" and the global name; any case. */
+static const Keyword *FindKeyword(const char *input) {
+  for (int i = 0; i < keywordCount; i++) {
+    const Keyword *k = &keywords[i];
+    if (input[0] == '_') {
+      if (!strcasecmp(input + 1, k->global)) return k;
+      continue;
+    }
+    char caps[64];
+    size_t n = 0;
+    for (const char *c = k->local; *c && n < sizeof caps - 1; c++)
+      if (isupper((unsigned char)*c)) caps[n++] = *c;
+    caps[n] = 0;
+    if (!strcasecmp(input, k->local) || (n && !strcasecmp(input, caps))) return k;
+  }
+  return NULL;
+}
+
+/* The prompt and the typed line go to the command line. RTNORM with the line, RTNONE for an empty
+   line, RTKWORD for a keyword of initget (its global name), RTCAN when nothing is typed any more,
+   RTERROR when an empty line is not allowed. */
+static int ReadInput(const char *prompt, int takeKeywords, char **line) {
+  *line = NULL;
+  if (prompt) Print(prompt);
+  char *text = NextInput();
+  if (!text) return RTCAN;
+  Print(text);
+  Print("\n");
+  if (!*text) {
+    free(text);
+    if (initgetFlags & RSG_NONULL) { Print("Requires a value.\n"); return RTERROR; }
+    return RTNONE;
+  }
+  const Keyword *k = takeKeywords ? FindKeyword(text) : NULL;
+  if (k) {
+    free(text);
+    *line = strdup(k->global);
+    return RTKWORD;
+  }
+  *line = text;
+  return RTNORM;
+}
+
+static int Refuse(const char *message) {
+  Print(message);
+  Print("\n");
+  return RTERROR;
+}
+
+static int CheckNumber(double v) {
+  if ((initgetFlags & RSG_NOZERO) && v == 0) return Refuse("Value must not be zero.");
+  if ((initgetFlags & RSG_NONEG) && v < 0) return Refuse("Value must be positive.");
+  return RTNORM;
+}
+
+static int GetInt(const char *prompt, int *result) {
+  char *line, *end;
+  int status = ReadInput(prompt, 1, &line);
+  if (status == RTNORM) {
+    long v = strtol(line, &end, 10);
+    if (*end || end == line || v < INT_MIN || v > INT_MAX) status = Refuse("Requires an integer value.");
+    else if ((status = CheckNumber((double)v)) == RTNORM && result) *result = (int)v;
+  }
+  free(line);
+  ClearInitget();
+  return status;
+}
+
+static int GetReal(const char *prompt, double *result) {
+  char *line, *end;
+  int status = ReadInput(prompt, 1, &line);
+  if (status == RTNORM) {
+    double v = strtod(line, &end);
+    if (*end || end == line) status = Refuse("Requires a numeric value.");
+    else if ((status = CheckNumber(v)) == RTNORM && result) *result = v;
+  }
+  free(line);
+  ClearInitget();
+  return status;
+}
+
+/* x,y or x,y,z; @dx,dy[,dz] from the base point. */
+static int ReadPoint(const char *s, const double *base, double *point) {
+  int relative = *s == '@', n = -1;
+  double p[3] = { 0, 0, 0 };
+  const char *t = s + relative;
+  int len = (int)strlen(t);
+  if (relative && !base) return 0;
+  if (sscanf(t, "%lf,%lf,%lf%n", &p[0], &p[1], &p[2], &n) != 3 || n != len) {
+    n = -1;
+    p[2] = 0;
+    if (sscanf(t, "%lf,%lf%n", &p[0], &p[1], &n) != 2 || n != len) return 0;
+  }
+  for (int i = 0; i < 3; i++) point[i] = p[i] + (relative ? base[i] : 0);
+  return 1;
+}
+
+static int GetPoint(const double *base, const char *prompt, double *result) {
+  char *line;
+  double p[3];
+  int status = ReadInput(prompt, 1, &line);
+  if (status == RTNORM) {
+    if (!ReadPoint(line, base, p)) status = Refuse("Invalid point.");
+    else if (result) memcpy(result, p, sizeof p);
+  }
+  free(line);
+  ClearInitget();
+  return status;
+}
+
+/* RTNORM with the global name of the keyword typed; other text is refused. */
+static int GetKword(const char *prompt, char **result) {
+  int status = ReadInput(prompt, 1, result);
+  if (status == RTKWORD) status = RTNORM;
+  else if (status == RTNORM) {
+    free(*result);
+    *result = NULL;
+    status = Refuse("Invalid option keyword.");
+  }
+  ClearInitget();
+  return status;
+}
+
+/* Without spaces the text ends at the first space. An empty line gives an empty string. */
+static int GetString(int spaces, const char *prompt, char **result) {
+  int status = ReadInput(prompt, 0, result);
+  if (status == RTNONE) { *result = strdup(""); status = RTNORM; }
+  if (status == RTNORM && !spaces) {
+    char *space = strchr(*result, ' ');
+    if (space) *space = 0;
+  }
+  ClearInitget();
+  return status;
+}
+
+/* ---- R8: user input, C API ------------------------------------------------------------------ */
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_initgetA(void *api, int flags, const char *list) {
+  (void)api;
+  return Initget(flags, list);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_initgetW(void *api, int flags, const uint16_t *list) {
+  char *a = Utf8FromUtf16(list);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_initgetA(api, flags, a);
+  free(a);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getintA(void *api, const char *prompt, int *result) {
+  (void)api;
+  return GetInt(prompt, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getintW(void *api, const uint16_t *prompt, int *result) {
+  char *a = Utf8FromUtf16(prompt);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_getintA(api, a, result);
+  free(a);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getrealA(void *api, const char *prompt, double *result) {
+  (void)api;
+  return GetReal(prompt, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getrealW(void *api, const uint16_t *prompt, double *result) {
+  char *a = Utf8FromUtf16(prompt);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_getrealA(api, a, result);
+  free(a);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getpointA(void *api, const double *base, const char *prompt, double *result) {
+  (void)api;
+  return GetPoint(base, prompt, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getpointW(void *api, const double *base, const uint16_t *prompt, double *result) {
+  char *a = Utf8FromUtf16(prompt);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_getpointA(api, base, a, result);
+  free(a);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getkwordA(void *api, const char *prompt, char *result, unsigned int size) {
+  (void)api;
+  char *keyword;
+  int status = GetKword(prompt, &keyword);
+  if (status == RTNORM) status = CopyOutA(result, size, keyword);
+  free(keyword);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getkwordW(void *api, const uint16_t *prompt, uint16_t *result, unsigned int size) {
+  (void)api;
+  char *a = Utf8FromUtf16(prompt), *keyword;
+  int status = GetKword(a, &keyword);
+  if (status == RTNORM) status = CopyOutW(result, size, keyword);
+  free(keyword);
+  free(a);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getstringA(void *api, int spaces, const char *prompt, char *result, unsigned int size) {
+  (void)api;
+  char *text;
+  int status = GetString(spaces, prompt, &text);
+  if (status == RTNORM) status = CopyOutA(result, size, text);
+  free(text);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getstringW(void *api, int spaces, const uint16_t *prompt, uint16_t *result, unsigned int size) {
+  (void)api;
+  char *a = Utf8FromUtf16(prompt), *text;
+  int status = GetString(spaces, a, &text);
+  if (status == RTNORM) status = CopyOutW(result, size, text);
+  free(text);
+  free(a);
+  return status;
+}
+
+/* ---- CFxString, KeywordPair, CFxKeywordArray, CFxRangeInt ----------------------------------- */
+
+/* CFxString holds its text as UTF-8. */
+typedef struct { char *text; } FxString;
+
+static void SetFxString(FxString *s, const char *text) {
+  free(s->text);
+  s->text = strdup(text ? text : "");
+}
+
+static const char *FxText(const FxString *s) { return s ? s->text : NULL; }
+
+EXPORT FxString *CSharp_RALRETOR_new_CFxString__SWIG_1(const char *text) {
+  FxString *s = calloc(1, sizeof *s);
+  SetFxString(s, text);
+  return s;
+}
+
+EXPORT char *CSharp_RALRETOR_CFxString_c_str(FxString *s) { return strdup(s && s->text ? s->text : ""); }
+
+EXPORT void CSharp_RALRETOR_delete_CFxString(FxString *s) {
+  if (s) free(s->text);
+  free(s);
+}
+
+/* first: the global keyword, second: the local one (the order of the two-array Initget). */
+typedef struct { FxString first, second; } KeywordPair;
+
+EXPORT KeywordPair *CSharp_RALRETOR_new_KeywordPair__SWIG_0(void) {
+  KeywordPair *p = calloc(1, sizeof *p);
+  SetFxString(&p->first, "");
+  SetFxString(&p->second, "");
+  return p;
+}
+
+EXPORT KeywordPair *CSharp_RALRETOR_new_KeywordPair__SWIG_1(const FxString *first, const FxString *second) {
+  KeywordPair *p = CSharp_RALRETOR_new_KeywordPair__SWIG_0();
+  SetFxString(&p->first, FxText(first));
+  SetFxString(&p->second, FxText(second));
+  return p;
+}
+
+EXPORT KeywordPair *CSharp_RALRETOR_new_KeywordPair__SWIG_2(const KeywordPair *other) {
+  return CSharp_RALRETOR_new_KeywordPair__SWIG_1(other ? &other->first : NULL, other ? &other->second : NULL);
+}
+
+EXPORT void CSharp_RALRETOR_delete_KeywordPair(KeywordPair *p) {
+  if (p) { free(p->first.text); free(p->second.text); }
+  free(p);
+}
+
+EXPORT FxString *CSharp_RALRETOR_KeywordPair_first_get(KeywordPair *p) { return &p->first; }
+EXPORT FxString *CSharp_RALRETOR_KeywordPair_second_get(KeywordPair *p) { return &p->second; }
+EXPORT void CSharp_RALRETOR_KeywordPair_first_set(KeywordPair *p, const FxString *s) { SetFxString(&p->first, FxText(s)); }
+EXPORT void CSharp_RALRETOR_KeywordPair_second_set(KeywordPair *p, const FxString *s) { SetFxString(&p->second, FxText(s)); }
+
+typedef struct { int count; KeywordPair *pairs; } KeywordArray;
+
+EXPORT void CSharp_RALRETOR_delete_CFxKeywordArray(KeywordArray *a) {
+  if (!a) return;
+  for (int i = 0; i < a->count; i++) { free(a->pairs[i].first.text); free(a->pairs[i].second.text); }
+  free(a->pairs);
+  free(a);
+}
+
+typedef struct { int m_Min, m_Max; } RangeInt;
+
+/* A new range lets every int through until its limits are set. */
+EXPORT RangeInt *CSharp_RALRETOR_new_CFxRangeInt(void) {
+  RangeInt *r = malloc(sizeof *r);
+  r->m_Min = INT_MIN;
+  r->m_Max = INT_MAX;
+  return r;
+}
+
+EXPORT void CSharp_RALRETOR_delete_CFxRangeInt(RangeInt *r) { free(r); }
+EXPORT void CSharp_RALRETOR_CFxRangeInt_m_Min_set(RangeInt *r, int v) { r->m_Min = v; }
+EXPORT int CSharp_RALRETOR_CFxRangeInt_m_Min_get(RangeInt *r) { return r->m_Min; }
+EXPORT void CSharp_RALRETOR_CFxRangeInt_m_Max_set(RangeInt *r, int v) { r->m_Max = v; }
+EXPORT int CSharp_RALRETOR_CFxRangeInt_m_Max_get(RangeInt *r) { return r->m_Max; }
+
+/* ---- R9: user input, object API ------------------------------------------------------------- */
+
+typedef struct { Units units; } UnitsFormatter;
+static UnitsFormatter userIOFormatter = { { 2, 4, 0, 0 } };
+
+EXPORT void CSharp_RALRETOR_CFxUserIO_Write(void *io, const FxString *text) {
+  (void)io;
+  if (text) Print(text->text);
+}
+
+/* Whether typed input waits to be read. */
+EXPORT unsigned int CSharp_RALRETOR_CFxUserIO_IsPending(void *io) {
+  (void)io;
+  return inputFirst != NULL;
+}
+
+EXPORT void CSharp_RALRETOR_CFxUserIO_Initget__SWIG_0(void *io, int flags) {
+  (void)io;
+  Initget(flags, NULL);
+}
+
+EXPORT void CSharp_RALRETOR_CFxUserIO_Initget__SWIG_2(void *io, int flags, const KeywordArray *list) {
+  (void)io;
+  Initget(flags, NULL);
+  for (int i = 0; list && i < list->count; i++) AddKeyword(list->pairs[i].second.text, list->pairs[i].first.text);
+}
+
+/* An empty line gives the default; text outside the range is refused. */
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_3(void *io, const FxString *prompt, int defaultValue, int *result, const RangeInt *range) {
+  (void)io;
+  int v = defaultValue, status = GetInt(FxText(prompt), &v);
+  if (status == RTNONE) status = RTNORM;
+  if (status == RTNORM && range && (v < range->m_Min || v > range->m_Max)) {
+    char *message = Format("Value must be between %d and %d.", range->m_Min, range->m_Max);
+    status = Refuse(message);
+    free(message);
+    v = defaultValue;
+  }
+  *result = v;
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_4(void *io, const FxString *prompt, int defaultValue, int *result) {
+  return CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_3(io, prompt, defaultValue, result, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_4(void *io, const FxString *prompt, double defaultValue, double *result) {
+  (void)io;
+  double v = defaultValue;
+  int status = GetReal(FxText(prompt), &v);
+  if (status == RTNONE) status = RTNORM;
+  *result = v;
+  return status;
+}
+
+/* The points are OdGePoint3d: three doubles. */
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_5(void *io, const FxString *prompt, const double *defaultValue, const double *base, double *result) {
+  (void)io;
+  if (!result) return RTERROR;
+  int status = GetPoint(base, FxText(prompt), result);
+  if (status == RTNONE && defaultValue) {
+    memcpy(result, defaultValue, 3 * sizeof(double));
+    status = RTNORM;
+  }
+  return status;
+}
+
+/* The global name of the keyword typed goes into result; an empty line gives the default. */
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetKeyword__SWIG_2(void *io, const FxString *prompt, const FxString *defaultValue, FxString *result) {
+  (void)io;
+  if (!result) return RTERROR;
+  char *keyword;
+  int status = GetKword(FxText(prompt), &keyword);
+  if (status == RTNONE && defaultValue) {
+    SetFxString(result, defaultValue->text);
+    status = RTNORM;
+  } else if (status == RTNORM) {
+    SetFxString(result, keyword);
+  }
+  free(keyword);
+  return status;
+}
+
+/* With ignoreSpaces a space does not end the text. An empty line gives the default. */
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetString__SWIG_2(void *io, unsigned int ignoreSpaces, const FxString *prompt, const FxString *defaultValue, FxString *result) {
+  (void)io;
+  if (!result) return RTERROR;
+  char *text;
+  int status = GetString((int)ignoreSpaces, FxText(prompt), &text);
+  if (status == RTNORM) SetFxString(result, *text || !defaultValue ? text : defaultValue->text);
+  free(text);
+  return status;
+}
+
+EXPORT UnitsFormatter *CSharp_RALRETOR_CFxUserIO_GetUnitsFormatter(void *io) {
+  (void)io;
+  return &userIOFormatter;
+}
+
+/* ---- R28: units formatter ------------------------------------------------------------------- */
+
+EXPORT UnitsFormatter *CSharp_RALRETOR_new_CFxUnitsFormatter(void) {
+  UnitsFormatter *f = malloc(sizeof *f);
+  f->units = currentUnits;
+  return f;
+}
+
+EXPORT void CSharp_RALRETOR_delete_CFxUnitsFormatter(UnitsFormatter *f) {
+  if (f != &userIOFormatter) free(f);
+}
+
+/* Puts a formatted text into the caller's string; NULL text is a unit or precision out of range. */
+static int Give(FxString *result, char *text) {
+  int status = result && text ? RTNORM : RTERROR;
+  if (status == RTNORM) SetFxString(result, text);
+  free(text);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_IntToString(UnitsFormatter *f, FxString *result, int value) {
+  (void)f;
+  return Give(result, Format("%d", value));
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToInt(UnitsFormatter *f, int *result, const FxString *text) {
+  (void)f;
+  const char *s = FxText(text);
+  char *end;
+  *result = 0;
+  if (!s) return RTERROR;
+  long v = strtol(s, &end, 10);
+  if (end == s || *end || v < INT_MIN || v > INT_MAX) return RTERROR;
+  *result = (int)v;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_RealToString__SWIG_0(UnitsFormatter *f, FxString *result, double value, int unit, int precision, int dimzin) {
+  return Give(result, FormatDistance(value, unit == -1 ? f->units.lunits : unit, precision == -1 ? f->units.luprec : precision, dimzin));
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_RealToString__SWIG_1(UnitsFormatter *f, FxString *result, double value, int unit, int precision) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_RealToString__SWIG_0(f, result, value, unit, precision, 0);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_RealToString__SWIG_2(UnitsFormatter *f, FxString *result, double value, int unit) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_RealToString__SWIG_0(f, result, value, unit, -1, 0);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_RealToString__SWIG_3(UnitsFormatter *f, FxString *result, double value) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_RealToString__SWIG_0(f, result, value, -1, -1, 0);
+}
+
+/* bNoDistance: a plain number only; otherwise any distance form, feet and inches where allowed. */
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToReal__SWIG_0(UnitsFormatter *f, double *result, const FxString *text, unsigned int noDistance, unsigned int allowArchitectural) {
+  (void)f;
+  const char *s = FxText(text);
+  double v = 0;
+  char *end;
+  int ok = s && (noDistance ? (v = strtod(s, &end), end != s && !*end) : ReadDistance(s, (int)allowArchitectural, &v));
+  *result = ok ? v : 0;
+  return ok ? RTNORM : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToReal__SWIG_1(UnitsFormatter *f, double *result, const FxString *text, unsigned int noDistance) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_StringToReal__SWIG_0(f, result, text, noDistance, 1);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToReal__SWIG_2(UnitsFormatter *f, double *result, const FxString *text) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_StringToReal__SWIG_0(f, result, text, 0, 1);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_2(UnitsFormatter *f, FxString *result, double value, int unit, int precision) {
+  return Give(result, FormatAngle(value, unit == -1 ? f->units.aunits : unit, precision == -1 ? f->units.auprec : precision));
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_3(UnitsFormatter *f, FxString *result, double value, int unit) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_2(f, result, value, unit, -1);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_4(UnitsFormatter *f, FxString *result, double value) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_2(f, result, value, -1, -1);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_2(UnitsFormatter *f, double *result, const FxString *text, int unit) {
+  double v = 0;
+  int ok = ReadAngle(FxText(text), unit == -1 ? f->units.aunits : unit, &v);
+  *result = v;
+  return ok ? RTNORM : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_3(UnitsFormatter *f, double *result, const FxString *text) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_2(f, result, text, -1);
+}
+
+/* x,y,z (or x,y) in the linear units, or with toPolar distance<angle of the x,y part. */
+static char *FormatPoint(const UnitsFormatter *f, const double *p, int dimension, unsigned int toPolar, int unit, int precision, char separator) {
+  if (unit == -1) unit = f->units.lunits;
+  if (precision == -1) precision = f->units.luprec;
+  if (toPolar) {
+    char *d = FormatDistance(hypot(p[0], p[1]), unit, precision, 0), *a = FormatAngle(atan2(p[1], p[0]), f->units.aunits, f->units.auprec);
+    char *s = d && a ? Format("%s<%s", d, a) : NULL;
+    free(d);
+    free(a);
+    return s;
+  }
+  char *parts[3] = { NULL, NULL, NULL }, *s = NULL;
+  int ok = 1;
+  for (int i = 0; i < dimension; i++) ok = (parts[i] = FormatDistance(p[i], unit, precision, 0)) != NULL && ok;
+  if (ok) s = dimension == 3 ? Format("%s%c%s%c%s", parts[0], separator, parts[1], separator, parts[2]) : Format("%s%c%s", parts[0], separator, parts[1]);
+  for (int i = 0; i < 3; i++) free(parts[i]);
+  return s;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_0(UnitsFormatter *f, FxString *result, const double *point, unsigned int toPolar, int unit, int precision, char separator) {
+  return point ? Give(result, FormatPoint(f, point, 3, toPolar, unit, precision, separator)) : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_1(UnitsFormatter *f, FxString *result, const double *point, unsigned int toPolar, int unit, int precision) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_0(f, result, point, toPolar, unit, precision, ',');
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_3(UnitsFormatter *f, FxString *result, const double *point, unsigned int toPolar) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_0(f, result, point, toPolar, -1, -1, ',');
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_4(UnitsFormatter *f, FxString *result, const double *point) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_0(f, result, point, 0, -1, -1, ',');
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_9(UnitsFormatter *f, FxString *result, const double *point) {
+  return point ? Give(result, FormatPoint(f, point, 2, 0, -1, -1, ',')) : RTERROR;
+}
+
+/* x,y[,z] or distance<angle, each number in any linear (angular) form. No UCS is set in the
+   stand-in, so UCS and WCS are the same. */
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToPoint__SWIG_2(UnitsFormatter *f, double *result, const FxString *text) {
+  const char *s = FxText(text);
+  if (!s || !result) return RTERROR;
+  char *copy = strdup(s), *parts[4], *lt = strchr(copy, '<');
+  double p[3] = { 0, 0, 0 }, distance, angle;
+  int n = 0, ok;
+  if (lt) {
+    *lt = 0;
+    ok = ReadDistance(copy, 1, &distance) && ReadAngle(lt + 1, f->units.aunits, &angle);
+    p[0] = distance * cos(angle);
+    p[1] = distance * sin(angle);
+  } else {
+    for (char *c = copy; c && n < 4; n++) {
+      parts[n] = c;
+      if ((c = strchr(c, ','))) *c++ = 0;
+    }
+    ok = n == 2 || n == 3;
+    for (int i = 0; ok && i < n; i++) ok = ReadDistance(parts[i], 1, &p[i]);
+  }
+  free(copy);
+  if (ok) memcpy(result, p, sizeof p);
+  return ok ? RTNORM : RTERROR;
+}
+
+/* ---- the host's side, for tests and examples ------------------------------------------------ */
+
+/* The user types a line (UTF-8), as at the keyboard. */
+EXPORT void HostQueueInput(const char *text) {
+  InputLine *line = malloc(sizeof *line);
+  line->next = NULL;
+  line->text = strdup(text ? text : "");
+  *inputLast = line;
+  inputLast = &line->next;
+}
+
+/* What the command line showed since the last call. */
+EXPORT char *HostTakeCommandLine(void) {
+  char *text = commandLine ? commandLine : strdup("");
+  commandLine = NULL;
+  return text;
+}
+
+/* The message of the last alert box, NULL before any. */
+EXPORT char *HostLastAlert(void) { return lastAlert ? strdup(lastAlert) : NULL; }
+
+/* The text of the progress bar and its state; NULL when no bar is shown. */
+EXPORT char *HostProgressBar(int *state) {
+  *state = progressState;
+  return progressText ? strdup(progressText) : NULL;
+}
+
+/* A keyword array as the host hands it in to Initget: copies of the pairs given. */
+EXPORT KeywordArray *HostNewKeywordArray(KeywordPair *const *pairs, int count) {
+  KeywordArray *a = calloc(1, sizeof *a);
+  a->pairs = calloc(count > 0 ? (size_t)count : 1, sizeof *a->pairs);
+  for (; a->count < count; a->count++) {
+    SetFxString(&a->pairs[a->count].first, pairs[a->count]->first.text);
+    SetFxString(&a->pairs[a->count].second, pairs[a->count]->second.text);
+  }
+  return a;
+}
