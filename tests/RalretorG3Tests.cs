@@ -100,6 +100,7 @@ namespace Tests
                 HostQueueInput("@1,2");
                 HostQueueInput("Maybe");
                 HostQueueInput("n");
+                HostQueueInput("front door");
                 Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getintA("Count: ", new SWIGTYPE_p_int(mem, false)));
                 Assert.Equal(42, Marshal.ReadInt32(mem));
                 Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getrealW("Scale: ", new SWIGTYPE_p_double(mem, false)));
@@ -113,6 +114,9 @@ namespace Tests
                 string keyword = new string('\0', 16);
                 Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getkwordW("Continue? ", keyword, 16));
                 Assert.Equal("No", keyword.TrimEnd('\0'));
+                string name = new string('\0', 16);
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getstringW(0, "Name: ", name, 16));
+                Assert.Equal("front", name.TrimEnd('\0'));
             }
             finally
             {
