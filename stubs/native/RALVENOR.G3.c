@@ -20,16 +20,11 @@ enum { RSG_NONULL = 0x0001, RSG_NOZERO = 0x0002, RSG_NONEG = 0x0004 };
 
 /* ---- the command line, alerts, progress bar ------------------------------------------------ */
 
-static char *commandLine; /* what was written since the host last read it */
 static char *lastAlert;
 static char *progressText; /* NULL: no progress bar */
 static int progressState;
 
-static void Print(const char *text) {
-  size_t n = commandLine ? strlen(commandLine) : 0;
-  commandLine = realloc(commandLine, n + strlen(text) + 1);
-  strcpy(commandLine + n, text);
-}
+static void Print(const char *text) { CommandLineWrite(text); }
 
 /* The line was given without arguments, so only "%%" has something to convert. */
 static int PrintFormat(const char *format) {
@@ -837,31 +832,16 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getstringW(void *api, int spaces, const ui
 
 /* ---- CFxString, KeywordPair, CFxKeywordArray, CFxRangeInt ----------------------------------- */
 
-/* CFxString holds its text as UTF-8. */
-typedef struct { char *text; } FxString;
-
-static void SetFxString(FxString *s, const char *text) {
-  free(s->text);
-  s->text = strdup(text ? text : "");
+/* CFxString (RALVENOR.c) holds its text as UTF-8. */
+static void SetFxString(CFxString *s, const char *text) {
+  free(s->str);
+  s->str = strdup(text ? text : "");
 }
 
-static const char *FxText(const FxString *s) { return s ? s->text : NULL; }
-
-EXPORT FxString *CSharp_RALRETOR_new_CFxString__SWIG_1(const char *text) {
-  FxString *s = calloc(1, sizeof *s);
-  SetFxString(s, text);
-  return s;
-}
-
-EXPORT char *CSharp_RALRETOR_CFxString_c_str(FxString *s) { return strdup(s && s->text ? s->text : ""); }
-
-EXPORT void CSharp_RALRETOR_delete_CFxString(FxString *s) {
-  if (s) free(s->text);
-  free(s);
-}
+static const char *FxText(const CFxString *s) { return s ? s->str : NULL; }
 
 /* first: the global keyword, second: the local one (the order of the two-array Initget). */
-typedef struct { FxString first, second; } KeywordPair;
+typedef struct { CFxString first, second; } KeywordPair;
 
 EXPORT KeywordPair *CSharp_RALRETOR_new_KeywordPair__SWIG_0(void) {
   KeywordPair *p = calloc(1, sizeof *p);
@@ -870,7 +850,7 @@ EXPORT KeywordPair *CSharp_RALRETOR_new_KeywordPair__SWIG_0(void) {
   return p;
 }
 
-EXPORT KeywordPair *CSharp_RALRETOR_new_KeywordPair__SWIG_1(const FxString *first, const FxString *second) {
+EXPORT KeywordPair *CSharp_RALRETOR_new_KeywordPair__SWIG_1(const CFxString *first, const CFxString *second) {
   KeywordPair *p = CSharp_RALRETOR_new_KeywordPair__SWIG_0();
   SetFxString(&p->first, FxText(first));
   SetFxString(&p->second, FxText(second));
@@ -882,20 +862,20 @@ EXPORT KeywordPair *CSharp_RALRETOR_new_KeywordPair__SWIG_2(const KeywordPair *o
 }
 
 EXPORT void CSharp_RALRETOR_delete_KeywordPair(KeywordPair *p) {
-  if (p) { free(p->first.text); free(p->second.text); }
+  if (p) { free(p->first.str); free(p->second.str); }
   free(p);
 }
 
-EXPORT FxString *CSharp_RALRETOR_KeywordPair_first_get(KeywordPair *p) { return &p->first; }
-EXPORT FxString *CSharp_RALRETOR_KeywordPair_second_get(KeywordPair *p) { return &p->second; }
-EXPORT void CSharp_RALRETOR_KeywordPair_first_set(KeywordPair *p, const FxString *s) { SetFxString(&p->first, FxText(s)); }
-EXPORT void CSharp_RALRETOR_KeywordPair_second_set(KeywordPair *p, const FxString *s) { SetFxString(&p->second, FxText(s)); }
+EXPORT CFxString *CSharp_RALRETOR_KeywordPair_first_get(KeywordPair *p) { return &p->first; }
+EXPORT CFxString *CSharp_RALRETOR_KeywordPair_second_get(KeywordPair *p) { return &p->second; }
+EXPORT void CSharp_RALRETOR_KeywordPair_first_set(KeywordPair *p, const CFxString *s) { SetFxString(&p->first, FxText(s)); }
+EXPORT void CSharp_RALRETOR_KeywordPair_second_set(KeywordPair *p, const CFxString *s) { SetFxString(&p->second, FxText(s)); }
 
 typedef struct { int count; KeywordPair *pairs; } KeywordArray;
 
 EXPORT void CSharp_RALRETOR_delete_CFxKeywordArray(KeywordArray *a) {
   if (!a) return;
-  for (int i = 0; i < a->count; i++) { free(a->pairs[i].first.text); free(a->pairs[i].second.text); }
+  for (int i = 0; i < a->count; i++) { free(a->pairs[i].first.str); free(a->pairs[i].second.str); }
   free(a->pairs);
   free(a);
 }
@@ -921,9 +901,9 @@ EXPORT int CSharp_RALRETOR_CFxRangeInt_m_Max_get(RangeInt *r) { return r->m_Max;
 typedef struct { Units units; } UnitsFormatter;
 static UnitsFormatter userIOFormatter = { { 2, 4, 0, 0 } };
 
-EXPORT void CSharp_RALRETOR_CFxUserIO_Write(void *io, const FxString *text) {
+EXPORT void CSharp_RALRETOR_CFxUserIO_Write(void *io, const CFxString *text) {
   (void)io;
-  if (text) Print(text->text);
+  if (text) Print(text->str);
 }
 
 /* Whether typed input waits to be read. */
@@ -940,11 +920,11 @@ EXPORT void CSharp_RALRETOR_CFxUserIO_Initget__SWIG_0(void *io, int flags) {
 EXPORT void CSharp_RALRETOR_CFxUserIO_Initget__SWIG_2(void *io, int flags, const KeywordArray *list) {
   (void)io;
   Initget(flags, NULL);
-  for (int i = 0; list && i < list->count; i++) AddKeyword(list->pairs[i].second.text, list->pairs[i].first.text);
+  for (int i = 0; list && i < list->count; i++) AddKeyword(list->pairs[i].second.str, list->pairs[i].first.str);
 }
 
 /* An empty line gives the default; text outside the range is refused. */
-EXPORT int CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_3(void *io, const FxString *prompt, int defaultValue, int *result, const RangeInt *range) {
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_3(void *io, const CFxString *prompt, int defaultValue, int *result, const RangeInt *range) {
   (void)io;
   int v = defaultValue, status = GetInt(FxText(prompt), &v);
   if (status == RTNONE) status = RTNORM;
@@ -958,11 +938,11 @@ EXPORT int CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_3(void *io, const FxString *pr
   return status;
 }
 
-EXPORT int CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_4(void *io, const FxString *prompt, int defaultValue, int *result) {
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_4(void *io, const CFxString *prompt, int defaultValue, int *result) {
   return CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_3(io, prompt, defaultValue, result, NULL);
 }
 
-EXPORT int CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_4(void *io, const FxString *prompt, double defaultValue, double *result) {
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_4(void *io, const CFxString *prompt, double defaultValue, double *result) {
   (void)io;
   double v = defaultValue;
   int status = GetReal(FxText(prompt), &v);
@@ -972,7 +952,7 @@ EXPORT int CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_4(void *io, const FxString 
 }
 
 /* The points are OdGePoint3d: three doubles. */
-EXPORT int CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_5(void *io, const FxString *prompt, const double *defaultValue, const double *base, double *result) {
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_5(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result) {
   (void)io;
   if (!result) return RTERROR;
   int status = GetPoint(base, FxText(prompt), result);
@@ -984,13 +964,13 @@ EXPORT int CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_5(void *io, const FxString *
 }
 
 /* The global name of the keyword typed goes into result; an empty line gives the default. */
-EXPORT int CSharp_RALRETOR_CFxUserIO_GetKeyword__SWIG_2(void *io, const FxString *prompt, const FxString *defaultValue, FxString *result) {
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetKeyword__SWIG_2(void *io, const CFxString *prompt, const CFxString *defaultValue, CFxString *result) {
   (void)io;
   if (!result) return RTERROR;
   char *keyword;
   int status = GetKword(FxText(prompt), &keyword);
   if (status == RTNONE && defaultValue) {
-    SetFxString(result, defaultValue->text);
+    SetFxString(result, defaultValue->str);
     status = RTNORM;
   } else if (status == RTNORM) {
     SetFxString(result, keyword);
@@ -1000,12 +980,12 @@ EXPORT int CSharp_RALRETOR_CFxUserIO_GetKeyword__SWIG_2(void *io, const FxString
 }
 
 /* With ignoreSpaces a space does not end the text. An empty line gives the default. */
-EXPORT int CSharp_RALRETOR_CFxUserIO_GetString__SWIG_2(void *io, unsigned int ignoreSpaces, const FxString *prompt, const FxString *defaultValue, FxString *result) {
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetString__SWIG_2(void *io, unsigned int ignoreSpaces, const CFxString *prompt, const CFxString *defaultValue, CFxString *result) {
   (void)io;
   if (!result) return RTERROR;
   char *text;
   int status = GetString((int)ignoreSpaces, FxText(prompt), &text);
-  if (status == RTNORM) SetFxString(result, *text || !defaultValue ? text : defaultValue->text);
+  if (status == RTNORM) SetFxString(result, *text || !defaultValue ? text : defaultValue->str);
   free(text);
   return status;
 }
@@ -1028,19 +1008,19 @@ EXPORT void CSharp_RALRETOR_delete_CFxUnitsFormatter(UnitsFormatter *f) {
 }
 
 /* Puts a formatted text into the caller's string; NULL text is a unit or precision out of range. */
-static int Give(FxString *result, char *text) {
+static int Give(CFxString *result, char *text) {
   int status = result && text ? RTNORM : RTERROR;
   if (status == RTNORM) SetFxString(result, text);
   free(text);
   return status;
 }
 
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_IntToString(UnitsFormatter *f, FxString *result, int value) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_IntToString(UnitsFormatter *f, CFxString *result, int value) {
   (void)f;
   return Give(result, Format("%d", value));
 }
 
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToInt(UnitsFormatter *f, int *result, const FxString *text) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToInt(UnitsFormatter *f, int *result, const CFxString *text) {
   (void)f;
   const char *s = FxText(text);
   char *end;
@@ -1052,24 +1032,24 @@ EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToInt(UnitsFormatter *f, int 
   return RTNORM;
 }
 
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_RealToString__SWIG_0(UnitsFormatter *f, FxString *result, double value, int unit, int precision, int dimzin) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_RealToString__SWIG_0(UnitsFormatter *f, CFxString *result, double value, int unit, int precision, int dimzin) {
   return Give(result, FormatDistance(value, unit == -1 ? f->units.lunits : unit, precision == -1 ? f->units.luprec : precision, dimzin));
 }
 
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_RealToString__SWIG_1(UnitsFormatter *f, FxString *result, double value, int unit, int precision) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_RealToString__SWIG_1(UnitsFormatter *f, CFxString *result, double value, int unit, int precision) {
   return CSharp_RALRETOR_CFxUnitsFormatter_RealToString__SWIG_0(f, result, value, unit, precision, 0);
 }
 
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_RealToString__SWIG_2(UnitsFormatter *f, FxString *result, double value, int unit) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_RealToString__SWIG_2(UnitsFormatter *f, CFxString *result, double value, int unit) {
   return CSharp_RALRETOR_CFxUnitsFormatter_RealToString__SWIG_0(f, result, value, unit, -1, 0);
 }
 
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_RealToString__SWIG_3(UnitsFormatter *f, FxString *result, double value) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_RealToString__SWIG_3(UnitsFormatter *f, CFxString *result, double value) {
   return CSharp_RALRETOR_CFxUnitsFormatter_RealToString__SWIG_0(f, result, value, -1, -1, 0);
 }
 
 /* bNoDistance: a plain number only; otherwise any distance form, feet and inches where allowed. */
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToReal__SWIG_0(UnitsFormatter *f, double *result, const FxString *text, unsigned int noDistance, unsigned int allowArchitectural) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToReal__SWIG_0(UnitsFormatter *f, double *result, const CFxString *text, unsigned int noDistance, unsigned int allowArchitectural) {
   (void)f;
   const char *s = FxText(text);
   double v = 0;
@@ -1079,34 +1059,34 @@ EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToReal__SWIG_0(UnitsFormatter
   return ok ? RTNORM : RTERROR;
 }
 
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToReal__SWIG_1(UnitsFormatter *f, double *result, const FxString *text, unsigned int noDistance) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToReal__SWIG_1(UnitsFormatter *f, double *result, const CFxString *text, unsigned int noDistance) {
   return CSharp_RALRETOR_CFxUnitsFormatter_StringToReal__SWIG_0(f, result, text, noDistance, 1);
 }
 
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToReal__SWIG_2(UnitsFormatter *f, double *result, const FxString *text) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToReal__SWIG_2(UnitsFormatter *f, double *result, const CFxString *text) {
   return CSharp_RALRETOR_CFxUnitsFormatter_StringToReal__SWIG_0(f, result, text, 0, 1);
 }
 
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_2(UnitsFormatter *f, FxString *result, double value, int unit, int precision) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_2(UnitsFormatter *f, CFxString *result, double value, int unit, int precision) {
   return Give(result, FormatAngle(value, unit == -1 ? f->units.aunits : unit, precision == -1 ? f->units.auprec : precision));
 }
 
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_3(UnitsFormatter *f, FxString *result, double value, int unit) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_3(UnitsFormatter *f, CFxString *result, double value, int unit) {
   return CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_2(f, result, value, unit, -1);
 }
 
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_4(UnitsFormatter *f, FxString *result, double value) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_4(UnitsFormatter *f, CFxString *result, double value) {
   return CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_2(f, result, value, -1, -1);
 }
 
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_2(UnitsFormatter *f, double *result, const FxString *text, int unit) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_2(UnitsFormatter *f, double *result, const CFxString *text, int unit) {
   double v = 0;
   int ok = ReadAngle(FxText(text), unit == -1 ? f->units.aunits : unit, &v);
   *result = v;
   return ok ? RTNORM : RTERROR;
 }
 
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_3(UnitsFormatter *f, double *result, const FxString *text) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_3(UnitsFormatter *f, double *result, const CFxString *text) {
   return CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_2(f, result, text, -1);
 }
 
@@ -1129,29 +1109,29 @@ static char *FormatPoint(const UnitsFormatter *f, const double *p, int dimension
   return s;
 }
 
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_0(UnitsFormatter *f, FxString *result, const double *point, unsigned int toPolar, int unit, int precision, char separator) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_0(UnitsFormatter *f, CFxString *result, const double *point, unsigned int toPolar, int unit, int precision, char separator) {
   return point ? Give(result, FormatPoint(f, point, 3, toPolar, unit, precision, separator)) : RTERROR;
 }
 
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_1(UnitsFormatter *f, FxString *result, const double *point, unsigned int toPolar, int unit, int precision) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_1(UnitsFormatter *f, CFxString *result, const double *point, unsigned int toPolar, int unit, int precision) {
   return CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_0(f, result, point, toPolar, unit, precision, ',');
 }
 
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_3(UnitsFormatter *f, FxString *result, const double *point, unsigned int toPolar) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_3(UnitsFormatter *f, CFxString *result, const double *point, unsigned int toPolar) {
   return CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_0(f, result, point, toPolar, -1, -1, ',');
 }
 
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_4(UnitsFormatter *f, FxString *result, const double *point) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_4(UnitsFormatter *f, CFxString *result, const double *point) {
   return CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_0(f, result, point, 0, -1, -1, ',');
 }
 
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_9(UnitsFormatter *f, FxString *result, const double *point) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_9(UnitsFormatter *f, CFxString *result, const double *point) {
   return point ? Give(result, FormatPoint(f, point, 2, 0, -1, -1, ',')) : RTERROR;
 }
 
 /* x,y[,z] or distance<angle, each number in any linear (angular) form. No UCS is set in the
    stand-in, so UCS and WCS are the same. */
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToPoint__SWIG_2(UnitsFormatter *f, double *result, const FxString *text) {
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToPoint__SWIG_2(UnitsFormatter *f, double *result, const CFxString *text) {
   const char *s = FxText(text);
   if (!s || !result) return RTERROR;
   char *copy = strdup(s), *parts[4], *lt = strchr(copy, '<');
@@ -1186,13 +1166,6 @@ EXPORT void HostQueueInput(const char *text) {
   inputLast = &line->next;
 }
 
-/* What the command line showed since the last call. */
-EXPORT char *HostTakeCommandLine(void) {
-  char *text = commandLine ? commandLine : strdup("");
-  commandLine = NULL;
-  return text;
-}
-
 /* The message of the last alert box, NULL before any. */
 EXPORT char *HostLastAlert(void) { return lastAlert ? strdup(lastAlert) : NULL; }
 
@@ -1207,8 +1180,8 @@ EXPORT KeywordArray *HostNewKeywordArray(KeywordPair *const *pairs, int count) {
   KeywordArray *a = calloc(1, sizeof *a);
   a->pairs = calloc(count > 0 ? (size_t)count : 1, sizeof *a->pairs);
   for (; a->count < count; a->count++) {
-    SetFxString(&a->pairs[a->count].first, pairs[a->count]->first.text);
-    SetFxString(&a->pairs[a->count].second, pairs[a->count]->second.text);
+    SetFxString(&a->pairs[a->count].first, pairs[a->count]->first.str);
+    SetFxString(&a->pairs[a->count].second, pairs[a->count]->second.str);
   }
   return a;
 }

@@ -489,16 +489,13 @@ enum { kVersionMajor = 24, kVersionMinor = 1, kVersionProduct = 3, kVersionBuild
 
 #define INITIAL_DIR_COUNT 7
 
-static char *commandLine;        /* text written to the command line, not yet read by the host */
 static char *initialDirs[INITIAL_DIR_COUNT];
 static int systemCodepage;
 static unsigned int userBreakFlag;
 
 static void CommandLineAppend(const char *text, const char *end) {
-  size_t old = commandLine ? strlen(commandLine) : 0;
-  commandLine = realloc(commandLine, old + strlen(text) + strlen(end) + 1);
-  strcpy(commandLine + old, text);
-  strcat(commandLine, end);
+  CommandLineWrite(text);
+  CommandLineWrite(end);
 }
 
 EXPORT void CSharp_RALRETOR_CFxSystemServices_Write__SWIG_0(void *services, CFxString *str, void *context) {
@@ -519,11 +516,6 @@ EXPORT void CSharp_RALRETOR_CFxSystemServices_WriteLine__SWIG_1(void *services, 
 }
 
 /* What the command line received since the host last read it, malloc'd. */
-EXPORT char *HostTakeCommandLine(void) {
-  char *text = commandLine ? commandLine : StrDup("");
-  commandLine = NULL;
-  return text;
-}
 
 /* The file as named, else in one of the initial folders; an empty string when it is nowhere. */
 EXPORT void *CSharp_RALRETOR_CFxSystemServices_FindFile__SWIG_3(void *services, CFxString *file) {

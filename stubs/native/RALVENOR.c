@@ -96,6 +96,23 @@ EXPORT void CSharp_RALRETOR_delete_CFxStringArray(CFxStringArray *a) {
   free(a);
 }
 
+/* ---- the command line -------------------------------------------------------------------------- */
+
+static char *commandLine; /* what was written since the host last read it */
+
+void CommandLineWrite(const char *text) {
+  size_t n = commandLine ? strlen(commandLine) : 0;
+  commandLine = realloc(commandLine, n + strlen(text) + 1);
+  strcpy(commandLine + n, text);
+}
+
+/* What the command line showed since the last call. */
+EXPORT char *HostTakeCommandLine(void) {
+  char *text = commandLine ? commandLine : strdup("");
+  commandLine = NULL;
+  return text;
+}
+
 /* ---- the host's objects ------------------------------------------------------------------------ */
 
 typedef struct { RxObject rx; } Database;

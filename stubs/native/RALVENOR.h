@@ -29,6 +29,9 @@ typedef struct { char *str; } CFxString;
 typedef struct { int length; CFxString *items; } CFxStringArray;
 CFxString *NewString(const char *s);
 
+/* Writes text to the host's command line (RALVENOR.c). */
+void CommandLineWrite(const char *text);
+
 /* ---- result buffers (RALVENOR.ResBuf.c) ----------------------------------------------------------- */
 
 /* Strings held by a result buffer are malloc'd and belong to it. */
