@@ -1024,3 +1024,147 @@ EXPORT int CSharp_RALRETOR_CFxAPI_dcl_get_tileW(void *api, DialogRun *hDialog, c
   free(a);
   return t ? CopyOutW(t->value, szControlInfo, lInfoMaxLength) : RTERROR;
 }
+
+/* ---- R26: printers, paper sizes, image libraries, paper properties ------------------------------- */
+
+typedef struct { char *name; char *papers[32]; int paperCount; } Printer;
+static Printer printers[16];
+static int printerCount;
+
+/* The host's printers: a name and its paper sizes, separated by ';' ("A4;A3"). */
+EXPORT int HostAddPrinter(const char *name, const char *paperSizes) {
+  if (Empty(name) || printerCount == 16) return RTERROR;
+  Printer *p = &printers[printerCount++];
+  memset(p, 0, sizeof *p);
+  p->name = Dup(name);
+  for (const char *s = paperSizes; s && *s && p->paperCount < 32;) {
+    const char *end = strchr(s, ';');
+    size_t n = end ? (size_t)(end - s) : strlen(s);
+    p->papers[p->paperCount] = calloc(n + 1, 1);
+    memcpy(p->papers[p->paperCount++], s, n);
+    s = end ? end + 1 : s + n;
+  }
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getprinterlistA(void *api, fdt_resbufA **printerList) {
+  const char *names[16];
+  (void)api;
+  if (!printerList) return RTERROR;
+  for (int i = 0; i < printerCount; i++) names[i] = printers[i].name;
+  *printerList = NameListA(names, printerCount);
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getprinterpapersizesA(void *api, const char *printer, fdt_resbufA **paperSizes) {
+  (void)api;
+  for (int i = 0; printer && paperSizes && i < printerCount; i++) {
+    if (strcmp(printers[i].name, printer)) continue;
+    *paperSizes = NameListA((const char **)printers[i].papers, printers[i].paperCount);
+    return RTNORM;
+  }
+  return RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getprinterlistW(void *api, fdt_resbufW **printerList) {
+  fdt_resbufA *a = NULL;
+  return ListToW(CSharp_RALRETOR_CFxAPI_fdt_getprinterlistA(api, &a), a, printerList);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getprinterpapersizesW(void *api, const uint16_t *printer, fdt_resbufW **paperSizes) {
+  fdt_resbufA *list = NULL;
+  char *a = Utf8FromUtf16(printer);
+  int r = CSharp_RALRETOR_CFxAPI_fdt_getprinterpapersizesA(api, a, &list);
+  free(a);
+  return r == RTNORM ? ListToW(r, list, paperSizes) : r;
+}
+
+/* Image libraries: each image is kept under its library and name with its file and type. */
+typedef struct { char *lib, *name, *path; unsigned short type; } LibImage;
+static LibImage images[128];
+static int imageCount;
+
+static LibImage *FindImage(const char *lib, const char *name) {
+  for (int i = 0; lib && name && i < imageCount; i++)
+    if (!strcmp(images[i].lib, lib) && !strcmp(images[i].name, name)) return &images[i];
+  return NULL;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_addimage2libA(void *api, const char *szLibName, const char *szImageString, const char *szImagePath,
+                                                     unsigned short wType) {
+  (void)api;
+  if (Empty(szLibName) || Empty(szImageString) || !FileExists(szImagePath)) return RTERROR;
+  LibImage *img = FindImage(szLibName, szImageString);
+  if (!img) {
+    if (imageCount == 128) return RTERROR;
+    img = &images[imageCount++];
+    img->lib = Dup(szLibName);
+    img->name = Dup(szImageString);
+    img->path = NULL;
+  }
+  free(img->path);
+  img->path = Dup(szImagePath);
+  img->type = wType;
+  return RTNORM;
+}
+
+/* The type the image was added with, 0 when the library has no such image. */
+EXPORT unsigned short CSharp_RALRETOR_CFxAPI_fdt_getimagetypeA(void *api, const char *szLibName, const char *szImageString) {
+  LibImage *img = FindImage(szLibName, szImageString);
+  (void)api;
+  return img ? img->type : 0;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_addimage2libW(void *api, const uint16_t *szLibName, const uint16_t *szImageString,
+                                                     const uint16_t *szImagePath, unsigned short wType) {
+  char *c = Utf8FromUtf16(szImagePath);
+  char *a = Utf8FromUtf16(szLibName), *b = Utf8FromUtf16(szImageString);
+  int r = CSharp_RALRETOR_CFxAPI_fdt_addimage2libA(api, a, b, c, wType);
+  free(a);
+  free(b);
+  free(c);
+  return r;
+}
+EXPORT unsigned short CSharp_RALRETOR_CFxAPI_fdt_getimagetypeW(void *api, const uint16_t *szLibName, const uint16_t *szImageString) {
+  W2(CSharp_RALRETOR_CFxAPI_fdt_getimagetypeA(api, a, b), szLibName, szImageString);
+}
+
+typedef struct { double x, y, z; } ImagePnt3d;
+EXPORT void *CSharp_RALRETOR_new_IMAGE_PNT_3D(void) { return calloc(1, sizeof(ImagePnt3d)); }
+EXPORT void CSharp_RALRETOR_delete_IMAGE_PNT_3D(ImagePnt3d *p) { free(p); }
+EXPORT double CSharp_RALRETOR_IMAGE_PNT_3D_x_get(ImagePnt3d *p) { return p->x; }
+EXPORT void CSharp_RALRETOR_IMAGE_PNT_3D_x_set(ImagePnt3d *p, double v) { p->x = v; }
+EXPORT double CSharp_RALRETOR_IMAGE_PNT_3D_y_get(ImagePnt3d *p) { return p->y; }
+EXPORT void CSharp_RALRETOR_IMAGE_PNT_3D_y_set(ImagePnt3d *p, double v) { p->y = v; }
+EXPORT double CSharp_RALRETOR_IMAGE_PNT_3D_z_get(ImagePnt3d *p) { return p->z; }
+EXPORT void CSharp_RALRETOR_IMAGE_PNT_3D_z_set(ImagePnt3d *p, double v) { p->z = v; }
+
+/* A layout's plot settings as the host keeps them: the paper size and its unprintable margins, in
+   millimetres. The host hands layouts in. */
+typedef struct { RxObject rx; double width, height, left, bottom, right, top; } PlotSettings;
+
+EXPORT PlotSettings *HostCreatePlotSettings(double width, double height, double left, double bottom, double right, double top) {
+  PlotSettings *p = malloc(sizeof *p);
+  *p = (PlotSettings){ { "OdDbPlotSettings" }, width, height, left, bottom, right, top };
+  return p;
+}
+
+/* OdGePoint3dArray: the elements (C heap), then a 32-bit count. */
+typedef struct { double *points; int count; } Point3dArray;
+
+static void AppendPoint(Point3dArray *a, double x, double y) {
+  a->points = realloc(a->points, (size_t)(a->count + 1) * 3 * sizeof(double));
+  a->points[a->count * 3] = x;
+  a->points[a->count * 3 + 1] = y;
+  a->points[a->count * 3 + 2] = 0;
+  a->count++;
+}
+
+/* The paper's corners and the printable area's corners, lower left then upper right. */
+EXPORT void CSharp_RALRETOR_GetPaperProperties(PlotSettings *pLayout, Point3dArray *points_mm, Point3dArray *margins_mm) {
+  if (!pLayout) { SetPendingArgumentNullException("OdDbPlotSettings null", "pLayout"); return; }
+  if (points_mm) { AppendPoint(points_mm, 0, 0); AppendPoint(points_mm, pLayout->width, pLayout->height); }
+  if (margins_mm) {
+    AppendPoint(margins_mm, pLayout->left, pLayout->bottom);
+    AppendPoint(margins_mm, pLayout->width - pLayout->right, pLayout->height - pLayout->top);
+  }
+}
