@@ -1,0 +1,227 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Runtime.InteropServices;
+using RALRETOR;
+using Xunit;
+
+namespace Tests
+{
+    public class RalretorG5Tests
+    {
+        [DllImport("RALVENOR")]
+        static extern int HostAddToolBar(string name);
+
+        [DllImport("RALVENOR")]
+        static extern string HostLastMenuCommand();
+
+        [DllImport("RALVENOR")]
+        static extern int HostAddPrinter(string name, string paperSizes);
+
+        [DllImport("RALVENOR")]
+        static extern IntPtr HostCreatePlotSettings(double width, double height, double left, double bottom, double right, double top);
+
+        static string TempDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "g5-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        // Calls fn with a caller-allocated result buffer slot and returns the strings of the list it got.
+        static List<string> Names(Func<SWIGTYPE_p_p_fdt_resbufA, int> fn, int expected = RALVENORGlobals.RTNORM)
+        {
+            IntPtr slot = Marshal.AllocHGlobal(IntPtr.Size);
+            Marshal.WriteIntPtr(slot, IntPtr.Zero);
+            Assert.Equal(expected, fn(new SWIGTYPE_p_p_fdt_resbufA(slot, false)));
+            var names = new List<string>();
+            using (fdt_resbufA list = new fdt_resbufA(Marshal.ReadIntPtr(slot), true))
+                for (fdt_resbufA rb = list; rb != null && fdt_resbufA.getCPtr(rb).Handle != IntPtr.Zero; rb = rb.rbnext)
+                    names.Add(rb.resval.rstring);
+            Marshal.FreeHGlobal(slot);
+            return names;
+        }
+
+        static int Out(Func<SWIGTYPE_p_int, int> fn, out int value)
+        {
+            IntPtr p = Marshal.AllocHGlobal(sizeof(int));
+            int ret = fn(new SWIGTYPE_p_int(p, false));
+            value = Marshal.ReadInt32(p);
+            Marshal.FreeHGlobal(p);
+            return ret;
+        }
+
+        [Fact]
+        public void R17_ToolbarsPalettes()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            Assert.NotNull(RALVENORGlobals.fxToolBars());
+            HostAddToolBar("Draw");
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_toolbar_existsW("Draw", false));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_toolbarstatesetA("Draw", 3));
+            Assert.Equal(RALVENORGlobals.RTNORM, Out(s => api.fdt_toolbarstategetW("Draw", s), out int state));
+            Assert.Equal(3, state);
+
+            string pal = Path.Combine(TempDir(), "Blocks.xml");
+            File.WriteAllText(pal, "<palette/>");
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_palloadW(pal));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_palshowA("Blocks"));
+            Assert.Contains("Blocks", Names(l => api.fdt_palgetnameslistA(l)));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_palunloadA("Blocks"));
+            Assert.DoesNotContain("Blocks", Names(l => api.fdt_palgetnameslistA(l)));
+
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_menucmdW("P1=+POP1"));
+            Assert.Equal("P1=+POP1", HostLastMenuCommand());
+        }
+
+        [Fact]
+        public void R17_UnknownToolbarOrPaletteRefused()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_toolbar_existsA("NoSuchBar", true));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_toolbarstatesetW("NoSuchBar", 1));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_palhideA("NoSuchPalette"));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_palloadA(Path.Combine(TempDir(), "missing.xml")));
+        }
+
+        [Fact]
+        public void R18_DrawingFiles()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            string dir = TempDir(), first = Path.Combine(dir, "new.flx"), saved = Path.Combine(dir, "plan.flx");
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxnewW(first, null));
+            Assert.Contains(first, Names(l => api.fdt_flxnamesA(l)));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxsaveasA(saved));
+            using (FDT_FLX_INFOA info = new FDT_FLX_INFOA())
+            {
+                info.szProjName = "Bridge";
+                info.szDraftsman = "Ada";
+                Assert.Equal("Bridge", info.szProjName);
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setflxinfoA(saved, info));
+            }
+            List<string> names = Names(l => api.fdt_flxnamesA(l));
+            Assert.Contains(saved, names);
+            Assert.DoesNotContain(first, names);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxclose(1));
+            Assert.Contains("szProjName=Bridge", File.ReadAllText(saved));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxopenW(saved, 1));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxclose(0));
+        }
+
+        [Fact]
+        public void R18_MissingFileRefused()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            string dir = TempDir();
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_flxopenA(Path.Combine(dir, "none.flx"), 0));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_flxnewA(Path.Combine(dir, "a.flx"), Path.Combine(dir, "none.tpl")));
+            using (FDT_FLX_INFOW info = new FDT_FLX_INFOW())
+                Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_setflxinfoW(Path.Combine(dir, "none.flx"), info));
+        }
+
+        [Fact]
+        public void R20_FilesRegistrySupportPaths()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            string dir = TempDir(), src = Path.Combine(dir, "data.txt"), copy = Path.Combine(dir, "copy.txt");
+            File.WriteAllText(src, "12345");
+            Assert.Equal(RALVENORGlobals.RTNORM, Out(s => api.fdt_file_copyA(src, copy, 1, s), out int size));
+            Assert.Equal(RALVENORGlobals.RTNORM, Out(s => api.fdt_file_copyW(src, copy, 1, s), out size));
+            Assert.Equal(10, size);
+            Assert.Equal("1234512345", File.ReadAllText(copy));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_file_directory_pW(dir));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_file_directory_pA(src));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_file_deleteA(copy));
+            Assert.False(File.Exists(copy));
+
+            string baseName = new string(' ', 16);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_filename_baseW(src, baseName, 16));
+            Assert.Equal("data", baseName.TrimEnd('\0', ' ').Split('\0')[0]);
+
+            string found = new string(' ', 260);
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_findfileW("data.txt", found));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_add_support_pathA(dir));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_findfileW("data.txt", found));
+            Assert.Equal(src, found.Split('\0')[0]);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_remove_support_pathW(dir));
+
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_registry_writeW("Software\\G5", "Mode", "fast"));
+            Assert.Equal("fast", api.fdt_registry_readA("Software\\G5", "Mode").resval.rstring);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_registry_deleteA("Software\\G5", "Mode"));
+            Assert.Null(api.fdt_registry_readW("Software\\G5", "Mode"));
+        }
+
+        [Fact]
+        public void R21_ApplicationLoading()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            string app = Path.Combine(TempDir(), "Survey.drx");
+            File.WriteAllText(app, "module");
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_xloadW(app));
+            Assert.Equal(app, api.fdt_loadedA().resval.rstring);
+
+            CFxApplications apps = RALVENORGlobals.GetFxSystemServices().GetFxApplications();
+            CFxAppInfo info = apps.GetAppInfo(apps.GetAppCount() - 1);
+            Assert.Equal("Survey", info.GetAppName().c_str());
+            Assert.Equal(app, info.GetFileName().c_str());
+            Assert.Equal(CFxAppInfo.Status.eLoaded, info.GetStatus());
+            Assert.NotNull(apps.FindApplication(new CFxString("Survey")));
+
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_xunloadA(app));
+            Assert.Null(apps.FindApplication(new CFxString("Survey")));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_xunloadA(app));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_loadA("no-such-file.lsp"));
+        }
+
+        [Fact]
+        public void R25_DclDialog()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            string dcl = Path.Combine(TempDir(), "ask.dcl");
+            File.WriteAllText(dcl, "ask : dialog { label = \"Ask\";\n : edit_box { key = \"name\"; value = \"none\"; }\n ok_cancel; }\n");
+            Assert.Equal(RALVENORGlobals.RTNORM, Out(id => api.dcl_load_dialogW(dcl, id), out int fileId));
+
+            IntPtr slot = Marshal.AllocHGlobal(IntPtr.Size);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.dcl_new_dialogA("ask", fileId, IntPtr.Zero, new SWIGTYPE_p_p__dcl_hdlg(slot, false)));
+            SWIGTYPE_p__dcl_hdlg dialog = new SWIGTYPE_p__dcl_hdlg(Marshal.ReadIntPtr(slot), false);
+            Marshal.FreeHGlobal(slot);
+
+            string value = new string(' ', 32);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.dcl_get_tileW(dialog, "name", value, 32));
+            Assert.Equal("none", value.Split('\0')[0]);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.dcl_set_tileA(dialog, "name", "Grace"));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.dcl_get_tileW(dialog, "name", value, 32));
+            Assert.Equal("Grace", value.Split('\0')[0]);
+            Assert.Equal(RALVENORGlobals.RTERROR, api.dcl_set_tileA(dialog, "nokey", "x"));
+
+            Assert.Equal(RALVENORGlobals.RTNORM, api.dcl_done_dialog(dialog, 1));
+            Assert.Equal(RALVENORGlobals.RTNORM, Out(s => api.dcl_start_dialog(dialog, s), out int status));
+            Assert.Equal(1, status);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.dcl_unload_dialog(fileId));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.dcl_unload_dialog(fileId));
+        }
+
+        [Fact]
+        public void R26_PrintersImagesPaper()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            HostAddPrinter("Plotter G5", "A4;A3");
+            Assert.Contains("Plotter G5", Names(l => api.fdt_getprinterlistA(l)));
+            Assert.Equal(new List<string> { "A4", "A3" }, Names(l => api.fdt_getprinterpapersizesA("Plotter G5", l)));
+            Assert.Empty(Names(l => api.fdt_getprinterpapersizesA("No printer", l), RALVENORGlobals.RTERROR));
+
+            string image = Path.Combine(TempDir(), "logo.bmp");
+            File.WriteAllBytes(image, new byte[] { 66, 77 });
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_addimage2libW("icons", "logo", image, 2));
+            Assert.Equal(2, api.fdt_getimagetypeA("icons", "logo"));
+            Assert.Equal(0, api.fdt_getimagetypeA("icons", "other"));
+
+            var points = new Teigha.Core.OdGePoint3dArray();
+            var margins = new Teigha.Core.OdGePoint3dArray();
+            RALVENORGlobals.GetPaperProperties(new Teigha.TD.OdDbPlotSettings(HostCreatePlotSettings(210, 297, 5, 6, 7, 8), false), points, margins);
+            Assert.Equal(297, points[1].y);
+            Assert.Equal(5, margins[0].x);
+            Assert.Equal(210 - 7, margins[1].x);
+        }
+    }
+}
