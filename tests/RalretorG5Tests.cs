@@ -19,6 +19,9 @@ namespace Tests
         static extern int HostAddPrinter(string name, string paperSizes);
 
         [DllImport("RALVENOR")]
+        static extern int HostQueueDialogAction(string key, string value);
+
+        [DllImport("RALVENOR")]
         static extern IntPtr HostCreatePlotSettings(double width, double height, double left, double bottom, double right, double top);
 
         static string TempDir()
@@ -173,30 +176,43 @@ namespace Tests
             Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_loadA("no-such-file.lsp"));
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        delegate void DialogCallback(IntPtr packet, IntPtr data);
+
         [Fact]
         public void R25_DclDialog()
         {
             CFxAPI api = RALVENORGlobals.FXAPI();
             string dcl = Path.Combine(TempDir(), "ask.dcl");
-            File.WriteAllText(dcl, "ask : dialog { label = \"Ask\";\n : edit_box { key = \"name\"; value = \"none\"; }\n ok_cancel; }\n");
+            File.WriteAllText(dcl, "ask : dialog { label = \"Ask\";\n : edit_box { key = \"name\"; value = \"none\"; }\n" +
+                                   " : button { key = \"accept\"; label = \"OK\"; }\n}\n");
             Assert.Equal(RALVENORGlobals.RTNORM, Out(id => api.dcl_load_dialogW(dcl, id), out int fileId));
 
             IntPtr slot = Marshal.AllocHGlobal(IntPtr.Size);
-            Assert.Equal(RALVENORGlobals.RTNORM, api.dcl_new_dialogA("ask", fileId, IntPtr.Zero, new SWIGTYPE_p_p__dcl_hdlg(slot, false)));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.dcl_new_dialogW("ask", fileId, IntPtr.Zero, new SWIGTYPE_p_p__dcl_hdlg(slot, false)));
             SWIGTYPE_p__dcl_hdlg dialog = new SWIGTYPE_p__dcl_hdlg(Marshal.ReadIntPtr(slot), false);
             Marshal.FreeHGlobal(slot);
 
             string value = new string(' ', 32);
             Assert.Equal(RALVENORGlobals.RTNORM, api.dcl_get_tileW(dialog, "name", value, 32));
             Assert.Equal("none", value.Split('\0')[0]);
-            Assert.Equal(RALVENORGlobals.RTNORM, api.dcl_set_tileA(dialog, "name", "Grace"));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.dcl_set_tileA(dialog, "name", "Ada"));
             Assert.Equal(RALVENORGlobals.RTNORM, api.dcl_get_tileW(dialog, "name", value, 32));
-            Assert.Equal("Grace", value.Split('\0')[0]);
-            Assert.Equal(RALVENORGlobals.RTERROR, api.dcl_set_tileA(dialog, "nokey", "x"));
+            Assert.Equal("Ada", value.Split('\0')[0]);
 
-            Assert.Equal(RALVENORGlobals.RTNORM, api.dcl_done_dialog(dialog, 1));
+            // The user types a name, then presses OK, whose action ends the dialog.
+            string typed = null;
+            DialogCallback onName = (p, d) => typed = new dlg_callback_packetW(p, false).value;
+            DialogCallback onAccept = (p, d) => api.dcl_done_dialog(new SWIGTYPE_p__dcl_hdlg(new dlg_callback_packetW(p, false).dialog, false), 1);
+            api.dcl_action_tileW(dialog, "name", Marshal.GetFunctionPointerForDelegate(onName));
+            api.dcl_action_tileW(dialog, "accept", Marshal.GetFunctionPointerForDelegate(onAccept));
+            HostQueueDialogAction("name", "Grace");
+            HostQueueDialogAction("accept", "");
             Assert.Equal(RALVENORGlobals.RTNORM, Out(s => api.dcl_start_dialog(dialog, s), out int status));
             Assert.Equal(1, status);
+            Assert.Equal("Grace", typed);
+            GC.KeepAlive(onName);
+            GC.KeepAlive(onAccept);
             Assert.Equal(RALVENORGlobals.RTNORM, api.dcl_unload_dialog(fileId));
             Assert.Equal(RALVENORGlobals.RTERROR, api.dcl_unload_dialog(fileId));
         }

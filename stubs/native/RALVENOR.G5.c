@@ -840,15 +840,17 @@ EXPORT int CSharp_RALRETOR_CFxAppInfo_GetLoadReasons(AppInfo *a) { return a->loa
 
 /* ---- R25: DCL dialogs ---------------------------------------------------------------------------- */
 
-/* A dialog of a loaded DCL file: its name and its tiles (key and value). */
-typedef struct { char *key, *value; } Tile;
+/* A dialog of a loaded DCL file: its name and its tiles (key and value; once shown, the action
+   callback and client data set for the tile, wide when set through a W function). */
+typedef void (*DialogCallback)(void *packet, void *clientData);
+typedef struct { char *key, *value; DialogCallback action; void *data; int wide; } Tile;
 typedef struct { char *name; Tile tiles[64]; int tileCount; } DialogDef;
 typedef struct { int id; DialogDef dialogs[16]; int dialogCount; } DclFile;
 static DclFile *dclFiles[16];
 static int dclFileCount, nextDclId = 1;
 
 /* A dialog shown: a copy of its tiles, its default callback and the status it ended with. */
-typedef struct { DialogDef def; void *callback; int done, status; } DialogRun;
+typedef struct { DialogDef def; DialogCallback callback; int wide, done, status; } DialogRun;
 
 static void AddTile(DialogDef *d, const char *key, const char *value) {
   if (!d || d->tileCount == 64) return;
@@ -957,7 +959,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_dcl_new_dialogA(void *api, const char *szDialo
     DialogRun *run = calloc(1, sizeof *run);
     run->def.name = Dup(def->name);
     for (int t = 0; t < def->tileCount; t++) AddTile(&run->def, def->tiles[t].key, def->tiles[t].value);
-    run->callback = pfnDef_Callback;
+    run->callback = (DialogCallback)pfnDef_Callback;
     *hDialog = run;
     return RTNORM;
   }
@@ -995,23 +997,119 @@ EXPORT int CSharp_RALRETOR_CFxAPI_dcl_done_dialog(void *api, DialogRun *hDialog,
   return RTNORM;
 }
 
-/* Runs the dialog until it is done; the stand-in has no user, so a dialog not ended by a
-   dcl_done_dialog is refused. The dialog is released. */
+/* What the user does in the next dialog shown, queued by the host: a tile picked with a value. */
+typedef struct { char *key, *value; } DialogAction;
+static DialogAction dialogActions[32];
+static int dialogActionCount;
+
+EXPORT int HostQueueDialogAction(const char *key, const char *value) {
+  if (Empty(key) || dialogActionCount == 32) return RTERROR;
+  dialogActions[dialogActionCount].key = Dup(key);
+  dialogActions[dialogActionCount++].value = Dup(value ? value : "");
+  return RTNORM;
+}
+
+/* The packet a dialog callback gets; the A form has UTF-8 strings. */
+typedef struct { void *dialog, *tile; char *key, *value; void *client_data; int reason, x, y; } PacketA;
+typedef struct { void *dialog, *tile; uint16_t *key, *value; void *client_data; int reason, x, y; } PacketW;
+enum { CBR_SELECT = 1 };
+
+/* The user picks a tile: it takes the value, and its action (or else the dialog's default
+   callback) is called with a packet. */
+static void RunAction(DialogRun *run, const DialogAction *act) {
+  Tile *t = FindTile(run, act->key);
+  if (!t) return;
+  free(t->value);
+  t->value = Dup(act->value);
+  DialogCallback fn = t->action ? t->action : run->callback;
+  int wide = t->action ? t->wide : run->wide;
+  if (!fn) return;
+  if (wide) {
+    PacketW w = { run, t, Utf16FromUtf8(t->key), Utf16FromUtf8(t->value), t->data, CBR_SELECT, 0, 0 };
+    fn(&w, t->data);
+    free(w.key);
+    free(w.value);
+  } else {
+    PacketA a = { run, t, t->key, t->value, t->data, CBR_SELECT, 0, 0 };
+    fn(&a, t->data);
+  }
+}
+
+/* Runs the dialog: the queued user actions reach their callbacks until one ends the dialog. A
+   dialog still open when the user has done nothing more is refused. The dialog is released. */
 EXPORT int CSharp_RALRETOR_CFxAPI_dcl_start_dialog(void *api, DialogRun *hDialog, int *nMessage) {
   (void)api;
-  if (!hDialog || !hDialog->done) return RTERROR;
+  if (!hDialog) return RTERROR;
+  int used = 0;
+  while (!hDialog->done && used < dialogActionCount) RunAction(hDialog, &dialogActions[used++]);
+  for (int i = 0; i < used; i++) { free(dialogActions[i].key); free(dialogActions[i].value); }
+  memmove(dialogActions, dialogActions + used, (size_t)(dialogActionCount - used) * sizeof *dialogActions);
+  dialogActionCount -= used;
+  if (!hDialog->done) return RTERROR;
   if (nMessage) *nMessage = hDialog->status;
   FreeDialogDef(&hDialog->def);
   free(hDialog);
   return RTNORM;
 }
 
+static int SetTileAction(DialogRun *run, const char *key, void *fn, int wide) {
+  Tile *t = FindTile(run, key);
+  if (!t) return RTERROR;
+  t->action = (DialogCallback)fn;
+  t->wide = wide;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_action_tileA(void *api, DialogRun *hDialog, const char *szControlKey, void *pfnControlFunc) {
+  (void)api;
+  return SetTileAction(hDialog, szControlKey, pfnControlFunc, 0);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_client_data_tileA(void *api, DialogRun *hDialog, const char *szControlKey, void *pApplicationData) {
+  Tile *t = FindTile(hDialog, szControlKey);
+  (void)api;
+  if (!t) return RTERROR;
+  t->data = pApplicationData;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_action_tileW(void *api, DialogRun *hDialog, const uint16_t *szControlKey, void *pfnControlFunc) {
+  (void)api;
+  W1(SetTileAction(hDialog, a, pfnControlFunc, 1), szControlKey);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_client_data_tileW(void *api, DialogRun *hDialog, const uint16_t *szControlKey, void *pApplicationData) {
+  W1(CSharp_RALRETOR_CFxAPI_dcl_client_data_tileA(api, hDialog, a, pApplicationData), szControlKey);
+}
+
+EXPORT void *CSharp_RALRETOR_new_dlg_callback_packetW(void) { return calloc(1, sizeof(PacketW)); }
+EXPORT void CSharp_RALRETOR_delete_dlg_callback_packetW(PacketW *p) { free(p); }
+EXPORT void *CSharp_RALRETOR_dlg_callback_packetW_dialog_get(PacketW *p) { return p->dialog; }
+EXPORT void CSharp_RALRETOR_dlg_callback_packetW_dialog_set(PacketW *p, void *x) { p->dialog = x; }
+EXPORT void *CSharp_RALRETOR_dlg_callback_packetW_tile_get(PacketW *p) { return p->tile; }
+EXPORT void CSharp_RALRETOR_dlg_callback_packetW_tile_set(PacketW *p, void *x) { p->tile = x; }
+EXPORT uint16_t *CSharp_RALRETOR_dlg_callback_packetW_key_get(PacketW *p) { return p->key; }
+EXPORT void CSharp_RALRETOR_dlg_callback_packetW_key_set(PacketW *p, uint16_t *x) { p->key = x; }
+EXPORT uint16_t *CSharp_RALRETOR_dlg_callback_packetW_value_get(PacketW *p) { return Utf16Dup(p->value); }
+EXPORT void CSharp_RALRETOR_dlg_callback_packetW_value_set(PacketW *p, const uint16_t *x) { p->value = Utf16Dup(x); }
+EXPORT void *CSharp_RALRETOR_dlg_callback_packetW_client_data_get(PacketW *p) { return p->client_data; }
+EXPORT void CSharp_RALRETOR_dlg_callback_packetW_client_data_set(PacketW *p, void *x) { p->client_data = x; }
+EXPORT int CSharp_RALRETOR_dlg_callback_packetW_reason_get(PacketW *p) { return p->reason; }
+EXPORT void CSharp_RALRETOR_dlg_callback_packetW_reason_set(PacketW *p, int x) { p->reason = x; }
+EXPORT int CSharp_RALRETOR_dlg_callback_packetW_x_get(PacketW *p) { return p->x; }
+EXPORT void CSharp_RALRETOR_dlg_callback_packetW_x_set(PacketW *p, int x) { p->x = x; }
+EXPORT int CSharp_RALRETOR_dlg_callback_packetW_y_get(PacketW *p) { return p->y; }
+EXPORT void CSharp_RALRETOR_dlg_callback_packetW_y_set(PacketW *p, int x) { p->y = x; }
+
 EXPORT int CSharp_RALRETOR_CFxAPI_dcl_load_dialogW(void *api, const uint16_t *szFileToLoad, int *nDialogFileID) {
   W1(CSharp_RALRETOR_CFxAPI_dcl_load_dialogA(api, a, nDialogFileID), szFileToLoad);
 }
 EXPORT int CSharp_RALRETOR_CFxAPI_dcl_new_dialogW(void *api, const uint16_t *szDialogName, int nDialogFileID, void *pfnDef_Callback,
                                                    DialogRun **hDialog) {
-  W1(CSharp_RALRETOR_CFxAPI_dcl_new_dialogA(api, a, nDialogFileID, pfnDef_Callback, hDialog), szDialogName);
+  char *a = Utf8FromUtf16(szDialogName);
+  int r = CSharp_RALRETOR_CFxAPI_dcl_new_dialogA(api, a, nDialogFileID, pfnDef_Callback, hDialog);
+  free(a);
+  if (r == RTNORM) (*hDialog)->wide = 1;
+  return r;
 }
 EXPORT int CSharp_RALRETOR_CFxAPI_dcl_set_tileW(void *api, DialogRun *hDialog, const uint16_t *szControlKey, const uint16_t *szControlInfo) {
   W2(CSharp_RALRETOR_CFxAPI_dcl_set_tileA(api, hDialog, a, b), szControlKey, szControlInfo);
