@@ -99,7 +99,6 @@ namespace Tests
             {
                 info.szProjName = "Bridge";
                 info.szDraftsman = "Ada";
-                Assert.Equal("Bridge", info.szProjName);
                 Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setflxinfoA(saved, info));
             }
             List<string> names = Names(l => api.fdt_flxnamesA(l));
@@ -107,8 +106,10 @@ namespace Tests
             Assert.DoesNotContain(first, names);
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxclose(1));
             Assert.Contains("szProjName=Bridge", File.ReadAllText(saved));
-            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxopenW(saved, 1));
-            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxclose(0));
+            string next = Path.Combine(dir, "next.flx");
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxnewW(next, saved));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxclose(1));
+            Assert.Contains("szDraftsman=Ada", File.ReadAllText(next));
         }
 
         [Fact]

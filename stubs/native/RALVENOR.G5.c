@@ -57,7 +57,7 @@ static int CopyOutW(const char *text, uint16_t *buf, int count) {
 /* The last path separator of a file name, or NULL. */
 static const char *LastSep(const char *path) {
   const char *s = strrchr(path, '/'), *b = strrchr(path, '\\');
-  return b > s ? b : s;
+  return !s ? b : !b ? s : b > s ? b : s;
 }
 
 /* The file name without directory and extension, malloc'd. */
@@ -77,7 +77,7 @@ static int FileExists(const char *path) {
 
 /* ---- R17: toolbars, palettes, menu commands ------------------------------------------------------ */
 
-typedef struct { char *name; int state, x, y, rows, index; } ToolBar;
+typedef struct { char *name; int state; } ToolBar;
 static ToolBar toolBars[64];
 static int toolBarCount;
 
@@ -90,8 +90,7 @@ static char *lastMenuCommand;
 /* The host's UI defines its toolbars; a new one starts hidden (state 0). */
 EXPORT int HostAddToolBar(const char *name) {
   if (Empty(name) || toolBarCount == 64) return RTERROR;
-  toolBars[toolBarCount] = (ToolBar){ Dup(name), 0, 0, 0, 1, toolBarCount };
-  toolBarCount++;
+  toolBars[toolBarCount++] = (ToolBar){ Dup(name), 0 };
   return RTNORM;
 }
 
@@ -278,17 +277,36 @@ static int SaveDrawing(Drawing *d, const char *filename) {
   return RTNORM;
 }
 
-/* A new drawing, from a template file when one is named. */
+/* Reads the title-block info of a drawing file into the active drawing. */
+#define FLX_READ(f) \
+  if (!strncmp(line, #f "=", sizeof #f)) { free(d->info.f); d->info.f = Dup(line + sizeof #f); }
+static void LoadDrawingInfo(const char *filename) {
+  Drawing *d = &drawings[drawingCount - 1];
+  char line[1024];
+  FILE *in = fopen(filename, "r");
+  if (!in) return;
+  while (fgets(line, sizeof line, in)) {
+    line[strcspn(line, "\n")] = 0;
+    FLX_FIELDS(FLX_READ)
+  }
+  fclose(in);
+}
+
+/* A new drawing, from a template file when one is named: it takes the template's info. */
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxnewA(void *api, const char *filename, const char *template_filename) {
   (void)api;
   if (!Empty(template_filename) && !FileExists(template_filename)) return RTERROR;
-  return OpenDrawing(filename, 0);
+  int r = OpenDrawing(filename, 0);
+  if (r == RTNORM && !Empty(template_filename)) LoadDrawingInfo(template_filename);
+  return r;
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxopenA(void *api, const char *filename, int ro_flag) {
   (void)api;
   if (!FileExists(filename)) return RTERROR;
-  return OpenDrawing(filename, ro_flag != 0);
+  int r = OpenDrawing(filename, ro_flag != 0);
+  if (r == RTNORM) LoadDrawingInfo(filename);
+  return r;
 }
 
 /* Saves the active drawing under a new name, which it keeps. */
@@ -687,7 +705,13 @@ static int FindFileOut(void *api, const char *in, char *out, int count) {
   return r;
 }
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_findfileW(void *api, const uint16_t *lpszFilename, uint16_t *lpszResultFilename) {
-  if (!lpszResultFilename) W1(FindFile(a) ? RTNORM : RTERROR, lpszFilename);
+  if (!lpszResultFilename) {
+    char *a = Utf8FromUtf16(lpszFilename), *full = FindFile(a);
+    int r = full ? RTNORM : RTERROR;
+    free(a);
+    free(full);
+    return r;
+  }
   return OutW(FindFileOut, api, lpszFilename, lpszResultFilename, (int)Utf16Len(lpszResultFilename) + 1);
 }
 
