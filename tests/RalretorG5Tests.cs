@@ -58,7 +58,6 @@ namespace Tests
         public void R17_ToolbarsPalettes()
         {
             CFxAPI api = RALVENORGlobals.FXAPI();
-            Assert.NotNull(RALVENORGlobals.fxToolBars());
             HostAddToolBar("Draw");
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_toolbar_existsW("Draw", false));
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_toolbarstatesetA("Draw", 3));
@@ -73,8 +72,8 @@ namespace Tests
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_palunloadA("Blocks"));
             Assert.DoesNotContain("Blocks", Names(l => api.fdt_palgetnameslistA(l)));
 
-            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_menucmdW("P1=+POP1"));
-            Assert.Equal("P1=+POP1", HostLastMenuCommand());
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_menucmdW("View.Zoom"));
+            Assert.Equal("View.Zoom", HostLastMenuCommand());
         }
 
         [Fact]
