@@ -164,6 +164,7 @@ namespace Tests
         public void R27_SystemServices()
         {
             CFxSystemServices services = RALVENORGlobals.GetFxSystemServices();
+            HostTakeCommandLine();
             services.Write(new CFxString("Hello, "));
             services.WriteLine(new CFxString("world"));
             Assert.Equal("Hello, world\n", HostTakeCommandLine());

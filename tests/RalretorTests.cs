@@ -2,6 +2,10 @@ using System;
 using RALRETOR;
 using Xunit;
 
+// The stand-in hosts are one process each, with one command line, one drawing and one input queue:
+// tests that drive them take turns.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     public class RalretorTests

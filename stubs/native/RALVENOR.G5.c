@@ -717,24 +717,11 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_findfileW(void *api, const uint16_t *lpszF
 
 /* ---- R21: application loading -------------------------------------------------------------------- */
 
-/* CFxString holds a malloc'd UTF-8 copy. Weak: another stand-in file may serve the same class. */
-typedef struct { char *str; } FxString;
-
-__attribute__((weak)) EXPORT FxString *CSharp_RALRETOR_new_CFxString__SWIG_1(const char *s) {
-  FxString *f = malloc(sizeof *f);
-  f->str = Dup(s ? s : "");
-  return f;
-}
-__attribute__((weak)) EXPORT char *CSharp_RALRETOR_CFxString_c_str(FxString *f) { return Dup(f ? f->str : ""); }
-__attribute__((weak)) EXPORT void CSharp_RALRETOR_delete_CFxString(FxString *f) {
-  if (f) { free(f->str); free(f); }
-}
-
 /* CFxAppInfo::ApplicationType and Status. */
 enum { eARX = 1, eLISP = 2 };
 enum { eUnloaded = 1, eLoaded };
 
-typedef struct { RxObject rx; FxString appName, fileName, appDesc; int type, status, loadReasons; } AppInfo;
+typedef struct { RxObject rx; CFxString appName, fileName, appDesc; int type, status, loadReasons; } AppInfo;
 static AppInfo *apps[64];
 static int appCount;
 
@@ -835,29 +822,29 @@ EXPORT AppInfo *CSharp_RALRETOR_CFxApplications_GetAppInfo(Applications *a, int 
   return loadOrder >= 0 && loadOrder < appCount ? apps[loadOrder] : NULL;
 }
 
-EXPORT AppInfo *CSharp_RALRETOR_CFxApplications_FindApplication(Applications *a, FxString *lpApplication) {
+EXPORT AppInfo *CSharp_RALRETOR_CFxApplications_FindApplication(Applications *a, CFxString *lpApplication) {
   (void)a;
   int i = lpApplication ? FindApp(lpApplication->str) : -1;
   return i < 0 ? NULL : apps[i];
 }
 
 /* An application loaded through the object API is an ARX module unless it is a LISP file. */
-EXPORT AppInfo *CSharp_RALRETOR_CFxApplications_LoadApplication(Applications *a, void *pDoc, FxString *lpApplication) {
+EXPORT AppInfo *CSharp_RALRETOR_CFxApplications_LoadApplication(Applications *a, void *pDoc, CFxString *lpApplication) {
   (void)a; (void)pDoc;
   if (!lpApplication) return NULL;
   const char *dot = strrchr(lpApplication->str, '.');
   return LoadApp(lpApplication->str, dot && (!strcmp(dot, ".lsp") || !strcmp(dot, ".LSP")) ? eLISP : eARX);
 }
 
-EXPORT unsigned int CSharp_RALRETOR_CFxApplications_UnloadApplication(Applications *a, void *pDoc, FxString *lpApplication) {
+EXPORT unsigned int CSharp_RALRETOR_CFxApplications_UnloadApplication(Applications *a, void *pDoc, CFxString *lpApplication) {
   (void)a; (void)pDoc;
   return lpApplication && UnloadApp(lpApplication->str, eARX | eLISP) == RTNORM;
 }
 
 EXPORT void *CSharp_RALRETOR_CFxAppInfo_SWIGUpcast(void *obj) { return obj; }
-EXPORT FxString *CSharp_RALRETOR_CFxAppInfo_GetAppName(AppInfo *a) { return &a->appName; }
-EXPORT FxString *CSharp_RALRETOR_CFxAppInfo_GetFileName(AppInfo *a) { return &a->fileName; }
-EXPORT FxString *CSharp_RALRETOR_CFxAppInfo_GetAppDesc(AppInfo *a) { return &a->appDesc; }
+EXPORT CFxString *CSharp_RALRETOR_CFxAppInfo_GetAppName(AppInfo *a) { return &a->appName; }
+EXPORT CFxString *CSharp_RALRETOR_CFxAppInfo_GetFileName(AppInfo *a) { return &a->fileName; }
+EXPORT CFxString *CSharp_RALRETOR_CFxAppInfo_GetAppDesc(AppInfo *a) { return &a->appDesc; }
 EXPORT int CSharp_RALRETOR_CFxAppInfo_GetStatus(AppInfo *a) { return a->status; }
 EXPORT int CSharp_RALRETOR_CFxAppInfo_GetType(AppInfo *a) { return a->type; }
 EXPORT int CSharp_RALRETOR_CFxAppInfo_GetLoadReasons(AppInfo *a) { return a->loadReasons; }
