@@ -2,6 +2,8 @@ using System;
 using System.Runtime.InteropServices;
 using Teigha.DatabaseServices;
 using Teigha.Geometry;
+using OverruleBase = apy;
+using ObjectIdArray = mo;
 
 internal unsafe partial class Module1
 {

@@ -308,10 +308,12 @@ internal partial class Module1
         return reactor;
     }
 
+#if false // duplicate of Module1.7.cs FreeReactorMemory
     internal static unsafe void FreeReactorMemory(void* p)
     {
         odrxFree(p);
     }
+#endif
 
     internal static unsafe fdg* AssignReactorPointer(fdg* pointer, OdMgGsReactor* pObject, OdRxObjMod modification)
     {

@@ -383,10 +383,12 @@ internal partial class Module1
     return ptr;
   }
 
+#if false // duplicate of Module1.7.cs GetDictionary, which reads the 4-byte slot
   internal static unsafe OdDbDictionary* GetDictionary(DictionaryPtr* ptr)
   {
     return *(OdDbDictionary**)ptr;
   }
+#endif
 
   internal static unsafe void FreeOverruleImpl(void* p)
   {

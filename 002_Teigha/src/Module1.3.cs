@@ -431,6 +431,7 @@ internal partial class Module1
         return false;
     }
 
+#if false // duplicate of Module1.12.cs CopyBytes, which also copies overlapping ranges right
     internal unsafe static void CopyBytes(byte* pDestination, byte* pSource, uint numObjects)
     {
         if (numObjects == 0u)
@@ -445,6 +446,7 @@ internal partial class Module1
             pSource += 1;
         } while (numObjects > 0u);
     }
+#endif
 
     internal unsafe static void CopyConstructBytes(byte* pDestination, byte* pSource, uint numObjects)
     {

@@ -729,10 +729,12 @@ internal partial class Module1
         *(int*)holder = 0;
     }
 
+#if false // duplicate of Module1.3.cs FreeMemory
     internal unsafe static void FreeMemory(void* p)
     {
         odrxFree(p);
     }
+#endif
 
     internal unsafe static OdDb.ReferenceType GetReferenceType(OdDbTypedId* id)
     {

@@ -449,11 +449,13 @@ internal partial class Module1
 		Module1.abqq((OdRefCounter*)pThis);
 	}
 
+#if false // duplicate of Module1.2.cs AlwaysTrue
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool AlwaysTrue()
 	{
 		return true;
 	}
+#endif
 
 	internal unsafe static OdCmEntityColor.ColorMethod EntityColorMethod(OdCmEntityColor* pThis)
 	{

@@ -3,17 +3,16 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    [global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Runtime.InteropServices.DllImport("TD_Native", EntryPoint = "delete", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [global::System.Security.SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void delete(void* ptr);
 
-    [global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Runtime.InteropServices.DllImport("TD_Native", EntryPoint = "abql", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [global::System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern void abql();
 
-    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [global::System.Runtime.InteropServices.DllImport("TD_Native", EntryPoint = "abqq", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [global::System.Security.SuppressUnmanagedCodeSecurity]
     internal static unsafe extern int abqq(global::OdRefCounter* counter);
 

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region BeginInsertEventArgs
+
+    public class BeginInsertEventArgs : EventArgs
+    {
+    }
+
+    #endregion
+}

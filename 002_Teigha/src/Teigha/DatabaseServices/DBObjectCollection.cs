@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region DBObjectCollection
+
+    public class DBObjectCollection
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region DatabaseIOEventArgs
+
+    public class DatabaseIOEventArgs : EventArgs
+    {
+    }
+
+    #endregion
+}

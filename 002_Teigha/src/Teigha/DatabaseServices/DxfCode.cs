@@ -1,0 +1,11 @@
+
+namespace Teigha.DatabaseServices
+{
+    #region DxfCode
+
+    public enum DxfCode
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region Field
+
+    public class Field
+    {
+    }
+
+    #endregion
+}

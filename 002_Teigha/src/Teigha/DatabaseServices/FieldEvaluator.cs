@@ -1,0 +1,15 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region FieldEvaluator
+
+    public abstract class FieldEvaluator
+    {
+        public abstract void Compile(Field a0, Database a1, FieldResultImp a2);
+        public abstract void Evaluate(Field a0, int a1, Database a2, FieldResultImp a3);
+        public abstract void Initialize(Field a0);
+    }
+
+    #endregion
+}

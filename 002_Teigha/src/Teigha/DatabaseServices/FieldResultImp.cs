@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region FieldResultImp
+
+    public class FieldResultImp
+    {
+    }
+
+    #endregion
+}

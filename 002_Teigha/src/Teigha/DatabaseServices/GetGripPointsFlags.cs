@@ -1,0 +1,11 @@
+
+namespace Teigha.DatabaseServices
+{
+    #region GetGripPointsFlags
+
+    public enum GetGripPointsFlags
+    {
+    }
+
+    #endregion
+}

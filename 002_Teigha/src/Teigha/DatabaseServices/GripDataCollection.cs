@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region GripDataCollection
+
+    public class GripDataCollection
+    {
+    }
+
+    #endregion
+}

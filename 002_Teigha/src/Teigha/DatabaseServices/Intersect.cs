@@ -1,0 +1,11 @@
+
+namespace Teigha.DatabaseServices
+{
+    #region Intersect
+
+    public enum Intersect
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region Layout
+
+    public class Layout
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region LayoutCopiedEventArgs
+
+    public class LayoutCopiedEventArgs : EventArgs
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region LayoutEventArgs
+
+    public class LayoutEventArgs : EventArgs
+    {
+    }
+
+    #endregion
+}

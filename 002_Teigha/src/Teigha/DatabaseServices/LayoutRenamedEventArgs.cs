@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region LayoutRenamedEventArgs
+
+    public class LayoutRenamedEventArgs : EventArgs
+    {
+    }
+
+    #endregion
+}

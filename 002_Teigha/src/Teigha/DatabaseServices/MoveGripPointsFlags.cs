@@ -1,0 +1,11 @@
+
+namespace Teigha.DatabaseServices
+{
+    #region MoveGripPointsFlags
+
+    public enum MoveGripPointsFlags
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region ObjectClosedEventArgs
+
+    public class ObjectClosedEventArgs : EventArgs
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region ObjectErasedEventArgs
+
+    public class ObjectErasedEventArgs : EventArgs
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region ObjectEventArgs
+
+    public class ObjectEventArgs : EventArgs
+    {
+    }
+
+    #endregion
+}

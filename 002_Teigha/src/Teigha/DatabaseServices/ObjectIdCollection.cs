@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region ObjectIdCollection
+
+    public class ObjectIdCollection
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,11 @@
+
+namespace Teigha.DatabaseServices
+{
+    #region ObjectSnapModes
+
+    public enum ObjectSnapModes
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,11 @@
+
+namespace Teigha.DatabaseServices
+{
+    #region OpenMode
+
+    public enum OpenMode
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region PlotStyleTableChangedEventArgs
+
+    public class PlotStyleTableChangedEventArgs : EventArgs
+    {
+    }
+
+    #endregion
+}

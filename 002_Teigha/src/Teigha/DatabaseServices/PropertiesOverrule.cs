@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region PropertiesOverrule
+
+    public abstract class PropertiesOverrule
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region ProxyResurrectionCompletedEventArgs
+
+    public class ProxyResurrectionCompletedEventArgs : EventArgs
+    {
+    }
+
+    #endregion
+}

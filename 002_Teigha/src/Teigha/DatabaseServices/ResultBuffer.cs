@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region ResultBuffer
+
+    public class ResultBuffer
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region SystemVariableChangedEventArgs
+
+    public class SystemVariableChangedEventArgs : EventArgs
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region SystemVariableChangingEventArgs
+
+    public class SystemVariableChangingEventArgs : EventArgs
+    {
+    }
+
+    #endregion
+}

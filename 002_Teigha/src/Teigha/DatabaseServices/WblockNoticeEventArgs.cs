@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+    #region WblockNoticeEventArgs
+
+    public class WblockNoticeEventArgs : EventArgs
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.Geometry
+{
+    #region IntegerCollection
+
+    public class IntegerCollection
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,11 @@
+
+namespace Teigha.GraphicsInterface
+{
+    #region ArcType
+
+    public enum ArcType
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.GraphicsInterface
+{
+    #region ClipBoundary
+
+    public class ClipBoundary
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace Teigha.GraphicsInterface
+{
+    #region CommonDraw
+
+    public abstract class CommonDraw
+    {
+        public abstract Context Context { get; }
+        public abstract bool IsDragging { get; }
+        public abstract uint NumberOfIsolines { get; }
+        public abstract RawGeometry RawGeometry { get; }
+        public abstract bool RegenAbort { get; }
+        public abstract int RegenType { get; }
+        public abstract SubEntityTraits SubEntityTraits { get; }
+        public abstract double Deviation(DeviationType a0, Teigha.Geometry.Point3d a1);
+    }
+
+    #endregion
+}

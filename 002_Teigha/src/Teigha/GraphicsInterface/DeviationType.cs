@@ -1,0 +1,11 @@
+
+namespace Teigha.GraphicsInterface
+{
+    #region DeviationType
+
+    public enum DeviationType
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.GraphicsInterface
+{
+    #region DrawableDesc
+
+    public class DrawableDesc
+    {
+    }
+
+    #endregion
+}

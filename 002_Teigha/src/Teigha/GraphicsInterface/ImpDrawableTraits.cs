@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.GraphicsInterface
+{
+    #region ImpDrawableTraits
+
+    internal class ImpDrawableTraits
+    {
+    }
+
+    #endregion
+}

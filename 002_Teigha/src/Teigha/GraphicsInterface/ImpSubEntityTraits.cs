@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.GraphicsInterface
+{
+    #region ImpSubEntityTraits
+
+    internal class ImpSubEntityTraits
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.GraphicsInterface
+{
+    #region ImpViewport
+
+    internal class ImpViewport
+    {
+    }
+
+    #endregion
+}

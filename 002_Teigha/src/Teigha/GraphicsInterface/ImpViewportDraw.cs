@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.GraphicsInterface
+{
+    #region ImpViewportDraw
+
+    internal class ImpViewportDraw
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.GraphicsInterface
+{
+    #region ImpWorldDraw
+
+    internal class ImpWorldDraw
+    {
+    }
+
+    #endregion
+}

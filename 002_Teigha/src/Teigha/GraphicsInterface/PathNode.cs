@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.GraphicsInterface
+{
+    #region PathNode
+
+    public class PathNode
+    {
+    }
+
+    #endregion
+}

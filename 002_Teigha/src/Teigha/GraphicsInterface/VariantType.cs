@@ -1,0 +1,10 @@
+namespace Teigha.GraphicsInterface
+{
+    #region VariantType
+
+    public enum VariantType
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.GraphicsSystem
+{
+    #region ModuleEventArgs
+
+    public class ModuleEventArgs : EventArgs
+    {
+    }
+
+    #endregion
+}

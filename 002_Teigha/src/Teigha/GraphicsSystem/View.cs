@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.GraphicsSystem
+{
+    #region View
+
+    public class View
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Teigha.GraphicsSystem
+{
+    #region ViewEventArgs
+
+    public class ViewEventArgs : EventArgs
+    {
+    }
+
+    #endregion
+}
