@@ -9,6 +9,7 @@ using Teigha.DatabaseServices;
 using Teigha.Export_Import;
 using Teigha.Geometry;
 using Teigha.GraphicsInterface;
+using Teigha.LayerManager;
 using Teigha.Runtime;
 using Xunit;
 
@@ -254,6 +255,103 @@ namespace Tests
             Assert.Equal(1.5, sampling.Height);
             MentalRayRenderSettingsTraitsTraceParameter trace = new MentalRayRenderSettingsTraitsTraceParameter(4, 5, 9);
             Assert.Equal(new[] { 4, 5, 9 }, new[] { trace.Reflection, trace.Refraction, trace.Sum });
+        }
+
+        [DllImport("TD_Native")]
+        static extern IntPtr Allocate(uint size);
+
+        [DllImport("TD_Native")]
+        static extern void HostOdArrayAppend(IntPtr array, uint value);
+
+        [DllImport("TD_Native")]
+        static extern int HostOdArrayRefs(IntPtr array);
+
+        [Fact]
+        public void T16_DynamicBlockProperties()
+        {
+            IntPtr array = Allocate(4);
+            IntPtr first = Allocate(8), second = Allocate(8);
+            HostOdArrayAppend(array, (uint)first);
+            HostOdArrayAppend(array, (uint)second);
+            // The host hands the collection of a block reference in; nothing public makes one.
+            DynamicBlockReferencePropertyCollection props = (DynamicBlockReferencePropertyCollection)Activator.CreateInstance(
+                typeof(DynamicBlockReferencePropertyCollection), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { array, true, null }, null);
+            Assert.Equal(2, props.Count);
+            Assert.Equal(new[] { first, second }, props.Cast<DynamicBlockReferenceProperty>().Select(p => p.UnmanagedObject).ToArray());
+            DynamicBlockReferenceProperty[] copy = new DynamicBlockReferenceProperty[3];
+            props.CopyTo(copy, 1);
+            Assert.Equal(second, copy[2].UnmanagedObject);
+            props.Dispose();
+            Assert.Equal(0, HostOdArrayRefs(array));
+            Assert.Equal(1u, HostDeleteCount(array));
+        }
+
+        [Fact]
+        public void T17_GraphNodes()
+        {
+            IntPtr array = Allocate(4);
+            GraphNodeCollection nodes = (GraphNodeCollection)DisposableWrapper.Create(typeof(GraphNodeCollection), array, true);
+            GraphNode a = (GraphNode)RXObject.Create(HostCreateObject("OdDbGraphNode"), false);
+            GraphNode b = (GraphNode)RXObject.Create(HostCreateObject("OdDbGraphNode"), false);
+            GraphNode c = (GraphNode)RXObject.Create(HostCreateObject("OdDbGraphNode"), false);
+            nodes.Add(a);
+            nodes.Add(c);
+            nodes.Insert(1, b);
+            Assert.Equal(3, nodes.Count);
+            Assert.True(nodes[1] == b);
+            Assert.Equal(2, nodes.IndexOf(c));
+            nodes.Remove(b);
+            Assert.False(nodes.Contains(b));
+            nodes[0] = c;
+            Assert.Equal(new[] { c.UnmanagedObject, c.UnmanagedObject }, nodes.Cast<GraphNode>().Select(n => n.UnmanagedObject).ToArray());
+            nodes.Clear();
+            Assert.Equal(0, nodes.Count);
+            nodes.Dispose();
+            Assert.Equal(1u, HostDeleteCount(array));
+        }
+
+        [Fact]
+        public void T18_LayerFiltersAndGroups()
+        {
+            // LayerIds hands the group's own address to the id functions: the host's group keeps its
+            // id array first.
+            IntPtr group = Allocate(4);
+            HostOdArrayAppend(group, 0x1234);
+            HostOdArrayAppend(group, 0x5678);
+            LayerGroup layerGroup = (LayerGroup)DisposableWrapper.Create(typeof(LayerGroup), group, false);
+            LayerCollection ids = layerGroup.LayerIds;
+            Assert.Equal(2, ids.Count);
+            Assert.NotEqual(ids[0], ids[1]);
+            Assert.Equal(new[] { ids[0], ids[1] }, ids.Cast<ObjectId>().ToArray());
+
+            IntPtr filters = Allocate(4);
+            IntPtr filter = HostCreateObject("AcLyLayerFilter");
+            HostOdArrayAppend(filters, (uint)filter);
+            LayerFilterCollection nested = (LayerFilterCollection)Activator.CreateInstance(
+                typeof(LayerFilterCollection), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { filters, null }, null);
+            Assert.Equal(1, nested.Count);
+            Assert.Equal(filter, nested.Cast<LayerFilter>().Single().UnmanagedObject);
+        }
+
+        class ColorEnumerator : Teigha.Colors.EntityColorCollectionEnumerator
+        {
+            public ColorEnumerator(Teigha.Colors.EntityColorCollection collection) : base(collection) { }
+        }
+
+        [Fact]
+        public void T19_EntityColors()
+        {
+            Teigha.Colors.EntityColorCollection colors = new Teigha.Colors.EntityColorCollection();
+            colors.Add(new Teigha.Colors.EntityColor());
+            colors.Add(new Teigha.Colors.EntityColor());
+            ColorEnumerator e = new ColorEnumerator(colors);
+            Assert.True(e.MoveNext());
+            Assert.IsType<Teigha.Colors.EntityColor>(e.Current);
+            Assert.True(e.MoveNext());
+            Assert.False(e.MoveNext());
+            Assert.Throws<InvalidOperationException>(() => e.Current);
+            e.Reset();
+            Assert.True(e.MoveNext());
         }
 
         [LispFunction("SAMPLE", "sampleId")]

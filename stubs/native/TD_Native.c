@@ -111,7 +111,7 @@ typedef struct RxDictionary {
 /* The classes this SDK registers, by the names its objects report. */
 static const char *const class_names[] = {
     "OdRxObject", "OdRxClass", "OdRxDictionary",
-    "AcDbMText", "AcDbTableStyle", "AcDbMentalRayRenderSettings", "OdDwfImport", "AcDbDatabase", "OdStreamBuf", "OdDbTable", "AcGiNonEntityTraits",
+    "AcDbMText", "AcDbTableStyle", "AcDbMentalRayRenderSettings", "OdDwfImport", "AcDbDatabase", "OdStreamBuf", "OdDbTable", "AcGiNonEntityTraits", "OdDbGraphNode", "AcLyLayerFilter",
 };
 
 static RxDictionary *class_dictionary;
@@ -377,4 +377,88 @@ Table *HostCreateTable(int32_t rows, int32_t columns)
     table->rows = rows;
     table->columns = columns;
     return table;
+}
+
+/* ---- arrays of 4-byte elements: graph nodes, block properties, layer filters, layer ids ---- */
+
+/* The array object is a 4-byte slot holding the address of its data; a 16-byte header sits
+ * right before the data. A zero slot is the empty array. */
+typedef struct OdArrayHeader {
+    int32_t refs;
+    int32_t growBy;
+    int32_t physicalLength;
+    int32_t logicalLength;
+} OdArrayHeader;
+
+static OdArrayHeader *od_header(const uint32_t *array)
+{
+    return *array ? (OdArrayHeader *)(uintptr_t)*array - 1 : NULL;
+}
+
+static int32_t od_length(const uint32_t *array)
+{
+    OdArrayHeader *h = od_header(array);
+    return h ? h->logicalLength : 0;
+}
+
+static uint32_t *od_data(const uint32_t *array)
+{
+    return (uint32_t *)(uintptr_t)*array;
+}
+
+static void od_insert(uint32_t *array, int32_t index, uint32_t value)
+{
+    int32_t n = od_length(array);
+    OdArrayHeader *h = arena_alloc(sizeof(OdArrayHeader) + (size_t)(n + 1) * sizeof(uint32_t));
+    uint32_t *data = (uint32_t *)(h + 1);
+    if (n)
+        memcpy(data, od_data(array), (size_t)n * sizeof(uint32_t));
+    memmove(data + index + 1, data + index, (size_t)(n - index) * sizeof(uint32_t));
+    data[index] = value;
+    h->refs = 1;
+    h->growBy = 1;
+    h->physicalLength = h->logicalLength = n + 1;
+    *array = (uint32_t)(uintptr_t)data;
+}
+
+static void od_remove(uint32_t *array, int32_t index)
+{
+    uint32_t *data = od_data(array);
+    OdArrayHeader *h = od_header(array);
+    memmove(data + index, data + index + 1, (size_t)(h->logicalLength - index - 1) * sizeof(uint32_t));
+    h->logicalLength--;
+}
+
+/* Drops the array's hold on its data buffer, given the address of the buffer's header. */
+void ReleaseArrayBuffer(int32_t header)
+{
+    ((OdArrayHeader *)(uintptr_t)(uint32_t)header)->refs--;
+}
+
+int32_t GraphNodeArrayLength(const uint32_t *array) { return od_length(array); }
+void *GraphNodeArrayAt(const uint32_t *array, int32_t index) { return (void *)(uintptr_t)od_data(array)[index]; }
+void GraphNodeArraySetAt(uint32_t *array, int32_t index, void *node) { od_data(array)[index] = (uint32_t)(uintptr_t)node; }
+void GraphNodeArrayInsertAt(uint32_t *array, int32_t index, void *node) { od_insert(array, index, (uint32_t)(uintptr_t)node); }
+void GraphNodeArrayRemoveAt(uint32_t *array, int32_t index) { od_remove(array, index); }
+void GraphNodeArrayClear(uint32_t *array) { if (*array) od_header(array)->logicalLength = 0; }
+
+int32_t DynBlockReferencePropertyArrayLength(const uint32_t *array) { return od_length(array); }
+void *DynBlockReferencePropertyArrayAt(const uint32_t *array, int32_t index) { return (void *)(uintptr_t)od_data(array)[index]; }
+int32_t LayerFilterArrayLength(const uint32_t *array) { return od_length(array); }
+void *LayerFilterArrayAt(const uint32_t *array, int32_t index) { return (void *)(uintptr_t)od_data(array)[index]; }
+
+/* Layer ids are kept by value; At gives the address of one. */
+int32_t LayerIdArrayLength(const uint32_t *array) { return od_length(array); }
+uint32_t *LayerIdArrayAt(const uint32_t *array, int32_t index) { return od_data(array) + index; }
+
+/* What the host fills in: an element at the end of an array. */
+void HostOdArrayAppend(uint32_t *array, uint32_t value)
+{
+    od_insert(array, od_length(array), value);
+}
+
+/* How many holds the array's data buffer has left. */
+int32_t HostOdArrayRefs(const uint32_t *array)
+{
+    return od_header(array)->refs;
 }
