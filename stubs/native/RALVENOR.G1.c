@@ -13,10 +13,6 @@
 #include <stdio.h>
 #include <strings.h>
 
-enum { RTNONE = 5000, RTREAL, RTPOINT, RTSHORT, RTANG, RTSTR, RTENAME, RTPICKS, RTORINT, RT3DPOINT,
-       RTLONG, RTCOLOR, RTVOID = 5014, RTLB = 5016, RTLE, RTDOTE, RTNIL, RTDXF0, RTT, RTBINARY, RTFUNC };
-enum { RTNORM = 5100, RTERROR = -5001, RTREJ = -5003 };
-
 /* ---- named entries: applications, external functions, symbols, environment, config ------------ */
 
 typedef struct Entry { struct Entry *next; char *name; char *text; fdt_resbufA *value; } Entry;

@@ -12,8 +12,6 @@
 #include <stdio.h>
 #include <strings.h>
 
-enum { RTNORM = 5100, RTERROR = -5001, RTCAN = -5002, RTREJ = -5003 };
-
 /* ---- the drawing's objects ----------------------------------------------------------------------- */
 
 typedef struct DictEntry { char *name; struct DbObject *object; struct DictEntry *next; } DictEntry;

@@ -15,7 +15,6 @@
 #include <stdio.h>
 #include <strings.h>
 
-enum { RTNONE = 5000, RTNORM = 5100, RTERROR = -5001, RTCAN = -5002, RTKWORD = -5005, RTINPUTTRUNCATED = -5008 };
 enum { RSG_NONULL = 0x0001, RSG_NOZERO = 0x0002, RSG_NONEG = 0x0004 };
 
 /* ---- the command line, alerts, progress bar ------------------------------------------------ */

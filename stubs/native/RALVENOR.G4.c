@@ -12,10 +12,6 @@
 #include <math.h>
 #include <strings.h>
 
-enum { RTNONE = 5000, RTREAL, RTPOINT, RTSHORT, RTANG, RTSTR, RTENAME, RTPICKS, RTORINT, RT3DPOINT,
-       RTLONG, RTCOLOR };
-enum { RTNORM = 5100, RTERROR = -5001, RTCAN = -5002, RTREJ = -5003 };
-
 static const double PI = 3.14159265358979323846;
 
 /* ---- points and vectors -------------------------------------------------------------------------- */

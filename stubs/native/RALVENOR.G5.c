@@ -12,8 +12,6 @@
 #include <sys/stat.h>
 #include <time.h>
 
-enum { RTNORM = 5100, RTERROR = -5001, RTSTR = 5005 };
-
 static char *Dup(const char *s) { return s ? strcpy(malloc(strlen(s) + 1), s) : NULL; }
 
 static int Empty(const char *s) { return !s || !*s; }

@@ -13,8 +13,6 @@
 #include <stdio.h>
 #include <unistd.h>
 
-enum { RTNORM = 5100, RTERROR = -5001, RTREJ = -5003 };
-
 static char *StrDup(const char *s) {
   if (!s) return NULL;
   size_t n = strlen(s) + 1;
@@ -34,7 +32,6 @@ static int FxStringMissing(const CFxString *str) {
   SetPendingArgumentNullException("CFxString const & type is null", "");
   return 1;
 }
-
 
 /* ---- R19: document manager --------------------------------------------------------------------- */
 

@@ -5,9 +5,6 @@
  */
 #include "RALVENOR.h"
 
-enum { RTNONE = 5000, RTREAL, RTPOINT, RTSHORT, RTANG, RTSTR, RTENAME, RTPICKS, RTORINT, RT3DPOINT,
-       RTLONG, RTCOLOR, RTVOID = 5014, RTLB = 5016, RTLE, RTDOTE, RTNIL, RTDXF0, RTT, RTBINARY, RTFUNC };
-
 /* The value kind of a result type or of a DXF group code. */
 enum ResValKind ResValKindOf(int t) {
   switch (t) {

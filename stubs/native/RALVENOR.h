@@ -10,6 +10,12 @@
 
 #define EXPORT __attribute__((visibility("default")))
 
+/* The host's result types and codes (RALVENORGlobals.4.cs). */
+enum { RTNONE = 5000, RTREAL, RTPOINT, RTSHORT, RTANG, RTSTR, RTENAME, RTPICKS, RTORINT, RT3DPOINT,
+       RTLONG, RTCOLOR, RTVOID = 5014, RTLB = 5016, RTLE, RTDOTE, RTNIL, RTDXF0, RTT, RTBINARY, RTFUNC };
+enum { RTNORM = 5100, RTMEMERR = -5000, RTERROR = -5001, RTCAN = -5002, RTREJ = -5003, RTFAIL = -5004,
+       RTKWORD = -5005, RTINPUTTRUNCATED = -5008 };
+
 /* Every object that the managed side may turn into an RX proxy begins with its class name. */
 typedef struct { const char *className; } RxObject;
 
