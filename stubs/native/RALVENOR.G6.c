@@ -481,8 +481,8 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setpreselect(void *api, const uintptr_t *s
 
 /* ---- R27: system services ---------------------------------------------------------------------- */
 
-/* The host program's own version. */
-enum { kVersionMajor = 24, kVersionMinor = 1, kVersionProduct = 3, kVersionBuild = 1207 };
+/* The stand-in host's own version. */
+enum { kVersionMajor = 1, kVersionMinor = 0, kVersionProduct = 0, kVersionBuild = 1 };
 
 #define INITIAL_DIR_COUNT 7
 
