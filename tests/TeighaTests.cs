@@ -243,6 +243,28 @@ namespace Tests
         }
 
         [Fact]
+        public unsafe void T13_GridProperty()
+        {
+            byte* color = (byte*)Allocate(4);
+            *color = 7;
+            GridPropertyParameter p = new GridPropertyParameter();
+            p.PropertyMask = (GridProperties)3;
+            p.LineStyle = (GridLineStyle)1;
+            p.LineWeight = (LineWeight)2;
+            p.Color = (Teigha.Colors.Color)DisposableWrapper.Create(typeof(Teigha.Colors.Color), (IntPtr)color, false);
+            p.Visibility = (Visibility)1;
+            p.DoubleLineSpacing = 0.5;
+            // The table code that copies a parameter into its native grid property is internal.
+            MethodInfo copy = typeof(GridPropertyParameter).GetMethod("GetGridProperty", BindingFlags.Instance | BindingFlags.NonPublic);
+            byte* prop = (byte*)Allocate(32);
+            copy.Invoke(p, new object[] { Pointer.Box(prop, copy.GetParameters()[0].ParameterType) });
+            Assert.Equal(new[] { 3, 1, 2, 0 }, new[] { *(int*)prop, *(int*)(prop + 4), *(int*)(prop + 8), *(int*)(prop + 12) });
+            Assert.Equal(7, prop[16]);
+            Assert.Equal(1, *(int*)(prop + 20));
+            Assert.Equal(0.5, *(double*)(prop + 24));
+        }
+
+        [Fact]
         public void T14_RenderSettingsTraits()
         {
             NonEntityTraits traits = (NonEntityTraits)RXObject.Create(HostCreateObject("AcGiNonEntityTraits"), false);
