@@ -608,7 +608,7 @@ internal partial class Module1
 	{
 		if (*(byte*)a == 0)
 		{
-			mku(*(int*)((IntPtr)a + 4));
+			mku((ke.Buffer*)*(int*)((IntPtr)a + 4));
 		}
 	}
 

@@ -797,7 +797,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool SelectionReactorSelected(OdMgSelectionReactor* reactor, OdGiDrawableDesc* pDrawableDesc)
     {
-        DrawableDesc desc = new DrawableDesc();
+        Teigha.GraphicsInterface.DrawableDesc desc = new Teigha.GraphicsInterface.DrawableDesc();
         // The descriptor is read as five consecutive 32-bit fields: parent, persistent id,
         // transient drawable, drawable flags, and descriptor flags.
         desc.pParent = new IntPtr(*((int*) pDrawableDesc));

@@ -18,6 +18,18 @@ internal partial class Module1
     internal unsafe static delegate*<void>* __onexitend_app_domain;
 
     /// <summary>
+    /// The same bookkeeping for the module's own exit list, which _atexit_m fills.
+    /// </summary>
+    [System.Runtime.CompilerServices.FixedAddressValueType]
+    internal static uint __exit_list_size_m;
+
+    [System.Runtime.CompilerServices.FixedAddressValueType]
+    internal unsafe static delegate*<void>* __onexitbegin_m;
+
+    [System.Runtime.CompilerServices.FixedAddressValueType]
+    internal unsafe static delegate*<void>* __onexitend_m;
+
+    /// <summary>
     /// The begin and end pointers are kept encoded. Every read goes through DecodePointer and every
     /// write goes back through EncodePointer.
     /// </summary>
@@ -123,6 +135,21 @@ internal partial class Module1
     }
 
     /// <summary>
+    /// Adds func to the module's exit list.
+    /// </summary>
+    [System.Security.SecurityCritical()]
+    internal unsafe static int _atexit_m(delegate*<void> func)
+    {
+        fixed (uint* size = &__exit_list_size_m)
+        fixed (delegate*<void>** end = &__onexitend_m)
+        fixed (delegate*<void>** begin = &__onexitbegin_m)
+        {
+            return _atexit_helper(func, size, end, begin);
+        }
+    }
+
+#if false // both call _EnsureCCtorsInitialized, which the C++ compiler's start-up code generates: .NET has no such step
+    /// <summary>
     /// Sets up an empty list of 32 four-byte slots (128 bytes) with begin equal to end. Returns 1
     /// only when the static constructors are initialized.
     /// </summary>
@@ -161,6 +188,7 @@ internal partial class Module1
         }
         return 1;
     }
+#endif
 
     [System.Diagnostics.DebuggerStepThrough()]
     internal static ModuleHandle GetModuleHandle()

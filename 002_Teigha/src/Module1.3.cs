@@ -259,7 +259,7 @@ internal partial class Module1
         // passed the int stored at offset 4.
         if (*(sbyte*)a == 0)
         {
-            Module1.qgy(*(int*)((byte*)a + 4));
+            Module1.qgy((ayw.Buffer*)*(int*)((byte*)a + 4));
         }
     }
 
@@ -267,7 +267,7 @@ internal partial class Module1
     {
         if (*(sbyte*)a == 0)
         {
-            Module1.qhc(*(int*)((byte*)a + 4));
+            Module1.qhc((ayx.Buffer*)*(int*)((byte*)a + 4));
         }
     }
 
@@ -275,7 +275,7 @@ internal partial class Module1
     {
         if (*(sbyte*)a == 0)
         {
-            Module1.qhg(*(int*)((byte*)a + 4));
+            Module1.qhg((ayy.Buffer*)*(int*)((byte*)a + 4));
         }
     }
 
@@ -283,7 +283,7 @@ internal partial class Module1
     {
         if (*(sbyte*)a == 0)
         {
-            Module1.qho(*(int*)((byte*)a + 4));
+            Module1.qho((aza.Buffer*)*(int*)((byte*)a + 4));
         }
     }
 
@@ -291,7 +291,7 @@ internal partial class Module1
     {
         if (*(sbyte*)a == 0)
         {
-            Module1.qhw(*(int*)((byte*)a + 4));
+            Module1.qhw((azc.Buffer*)*(int*)((byte*)a + 4));
         }
     }
 

@@ -155,7 +155,7 @@ unsafe internal partial class Module1 {
     }
     internal static mu* wpx(mu* a, mu* pObject) {
         // This copies the raw pointer held by the other mu, not the address of that mu.
-        wqe(a, *(int*)pObject);
+        wqe(a, (OdDbEntity*)*(int*)pObject);
         return a;
     }
     /// <summary>
@@ -199,7 +199,7 @@ unsafe internal partial class Module1 {
                         numObjects--;
                         pd = (mu*)((uint)pd
                         - 4);
-                        wqe(pd, *(int*)((uint)offset
+                        wqe(pd, (OdDbEntity*)*(int*)((uint)offset
                         + (uint)pd));
                     }
                     while (numObjects != 0);
@@ -218,7 +218,7 @@ unsafe internal partial class Module1 {
             do {
                 i--;
                 wqe((mu*)((uint)offset
-                + (uint)ps), *(int*)(ps));
+                + (uint)ps), (OdDbEntity*)*(int*)(ps));
                 ps = (mu*)((uint)ps
                 + 4);
             }
@@ -280,7 +280,7 @@ unsafe internal partial class Module1 {
             do {
                 numObjects--;
                 wqe((mu*)((uint)offset
-                + (uint)pSource), *(int*)(pSource));
+                + (uint)pSource), (OdDbEntity*)*(int*)(pSource));
                 pSource = (mu*)((uint)pSource
                 + 4);
             }

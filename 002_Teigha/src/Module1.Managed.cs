@@ -83,4 +83,9 @@ internal unsafe partial class Module1
 
     [DllImport("KERNEL32.dll", EntryPoint = "CompareStringW")]
     internal static extern int CompareStringW(uint Locale, uint dwCmpFlags, char* lpString1, int cchCount1, char* lpString2, int cchCount2);
+
+    // The RX class descriptions of the transaction classes, which their Desc and IsA helpers give.
+    internal static OdRxClass* s_transactionClass;
+    internal static OdRxClass* s_openCloseTransactionClass;
+    internal static OdRxClass* s_transactionManagerClass;
 }

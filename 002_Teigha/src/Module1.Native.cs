@@ -51,6 +51,12 @@ internal partial class Module1
     [DllImport("TD_Native", EntryPoint = "CopyIfShared", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void CopyIfShared(global::SubentIdArray* a0);
 
+    [DllImport("TD_Native", EntryPoint = "Destroy", CallingConvention = CallingConvention.Cdecl)]
+    internal static unsafe extern void Destroy(global::ObjectPtr* a0);
+
+    [DllImport("TD_Native", EntryPoint = "Destroy", CallingConvention = CallingConvention.Cdecl)]
+    internal static unsafe extern void Destroy(global::Solid3dPtr* a0);
+
     [DllImport("TD_Native", EntryPoint = "DestroyCmColor", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void DestroyCmColor(global::OdCmColor* a0);
 
@@ -437,6 +443,9 @@ internal partial class Module1
     [DllImport("TD_Native", EntryPoint = "mpx", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void mpx(uint* a0, byte a1, byte a2, byte a3);
 
+    [DllImport("TD_Native", EntryPoint = "new", CallingConvention = CallingConvention.Cdecl)]
+    internal static unsafe extern void* @new(uint a0);
+
     [DllImport("TD_Native", EntryPoint = "ocv", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void ocv(global::qw* a0, int a1);
 
@@ -624,6 +633,9 @@ internal partial class Module1
     [DllImport("TD_Native", EntryPoint = "qzh", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void qzh(global::aiz.Buffer* a0);
 
+    [DllImport("TD_Native", EntryPoint = "qzq", CallingConvention = CallingConvention.Cdecl)]
+    internal static unsafe extern void qzq(global::bee* a0, global::bee* a1);
+
     [DllImport("TD_Native", EntryPoint = "qzs", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void qzs(global::bee* a0, global::bee* a1);
 
@@ -692,6 +704,9 @@ internal partial class Module1
 
     [DllImport("TD_Native", EntryPoint = "spw", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void spw(global::cef.Buffer* a0);
+
+    [DllImport("TD_Native", EntryPoint = "spy", CallingConvention = CallingConvention.Cdecl)]
+    internal static unsafe extern void spy(global::ceg* a0);
 
     [DllImport("TD_Native", EntryPoint = "suf", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern uint* suf(global::axg* a0);
@@ -764,6 +779,9 @@ internal partial class Module1
 
     [DllImport("TD_Native", EntryPoint = "tum", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void tum(global::em* a0, global::OdRxObject* a1);
+
+    [DllImport("TD_Native", EntryPoint = "twl", CallingConvention = CallingConvention.Cdecl)]
+    internal static extern void twl();
 
     [DllImport("TD_Native", EntryPoint = "txt", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void txt(global::cuc* a0, global::OdRxObject* a1);
@@ -840,6 +858,9 @@ internal partial class Module1
     [DllImport("TD_Native", EntryPoint = "uop", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void uop(global::czs.Buffer* a0);
 
+    [DllImport("TD_Native", EntryPoint = "uoz", CallingConvention = CallingConvention.Cdecl)]
+    internal static unsafe extern void uoz(global::el* a0);
+
     [DllImport("TD_Native", EntryPoint = "urq", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void urq(global::so* a0, global::OdDbDimension* a1);
 
@@ -876,6 +897,9 @@ internal partial class Module1
     [DllImport("TD_Native", EntryPoint = "uvy", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void uvy(global::mw* a0, uint a1);
 
+    [DllImport("TD_Native", EntryPoint = "uwc", CallingConvention = CallingConvention.Cdecl)]
+    internal static unsafe extern void uwc(global::OdDbFullSubentPath* a0);
+
     [DllImport("TD_Native", EntryPoint = "uwe", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void uwe(global::qk* a0, global::OdDbHyperlinkCollection* a1);
 
@@ -905,6 +929,9 @@ internal partial class Module1
 
     [DllImport("TD_Native", EntryPoint = "vcy", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void vcy(global::dcw.Buffer* a0);
+
+    [DllImport("TD_Native", EntryPoint = "vdu", CallingConvention = CallingConvention.Cdecl)]
+    internal static unsafe extern void vdu(global::ug* a0);
 
     [DllImport("TD_Native", EntryPoint = "veg", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void veg(global::ug* a0, global::OdDbField* a1);
@@ -969,6 +996,9 @@ internal partial class Module1
     [DllImport("TD_Native", EntryPoint = "wqm", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void wqm(global::cfl.Buffer* a0);
 
+    [DllImport("TD_Native", EntryPoint = "wqv", CallingConvention = CallingConvention.Cdecl)]
+    internal static unsafe extern void wqv(global::mu* a0);
+
     [DllImport("TD_Native", EntryPoint = "wsf", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void wsf(global::wq* a0, int a1);
 
@@ -1008,6 +1038,9 @@ internal partial class Module1
     [DllImport("TD_Native", EntryPoint = "xed", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void xed(global::dyg* a0);
 
+    [DllImport("TD_Native", EntryPoint = "xgs", CallingConvention = CallingConvention.Cdecl)]
+    internal static extern void xgs();
+
     [DllImport("TD_Native", EntryPoint = "xid", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void xid(global::td* a0, int a1);
 
@@ -1022,6 +1055,9 @@ internal partial class Module1
 
     [DllImport("TD_Native", EntryPoint = "xnp", CallingConvention = CallingConvention.Cdecl)]
     internal static extern void xnp(int a0);
+
+    [DllImport("TD_Native", EntryPoint = "xoa", CallingConvention = CallingConvention.Cdecl)]
+    internal static unsafe extern void xoa(global::xg* a0);
 
     [DllImport("TD_Native", EntryPoint = "xok", CallingConvention = CallingConvention.Cdecl)]
     internal static unsafe extern void xok(global::xg* a0, int a1);

@@ -478,7 +478,6 @@ internal struct ToOdCellRange { }
 internal struct TransactionBase { }
 internal struct TransactionManagerImplPtr { }
 internal struct TransformOverruleBase { }
-internal struct TransformOverruleHandle { }
 internal struct TransientManagerPtr { }
 internal struct UInt32Array
 {
