@@ -6,8 +6,22 @@ namespace Teigha.DatabaseServices
 
     public class AuditInfo
     {
-        public void PrintError(DBObject a0, string a1, string a2, string a3) => throw null;
-        public void PrintError(string a0, string a1, string a2, string a3) => throw null;
+        int m_numErrors;
+
+        /// <summary>
+        /// The number of errors reported through PrintError.
+        /// </summary>
+        public int NumErrors { get { return m_numErrors; } }
+
+        public virtual void PrintError(DBObject obj, string value, string validation, string defaultValue)
+        {
+            m_numErrors++;
+        }
+
+        public virtual void PrintError(string name, string value, string validation, string defaultValue)
+        {
+            m_numErrors++;
+        }
     }
 
     #endregion

@@ -6,6 +6,14 @@ namespace Teigha.DatabaseServices
 
     public class BeginInsertEventArgs : EventArgs
     {
+        Database m_from;
+
+        internal BeginInsertEventArgs(Database from)
+        {
+            m_from = from;
+        }
+
+        public Database From { get { return m_from; } }
     }
 
     #endregion

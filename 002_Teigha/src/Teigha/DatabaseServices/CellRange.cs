@@ -11,18 +11,18 @@ namespace Teigha.DatabaseServices
   public sealed class CellRange
   {
     Table m_table;
-    int m_topRow;
-    int m_leftColumn;
-    int m_bottomRow;
-    int m_rightColumn;
+    internal int mnTopRow;
+    internal int mnLeftColumn;
+    internal int mnBottomRow;
+    internal int mnRightColumn;
 
     CellRange(Table table, int topRow, int leftColumn, int bottomRow, int rightColumn)
     {
       m_table = table;
-      m_topRow = topRow;
-      m_leftColumn = leftColumn;
-      m_bottomRow = bottomRow;
-      m_rightColumn = rightColumn;
+      mnTopRow = topRow;
+      mnLeftColumn = leftColumn;
+      mnBottomRow = bottomRow;
+      mnRightColumn = rightColumn;
     }
 
     public static CellRange Create(Table table, int topRow, int leftColumn, int bottomRow, int rightColumn)

@@ -6,6 +6,14 @@ namespace Teigha.DatabaseServices
 
     public class DatabaseIOEventArgs : EventArgs
     {
+        string m_fileName;
+
+        internal DatabaseIOEventArgs(string fileName)
+        {
+            m_fileName = fileName;
+        }
+
+        public string FileName { get { return m_fileName; } }
     }
 
     #endregion

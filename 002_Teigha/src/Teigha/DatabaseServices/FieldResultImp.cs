@@ -6,6 +6,12 @@ namespace Teigha.DatabaseServices
 
     public class FieldResultImp
     {
+        unsafe OdFdFieldResult* m_result;
+
+        internal unsafe FieldResultImp(OdFdFieldResult* result)
+        {
+            m_result = result;
+        }
     }
 
     #endregion

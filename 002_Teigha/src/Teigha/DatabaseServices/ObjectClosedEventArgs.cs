@@ -6,6 +6,14 @@ namespace Teigha.DatabaseServices
 
     public class ObjectClosedEventArgs : EventArgs
     {
+        ObjectId m_id;
+
+        internal ObjectClosedEventArgs(ObjectId id)
+        {
+            m_id = id;
+        }
+
+        public ObjectId Id { get { return m_id; } }
     }
 
     #endregion

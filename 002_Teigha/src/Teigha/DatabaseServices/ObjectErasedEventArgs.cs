@@ -6,6 +6,18 @@ namespace Teigha.DatabaseServices
 
     public class ObjectErasedEventArgs : EventArgs
     {
+        DBObject m_dBObject;
+        bool m_erased;
+
+        internal ObjectErasedEventArgs(DBObject dBObject, bool erased)
+        {
+            m_dBObject = dBObject;
+            m_erased = erased;
+        }
+
+        public DBObject DBObject { get { return m_dBObject; } }
+
+        public bool Erased { get { return m_erased; } }
     }
 
     #endregion

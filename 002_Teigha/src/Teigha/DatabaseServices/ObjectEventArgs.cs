@@ -6,6 +6,14 @@ namespace Teigha.DatabaseServices
 
     public class ObjectEventArgs : EventArgs
     {
+        DBObject m_dBObject;
+
+        internal ObjectEventArgs(DBObject dBObject)
+        {
+            m_dBObject = dBObject;
+        }
+
+        public DBObject DBObject { get { return m_dBObject; } }
     }
 
     #endregion

@@ -6,6 +6,18 @@ namespace Teigha.DatabaseServices
 
     public class PlotStyleTableChangedEventArgs : EventArgs
     {
+        ObjectId m_layoutId;
+        string m_newStyleSheet;
+
+        internal PlotStyleTableChangedEventArgs(ObjectId layoutId, string newStyleSheet)
+        {
+            m_layoutId = layoutId;
+            m_newStyleSheet = newStyleSheet;
+        }
+
+        public ObjectId LayoutId { get { return m_layoutId; } }
+
+        public string NewStyleSheet { get { return m_newStyleSheet; } }
     }
 
     #endregion

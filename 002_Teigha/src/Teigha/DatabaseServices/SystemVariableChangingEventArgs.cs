@@ -6,6 +6,14 @@ namespace Teigha.DatabaseServices
 
     public class SystemVariableChangingEventArgs : EventArgs
     {
+        string m_name;
+
+        internal SystemVariableChangingEventArgs(string name)
+        {
+            m_name = name;
+        }
+
+        public string Name { get { return m_name; } }
     }
 
     #endregion

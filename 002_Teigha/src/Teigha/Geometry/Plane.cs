@@ -1,12 +1,26 @@
 using System;
+using Teigha.Runtime;
 
 namespace Teigha.Geometry
 {
     #region Plane
 
-    public class Plane
+    public class Plane : DisposableWrapper
     {
-        public object Create(IntPtr a0, bool a1) => throw null;
+        internal Plane(IntPtr unmanagedPointer, bool autoDelete)
+            : base(unmanagedPointer, autoDelete)
+        {
+        }
+
+        internal static Plane Create(IntPtr unmanagedPointer, bool autoDelete)
+        {
+            return new Plane(unmanagedPointer, autoDelete);
+        }
+
+        protected override unsafe void DeleteUnmanagedObject()
+        {
+            NativeMethods.Delete(UnmanagedObject.ToPointer());
+        }
     }
 
     #endregion

@@ -1,4 +1,6 @@
 using System;
+using Teigha.Runtime;
+using System.Collections.Generic;
 
 namespace Teigha.Geometry
 {
@@ -6,7 +8,37 @@ namespace Teigha.Geometry
 
     public class Point3dCollection
     {
-        public void Add(Teigha.Geometry.Point3d a0) => throw null;
+        List<Point3d> m_items = new List<Point3d>();
+        IntPtr m_array;
+
+        /// <summary>
+        /// Copies count points of the native list.
+        /// </summary>
+        internal unsafe Point3dCollection(int count, OdGePoint3d* points)
+        {
+            for (int i = 0; i < count; i++)
+                m_items.Add(new Point3d(points + i));
+        }
+
+        /// <summary>
+        /// Wraps a native point array: points added here are appended to it as well. The array
+        /// belongs to the caller.
+        /// </summary>
+        internal Point3dCollection(IntPtr unmanagedPointer, bool autoDelete)
+        {
+            m_array = unmanagedPointer;
+        }
+
+        public unsafe void Add(Point3d value)
+        {
+            m_items.Add(value);
+            if (m_array != IntPtr.Zero)
+                NativeMethods.AppendPoint3d(m_array.ToPointer(), value.x, value.y, value.z);
+        }
+
+        public int Count { get { return m_items.Count; } }
+
+        public Point3d this[int index] { get { return m_items[index]; } }
     }
 
     #endregion

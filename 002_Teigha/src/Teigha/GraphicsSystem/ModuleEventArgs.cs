@@ -6,6 +6,14 @@ namespace Teigha.GraphicsSystem
 
     public class ModuleEventArgs : EventArgs
     {
+        GsModule m_module;
+
+        internal ModuleEventArgs(GsModule module)
+        {
+            m_module = module;
+        }
+
+        public GsModule Module { get { return m_module; } }
     }
 
     #endregion

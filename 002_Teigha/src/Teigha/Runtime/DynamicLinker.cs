@@ -6,9 +6,21 @@ namespace Teigha.Runtime
 
     public class DynamicLinker
     {
-        public void FireModuleLoadAborted(DynamicLinkerEventArgs a0) => throw null;
-        public void FireModuleLoading(DynamicLinkerEventArgs a0) => throw null;
-        public void FireModuleUnloaded(DynamicLinkerEventArgs a0) => throw null;
+        public event ModuleLoadingEventHandler ModuleLoading;
+        internal void FireModuleLoading(DynamicLinkerEventArgs e)
+        {
+            ModuleLoading?.Invoke(this, e);
+        }
+        public event ModuleLoadAbortedEventHandler ModuleLoadAborted;
+        internal void FireModuleLoadAborted(DynamicLinkerEventArgs e)
+        {
+            ModuleLoadAborted?.Invoke(this, e);
+        }
+        public event ModuleUnloadedEventHandler ModuleUnloaded;
+        internal void FireModuleUnloaded(DynamicLinkerEventArgs e)
+        {
+            ModuleUnloaded?.Invoke(this, e);
+        }
     }
 
     #endregion

@@ -7,5 +7,20 @@ namespace Teigha.Runtime
   /// </summary>
   public sealed class DynamicLinkerEventArgs : EventArgs
   {
+    string m_fileName;
+
+    public DynamicLinkerEventArgs()
+    {
+    }
+
+    internal DynamicLinkerEventArgs(string fileName)
+    {
+      m_fileName = fileName;
+    }
+
+    /// <summary>
+    /// The name of the module; null when none was given.
+    /// </summary>
+    public string FileName { get { return m_fileName; } }
   }
 }

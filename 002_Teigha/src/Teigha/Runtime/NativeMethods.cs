@@ -146,5 +146,16 @@ namespace Teigha.Runtime
     [DllImport("TD_Native", EntryPoint = "LayerIdArrayAt")]
     internal static extern OdDbObjectId* LayerIdArrayAt(OdLyIdArray* array, int index);
     #endregion
+
+    #region Geometry and subentity paths
+    /// <summary>
+    /// Appends one point to a native point array.
+    /// </summary>
+    [DllImport("TD_Native", EntryPoint = "AppendPoint3d")]
+    internal static extern void AppendPoint3d(void* array, double x, double y, double z);
+
+    [DllImport("TD_Native", EntryPoint = "AssignFullSubentPath")]
+    internal static extern void AssignFullSubentPath(OdDbFullSubentPath* destination, OdDbFullSubentPath* source);
+    #endregion
   }
 }
