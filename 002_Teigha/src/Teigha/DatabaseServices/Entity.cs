@@ -19,6 +19,11 @@ namespace Teigha.DatabaseServices
     }
 
     #endregion
+
+    internal new unsafe OdDbEntity* GetImpObj()
+    {
+      return (OdDbEntity*)UnmanagedObject.ToPointer();
+    }
   }
   #endregion
 }

@@ -6,8 +6,8 @@ namespace Teigha.DatabaseServices
 
     public abstract class FieldEvaluatorLoader
     {
-        public abstract object FindEvaluator(Field a0, ref string a1);
-        public abstract object GetEvaluator(string a0);
+        public abstract FieldEvaluator FindEvaluator(Field a0, ref string a1);
+        public abstract FieldEvaluator GetEvaluator(string a0);
     }
 
     #endregion

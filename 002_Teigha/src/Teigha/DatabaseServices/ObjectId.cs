@@ -13,5 +13,10 @@ namespace Teigha.DatabaseServices
     /// Reads the 4-byte stub address the native id holds.
     /// </summary>
     internal unsafe ObjectId(OdDbObjectId* id) { m_id = new IntPtr(*(int*)id); }
+
+    /// <summary>
+    /// Takes the stub address itself.
+    /// </summary>
+    internal ObjectId(IntPtr id) { m_id = id; }
   }
 }

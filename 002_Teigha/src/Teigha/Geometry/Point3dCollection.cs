@@ -11,6 +11,10 @@ namespace Teigha.Geometry
         List<Point3d> m_items = new List<Point3d>();
         IntPtr m_array;
 
+        public Point3dCollection()
+        {
+        }
+
         /// <summary>
         /// Copies count points of the native list.
         /// </summary>

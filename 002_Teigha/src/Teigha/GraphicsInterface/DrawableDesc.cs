@@ -6,6 +6,11 @@ namespace Teigha.GraphicsInterface
 
     public class DrawableDesc
     {
+        public IntPtr pParent;
+        public IntPtr persistId;
+        public IntPtr pTransientDrawable;
+        public uint nDrawableFlags;
+        public uint nDrawableDescFlags;
     }
 
     #endregion

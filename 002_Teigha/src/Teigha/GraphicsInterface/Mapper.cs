@@ -5,5 +5,22 @@ namespace Teigha.GraphicsInterface
     /// </summary>
     public sealed class Mapper
     {
+        /// <summary>
+        /// The native mapper's 144 bytes, copied.
+        /// </summary>
+        byte[] m_data;
+
+        Mapper(byte[] data)
+        {
+            m_data = data;
+        }
+
+        internal static unsafe Mapper ahoj(OdGiMapper* mapper)
+        {
+            byte[] data = new byte[144];
+            for (int i = 0; i < data.Length; i++)
+                data[i] = ((byte*)mapper)[i];
+            return new Mapper(data);
+        }
     }
 }

@@ -27,7 +27,7 @@ namespace Teigha.GraphicsSystem
         public abstract void SetLogicalPalette(System.Drawing.Color[] a0);
         public abstract void Update();
         public abstract void Update(System.Drawing.Rectangle a0);
-        public abstract object ViewAt(int a0);
+        public abstract View ViewAt(int a0);
     }
 
     #endregion

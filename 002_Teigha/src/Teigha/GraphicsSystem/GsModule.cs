@@ -11,6 +11,22 @@ namespace Teigha.GraphicsSystem
             : base(unmanagedPointer, autoDelete)
         {
         }
+
+        public event EventHandler<ViewEventArgs> ViewWasCreated;
+        internal void FireViewWasCreated(ViewEventArgs e)
+        {
+            ViewWasCreated?.Invoke(this, e);
+        }
+        public event EventHandler<ViewEventArgs> ViewToBeDestroyed;
+        internal void FireViewToBeDestroyed(ViewEventArgs e)
+        {
+            ViewToBeDestroyed?.Invoke(this, e);
+        }
+        public event EventHandler<ModuleEventArgs> GsToBeUnloaded;
+        internal void FireGsToBeUnloaded(ModuleEventArgs e)
+        {
+            GsToBeUnloaded?.Invoke(this, e);
+        }
     }
 
     #endregion

@@ -1,9 +1,0 @@
-namespace Teigha.GraphicsInterface
-{
-    /// <summary>
-    /// The plot style of the geometry.
-    /// </summary>
-    public struct PlotStyleDescriptor
-    {
-    }
-}
