@@ -1,11 +1,22 @@
 using System;
+using Teigha.Runtime;
 
 namespace Teigha.GraphicsInterface
 {
     #region CommonDraw
 
-    public abstract class CommonDraw
+    public abstract class CommonDraw : RXObject
     {
+        protected internal CommonDraw(IntPtr unmanagedPointer, bool autoDelete)
+            : base(unmanagedPointer, autoDelete)
+        {
+        }
+
+        internal new unsafe OdGiCommonDraw* GetImpObj()
+        {
+            return (OdGiCommonDraw*)UnmanagedObject.ToPointer();
+        }
+
         public abstract Context Context { get; }
         public abstract bool IsDragging { get; }
         public abstract uint NumberOfIsolines { get; }

@@ -1,12 +1,22 @@
 using System;
+using Teigha.Runtime;
 
 namespace Teigha.GraphicsInterface
 {
     #region Context
 
-    public abstract class Context
+    public abstract class Context : RXObject
     {
-        internal abstract unsafe OdGiContext* GetImpObj();
+        protected internal Context(IntPtr unmanagedPointer, bool autoDelete)
+            : base(unmanagedPointer, autoDelete)
+        {
+        }
+
+        internal new unsafe OdGiContext* GetImpObj()
+        {
+            return (OdGiContext*)UnmanagedObject.ToPointer();
+        }
+
     }
 
     #endregion

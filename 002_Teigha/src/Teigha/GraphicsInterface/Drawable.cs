@@ -11,6 +11,14 @@ namespace Teigha.GraphicsInterface
             : base(unmanagedPointer, autoDelete)
         {
         }
+
+        protected internal abstract int SubSetAttributes(SubEntityTraits traits);
+
+        protected internal abstract bool SubWorldDraw(WorldDraw wd);
+
+        protected internal abstract void SubViewportDraw(ViewportDraw vd);
+
+        protected internal abstract int SubViewportDrawLogicalFlags(ViewportDraw vd);
     }
 
     #endregion

@@ -1,11 +1,22 @@
 using System;
+using Teigha.Runtime;
 
 namespace Teigha.GraphicsInterface
 {
     #region Geometry
 
-    public abstract class Geometry
+    public abstract class Geometry : RXObject
     {
+        protected internal Geometry(IntPtr unmanagedPointer, bool autoDelete)
+            : base(unmanagedPointer, autoDelete)
+        {
+        }
+
+        internal new unsafe OdGiGeometry* GetImpObj()
+        {
+            return (OdGiGeometry*)UnmanagedObject.ToPointer();
+        }
+
         public abstract void Circle(Teigha.Geometry.Point3d a0, double a1, Teigha.Geometry.Vector3d a2);
         public abstract void Circle(Teigha.Geometry.Point3d a0, Teigha.Geometry.Point3d a1, Teigha.Geometry.Point3d a2);
         public abstract void CircularArc(Teigha.Geometry.Point3d a0, double a1, Teigha.Geometry.Vector3d a2, Teigha.Geometry.Vector3d a3, double a4, ArcType a5);

@@ -8,7 +8,7 @@ namespace Teigha.GraphicsInterface
         /// <summary>
         /// The native mapper's 144 bytes, copied.
         /// </summary>
-        byte[] m_data;
+        internal byte[] m_data;
 
         Mapper(byte[] data)
         {

@@ -22,6 +22,11 @@ namespace Teigha.GraphicsInterface
 
         #endregion
 
+        internal new unsafe OdGiSubEntityTraits* GetImpObj()
+        {
+            return (OdGiSubEntityTraits*)UnmanagedObject.ToPointer();
+        }
+
         #region Methods
 
         public abstract void AddLight(ObjectId lightId);
