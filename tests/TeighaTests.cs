@@ -376,6 +376,48 @@ namespace Tests
             Assert.True(e.MoveNext());
         }
 
+        [DllImport("TD_Native")]
+        static extern IntPtr HostCreateLayerStateManager();
+
+        [DllImport("TD_Native")]
+        static extern uint HostCreateLayerState(IntPtr manager, [MarshalAs(UnmanagedType.LPWStr)] string name);
+
+        [DllImport("TD_Native")]
+        static extern int HostRenameLayerState(IntPtr manager, [MarshalAs(UnmanagedType.LPWStr)] string oldName, [MarshalAs(UnmanagedType.LPWStr)] string newName);
+
+        [DllImport("TD_Native")]
+        static extern int HostDeleteLayerState(IntPtr manager, [MarshalAs(UnmanagedType.LPWStr)] string name);
+
+        [Fact]
+        public void T10_LayerStateEvents()
+        {
+            IntPtr p = HostCreateLayerStateManager();
+            LayerStateManager manager = (LayerStateManager)RXObject.Create(p, false);
+            LayerStateEventArgs created = null;
+            LayerStateRenameEventArgs renamed = null;
+            LayerStateDeletedEventArgs deleted = null;
+            int removedCalls = 0;
+            LayerStateEventHandler removed = (sender, e) => removedCalls++;
+            // The reactor calls whatever handler its slot holds, so the removed one leaves another behind.
+            manager.LayerStateCreated += removed;
+            manager.LayerStateCreated += (sender, e) => created = e;
+            manager.LayerStateRenamed += (sender, e) => renamed = e;
+            manager.LayerStateDeleted += (sender, e) => deleted = e;
+
+            uint id = HostCreateLayerState(p, "Plot");
+            Assert.Equal("Plot", created.Name);
+            Assert.Equal((IntPtr)id, typeof(ObjectId).GetField("m_id", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(created.Id));
+            manager.LayerStateCreated -= removed;
+            HostCreateLayerState(p, "Draft");
+            Assert.Equal("Draft", created.Name);
+            Assert.Equal(1, removedCalls);
+
+            Assert.Equal(1, HostRenameLayerState(p, "Plot", "Print"));
+            Assert.Equal(new[] { "Plot", "Print" }, new[] { renamed.Name, renamed.NewName });
+            Assert.Equal(1, HostDeleteLayerState(p, "Print"));
+            Assert.Equal("Print", deleted.Name);
+        }
+
         [LispFunction("SAMPLE", "sampleId")]
         [LispFunction("SAMPLE2")]
         public static void LispSample() { }

@@ -462,3 +462,151 @@ int32_t HostOdArrayRefs(const uint32_t *array)
 {
     return od_header(array)->refs;
 }
+
+/* ---- layer states and the reactors of their manager ------------------------------------ */
+
+/* The characters of an OdString, as TD_Mgd's callbacks read them. */
+const uint16_t *mec(const uint32_t *str)
+{
+    return GetStringChars(str);
+}
+
+/* The SDK's allocator for its runtime objects. */
+void *odrxAlloc(uint32_t size)
+{
+    return arena_alloc(size);
+}
+
+/* A reactor added to a layer state manager starts with a 4-byte slot holding the address of its
+ * table of notifications, in this order; what follows the slot is the reactor's own. Names are
+ * OdStrings, ids OdDbObjectIds. */
+typedef struct LayerStateReactor {
+    uint32_t vtbl;
+} LayerStateReactor;
+
+typedef void (*LayerStateNotify)(LayerStateReactor *r, const uint32_t *name, const uint32_t *id);
+typedef void (*LayerStateRenameNotify)(LayerStateReactor *r, const uint32_t *oldName, const uint32_t *newName);
+typedef void (*LayerStateDeletedNotify)(LayerStateReactor *r, const uint32_t *name);
+
+typedef struct LayerStateReactorVtbl {
+    LayerStateNotify abortLayerStateDelete;
+    LayerStateRenameNotify abortLayerStateRename;
+    LayerStateNotify abortLayerStateRestore;
+    LayerStateNotify layerStateCompareFailed;
+    LayerStateNotify layerStateCreated;
+    LayerStateDeletedNotify layerStateDeleted;
+    LayerStateRenameNotify layerStateRenamed;
+    LayerStateNotify layerStateRestored;
+    LayerStateNotify layerStateToBeDeleted;
+    LayerStateRenameNotify layerStateToBeRenamed;
+    LayerStateNotify layerStateToBeRestored;
+} LayerStateReactorVtbl;
+
+static const LayerStateReactorVtbl *reactor_vtbl(LayerStateReactor *r)
+{
+    return (const LayerStateReactorVtbl *)(uintptr_t)r->vtbl;
+}
+
+#define LAYER_STATES_MAX 32
+#define LAYER_STATE_REACTORS_MAX 16
+
+/* A layer state: its name, and its id, the address of its stub. */
+typedef struct LayerState {
+    uint32_t name;
+    uint32_t id;
+} LayerState;
+
+typedef struct LayerStateManager {
+    RxObject obj;
+    int32_t count;
+    LayerState states[LAYER_STATES_MAX];
+    int32_t reactorCount;
+    LayerStateReactor *reactors[LAYER_STATE_REACTORS_MAX];
+} LayerStateManager;
+
+void LayerStateManagerAddReactor(LayerStateManager *manager, LayerStateReactor *reactor)
+{
+    if (manager->reactorCount == LAYER_STATE_REACTORS_MAX)
+        abort();
+    manager->reactors[manager->reactorCount++] = reactor;
+}
+
+static LayerState *layer_state_find(LayerStateManager *manager, const uint16_t *name)
+{
+    int32_t i;
+    for (i = 0; i < manager->count; i++)
+        if (u16_equal(GetStringChars(&manager->states[i].name), name))
+            return &manager->states[i];
+    return NULL;
+}
+
+/* The SDK registers the manager's class with the first manager it makes. */
+static void register_layer_state_manager_class(void)
+{
+    static const char className[] = "OdDbLayerStateManager";
+    uint16_t name[NAME_MAX_CHARS];
+    RxClass *cls;
+    size_t k;
+    for (k = 0; className[k]; k++)
+        name[k] = (uint16_t)className[k];
+    name[k] = 0;
+    if (RxDictionaryGetAt(RxClassDictionary(), name))
+        return;
+    cls = arena_alloc(sizeof(RxClass));
+    cls->obj.isA = class_dictionary->entries[0].value->isA; /* OdRxClass, as of every class */
+    cls->obj.refs = 1;
+    u16_copy(cls->name, name);
+    dictionary_put(class_dictionary, cls->name, &cls->obj);
+}
+
+/* The layer state manager of the host's drawing. */
+LayerStateManager *HostCreateLayerStateManager(void)
+{
+    register_layer_state_manager_class();
+    return object_new("OdDbLayerStateManager", sizeof(LayerStateManager));
+}
+
+/* The host saves a new layer state: gives its id, or 0 where the name is taken. */
+uint32_t HostCreateLayerState(LayerStateManager *manager, const uint16_t *name)
+{
+    LayerState *s;
+    int32_t i;
+    if (layer_state_find(manager, name) || manager->count == LAYER_STATES_MAX)
+        return 0;
+    s = &manager->states[manager->count++];
+    s->name = string_new(name);
+    s->id = (uint32_t)(uintptr_t)arena_alloc(sizeof(uint32_t));
+    for (i = 0; i < manager->reactorCount; i++)
+        reactor_vtbl(manager->reactors[i])->layerStateCreated(manager->reactors[i], &s->name, &s->id);
+    return s->id;
+}
+
+/* The host renames a layer state: 1, or 0 where there is no such state or the new name is taken. */
+int32_t HostRenameLayerState(LayerStateManager *manager, const uint16_t *oldName, const uint16_t *newName)
+{
+    LayerState *s = layer_state_find(manager, oldName);
+    uint32_t previous;
+    int32_t i;
+    if (!s || layer_state_find(manager, newName))
+        return 0;
+    previous = s->name;
+    s->name = string_new(newName);
+    for (i = 0; i < manager->reactorCount; i++)
+        reactor_vtbl(manager->reactors[i])->layerStateRenamed(manager->reactors[i], &previous, &s->name);
+    return 1;
+}
+
+/* The host deletes a layer state: 1, or 0 where there is no such state. */
+int32_t HostDeleteLayerState(LayerStateManager *manager, const uint16_t *name)
+{
+    LayerState *s = layer_state_find(manager, name);
+    uint32_t deleted;
+    int32_t i;
+    if (!s)
+        return 0;
+    deleted = s->name;
+    memmove(s, s + 1, (size_t)(manager->states + --manager->count - s) * sizeof *s);
+    for (i = 0; i < manager->reactorCount; i++)
+        reactor_vtbl(manager->reactors[i])->layerStateDeleted(manager->reactors[i], &deleted);
+    return 1;
+}

@@ -51,8 +51,9 @@ internal struct OdGridProperty
 }
 
 /// <summary>
-/// The native reactor of a layer state manager. Each event's handler is kept behind a 32-bit
-/// GCHandle at byte 4 times its slot number, slots 1 to 11 in the order below.
+/// The native reactor of a layer state manager. Each event's handler is kept behind a GCHandle,
+/// whose 32-bit GCHandleSlots key sits at byte 4 times its slot number, slots 1 to 11 in the order
+/// below.
 /// </summary>
 internal unsafe struct OdDbLayerStateManagerReactor
 {
@@ -72,7 +73,7 @@ internal unsafe struct OdDbLayerStateManagerReactor
   {
     fixed (OdDbLayerStateManagerReactor* p = &this)
     {
-      GCHandle root = (GCHandle)new IntPtr(*(int*)((byte*)p + offset));
+      GCHandle root = Teigha.Runtime.GCHandleSlots.Get(*(int*)((byte*)p + offset));
       return (Delegate)root.Target;
     }
   }
@@ -81,7 +82,7 @@ internal unsafe struct OdDbLayerStateManagerReactor
   {
     fixed (OdDbLayerStateManagerReactor* p = &this)
     {
-      GCHandle root = (GCHandle)new IntPtr(*(int*)((byte*)p + offset));
+      GCHandle root = Teigha.Runtime.GCHandleSlots.Get(*(int*)((byte*)p + offset));
       root.Target = value;
     }
   }

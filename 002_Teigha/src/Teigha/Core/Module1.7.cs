@@ -126,7 +126,7 @@ using System.Security;
     [SecuritySafeCritical]
     public static unsafe LayerStateEventHandler GetLayerStateHandlerTarget(dnf* a) {
         IntPtr ptr = new IntPtr(*(Int32*) a);
-        GCHandle value = (GCHandle) ptr;
+        GCHandle value = Teigha.Runtime.GCHandleSlots.Get((Int32) ptr);
         return (LayerStateEventHandler) value.Target;
     }
 
@@ -140,7 +140,7 @@ using System.Security;
     [SecuritySafeCritical]
     public static unsafe LayerStateRenameEventHandler GetLayerStateRenameHandlerTarget(dng* a) {
         IntPtr ptr = new IntPtr(*(Int32*) a);
-        GCHandle value = (GCHandle) ptr;
+        GCHandle value = Teigha.Runtime.GCHandleSlots.Get((Int32) ptr);
         return (LayerStateRenameEventHandler) value.Target;
     }
 
@@ -154,7 +154,7 @@ using System.Security;
     [SecuritySafeCritical]
     public static unsafe LayerStateDeletedEventHandler GetLayerStateDeletedHandlerTarget(dnh* a) {
         IntPtr ptr = new IntPtr(*(Int32*) a);
-        GCHandle value = (GCHandle) ptr;
+        GCHandle value = Teigha.Runtime.GCHandleSlots.Get((Int32) ptr);
         return (LayerStateDeletedEventHandler) value.Target;
     }
 
@@ -208,7 +208,7 @@ using System.Security;
         // A handle to null is allocated so that the root always holds a valid GCHandle; the
         // delegate is put in later through its Target, and the handle itself never changes.
         System.IntPtr ptr = (IntPtr) GCHandle.Alloc((LayerStateEventHandler) null);
-      *(Int32*) a = (Int32) ptr;
+      *(Int32*) a = Teigha.Runtime.GCHandleSlots.Put((GCHandle) ptr);
       return a;
 }
 
@@ -227,7 +227,7 @@ using System.Security;
     [DebuggerStepThrough]
     public static unsafe dng* AllocLayerStateRenameHandlerRoot(dng* a) {
         System.IntPtr ptr = (IntPtr) GCHandle.Alloc((LayerStateRenameEventHandler) null);
-      *(Int32*) a = (Int32) ptr;
+      *(Int32*) a = Teigha.Runtime.GCHandleSlots.Put((GCHandle) ptr);
       return a;
 }
 
@@ -244,7 +244,7 @@ using System.Security;
     [DebuggerStepThrough]
     public static unsafe dnh* AllocLayerStateDeletedHandlerRoot(dnh* a) {
         System.IntPtr ptr = (IntPtr) GCHandle.Alloc((LayerStateDeletedEventHandler) null);
-      *(Int32*) a = (Int32) ptr;
+      *(Int32*) a = Teigha.Runtime.GCHandleSlots.Put((GCHandle) ptr);
       return a;
 }
 
@@ -260,6 +260,57 @@ using System.Security;
     public static unsafe void FreeLayerStateMemory(void* p) {
       odrxFree(p);
 }
+
+    delegate void LayerStateNotification(LayerStateManagerReactorImpl* a, OdString* layerStateName, OdDbObjectId* layerStateId);
+    delegate void LayerStateRenameNotification(LayerStateManagerReactorImpl* a, OdString* oldLayerStateName, OdString* newLayerStateName);
+    delegate void LayerStateDeletedNotification(LayerStateManagerReactorImpl* a, OdString* layerStateName);
+
+    /// <summary>
+    /// The reactor's virtuals, slot 1 to 11: each notification of the native manager lands in the
+    /// Raise function of its slot. Kept here so the function pointers stay valid.
+    /// </summary>
+    static Delegate[] s_layerStateReactorVirtuals = new Delegate[] {
+      new LayerStateNotification(RaiseLayerStateSlot1),
+      new LayerStateRenameNotification(RaiseLayerStateRenameSlot2),
+      new LayerStateNotification(RaiseLayerStateSlot3),
+      new LayerStateNotification(RaiseLayerStateSlot4),
+      new LayerStateNotification(RaiseLayerStateSlot5),
+      new LayerStateDeletedNotification(RaiseLayerStateDeletedSlot6),
+      new LayerStateRenameNotification(RaiseLayerStateRenameSlot7),
+      new LayerStateNotification(RaiseLayerStateSlot8),
+      new LayerStateNotification(RaiseLayerStateSlot9),
+      new LayerStateRenameNotification(RaiseLayerStateRenameSlot10),
+      new LayerStateNotification(RaiseLayerStateSlot11)
+    };
+
+    static void** s_layerStateReactorVtbl;
+
+    /// <summary>
+    /// A new reactor of 52 bytes: the address of its vtable at 0, the eleven handler roots at 4
+    /// through 44, and the ref counter at 48, holding the caller's reference.
+    /// </summary>
+    public static unsafe LayerStateManagerReactorImpl* CreateLayerStateReactor() {
+      if (s_layerStateReactorVtbl == null) {
+        s_layerStateReactorVtbl = (void**) odrxAlloc((UInt32) (s_layerStateReactorVirtuals.Length * sizeof(void*)));
+        for (Int32 i = 0; i < s_layerStateReactorVirtuals.Length; i++)
+          s_layerStateReactorVtbl[i] = (void*) Marshal.GetFunctionPointerForDelegate(s_layerStateReactorVirtuals[i]);
+      }
+      Byte* a = (Byte*) odrxAlloc(52);
+      *(Int32*) a = (Int32) s_layerStateReactorVtbl;
+      AllocLayerStateHandlerRoot((dnf*) (a + 4));
+      AllocLayerStateRenameHandlerRoot((dng*) (a + 8));
+      AllocLayerStateHandlerRoot((dnf*) (a + 12));
+      AllocLayerStateHandlerRoot((dnf*) (a + 16));
+      AllocLayerStateHandlerRoot((dnf*) (a + 20));
+      AllocLayerStateDeletedHandlerRoot((dnh*) (a + 24));
+      AllocLayerStateRenameHandlerRoot((dng*) (a + 28));
+      AllocLayerStateHandlerRoot((dnf*) (a + 32));
+      AllocLayerStateHandlerRoot((dnf*) (a + 36));
+      AllocLayerStateRenameHandlerRoot((dng*) (a + 40));
+      AllocLayerStateHandlerRoot((dnf*) (a + 44));
+      *(Int32*) (a + 48) = 1;
+      return (LayerStateManagerReactorImpl*) a;
+    }
   }
 
 #pragma warning restore 1591

@@ -1,3 +1,4 @@
+using System;
 using Teigha.Runtime;
 
 namespace Teigha.DatabaseServices
@@ -10,6 +11,16 @@ namespace Teigha.DatabaseServices
   [Wrapper("OdDbLayerStateManager")]
   public sealed class LayerStateManager : RXObject
   {
+    /// <summary>
+    /// Adds the reactor that carries this wrapper's event handlers to the native manager.
+    /// </summary>
+    internal unsafe LayerStateManager(IntPtr unmanagedPointer, bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+      m_pReactor = (OdDbLayerStateManagerReactor*) Module1.CreateLayerStateReactor();
+      NativeMethods.LayerStateManagerAddReactor(GetImpObj(), m_pReactor);
+    }
+
     internal unsafe OdDbLayerStateManager* GetImpObj()
     {
       return (OdDbLayerStateManager*) UnmanagedObject;

@@ -109,6 +109,11 @@ namespace Teigha.Runtime
     internal static extern int TableNumColumns(OdDbTable* table);
     #endregion
 
+    #region Layer states
+    [DllImport("TD_Native", EntryPoint = "LayerStateManagerAddReactor")]
+    internal static extern void LayerStateManagerAddReactor(OdDbLayerStateManager* manager, OdDbLayerStateManagerReactor* reactor);
+    #endregion
+
     #region Arrays
     [DllImport("TD_Native", EntryPoint = "GraphNodeArrayLength")]
     internal static extern int GraphNodeArrayLength(OdCDsPtrArray* array);
