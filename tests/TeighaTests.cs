@@ -376,6 +376,51 @@ namespace Tests
             Assert.True(e.MoveNext());
         }
 
+        [DllImport("TD_Native")]
+        static extern IntPtr HostWblock(IntPtr toDb, IntPtr fromDb, double[] insertionPoint);
+
+        [DllImport("TD_Native")]
+        static extern void HostXrefAttach(IntPtr toDb, IntPtr fromDb, [MarshalAs(UnmanagedType.LPWStr)] string fileName);
+
+        [Fact]
+        public void T11_DatabaseWblockXrefEvents()
+        {
+            Database source = (Database)RXObject.Create(HostCreateObject("AcDbDatabase"), false);
+            Database target = (Database)RXObject.Create(HostCreateObject("AcDbDatabase"), false);
+            IntPtr other = HostCreateObject("AcDbDatabase");
+            object sender = null;
+            BeginWblockEntireDatabaseEventArgs entire = null;
+            BeginWblockSelectedObjectsEventArgs selected = null;
+            IdMappingEventArgs clone = null;
+            XrefBeginOperationEventArgs xref = null;
+            int ended = 0;
+            target.BeginWblockEntireDatabase += (s, e) => { sender = s; entire = e; };
+            target.BeginWblockSelectedObjects += (s, e) => selected = e;
+            target.BeginDeepClone += (s, e) => clone = e;
+            target.WblockEnded += (s, e) => ended++;
+            target.XrefBeginAttached += (s, e) => xref = e;
+
+            IntPtr idMap = HostWblock(target.UnmanagedObject, source.UnmanagedObject, null);
+            Assert.Equal(target.UnmanagedObject, ((Database)sender).UnmanagedObject);
+            Assert.Equal(source.UnmanagedObject, entire.Target.UnmanagedObject);
+            Assert.Equal(idMap, clone.IdMapping.UnmanagedObject);
+            Assert.Equal(1, ended);
+
+            // Events of another database are not delivered.
+            HostWblock(other, source.UnmanagedObject, new double[] { 1, 2, 3 });
+            HostXrefAttach(other, source.UnmanagedObject, "other.dwg");
+            Assert.Null(selected);
+            Assert.Null(xref);
+            Assert.Equal(1, ended);
+
+            HostWblock(target.UnmanagedObject, source.UnmanagedObject, new double[] { 1, 2, 3 });
+            HostXrefAttach(target.UnmanagedObject, source.UnmanagedObject, "site.dwg");
+            Assert.Equal(new Point3d(1, 2, 3), selected.InsertionPoint);
+            Assert.Equal(source.UnmanagedObject, selected.Target.UnmanagedObject);
+            Assert.Equal("site.dwg", xref.Filename);
+            Assert.Equal(source.UnmanagedObject, xref.Database.UnmanagedObject);
+        }
+
         [LispFunction("SAMPLE", "sampleId")]
         [LispFunction("SAMPLE2")]
         public static void LispSample() { }

@@ -766,7 +766,7 @@ internal partial class Module1
 	internal unsafe static cif* swa(cif* a)
 	{
 		IntPtr value = (IntPtr)GCHandle.Alloc(null);
-		*(int *)a = (int)value.ToPointer();
+		*(int *)a = GCHandleSlots.Put((GCHandle)value);
 		return a;
 	}
 
@@ -785,7 +785,7 @@ internal partial class Module1
 	internal unsafe static cif* swc(cif* a, CMgdDatabaseEventImpl t)
 	{
 		IntPtr value = new IntPtr(*(int *)a);
-		GCHandle handle = (GCHandle)value;
+		GCHandle handle = GCHandleSlots.Get((int)value);
 		handle.Target = t;
 		return a;
 	}

@@ -462,3 +462,97 @@ int32_t HostOdArrayRefs(const uint32_t *array)
 {
     return od_header(array)->refs;
 }
+
+/* ---- database events: wblock, deep clone, xref attach ---------------------------------- */
+
+/* An event reactor that TD_Mgd hands in keeps, in its first 4 bytes, the address of its table of
+ * notifications; the SDK calls each with the reactor first. TD_Mgd keeps its own state past
+ * that (a handle at 16, a reference counter at 24). */
+typedef struct DbEventReactorVtbl {
+    void (*beginWblockObjects)(void *reactor, void *fromDb, RxObject *idMap);
+    void (*wblockEnded)(void *reactor, void *toDb);
+    void (*wblockMappingAvailable)(void *reactor, void *toDb, RxObject *idMap, void *fromDb);
+    void (*wblockAborted)(void *reactor, void *toDb);
+    void (*beginWblockSelectedObjects)(void *reactor, void *toDb, void *fromDb, const double *insertionPoint);
+    void (*beginWblockEntireDatabase)(void *reactor, void *toDb, void *fromDb);
+    void (*beginDeepClone)(void *reactor, void *toDb, RxObject *idMap);
+    void (*beginDeepCloneXlation)(void *reactor, RxObject *idMap);
+    void (*partialOpenNotice)(void *reactor, void *db);
+    void (*xrefAttachAborted)(void *reactor, void *fromDb);
+    void (*xrefBeginAttached)(void *reactor, void *toDb, const uint32_t *fileName, void *fromDb);
+    void (*xrefAttachEnded)(void *reactor, void *toDb);
+    void (*xrefBeginRestore)(void *reactor, void *toDb, const uint32_t *fileName, void *fromDb);
+    void (*xrefRestoreAborted)(void *reactor, void *toDb);
+    void (*xrefRestoreEnded)(void *reactor, void *toDb);
+} DbEventReactorVtbl;
+
+typedef struct DbEventReactor {
+    uint32_t vtbl;
+} DbEventReactor;
+
+#define DB_EVENT_MAX_REACTORS 64
+
+static DbEventReactor *db_event_reactors[DB_EVENT_MAX_REACTORS];
+static int db_event_reactor_count;
+
+/* Every reactor added hears every notification; each picks out its own database. */
+#define DB_EVENT_RAISE(notification, ...)                                                        \
+    do {                                                                                         \
+        int i_;                                                                                  \
+        for (i_ = 0; i_ < db_event_reactor_count; i_++)                                          \
+            ((const DbEventReactorVtbl *)(uintptr_t)db_event_reactors[i_]->vtbl)                 \
+                ->notification(db_event_reactors[i_], __VA_ARGS__);                              \
+    } while (0)
+
+void RxEventAddReactor(DbEventReactor *reactor)
+{
+    if (db_event_reactor_count == DB_EVENT_MAX_REACTORS)
+        abort();
+    db_event_reactors[db_event_reactor_count++] = reactor;
+}
+
+/* A new id mapping, of the class AcDbIdMapping, registered with the first one. */
+static RxObject *db_event_id_mapping_new(void)
+{
+    static const char className[] = "AcDbIdMapping";
+    uint16_t name[NAME_MAX_CHARS];
+    RxDictionary *dict = RxClassDictionary();
+    size_t k;
+    for (k = 0; className[k]; k++)
+        name[k] = (uint16_t)className[k];
+    name[k] = 0;
+    if (!RxDictionaryHas(dict, name)) {
+        RxClass *cls = arena_alloc(sizeof(RxClass));
+        /* A class is an object of OdRxClass, as the first class registered is. */
+        cls->obj.isA = RxObjectIsA(RxDictionaryValueAt(dict, 0));
+        cls->obj.refs = 1;
+        u16_copy(cls->name, name);
+        dictionary_put(dict, name, &cls->obj);
+    }
+    return object_new(className, sizeof(RxObject));
+}
+
+/* The host writes fromDb out to toDb: the whole database, or, given an insertion point (x, y, z),
+ * the selected objects with that base point. Gives back the id mapping of the clone. */
+RxObject *HostWblock(void *toDb, void *fromDb, const double *insertionPoint)
+{
+    RxObject *idMap = db_event_id_mapping_new();
+    if (insertionPoint)
+        DB_EVENT_RAISE(beginWblockSelectedObjects, toDb, fromDb, insertionPoint);
+    else
+        DB_EVENT_RAISE(beginWblockEntireDatabase, toDb, fromDb);
+    DB_EVENT_RAISE(beginWblockObjects, fromDb, idMap);
+    DB_EVENT_RAISE(beginDeepClone, toDb, idMap);
+    DB_EVENT_RAISE(beginDeepCloneXlation, idMap);
+    DB_EVENT_RAISE(wblockMappingAvailable, toDb, idMap, fromDb);
+    DB_EVENT_RAISE(wblockEnded, toDb);
+    return idMap;
+}
+
+/* The host attaches fromDb, read from the file fileName, to toDb as an external reference. */
+void HostXrefAttach(void *toDb, void *fromDb, const uint16_t *fileName)
+{
+    uint32_t name = string_new(fileName);
+    DB_EVENT_RAISE(xrefBeginAttached, toDb, &name, fromDb);
+    DB_EVENT_RAISE(xrefAttachEnded, toDb);
+}

@@ -260,9 +260,9 @@ namespace Teigha.Runtime
         [SecuritySafeCritical]
         unsafe internal static CMgdDatabaseEventImpl ToMgdDbEventImpl(this IntPtr ptr)
         {
-            // The int stored at ptr is turned back into a GCHandle whose target must be a
+            // The int stored at ptr is the GCHandleSlots key of a GCHandle whose target must be a
             // CMgdDatabaseEventImpl; any other target makes the cast throw InvalidCastException.
-            GCHandle gch = (GCHandle)new IntPtr(*(int*)ptr);
+            GCHandle gch = GCHandleSlots.Get(*(int*)ptr);
             return (CMgdDatabaseEventImpl)gch.Target;
         }
         #endregion

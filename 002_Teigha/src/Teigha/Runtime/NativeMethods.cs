@@ -101,6 +101,15 @@ namespace Teigha.Runtime
     internal static extern OdRxObject* RxDictionaryValueAt(OdRxDictionary* dict, int index);
     #endregion
 
+    #region Event reactors
+    /// <summary>
+    /// The SDK calls the reactor's notifications through the table of function pointers whose
+    /// address stands in its first 4 bytes.
+    /// </summary>
+    [DllImport("TD_Native", EntryPoint = "RxEventAddReactor")]
+    internal static extern void RxEventAddReactor(OdRxEventReactor* reactor);
+    #endregion
+
     #region Tables
     [DllImport("TD_Native", EntryPoint = "TableNumRows")]
     internal static extern int TableNumRows(OdDbTable* table);
