@@ -21,7 +21,6 @@ namespace Teigha.DatabaseServices
       return (OdDbDatabase*)UnmanagedObject.ToPointer();
     }
 
-
     #region Events
     /// <summary>
     /// The handlers live on the event impl of the native database, so every wrapper of one
