@@ -776,7 +776,7 @@ internal partial class Module1
 	{
 		// The same rules as soq apply: once zeroed, the slot must not be read or freed again.
 		IntPtr value = new IntPtr(*(int *)a);
-		((GCHandle)value).Free();
+		GCHandleSlots.Get((int)value).Free();
 		*(int *)a = 0;
 	}
 
@@ -795,7 +795,7 @@ internal partial class Module1
 	{
 		IntPtr value = new IntPtr(*(int *)a);
 		// This returns null when no target is set and throws if the target is of another type.
-		return (CMgdDatabaseEventImpl)((GCHandle)value).Target;
+		return (CMgdDatabaseEventImpl)GCHandleSlots.Get((int)value).Target;
 	}
 
 	internal unsafe static std.cia *swe(std.cia *a)

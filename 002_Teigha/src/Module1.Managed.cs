@@ -5,6 +5,7 @@ using Teigha.Colors;
 using Teigha.DatabaseServices;
 using Teigha.GraphicsInterface;
 using Teigha.GraphicsSystem;
+using Teigha.Runtime;
 
 // Managed helpers of Module1 that the code calls but that were not in it: the handle slots of
 // managed objects kept inside native ones, and the copies of native arrays into managed ones.
@@ -13,8 +14,8 @@ internal unsafe partial class Module1
     [SecuritySafeCritical]
     internal static CMgdDatabaseEventImpl teq(cif* a)
     {
-        // Same slot as swd: a 32-bit GCHandle value.
-        return (CMgdDatabaseEventImpl)((GCHandle)new IntPtr(*(int*)a)).Target;
+        // Same slot as swd: a GCHandleSlots key.
+        return (CMgdDatabaseEventImpl)GCHandleSlots.Get(*(int*)a).Target;
     }
 
     [SecuritySafeCritical]

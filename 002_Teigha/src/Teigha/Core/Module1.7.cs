@@ -116,10 +116,9 @@ using System.Security;
 
     [SecuritySafeCritical]
     public static unsafe LayerStateEventHandler GetLayerStateHandler(dnf* a) {
-        // The root holds a GCHandle packed into 32 bits, so this bridge relies on a 32-bit
-        // process; on 64-bit the handle would be cut short.
+        // The root holds the GCHandleSlots key of its handle.
         IntPtr ptr = new IntPtr(*(Int32*) a);
-        GCHandle value = (GCHandle) ptr;
+        GCHandle value = Teigha.Runtime.GCHandleSlots.Get((Int32) ptr);
         return (LayerStateEventHandler) value.Target;
     }
 
@@ -133,7 +132,7 @@ using System.Security;
     [SecuritySafeCritical]
     public static unsafe LayerStateRenameEventHandler GetLayerStateRenameHandler(dng* a) {
         IntPtr ptr = new IntPtr(*(Int32*) a);
-        GCHandle value = (GCHandle) ptr;
+        GCHandle value = Teigha.Runtime.GCHandleSlots.Get((Int32) ptr);
         return (LayerStateRenameEventHandler) value.Target;
     }
 
@@ -147,7 +146,7 @@ using System.Security;
     [SecuritySafeCritical]
     public static unsafe LayerStateDeletedEventHandler GetLayerStateDeletedHandler(dnh* a) {
         IntPtr ptr = new IntPtr(*(Int32*) a);
-        GCHandle value = (GCHandle) ptr;
+        GCHandle value = Teigha.Runtime.GCHandleSlots.Get((Int32) ptr);
         return (LayerStateDeletedEventHandler) value.Target;
     }
 
@@ -218,7 +217,7 @@ using System.Security;
         // Every Alloc needs exactly one Free. The word is then zeroed so a later read fails on a
         // zero handle rather than using a freed one; a second Free on that zero value throws.
         IntPtr ptr = new IntPtr(*(Int32*) a);
-        GCHandle value = (GCHandle) ptr;
+        GCHandle value = Teigha.Runtime.GCHandleSlots.Get((Int32) ptr);
         value.Free();
         *(Int32*) a = 0;
     }
@@ -235,7 +234,7 @@ using System.Security;
     [DebuggerStepThrough]
     public static unsafe void FreeLayerStateRenameHandlerRoot(dng* a) {
         IntPtr ptr = new IntPtr(*(Int32*) a);
-        GCHandle value = (GCHandle) ptr;
+        GCHandle value = Teigha.Runtime.GCHandleSlots.Get((Int32) ptr);
         value.Free();
         *(Int32*) a = 0;
     }
@@ -252,7 +251,7 @@ using System.Security;
     [DebuggerStepThrough]
     public static unsafe void FreeLayerStateDeletedHandlerRoot(dnh* a) {
         IntPtr ptr = new IntPtr(*(Int32*) a);
-        GCHandle value = (GCHandle) ptr;
+        GCHandle value = Teigha.Runtime.GCHandleSlots.Get((Int32) ptr);
         value.Free();
         *(Int32*) a = 0;
     }
