@@ -12,8 +12,6 @@
 #include <sys/stat.h>
 #include <time.h>
 
-static char *Dup(const char *s) { return s ? strcpy(malloc(strlen(s) + 1), s) : NULL; }
-
 static int Empty(const char *s) { return !s || !*s; }
 
 /* A list of names as RTSTR result buffers, in the given order. */
@@ -21,7 +19,7 @@ static fdt_resbufA *NameListA(const char **names, int n) {
   fdt_resbufA *head = NULL, **tail = &head;
   for (int i = 0; i < n; i++) {
     *tail = ResBufNewA(RTSTR);
-    (*tail)->resval.rstring = Dup(names[i]);
+    (*tail)->resval.rstring = StrDup(names[i]);
     tail = &(*tail)->rbnext;
   }
   return head;
@@ -88,12 +86,12 @@ static char *lastMenuCommand;
 /* The host's UI defines its toolbars; a new one starts hidden (state 0). */
 EXPORT int HostAddToolBar(const char *name) {
   if (Empty(name) || toolBarCount == 64) return RTERROR;
-  toolBars[toolBarCount++] = (ToolBar){ Dup(name), 0 };
+  toolBars[toolBarCount++] = (ToolBar){ StrDup(name), 0 };
   return RTNORM;
 }
 
 /* The last menu command that the host ran, malloc'd (the marshaller frees it). */
-EXPORT char *HostLastMenuCommand(void) { return Dup(lastMenuCommand); }
+EXPORT char *HostLastMenuCommand(void) { return StrDup(lastMenuCommand); }
 
 static ToolBar *FindToolBar(const char *name) {
   for (int i = 0; name && i < toolBarCount; i++)
@@ -134,7 +132,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_palloadA(void *api, const char *palfilenam
   if (!FileExists(palfilename) || paletteCount == 64) return RTERROR;
   char *name = BaseName(palfilename);
   if (FindPalette(name)) { free(name); return RTERROR; }
-  palettes[paletteCount++] = (Palette){ name, Dup(palfilename), 0 };
+  palettes[paletteCount++] = (Palette){ name, StrDup(palfilename), 0 };
   return RTNORM;
 }
 
@@ -171,7 +169,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_menucmdA(void *api, const char *pString) {
   (void)api;
   if (Empty(pString)) return RTERROR;
   free(lastMenuCommand);
-  lastMenuCommand = Dup(pString);
+  lastMenuCommand = StrDup(pString);
   return RTNORM;
 }
 
@@ -221,8 +219,8 @@ typedef struct {
 #define FLX_FIELDS(F) F(szProjName) F(szDrNumber) F(szDrName) F(szDraftsman) F(szBem1) F(szBem2) F(szBem3)
 
 #define FLX_STRING_A(f)                                                                                  \
-  EXPORT char *CSharp_RALRETOR_FDT_FLX_INFOA_##f##_get(FlxInfoA *i) { return Dup(i->f); }                  \
-  EXPORT void CSharp_RALRETOR_FDT_FLX_INFOA_##f##_set(FlxInfoA *i, const char *x) { free(i->f); i->f = Dup(x); }
+  EXPORT char *CSharp_RALRETOR_FDT_FLX_INFOA_##f##_get(FlxInfoA *i) { return StrDup(i->f); }                  \
+  EXPORT void CSharp_RALRETOR_FDT_FLX_INFOA_##f##_set(FlxInfoA *i, const char *x) { free(i->f); i->f = StrDup(x); }
 #define FLX_STRING_W(f)                                                                                  \
   EXPORT uint16_t *CSharp_RALRETOR_FDT_FLX_INFOW_##f##_get(FlxInfoW *i) { return Utf16Dup(i->f); }         \
   EXPORT void CSharp_RALRETOR_FDT_FLX_INFOW_##f##_set(FlxInfoW *i, const uint16_t *x) { free(i->f); i->f = Utf16Dup(x); }
@@ -257,7 +255,7 @@ static int OpenDrawing(const char *filename, int readOnly) {
   if (Empty(filename) || FindDrawing(filename) || drawingCount == 32) return RTERROR;
   Drawing *d = &drawings[drawingCount++];
   memset(d, 0, sizeof *d);
-  d->name = Dup(filename);
+  d->name = StrDup(filename);
   d->readOnly = readOnly;
   d->info.First_Date = time(NULL);
   return RTNORM;
@@ -277,7 +275,7 @@ static int SaveDrawing(Drawing *d, const char *filename) {
 
 /* Reads the title-block info of a drawing file into the active drawing. */
 #define FLX_READ(f) \
-  if (!strncmp(line, #f "=", sizeof #f)) { free(d->info.f); d->info.f = Dup(line + sizeof #f); }
+  if (!strncmp(line, #f "=", sizeof #f)) { free(d->info.f); d->info.f = StrDup(line + sizeof #f); }
 static void LoadDrawingInfo(const char *filename) {
   Drawing *d = &drawings[drawingCount - 1];
   char line[1024];
@@ -315,7 +313,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxsaveasA(void *api, const char *filename
   if (other && other != d) return RTERROR;
   if (SaveDrawing(d, filename) != RTNORM) return RTERROR;
   free(d->name);
-  d->name = Dup(filename);
+  d->name = StrDup(filename);
   d->readOnly = 0;
   return RTNORM;
 }
@@ -342,7 +340,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxnamesA(void *api, fdt_resbufA **names) 
 }
 
 /* Gives an open drawing its title-block info; it is written with the drawing. */
-#define FLX_COPY(f) free(d->info.f); d->info.f = Dup(FileInfo->f);
+#define FLX_COPY(f) free(d->info.f); d->info.f = StrDup(FileInfo->f);
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setflxinfoA(void *api, const char *FileName, const FlxInfoA *FileInfo) {
   Drawing *d = FindDrawing(FileName);
   (void)api;
@@ -498,7 +496,7 @@ static int FindSupportPath(const char *path) {
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_add_support_pathA(void *api, const char *szSupportPath) {
   (void)api;
   if (Empty(szSupportPath) || FindSupportPath(szSupportPath) >= 0 || supportPathCount == 64) return RTERROR;
-  supportPaths[supportPathCount++] = Dup(szSupportPath);
+  supportPaths[supportPathCount++] = StrDup(szSupportPath);
   return RTNORM;
 }
 
@@ -515,7 +513,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_remove_support_pathA(void *api, const char
    malloc'd, or NULL when not found. */
 static char *FindFile(const char *name) {
   if (Empty(name)) return NULL;
-  if (FileExists(name)) return Dup(name);
+  if (FileExists(name)) return StrDup(name);
   for (int i = 0; i < supportPathCount; i++) {
     char *full = malloc(strlen(supportPaths[i]) + strlen(name) + 2);
     sprintf(full, "%s/%s", supportPaths[i], name);
@@ -553,12 +551,12 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_registry_writeA(void *api, const char *lpK
   if (!v) {
     if (registryCount == 256) return RTERROR;
     v = &registry[registryCount++];
-    v->key = Dup(lpKey);
-    v->name = Dup(lpName);
+    v->key = StrDup(lpKey);
+    v->name = StrDup(lpName);
     v->value = NULL;
   }
   free(v->value);
-  v->value = Dup(lpValue);
+  v->value = StrDup(lpValue);
   return RTNORM;
 }
 
@@ -744,7 +742,7 @@ static AppInfo *LoadApp(const char *name, int type) {
   a->rx.className = "CFxAppInfo";
   a->appName.str = BaseName(name);
   a->fileName.str = full;
-  a->appDesc.str = Dup("");
+  a->appDesc.str = StrDup("");
   a->type = type;
   a->status = eLoaded;
   a->loadReasons = 1 << 3; /* eOnLoadRequest */
@@ -863,8 +861,8 @@ typedef struct { DialogDef def; DialogCallback callback; int wide, done, status;
 
 static void AddTile(DialogDef *d, const char *key, const char *value) {
   if (!d || d->tileCount == 64) return;
-  d->tiles[d->tileCount].key = Dup(key);
-  d->tiles[d->tileCount++].value = Dup(value ? value : "");
+  d->tiles[d->tileCount].key = StrDup(key);
+  d->tiles[d->tileCount++].value = StrDup(value ? value : "");
 }
 
 /* Reads the dialogs of a DCL text: "name : dialog { ... }", each tile block "{ key = "k"; value = "v"; }". */
@@ -896,7 +894,7 @@ static void ParseDcl(DclFile *f, const char *p) {
     word[n] = 0;
     if (!strcmp(word, "dialog") && !strcmp(prev, ":") && f->dialogCount < 16) {
       current = &f->dialogs[f->dialogCount++];
-      current->name = Dup(prev2);
+      current->name = StrDup(prev2);
       dialogDepth = depth;
     } else if (!strcmp(word, "{") && depth < 63) {
       depth++;
@@ -966,7 +964,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_dcl_new_dialogA(void *api, const char *szDialo
     DialogDef *def = &dclFiles[i]->dialogs[d];
     if (strcmp(def->name, szDialogName)) continue;
     DialogRun *run = calloc(1, sizeof *run);
-    run->def.name = Dup(def->name);
+    run->def.name = StrDup(def->name);
     for (int t = 0; t < def->tileCount; t++) AddTile(&run->def, def->tiles[t].key, def->tiles[t].value);
     run->callback = (DialogCallback)pfnDef_Callback;
     *hDialog = run;
@@ -986,7 +984,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_dcl_set_tileA(void *api, DialogRun *hDialog, c
   (void)api;
   if (!t || !szControlInfo) return RTERROR;
   free(t->value);
-  t->value = Dup(szControlInfo);
+  t->value = StrDup(szControlInfo);
   return RTNORM;
 }
 
@@ -1013,8 +1011,8 @@ static int dialogActionCount;
 
 EXPORT int HostQueueDialogAction(const char *key, const char *value) {
   if (Empty(key) || dialogActionCount == 32) return RTERROR;
-  dialogActions[dialogActionCount].key = Dup(key);
-  dialogActions[dialogActionCount++].value = Dup(value ? value : "");
+  dialogActions[dialogActionCount].key = StrDup(key);
+  dialogActions[dialogActionCount++].value = StrDup(value ? value : "");
   return RTNORM;
 }
 
@@ -1029,7 +1027,7 @@ static void RunAction(DialogRun *run, const DialogAction *act) {
   Tile *t = FindTile(run, act->key);
   if (!t) return;
   free(t->value);
-  t->value = Dup(act->value);
+  t->value = StrDup(act->value);
   DialogCallback fn = t->action ? t->action : run->callback;
   int wide = t->action ? t->wide : run->wide;
   if (!fn) return;
@@ -1143,7 +1141,7 @@ EXPORT int HostAddPrinter(const char *name, const char *paperSizes) {
   if (Empty(name) || printerCount == 16) return RTERROR;
   Printer *p = &printers[printerCount++];
   memset(p, 0, sizeof *p);
-  p->name = Dup(name);
+  p->name = StrDup(name);
   for (const char *s = paperSizes; s && *s && p->paperCount < 32;) {
     const char *end = strchr(s, ';');
     size_t n = end ? (size_t)(end - s) : strlen(s);
@@ -1204,12 +1202,12 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_addimage2libA(void *api, const char *szLib
   if (!img) {
     if (imageCount == 128) return RTERROR;
     img = &images[imageCount++];
-    img->lib = Dup(szLibName);
-    img->name = Dup(szImageString);
+    img->lib = StrDup(szLibName);
+    img->name = StrDup(szImageString);
     img->path = NULL;
   }
   free(img->path);
-  img->path = Dup(szImagePath);
+  img->path = StrDup(szImagePath);
   img->type = wType;
   return RTNORM;
 }

@@ -13,12 +13,6 @@
 #include <stdio.h>
 #include <unistd.h>
 
-static char *StrDup(const char *s) {
-  if (!s) return NULL;
-  size_t n = strlen(s) + 1;
-  return memcpy(malloc(n), s, n);
-}
-
 /* ---- CFxString (RALVENOR.c) --------------------------------------------------------------------- */
 
 static void FxStringSet(CFxString *str, const char *s) {

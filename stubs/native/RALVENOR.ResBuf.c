@@ -151,7 +151,5 @@ fdt_resbufA *ResBufCopyA(const fdt_resbufA *rb) {
     rb->resval = *x;                                                                                       \
   }
 
-static char *DupA(const char *s) { return s ? strdup(s) : NULL; }
-
-VALUE_FIELDS(A, char, DupA)
+VALUE_FIELDS(A, char, StrDup)
 VALUE_FIELDS(W, uint16_t, Utf16Dup)

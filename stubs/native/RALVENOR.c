@@ -36,6 +36,8 @@ size_t Utf16Len(const uint16_t *s) {
   return n;
 }
 
+char *StrDup(const char *s) { return s ? strdup(s) : NULL; }
+
 uint16_t *Utf16Dup(const uint16_t *s) {
   if (!s) return NULL;
   size_t n = (Utf16Len(s) + 1) * sizeof(uint16_t);

@@ -24,8 +24,9 @@ void SetPendingApplicationException(const char *message);
 void SetPendingArgumentNullException(const char *message, const char *paramName);
 
 /* W functions take UTF-16 strings (uint16_t, not wchar_t), A functions UTF-8. Each conversion
-   returns a malloc'd copy; NULL gives NULL. */
+   and copy returns a malloc'd string; NULL gives NULL. */
 char *Utf8FromUtf16(const uint16_t *s);
+char *StrDup(const char *s);
 uint16_t *Utf16FromUtf8(const char *s);
 uint16_t *Utf16Dup(const uint16_t *s);
 size_t Utf16Len(const uint16_t *s);
