@@ -217,6 +217,132 @@ namespace Tests
             Assert.Equal(RALVENORGlobals.RTERROR, api.dcl_unload_dialog(fileId));
         }
 
+        [DllImport("RALVENOR")]
+        static extern int HostQueueDialogMove(int x, int y);
+
+        [DllImport("RALVENOR")]
+        static extern string HostDialogImage(IntPtr dialog, string key);
+
+        // A list box, an image and a button, loaded and made through the dlg_ face; the dialog's handle.
+        static IntPtr PickDialog(CFxAPI api, out int fileId)
+        {
+            string dcl = Path.Combine(TempDir(), "pick.dcl");
+            File.WriteAllText(dcl, "pick : dialog {\n : list_box { key = \"names\"; }\n : image { key = \"icon\"; width = 8; height = 3; }\n" +
+                                   " : button { key = \"accept\"; label = \"OK\"; }\n}\n");
+            Assert.Equal(RALVENORGlobals.RTNORM, Out(id => api.dlg_DialogLoadW(dcl, id), out fileId));
+            IntPtr slot = Marshal.AllocHGlobal(IntPtr.Size);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.dlg_DialogNewPositionedW("pick", fileId, null, 40, 30, new SWIGTYPE_p_p_void(slot, false)));
+            IntPtr dialog = Marshal.ReadIntPtr(slot);
+            Marshal.FreeHGlobal(slot);
+            return dialog;
+        }
+
+        static SWIGTYPE_p_f_p_dlg_callback_packetW_p_void__void Action(DialogCallback fn) =>
+            new SWIGTYPE_p_f_p_dlg_callback_packetW_p_void__void(Marshal.GetFunctionPointerForDelegate(fn), false);
+
+        static string TileText(CFxAPI api, IntPtr dialog, string key)
+        {
+            string value = new string(' ', 16);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.dlg_TileGetW(dialog, key, value, 16));
+            return value.Split('\0')[0];
+        }
+
+        [Fact]
+        public void R25_DialogListsImagesModes()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            IntPtr dialog = PickDialog(api, out int fileId);
+            var dcl = new SWIGTYPE_p__dcl_hdlg(dialog, false);
+
+            // A list filled through one face is read back through the other; a change replaces an item.
+            Assert.Equal(RALVENORGlobals.RTNORM, api.dlg_ListStartW(dialog, "names", 3, 0));
+            foreach (string name in new[] { "Ada", "Grace", "Alan" }) api.dlg_ListAddW(name);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.dlg_ListEnd());
+            Assert.Equal(RALVENORGlobals.RTNORM, api.dcl_start_listA(dcl, "names", 1, 2));
+            api.dcl_add_listA("Edsger");
+            api.dcl_end_list();
+            string item = new string(' ', 16);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.dcl_get_list_stringW(dcl, "names", item, 16, 2));
+            Assert.Equal("Edsger", item.Split('\0')[0]);
+
+            // What is drawn into an image is kept with its tile.
+            Assert.Equal(RALVENORGlobals.RTNORM, api.dcl_start_imageW(dcl, "icon"));
+            api.dcl_fill_image(0, 0, 7, 2, 5);
+            api.dlg_ImageVector(0, 0, 7, 2, 1);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.dcl_end_image());
+            Assert.Equal("fill 0 0 7 2 5\nvector 0 0 7 2 1\n", HostDialogImage(dialog, "icon"));
+
+            // A disabled tile can't be picked: the user's pick of a name goes nowhere, then OK ends the dialog.
+            Assert.Equal(RALVENORGlobals.RTNORM, api.dlg_TileModeW(dialog, "names", 1));
+            string picked = null;
+            DialogCallback onAccept = (p, d) =>
+            {
+                picked = TileText(api, dialog, "names");
+                api.dlg_DialogDone(new dlg_callback_packetW(p, false).dialog, 1);
+            };
+            api.dlg_TileActionW(dialog, "accept", Action(onAccept));
+            HostQueueDialogAction("names", "1");
+            HostQueueDialogAction("accept", "");
+            Assert.Equal(RALVENORGlobals.RTNORM, Out(s => api.dlg_DialogStart(dialog, s, null), out int status));
+            Assert.Equal(1, status);
+            Assert.Equal("", picked);
+            GC.KeepAlive(onAccept);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.dlg_DialogUnload(fileId));
+        }
+
+        [Fact]
+        public void R25_TileActionGetsClientData()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            IntPtr dialog = PickDialog(api, out int fileId);
+            IntPtr data = IntPtr.Zero;
+            string key = new string(' ', 16);
+            IntPtr where = Marshal.AllocHGlobal(2 * sizeof(int));
+            DialogCallback onAccept = (p, d) =>
+            {
+                var packet = new dlg_callback_packetW(p, false);
+                data = d;
+                api.dcl_get_tile_keyW(new SWIGTYPE_p__dcl_htile(packet.tile, false), key, 16);
+                api.dlg_DialogDonePositioned(packet.dialog, 1, new SWIGTYPE_p_int(where, false), new SWIGTYPE_p_int(where + sizeof(int), false));
+            };
+            api.dlg_TileActionW(dialog, "accept", Action(onAccept));
+            api.dlg_TileClientDataW(dialog, "accept", (IntPtr)1234);
+
+            // The user moves the dialog, then presses OK: its action gets the client data and ends the
+            // dialog where it now stands.
+            HostQueueDialogMove(120, 80);
+            HostQueueDialogAction("accept", "");
+            Assert.Equal(RALVENORGlobals.RTNORM, Out(s => api.dlg_DialogStart(dialog, s, null), out int status));
+            Assert.Equal(1, status);
+            Assert.Equal((IntPtr)1234, data);
+            Assert.Equal("accept", key.Split('\0')[0]);
+            Assert.Equal(120, Marshal.ReadInt32(where));
+            Assert.Equal(80, Marshal.ReadInt32(where + sizeof(int)));
+            Marshal.FreeHGlobal(where);
+            GC.KeepAlive(onAccept);
+            api.dlg_DialogUnload(fileId);
+        }
+
+        [Fact]
+        public void R25_ListItemPastTheEndRefused()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            IntPtr dialog = PickDialog(api, out int fileId);
+            var dcl = new SWIGTYPE_p__dcl_hdlg(dialog, false);
+            api.dcl_start_listW(dcl, "names", 3, 0);
+            api.dcl_add_listW("only");
+            api.dcl_end_list();
+            string item = new string(' ', 16);
+            Assert.Equal(RALVENORGlobals.RTERROR, api.dcl_get_list_stringW(dcl, "names", item, 16, 1));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.dcl_start_listW(dcl, "names", 1, 5));
+
+            // The dialog is still fine: ending all dialogs ends it too.
+            Assert.Equal(RALVENORGlobals.RTNORM, api.dcl_term_dialog());
+            Assert.Equal(RALVENORGlobals.RTNORM, Out(s => api.dcl_start_dialog(dcl, s), out int status));
+            Assert.Equal(RALVENORGlobals.DLG_ALLDONE, status);
+            api.dlg_DialogUnload(fileId);
+        }
+
         [Fact]
         public void R26_PrintersImagesPaper()
         {

@@ -9,6 +9,7 @@
  */
 #include "RALVENOR.h"
 #include <stdio.h>
+#include <math.h>
 #include <sys/stat.h>
 #include <time.h>
 
@@ -847,28 +848,59 @@ EXPORT int CSharp_RALRETOR_CFxAppInfo_GetLoadReasons(AppInfo *a) { return a->loa
 
 /* ---- R25: DCL dialogs ---------------------------------------------------------------------------- */
 
-/* A dialog of a loaded DCL file: its name and its tiles (key and value; once shown, the action
-   callback and client data set for the tile, wide when set through a W function). */
+/* A growable list of malloc'd strings: a tile's attributes (name, value, name, value...) or its list. */
+typedef struct { char **items; int count; } Strings;
+
+static void StringsInsert(Strings *s, int at, const char *text) {
+  s->items = realloc(s->items, (size_t)(s->count + 1) * sizeof *s->items);
+  memmove(s->items + at + 1, s->items + at, (size_t)(s->count++ - at) * sizeof *s->items);
+  s->items[at] = StrDup(text ? text : "");
+}
+
+static void StringsFree(Strings *s) {
+  for (int i = 0; i < s->count; i++) free(s->items[i]);
+  free(s->items);
+  s->items = NULL;
+  s->count = 0;
+}
+
+/* What was drawn into an image tile, in tile coordinates from corner to corner: a vector or fill
+   with its colour, or a picture (slide, bitmap, preview, metafile, library image) by its name. */
+typedef struct { const char *kind; int x1, y1, x2, y2, color; char *name; } ImageOp;
+
+/* A dialog of a loaded DCL file: its name and its tiles (key and value, the other attributes of
+   the DCL text; once shown, the action callback and client data set for the tile, wide when set
+   through a W function, its list items, what was drawn into it and the mode last set). */
 typedef void (*DialogCallback)(void *packet, void *clientData);
-typedef struct { char *key, *value; DialogCallback action; void *data; int wide; } Tile;
-typedef struct { char *name; Tile tiles[64]; int tileCount; } DialogDef;
-typedef struct { int id; DialogDef dialogs[16]; int dialogCount; } DclFile;
-static DclFile *dclFiles[16];
+typedef struct { char *key, *value; DialogCallback action; void *data; int wide; Strings attrs, list; ImageOp *ops; int opCount, mode; } Tile;
+typedef struct { char *name; Tile *tiles; int tileCount; } DialogDef;
+typedef struct { int id; DialogDef *dialogs; int dialogCount; } DclFile;
+static DclFile **dclFiles;
 static int dclFileCount, nextDclId = 1;
 
-/* A dialog shown: a copy of its tiles, its default callback and the status it ended with. */
-typedef struct { DialogDef def; DialogCallback callback; int wide, done, status; } DialogRun;
+/* A dialog shown: a copy of its tiles, its default callback, the status it ended with and where
+   it stands on screen (-1, -1 centred, until positioned or moved by the user). */
+typedef struct { DialogDef def; DialogCallback callback; int wide, done, status, x, y, running; } DialogRun;
+enum { DLG_ALLDONE = -1 };
 
-static void AddTile(DialogDef *d, const char *key, const char *value) {
-  if (!d || d->tileCount == 64) return;
-  d->tiles[d->tileCount].key = StrDup(key);
-  d->tiles[d->tileCount++].value = StrDup(value ? value : "");
+static Tile *AddTile(DialogDef *d, const char *key, const char *value) {
+  d->tiles = realloc(d->tiles, (size_t)(d->tileCount + 1) * sizeof *d->tiles);
+  Tile *t = memset(&d->tiles[d->tileCount++], 0, sizeof *d->tiles);
+  t->key = StrDup(key);
+  t->value = StrDup(value ? value : "");
+  return t;
+}
+
+/* DCL words: names, numbers (with a sign and decimals) and true/false. */
+static int DclWordChar(char c) {
+  return c == '_' || c == '.' || c == '-' || (c >= 'a' && c <= 'z') || (c >= 'A' && c <= 'Z') || (c >= '0' && c <= '9');
 }
 
 /* Reads the dialogs of a DCL text: "name : dialog { ... }", each tile block "{ key = "k"; value = "v"; }". */
 static void ParseDcl(DclFile *f, const char *p) {
   char word[256], prev[256] = "", prev2[256] = "";
   char *keys[64] = { 0 }, *values[64] = { 0 };
+  Strings attrs[64] = { { 0 } };
   int depth = 0, dialogDepth = -1;
   DialogDef *current = NULL;
   while (*p) {
@@ -880,6 +912,7 @@ static void ParseDcl(DclFile *f, const char *p) {
       memcpy(s, p + 1, (size_t)(end - p - 1));
       if (!strcmp(prev2, "key") && !strcmp(prev, "=") && depth > 0) { free(keys[depth]); keys[depth] = s; }
       else if (!strcmp(prev2, "value") && !strcmp(prev, "=") && depth > 0) { free(values[depth]); values[depth] = s; }
+      else if (!strcmp(prev, "=") && depth > 0) { StringsInsert(&attrs[depth], attrs[depth].count, prev2); StringsInsert(&attrs[depth], attrs[depth].count, s); free(s); }
       else free(s);
       strcpy(prev2, prev);
       strcpy(prev, "\"");
@@ -887,34 +920,40 @@ static void ParseDcl(DclFile *f, const char *p) {
       continue;
     }
     size_t n = 0;
-    if (*p == '_' || (*p >= 'a' && *p <= 'z') || (*p >= 'A' && *p <= 'Z') || (*p >= '0' && *p <= '9'))
-      while ((*p == '_' || (*p >= 'a' && *p <= 'z') || (*p >= 'A' && *p <= 'Z') || (*p >= '0' && *p <= '9')) && n < 255) word[n++] = *p++;
+    if (DclWordChar(*p))
+      while (DclWordChar(*p) && n < 255) word[n++] = *p++;
     else if (*p == ' ' || *p == '\t' || *p == '\r' || *p == '\n') { p++; continue; }
     else word[n++] = *p++;
     word[n] = 0;
-    if (!strcmp(word, "dialog") && !strcmp(prev, ":") && f->dialogCount < 16) {
-      current = &f->dialogs[f->dialogCount++];
+    if (!strcmp(word, "dialog") && !strcmp(prev, ":")) {
+      f->dialogs = realloc(f->dialogs, (size_t)(f->dialogCount + 1) * sizeof *f->dialogs);
+      current = memset(&f->dialogs[f->dialogCount++], 0, sizeof *f->dialogs);
       current->name = StrDup(prev2);
       dialogDepth = depth;
     } else if (!strcmp(word, "{") && depth < 63) {
       depth++;
       keys[depth] = values[depth] = NULL;
     } else if (!strcmp(word, "}") && depth > 0) {
-      if (keys[depth] && current) AddTile(current, keys[depth], values[depth]);
+      if (keys[depth] && current) AddTile(current, keys[depth], values[depth])->attrs = attrs[depth];
+      else StringsFree(&attrs[depth]);
+      attrs[depth] = (Strings){ 0 };
       free(keys[depth]);
       free(values[depth]);
       if (--depth == dialogDepth) { current = NULL; dialogDepth = -1; }
+    } else if (!strcmp(prev, "=") && depth > 0 && DclWordChar(*word)) {
+      StringsInsert(&attrs[depth], attrs[depth].count, prev2);
+      StringsInsert(&attrs[depth], attrs[depth].count, word);
     }
     strcpy(prev2, prev);
     strcpy(prev, word);
   }
-  for (; depth > 0; depth--) { free(keys[depth]); free(values[depth]); }
+  for (; depth > 0; depth--) { free(keys[depth]); free(values[depth]); StringsFree(&attrs[depth]); }
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_dcl_load_dialogA(void *api, const char *szFileToLoad, int *nDialogFileID) {
   char *full = FindFile(szFileToLoad);
   (void)api;
-  if (!full || !nDialogFileID || dclFileCount == 16) { free(full); return RTERROR; }
+  if (!full || !nDialogFileID) { free(full); return RTERROR; }
   FILE *in = fopen(full, "rb");
   free(full);
   if (!in) return RTERROR;
@@ -929,6 +968,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_dcl_load_dialogA(void *api, const char *szFile
   f->id = nextDclId++;
   ParseDcl(f, text);
   free(text);
+  dclFiles = realloc(dclFiles, (size_t)(dclFileCount + 1) * sizeof *dclFiles);
   dclFiles[dclFileCount++] = f;
   *nDialogFileID = f->id;
   return RTNORM;
@@ -942,7 +982,16 @@ static int FindDclFile(int id) {
 
 static void FreeDialogDef(DialogDef *d) {
   free(d->name);
-  for (int i = 0; i < d->tileCount; i++) { free(d->tiles[i].key); free(d->tiles[i].value); }
+  for (int i = 0; i < d->tileCount; i++) {
+    Tile *t = &d->tiles[i];
+    free(t->key);
+    free(t->value);
+    StringsFree(&t->attrs);
+    StringsFree(&t->list);
+    for (int o = 0; o < t->opCount; o++) free(t->ops[o].name);
+    free(t->ops);
+  }
+  free(d->tiles);
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_dcl_unload_dialog(void *api, int nDialogFileID) {
@@ -950,31 +999,77 @@ EXPORT int CSharp_RALRETOR_CFxAPI_dcl_unload_dialog(void *api, int nDialogFileID
   (void)api;
   if (i < 0) return RTERROR;
   for (int d = 0; d < dclFiles[i]->dialogCount; d++) FreeDialogDef(&dclFiles[i]->dialogs[d]);
+  free(dclFiles[i]->dialogs);
   free(dclFiles[i]);
   dclFiles[i] = dclFiles[--dclFileCount];
   return RTNORM;
 }
 
-EXPORT int CSharp_RALRETOR_CFxAPI_dcl_new_dialogA(void *api, const char *szDialogName, int nDialogFileID, void *pfnDef_Callback,
-                                                   DialogRun **hDialog) {
-  int i = FindDclFile(nDialogFileID);
-  (void)api;
-  if (i < 0 || !szDialogName || !hDialog) return RTERROR;
+/* The dlg_ functions are the other face of the same dialogs: one state with the dcl_ ones. */
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_DialogLoadA(void *api, const char *dlg_file, int *dlg_id) {
+  return CSharp_RALRETOR_CFxAPI_dcl_load_dialogA(api, dlg_file, dlg_id);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_DialogUnload(void *api, int dlg_id) { return CSharp_RALRETOR_CFxAPI_dcl_unload_dialog(api, dlg_id); }
+
+/* The dialogs made and not yet released by a start: a dialog handle is good while it is listed here. */
+static DialogRun **runs;
+static int runCount;
+
+static int LiveRun(const DialogRun *run) {
+  for (int i = 0; run && i < runCount; i++)
+    if (runs[i] == run) return 1;
+  return 0;
+}
+
+/* A copy of the named dialog's tiles with their attributes, standing at x, y. */
+static int NewDialog(const char *name, int fileId, void *callback, int x, int y, DialogRun **hDialog) {
+  int i = FindDclFile(fileId);
+  if (i < 0 || !name || !hDialog) return RTERROR;
   for (int d = 0; d < dclFiles[i]->dialogCount; d++) {
     DialogDef *def = &dclFiles[i]->dialogs[d];
-    if (strcmp(def->name, szDialogName)) continue;
+    if (strcmp(def->name, name)) continue;
     DialogRun *run = calloc(1, sizeof *run);
     run->def.name = StrDup(def->name);
-    for (int t = 0; t < def->tileCount; t++) AddTile(&run->def, def->tiles[t].key, def->tiles[t].value);
-    run->callback = (DialogCallback)pfnDef_Callback;
+    for (int t = 0; t < def->tileCount; t++) {
+      Tile *tile = AddTile(&run->def, def->tiles[t].key, def->tiles[t].value);
+      for (int a = 0; a < def->tiles[t].attrs.count; a++) StringsInsert(&tile->attrs, a, def->tiles[t].attrs.items[a]);
+    }
+    run->callback = (DialogCallback)callback;
+    run->x = x;
+    run->y = y;
+    runs = realloc(runs, (size_t)(runCount + 1) * sizeof *runs);
+    runs[runCount++] = run;
     *hDialog = run;
     return RTNORM;
   }
   return RTERROR;
 }
 
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_new_dialogA(void *api, const char *szDialogName, int nDialogFileID, void *pfnDef_Callback,
+                                                   DialogRun **hDialog) {
+  (void)api;
+  return NewDialog(szDialogName, nDialogFileID, pfnDef_Callback, -1, -1, hDialog);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_new_positioned_dialogA(void *api, const char *szDialogName, int nDialogFileID,
+                                                              void *pfnDef_Callback, int nXPos, int nYPos, DialogRun **hDialog) {
+  (void)api;
+  return NewDialog(szDialogName, nDialogFileID, pfnDef_Callback, nXPos, nYPos, hDialog);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_DialogNewA(void *api, const char *dlg_name, int dlg_id, void *def_callback, DialogRun **hdlg) {
+  return CSharp_RALRETOR_CFxAPI_dcl_new_dialogA(api, dlg_name, dlg_id, def_callback, hdlg);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_DialogNewPositionedA(void *api, const char *dlg_name, int dlg_id, void *def_callback, int x, int y,
+                                                            DialogRun **hdlg) {
+  return CSharp_RALRETOR_CFxAPI_dcl_new_positioned_dialogA(api, dlg_name, dlg_id, def_callback, x, y, hdlg);
+}
+
 static Tile *FindTile(DialogRun *run, const char *key) {
-  for (int i = 0; run && key && i < run->def.tileCount; i++)
+  if (!LiveRun(run)) return NULL;
+  for (int i = 0; key && i < run->def.tileCount; i++)
     if (!strcmp(run->def.tiles[i].key, key)) return &run->def.tiles[i];
   return NULL;
 }
@@ -995,24 +1090,68 @@ EXPORT int CSharp_RALRETOR_CFxAPI_dcl_get_tileA(void *api, DialogRun *hDialog, c
   return t ? CopyOutA(t->value, szControlInfo, lInfoMaxLength) : RTERROR;
 }
 
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_TileSetA(void *api, DialogRun *hdlg, const char *key, const char *value) {
+  return CSharp_RALRETOR_CFxAPI_dcl_set_tileA(api, hdlg, key, value);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_TileGetA(void *api, DialogRun *hdlg, const char *key, char *value, int maxlen) {
+  return CSharp_RALRETOR_CFxAPI_dcl_get_tileA(api, hdlg, key, value, maxlen);
+}
+
 /* Ends the dialog with a status, which dcl_start_dialog hands back. */
 EXPORT int CSharp_RALRETOR_CFxAPI_dcl_done_dialog(void *api, DialogRun *hDialog, int nMessage) {
   (void)api;
-  if (!hDialog || hDialog->done) return RTERROR;
+  if (!LiveRun(hDialog) || hDialog->done) return RTERROR;
   hDialog->done = 1;
   hDialog->status = nMessage;
   return RTNORM;
 }
 
-/* What the user does in the next dialog shown, queued by the host: a tile picked with a value. */
-typedef struct { char *key, *value; } DialogAction;
-static DialogAction dialogActions[32];
+/* Ends it as dcl_done_dialog does and tells where it stood, to be made again at the same place. */
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_done_positioned_dialog(void *api, DialogRun *hDialog, int nMessage, int *nXPos, int *nYPos) {
+  int r = CSharp_RALRETOR_CFxAPI_dcl_done_dialog(api, hDialog, nMessage);
+  if (r == RTNORM && nXPos) *nXPos = hDialog->x;
+  if (r == RTNORM && nYPos) *nYPos = hDialog->y;
+  return r;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_DialogDone(void *api, DialogRun *hdlg, int status) {
+  return CSharp_RALRETOR_CFxAPI_dcl_done_dialog(api, hdlg, status);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_DialogDonePositioned(void *api, DialogRun *hdlg, int status, int *x_result, int *y_result) {
+  return CSharp_RALRETOR_CFxAPI_dcl_done_positioned_dialog(api, hdlg, status, x_result, y_result);
+}
+
+/* Ends every dialog made and not yet over, with the status DLG_ALLDONE. */
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_term_dialog(void *api) {
+  (void)api;
+  for (int i = 0; i < runCount; i++)
+    if (!runs[i]->done) { runs[i]->done = 1; runs[i]->status = DLG_ALLDONE; }
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_DialogTerm(void *api) { return CSharp_RALRETOR_CFxAPI_dcl_term_dialog(api); }
+
+/* What the user does in the next dialog shown, queued by the host: a tile picked with a value, or
+   (no key) the dialog moved to x, y. */
+typedef struct { char *key, *value; int x, y; } DialogAction;
+static DialogAction *dialogActions;
 static int dialogActionCount;
 
+static void QueueDialogAction(const char *key, const char *value, int x, int y) {
+  dialogActions = realloc(dialogActions, (size_t)(dialogActionCount + 1) * sizeof *dialogActions);
+  dialogActions[dialogActionCount++] = (DialogAction){ StrDup(key), StrDup(value ? value : ""), x, y };
+}
+
 EXPORT int HostQueueDialogAction(const char *key, const char *value) {
-  if (Empty(key) || dialogActionCount == 32) return RTERROR;
-  dialogActions[dialogActionCount].key = StrDup(key);
-  dialogActions[dialogActionCount++].value = StrDup(value ? value : "");
+  if (Empty(key)) return RTERROR;
+  QueueDialogAction(key, value, 0, 0);
+  return RTNORM;
+}
+
+EXPORT int HostQueueDialogMove(int x, int y) {
+  QueueDialogAction(NULL, NULL, x, y);
   return RTNORM;
 }
 
@@ -1021,11 +1160,44 @@ typedef struct { void *dialog, *tile; char *key, *value; void *client_data; int 
 typedef struct { void *dialog, *tile; uint16_t *key, *value; void *client_data; int reason, x, y; } PacketW;
 enum { CBR_SELECT = 1 };
 
+/* The attribute of a tile as the dialog now stands: its key, its value, or as its DCL text or a
+   later call set it; NULL when it has none. */
+static const char *TileAttr(const Tile *t, const char *name) {
+  if (!t || !name) return NULL;
+  if (!strcmp(name, "key")) return t->key;
+  if (!strcmp(name, "value")) return t->value;
+  for (int i = 0; i + 1 < t->attrs.count; i += 2)
+    if (!strcmp(t->attrs.items[i], name)) return t->attrs.items[i + 1];
+  return NULL;
+}
+
+static void SetTileAttr(Tile *t, const char *name, const char *value) {
+  if (!strcmp(name, "value")) {
+    free(t->value);
+    t->value = StrDup(value);
+    return;
+  }
+  for (int i = 0; i + 1 < t->attrs.count; i += 2)
+    if (!strcmp(t->attrs.items[i], name)) {
+      free(t->attrs.items[i + 1]);
+      t->attrs.items[i + 1] = StrDup(value);
+      return;
+    }
+  StringsInsert(&t->attrs, t->attrs.count, name);
+  StringsInsert(&t->attrs, t->attrs.count, value);
+}
+
+static int TileEnabled(const Tile *t) {
+  const char *enabled = TileAttr(t, "is_enabled");
+  return !enabled || strcmp(enabled, "false");
+}
+
 /* The user picks a tile: it takes the value, and its action (or else the dialog's default
-   callback) is called with a packet. */
+   callback) is called with a packet. A disabled tile can't be picked; a move only moves the dialog. */
 static void RunAction(DialogRun *run, const DialogAction *act) {
   Tile *t = FindTile(run, act->key);
-  if (!t) return;
+  if (!act->key) { run->x = act->x; run->y = act->y; }
+  if (!t || !TileEnabled(t)) return;
   free(t->value);
   t->value = StrDup(act->value);
   DialogCallback fn = t->action ? t->action : run->callback;
@@ -1042,21 +1214,46 @@ static void RunAction(DialogRun *run, const DialogAction *act) {
   }
 }
 
-/* Runs the dialog: the queued user actions reach their callbacks until one ends the dialog. A
-   dialog still open when the user has done nothing more is refused. The dialog is released. */
+/* The list open for filling (its dialog and tile key, and the item that the next add changes or
+   appends at) and the image tile open for drawing. */
+static DialogRun *listRun, *imageRun;
+static char *listKey, *imageKey;
+static int listPos;
+
+/* Runs the dialog: the init callback, if any, gets its handle; then the queued user actions reach
+   their callbacks, one at a time, until one ends the dialog. A dialog still open when the user has
+   done nothing more is refused. The dialog is released. */
+static int StartDialog(DialogRun *run, int *status, void (*init)(void *dialog, void *data)) {
+  if (!LiveRun(run) || run->running) return RTERROR;
+  run->running = 1;
+  if (init) init(run, NULL);
+  while (!run->done && dialogActionCount > 0) {
+    DialogAction act = dialogActions[0];
+    memmove(dialogActions, dialogActions + 1, (size_t)--dialogActionCount * sizeof *dialogActions);
+    RunAction(run, &act);
+    free(act.key);
+    free(act.value);
+  }
+  run->running = 0;
+  if (!run->done) return RTERROR;
+  if (status) *status = run->status;
+  for (int i = 0; i < runCount; i++)
+    if (runs[i] == run) runs[i] = runs[--runCount];
+  if (listRun == run) listRun = NULL;
+  if (imageRun == run) imageRun = NULL;
+  FreeDialogDef(&run->def);
+  free(run);
+  return RTNORM;
+}
+
 EXPORT int CSharp_RALRETOR_CFxAPI_dcl_start_dialog(void *api, DialogRun *hDialog, int *nMessage) {
   (void)api;
-  if (!hDialog) return RTERROR;
-  int used = 0;
-  while (!hDialog->done && used < dialogActionCount) RunAction(hDialog, &dialogActions[used++]);
-  for (int i = 0; i < used; i++) { free(dialogActions[i].key); free(dialogActions[i].value); }
-  memmove(dialogActions, dialogActions + used, (size_t)(dialogActionCount - used) * sizeof *dialogActions);
-  dialogActionCount -= used;
-  if (!hDialog->done) return RTERROR;
-  if (nMessage) *nMessage = hDialog->status;
-  FreeDialogDef(&hDialog->def);
-  free(hDialog);
-  return RTNORM;
+  return StartDialog(hDialog, nMessage, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_DialogStart(void *api, DialogRun *hdlg, int *status, void *init_dialog_callback) {
+  (void)api;
+  return StartDialog(hdlg, status, (void (*)(void *, void *))init_dialog_callback);
 }
 
 static int SetTileAction(DialogRun *run, const char *key, void *fn, int wide) {
@@ -1078,6 +1275,367 @@ EXPORT int CSharp_RALRETOR_CFxAPI_dcl_client_data_tileA(void *api, DialogRun *hD
   if (!t) return RTERROR;
   t->data = pApplicationData;
   return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_TileActionA(void *api, DialogRun *hdlg, const char *key, void *tilefunc) {
+  return CSharp_RALRETOR_CFxAPI_dcl_action_tileA(api, hdlg, key, tilefunc);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_TileClientDataA(void *api, DialogRun *hdlg, const char *key, void *clientdata) {
+  return CSharp_RALRETOR_CFxAPI_dcl_client_data_tileA(api, hdlg, key, clientdata);
+}
+
+/* Text found (not NULL) handed out into a caller's buffer of count characters. */
+static int TextOutA(const char *text, char *buf, int count) { return text ? CopyOutA(text, buf, count) : RTERROR; }
+static int TextOutW(const char *text, uint16_t *buf, int count) { return text ? CopyOutW(text, buf, count) : RTERROR; }
+
+/* A tile handle (a callback packet's tile) of a live dialog, or NULL. */
+static Tile *LiveTile(const void *handle) {
+  for (int r = 0; handle && r < runCount; r++)
+    for (int i = 0; i < runs[r]->def.tileCount; i++)
+      if (&runs[r]->def.tiles[i] == handle) return &runs[r]->def.tiles[i];
+  return NULL;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_get_attrA(void *api, DialogRun *hDialog, const char *szControlKey, const char *szAttribName,
+                                                 char *szAttribInfo, int lInfoMaxLength) {
+  (void)api;
+  return TextOutA(TileAttr(FindTile(hDialog, szControlKey), szAttribName), szAttribInfo, lInfoMaxLength);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_get_attr_stringA(void *api, Tile *hControl, const char *szAttribName, char *szAttribInfo,
+                                                        int lInfoMaxLength) {
+  (void)api;
+  return TextOutA(TileAttr(LiveTile(hControl), szAttribName), szAttribInfo, lInfoMaxLength);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_get_tile_keyA(void *api, Tile *hTile, char *szControlKey, int lControlKeyLength) {
+  (void)api;
+  return TextOutA(TileAttr(LiveTile(hTile), "key"), szControlKey, lControlKeyLength);
+}
+
+/* 0 enables the tile, 1 disables it (the user can no longer pick it), 2 gives it the focus, 3
+   selects an edit box's text, 4 flips an image's highlight. The mode last set is kept. */
+static int ModeTile(DialogRun *run, const char *key, int mode) {
+  Tile *t = FindTile(run, key);
+  if (!t || mode < 0 || mode > 4) return RTERROR;
+  if (mode <= 1) SetTileAttr(t, "is_enabled", mode ? "false" : "true");
+  t->mode = mode;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_mode_tileA(void *api, DialogRun *hDialog, const char *szControlKey, int nTileState) {
+  (void)api;
+  return ModeTile(hDialog, szControlKey, nTileState);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_TileModeA(void *api, DialogRun *hdlg, const char *key, short mode) {
+  (void)api;
+  return ModeTile(hdlg, key, mode);
+}
+
+/* The font a tile's text is shown in, kept as its "font" attribute. */
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_TileSetFontA(void *api, DialogRun *hdlg, const char *key, short font) {
+  Tile *t = FindTile(hdlg, key);
+  char text[16];
+  (void)api;
+  if (!t || font < 0) return RTERROR;
+  sprintf(text, "%d", font);
+  SetTileAttr(t, "font", text);
+  return RTNORM;
+}
+
+/* A tile's size in character cells: its DCL width and height rounded up, else as wide as its label
+   or value (one at least) and one high. */
+static int TileSize(DialogRun *run, const char *key, int *width, int *height) {
+  Tile *t = FindTile(run, key);
+  if (!t || !width || !height) return RTERROR;
+  const char *w = TileAttr(t, "width"), *h = TileAttr(t, "height"), *label = TileAttr(t, "label");
+  size_t text = strlen(t->value);
+  if (label && strlen(label) > text) text = strlen(label);
+  *width = w ? (int)ceil(atof(w)) : text ? (int)text : 1;
+  *height = h ? (int)ceil(atof(h)) : 1;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_dimensions_tileA(void *api, DialogRun *hDialog, const char *szControlKey, int *nWidthLess1,
+                                                        int *nHeightLess1) {
+  int w, h, r = TileSize(hDialog, szControlKey, &w, &h);
+  (void)api;
+  if (r == RTNORM && nWidthLess1 && nHeightLess1) { *nWidthLess1 = w - 1; *nHeightLess1 = h - 1; }
+  return nWidthLess1 && nHeightLess1 ? r : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_TileDimensionsA(void *api, DialogRun *hdlg, const char *key, short *cx, short *cy) {
+  int w, h, r = TileSize(hdlg, key, &w, &h);
+  (void)api;
+  if (r == RTNORM && cx && cy) { *cx = (short)w; *cy = (short)h; }
+  return cx && cy ? r : RTERROR;
+}
+
+/* Opens a tile's list: operation 1 changes its items from index on, 2 appends to it, 3 makes it
+   anew. A list still open is closed first. */
+static int StartList(DialogRun *run, const char *key, int operation, int index) {
+  Tile *t = FindTile(run, key);
+  if (!t || operation < 1 || operation > 3 || (operation == 1 && (index < 0 || index >= t->list.count))) return RTERROR;
+  if (operation == 3) StringsFree(&t->list);
+  listRun = run;
+  free(listKey);
+  listKey = StrDup(key);
+  listPos = operation == 1 ? index : t->list.count;
+  return RTNORM;
+}
+
+static Tile *OpenList(void) { return FindTile(listRun, listKey); }
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_start_listA(void *api, DialogRun *hDialog, const char *szControlKey, int nChangeAddNew,
+                                                   int nWhichItem) {
+  (void)api;
+  return StartList(hDialog, szControlKey, nChangeAddNew, nWhichItem);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_add_listA(void *api, const char *szAddToList) {
+  Tile *t = OpenList();
+  (void)api;
+  if (!t || !szAddToList) return RTERROR;
+  if (listPos < t->list.count) {
+    free(t->list.items[listPos]);
+    t->list.items[listPos] = StrDup(szAddToList);
+  } else
+    StringsInsert(&t->list, t->list.count, szAddToList);
+  listPos++;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_end_list(void *api) {
+  Tile *t = OpenList();
+  (void)api;
+  listRun = NULL;
+  return t ? RTNORM : RTERROR;
+}
+
+static const char *ListItem(DialogRun *run, const char *key, int which) {
+  Tile *t = FindTile(run, key);
+  return t && which >= 0 && which < t->list.count ? t->list.items[which] : NULL;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_get_list_stringA(void *api, DialogRun *hDialog, const char *szControlKey, char *szListString,
+                                                        int nStringLength, int nWhichItem) {
+  (void)api;
+  return TextOutA(ListItem(hDialog, szControlKey, nWhichItem), szListString, nStringLength);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ListStartA(void *api, DialogRun *hdlg, const char *key, short operation, short index) {
+  (void)api;
+  return StartList(hdlg, key, operation, index);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ListAddA(void *api, const char *item) { return CSharp_RALRETOR_CFxAPI_dcl_add_listA(api, item); }
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ListEnd(void *api) { return CSharp_RALRETOR_CFxAPI_dcl_end_list(api); }
+
+/* Reads the open list's item at its position, tells the position and moves on to the next. */
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ListGetA(void *api, int *nPos, char *szBuffer, int maxlen) {
+  Tile *t = OpenList();
+  (void)api;
+  int r = t && listPos < t->list.count ? TextOutA(t->list.items[listPos], szBuffer, maxlen) : RTERROR;
+  if (r == RTNORM && nPos) *nPos = listPos;
+  if (r == RTNORM) listPos++;
+  return r;
+}
+
+/* A list's tab stops or column widths: numbers apart by spaces or commas, kept as an attribute. */
+static int SetListNumbers(DialogRun *run, const char *key, const char *attr, const char *numbers) {
+  Tile *t = FindTile(run, key);
+  if (!t || !numbers) return RTERROR;
+  for (const char *p = numbers; *p;) {
+    char *end;
+    if (*p == ' ' || *p == ',') { p++; continue; }
+    if (strtod(p, &end) < 0 || end == p) return RTERROR;
+    p = end;
+  }
+  SetTileAttr(t, attr, numbers);
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ListSetTabStopsA(void *api, DialogRun *hdlg, const char *key, const char *tabstops) {
+  (void)api;
+  return SetListNumbers(hdlg, key, "tabs", tabstops);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ListSetColumnWidthA(void *api, DialogRun *hdlg, const char *key, const char *columnwidth) {
+  (void)api;
+  return SetListNumbers(hdlg, key, "column_widths", columnwidth);
+}
+
+/* A slider's position, range and steps: its value and DCL attributes as the DCL text or the last
+   set gave them, DCL's own range 0..10000 with steps of a hundredth and a tenth of it where none. */
+static int SliderGet(DialogRun *run, const char *key, int *cur, int *min, int *max, int *small, int *big) {
+  Tile *t = FindTile(run, key);
+  if (!t) return RTERROR;
+  const char *lo = TileAttr(t, "min_value"), *hi = TileAttr(t, "max_value");
+  const char *s = TileAttr(t, "small_increment"), *b = TileAttr(t, "big_increment");
+  int vmin = lo ? atoi(lo) : 0, vmax = hi ? atoi(hi) : 10000, range = abs(vmax - vmin);
+  if (cur) *cur = atoi(t->value);
+  if (min) *min = vmin;
+  if (max) *max = vmax;
+  if (small) *small = s ? atoi(s) : range / 100 ? range / 100 : 1;
+  if (big) *big = b ? atoi(b) : range / 10 ? range / 10 : 1;
+  return RTNORM;
+}
+
+/* Sets them all; the position must lie in the range and the steps be positive. */
+static int SliderSet(DialogRun *run, const char *key, int cur, int min, int max, int small, int big) {
+  Tile *t = FindTile(run, key);
+  int lo = min < max ? min : max, hi = min < max ? max : min;
+  if (!t || cur < lo || cur > hi || small <= 0 || big <= 0) return RTERROR;
+  const char *names[] = { "value", "min_value", "max_value", "small_increment", "big_increment" };
+  int values[] = { cur, min, max, small, big };
+  for (int i = 0; i < 5; i++) {
+    char text[16];
+    sprintf(text, "%d", values[i]);
+    SetTileAttr(t, names[i], text);
+  }
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_SliderGetA(void *api, DialogRun *hdlg, const char *key, int *nCurPos, int *nMinPos, int *nMaxPos,
+                                                  int *nSmallInc, int *nBigInc) {
+  (void)api;
+  return SliderGet(hdlg, key, nCurPos, nMinPos, nMaxPos, nSmallInc, nBigInc);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_SliderSetA(void *api, DialogRun *hdlg, const char *key, int nCurPos, int nMinPos, int nMaxPos,
+                                                  int nSmallInc, int nBigInc) {
+  (void)api;
+  return SliderSet(hdlg, key, nCurPos, nMinPos, nMaxPos, nSmallInc, nBigInc);
+}
+
+/* Opens a tile's image for drawing; an image still open is closed first. What is drawn is kept
+   with the tile. */
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_start_imageA(void *api, DialogRun *hDialog, const char *szControlKey) {
+  (void)api;
+  if (!FindTile(hDialog, szControlKey)) return RTERROR;
+  imageRun = hDialog;
+  free(imageKey);
+  imageKey = StrDup(szControlKey);
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_end_image(void *api) {
+  Tile *t = FindTile(imageRun, imageKey);
+  (void)api;
+  imageRun = NULL;
+  return t ? RTNORM : RTERROR;
+}
+
+static int DrawImage(const char *kind, int x1, int y1, int x2, int y2, int color, const char *name) {
+  Tile *t = FindTile(imageRun, imageKey);
+  if (!t) return RTERROR;
+  t->ops = realloc(t->ops, (size_t)(t->opCount + 1) * sizeof *t->ops);
+  t->ops[t->opCount++] = (ImageOp){ kind, x1, y1, x2, y2, color, StrDup(name) };
+  return RTNORM;
+}
+
+/* A picture from a file, found as given or on the support paths. */
+static int DrawPicture(const char *kind, int x1, int y1, int x2, int y2, const char *file) {
+  char *full = FindFile(file);
+  int r = full ? DrawImage(kind, x1, y1, x2, y2, 0, full) : RTERROR;
+  free(full);
+  return r;
+}
+
+/* A slide, by its file or by "library(name)". */
+static int DrawSlide(int x1, int y1, int x2, int y2, const char *name) {
+  return Empty(name) ? RTERROR : DrawImage("slide", x1, y1, x2, y2, 0, name);
+}
+
+/* An image that fdt_addimage2lib put in a library, named by the library or its file. */
+EXPORT unsigned short CSharp_RALRETOR_CFxAPI_fdt_getimagetypeA(void *api, const char *szLibName, const char *szImageString);
+static int DrawLibraryImage(int x1, int y1, int x2, int y2, const char *name, const char *lib) {
+  if (Empty(name) || Empty(lib)) return RTERROR;
+  char *base = BaseName(lib), *text = malloc(strlen(lib) + strlen(name) + 3);
+  int found = CSharp_RALRETOR_CFxAPI_fdt_getimagetypeA(NULL, lib, name) || CSharp_RALRETOR_CFxAPI_fdt_getimagetypeA(NULL, base, name);
+  sprintf(text, "%s(%s)", lib, name);
+  int r = found ? DrawImage("library", x1, y1, x2, y2, 0, text) : RTERROR;
+  free(base);
+  free(text);
+  return r;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_vector_image(void *api, int nXVectStart, int nYVectStart, int nXVectEnd, int nYVectEnd, int nColor) {
+  (void)api;
+  return DrawImage("vector", nXVectStart, nYVectStart, nXVectEnd, nYVectEnd, nColor, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_fill_image(void *api, int nULCornerX, int nULCornerY, int nWidthLess1, int nHeightLess1, int nColor) {
+  (void)api;
+  return DrawImage("fill", nULCornerX, nULCornerY, nULCornerX + nWidthLess1, nULCornerY + nHeightLess1, nColor, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_slide_imageA(void *api, int nULCornerX, int nULCornerY, int nWidthLess1, int nHeightLess1,
+                                                    const char *szSnapshotName) {
+  (void)api;
+  return DrawSlide(nULCornerX, nULCornerY, nULCornerX + nWidthLess1, nULCornerY + nHeightLess1, szSnapshotName);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ImageStartA(void *api, DialogRun *hdlg, const char *key) {
+  return CSharp_RALRETOR_CFxAPI_dcl_start_imageA(api, hdlg, key);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ImageEnd(void *api) { return CSharp_RALRETOR_CFxAPI_dcl_end_image(api); }
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ImageVector(void *api, short x1, short y1, short x2, short y2, short color) {
+  (void)api;
+  return DrawImage("vector", x1, y1, x2, y2, color, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ImageFill(void *api, short x1, short y1, short x2, short y2, short color) {
+  (void)api;
+  return DrawImage("fill", x1, y1, x2, y2, color, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ImageBmpA(void *api, short x1, short y1, short x2, short y2, const char *szBmpPath) {
+  (void)api;
+  return DrawPicture("bmp", x1, y1, x2, y2, szBmpPath);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ImagePreviewBmpA(void *api, short x1, short y1, short x2, short y2, const char *szDrawingPath) {
+  (void)api;
+  return DrawPicture("preview", x1, y1, x2, y2, szDrawingPath);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ImageWmfA(void *api, short x1, short y1, short x2, short y2, const char *szWmfPath) {
+  (void)api;
+  return DrawPicture("wmf", x1, y1, x2, y2, szWmfPath);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ImageSlideA(void *api, short x1, short y1, short x2, short y2, const char *szDrawingPath) {
+  (void)api;
+  return DrawSlide(x1, y1, x2, y2, szDrawingPath);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ImageLibraryA(void *api, short x1, short y1, short x2, short y2, const char *szImageName,
+                                                     const char *szLibPath) {
+  (void)api;
+  return DrawLibraryImage(x1, y1, x2, y2, szImageName, szLibPath);
+}
+
+/* What was drawn into an image tile, a line each ("vector 0 0 9 9 1", "slide 0 0 9 9 name"),
+   malloc'd (the marshaller frees it); NULL for no such tile. */
+EXPORT char *HostDialogImage(DialogRun *hDialog, const char *key) {
+  Tile *t = FindTile(hDialog, key);
+  if (!t) return NULL;
+  size_t size = 1;
+  for (int i = 0; i < t->opCount; i++) size += strlen(t->ops[i].kind) + (t->ops[i].name ? strlen(t->ops[i].name) : 0) + 64;
+  char *text = malloc(size), *p = text;
+  *p = 0;
+  for (int i = 0; i < t->opCount; i++) {
+    ImageOp *o = &t->ops[i];
+    p += sprintf(p, "%s %d %d %d %d ", o->kind, o->x1, o->y1, o->x2, o->y2);
+    p += o->name ? sprintf(p, "%s\n", o->name) : sprintf(p, "%d\n", o->color);
+  }
+  return text;
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_dcl_action_tileW(void *api, DialogRun *hDialog, const uint16_t *szControlKey, void *pfnControlFunc) {
@@ -1128,6 +1686,148 @@ EXPORT int CSharp_RALRETOR_CFxAPI_dcl_get_tileW(void *api, DialogRun *hDialog, c
   (void)api;
   free(a);
   return t ? CopyOutW(t->value, szControlInfo, lInfoMaxLength) : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_new_positioned_dialogW(void *api, const uint16_t *szDialogName, int nDialogFileID,
+                                                              void *pfnDef_Callback, int nXPos, int nYPos, DialogRun **hDialog) {
+  char *a = Utf8FromUtf16(szDialogName);
+  int r = CSharp_RALRETOR_CFxAPI_dcl_new_positioned_dialogA(api, a, nDialogFileID, pfnDef_Callback, nXPos, nYPos, hDialog);
+  free(a);
+  if (r == RTNORM) (*hDialog)->wide = 1;
+  return r;
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_DialogLoadW(void *api, const uint16_t *dlg_file, int *dlg_id) {
+  return CSharp_RALRETOR_CFxAPI_dcl_load_dialogW(api, dlg_file, dlg_id);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_DialogNewW(void *api, const uint16_t *dlg_name, int dlg_id, void *def_callback, DialogRun **hdlg) {
+  return CSharp_RALRETOR_CFxAPI_dcl_new_dialogW(api, dlg_name, dlg_id, def_callback, hdlg);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_DialogNewPositionedW(void *api, const uint16_t *dlg_name, int dlg_id, void *def_callback, int x, int y,
+                                                            DialogRun **hdlg) {
+  return CSharp_RALRETOR_CFxAPI_dcl_new_positioned_dialogW(api, dlg_name, dlg_id, def_callback, x, y, hdlg);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_TileSetW(void *api, DialogRun *hdlg, const uint16_t *key, const uint16_t *value) {
+  return CSharp_RALRETOR_CFxAPI_dcl_set_tileW(api, hdlg, key, value);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_TileGetW(void *api, DialogRun *hdlg, const uint16_t *key, uint16_t *value, int maxlen) {
+  return CSharp_RALRETOR_CFxAPI_dcl_get_tileW(api, hdlg, key, value, maxlen);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_TileActionW(void *api, DialogRun *hdlg, const uint16_t *key, void *tilefunc) {
+  return CSharp_RALRETOR_CFxAPI_dcl_action_tileW(api, hdlg, key, tilefunc);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_TileClientDataW(void *api, DialogRun *hdlg, const uint16_t *key, void *clientdata) {
+  return CSharp_RALRETOR_CFxAPI_dcl_client_data_tileW(api, hdlg, key, clientdata);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_get_attrW(void *api, DialogRun *hDialog, const uint16_t *szControlKey, const uint16_t *szAttribName,
+                                                 uint16_t *szAttribInfo, int lInfoMaxLength) {
+  char *a = Utf8FromUtf16(szControlKey), *b = Utf8FromUtf16(szAttribName);
+  int r = TextOutW(TileAttr(FindTile(hDialog, a), b), szAttribInfo, lInfoMaxLength);
+  (void)api;
+  free(a);
+  free(b);
+  return r;
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_get_attr_stringW(void *api, Tile *hControl, const uint16_t *szAttribName, uint16_t *szAttribInfo,
+                                                        int lInfoMaxLength) {
+  char *a = Utf8FromUtf16(szAttribName);
+  int r = TextOutW(TileAttr(LiveTile(hControl), a), szAttribInfo, lInfoMaxLength);
+  (void)api;
+  free(a);
+  return r;
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_get_tile_keyW(void *api, Tile *hTile, uint16_t *szControlKey, int lControlKeyLength) {
+  (void)api;
+  return TextOutW(TileAttr(LiveTile(hTile), "key"), szControlKey, lControlKeyLength);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_mode_tileW(void *api, DialogRun *hDialog, const uint16_t *szControlKey, int nTileState) {
+  (void)api;
+  W1(ModeTile(hDialog, a, nTileState), szControlKey);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_TileModeW(void *api, DialogRun *hdlg, const uint16_t *key, short mode) {
+  (void)api;
+  W1(ModeTile(hdlg, a, mode), key);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_TileSetFontW(void *api, DialogRun *hdlg, const uint16_t *key, short font) {
+  W1(CSharp_RALRETOR_CFxAPI_dlg_TileSetFontA(api, hdlg, a, font), key);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_dimensions_tileW(void *api, DialogRun *hDialog, const uint16_t *szControlKey, int *nWidthLess1,
+                                                        int *nHeightLess1) {
+  W1(CSharp_RALRETOR_CFxAPI_dcl_dimensions_tileA(api, hDialog, a, nWidthLess1, nHeightLess1), szControlKey);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_TileDimensionsW(void *api, DialogRun *hdlg, const uint16_t *key, short *cx, short *cy) {
+  W1(CSharp_RALRETOR_CFxAPI_dlg_TileDimensionsA(api, hdlg, a, cx, cy), key);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_start_listW(void *api, DialogRun *hDialog, const uint16_t *szControlKey, int nChangeAddNew,
+                                                   int nWhichItem) {
+  (void)api;
+  W1(StartList(hDialog, a, nChangeAddNew, nWhichItem), szControlKey);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ListStartW(void *api, DialogRun *hdlg, const uint16_t *key, short operation, short index) {
+  (void)api;
+  W1(StartList(hdlg, a, operation, index), key);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_add_listW(void *api, const uint16_t *szAddToList) {
+  W1(CSharp_RALRETOR_CFxAPI_dcl_add_listA(api, a), szAddToList);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ListAddW(void *api, const uint16_t *item) {
+  W1(CSharp_RALRETOR_CFxAPI_dcl_add_listA(api, a), item);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_get_list_stringW(void *api, DialogRun *hDialog, const uint16_t *szControlKey, uint16_t *szListString,
+                                                        int nStringLength, int nWhichItem) {
+  (void)api;
+  W1(TextOutW(ListItem(hDialog, a, nWhichItem), szListString, nStringLength), szControlKey);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ListGetW(void *api, int *nPos, uint16_t *szBuffer, int maxlen) {
+  Tile *t = OpenList();
+  (void)api;
+  int r = t && listPos < t->list.count ? TextOutW(t->list.items[listPos], szBuffer, maxlen) : RTERROR;
+  if (r == RTNORM && nPos) *nPos = listPos;
+  if (r == RTNORM) listPos++;
+  return r;
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ListSetTabStopsW(void *api, DialogRun *hdlg, const uint16_t *key, const uint16_t *tabstops) {
+  (void)api;
+  W2(SetListNumbers(hdlg, a, "tabs", b), key, tabstops);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ListSetColumnWidthW(void *api, DialogRun *hdlg, const uint16_t *key, const uint16_t *columnwidth) {
+  (void)api;
+  W2(SetListNumbers(hdlg, a, "column_widths", b), key, columnwidth);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_SliderGetW(void *api, DialogRun *hdlg, const uint16_t *key, int *nCurPos, int *nMinPos, int *nMaxPos,
+                                                  int *nSmallInc, int *nBigInc) {
+  (void)api;
+  W1(SliderGet(hdlg, a, nCurPos, nMinPos, nMaxPos, nSmallInc, nBigInc), key);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_SliderSetW(void *api, DialogRun *hdlg, const uint16_t *key, int nCurPos, int nMinPos, int nMaxPos,
+                                                  int nSmallInc, int nBigInc) {
+  (void)api;
+  W1(SliderSet(hdlg, a, nCurPos, nMinPos, nMaxPos, nSmallInc, nBigInc), key);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_start_imageW(void *api, DialogRun *hDialog, const uint16_t *szControlKey) {
+  W1(CSharp_RALRETOR_CFxAPI_dcl_start_imageA(api, hDialog, a), szControlKey);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ImageStartW(void *api, DialogRun *hdlg, const uint16_t *key) {
+  W1(CSharp_RALRETOR_CFxAPI_dcl_start_imageA(api, hdlg, a), key);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dcl_slide_imageW(void *api, int nULCornerX, int nULCornerY, int nWidthLess1, int nHeightLess1,
+                                                    const uint16_t *szSnapshotName) {
+  W1(CSharp_RALRETOR_CFxAPI_dcl_slide_imageA(api, nULCornerX, nULCornerY, nWidthLess1, nHeightLess1, a), szSnapshotName);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ImageSlideW(void *api, short x1, short y1, short x2, short y2, const uint16_t *szDrawingPath) {
+  W1(CSharp_RALRETOR_CFxAPI_dlg_ImageSlideA(api, x1, y1, x2, y2, a), szDrawingPath);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ImageBmpW(void *api, short x1, short y1, short x2, short y2, const uint16_t *szBmpPath) {
+  W1(CSharp_RALRETOR_CFxAPI_dlg_ImageBmpA(api, x1, y1, x2, y2, a), szBmpPath);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ImagePreviewBmpW(void *api, short x1, short y1, short x2, short y2, const uint16_t *szDrawingPath) {
+  W1(CSharp_RALRETOR_CFxAPI_dlg_ImagePreviewBmpA(api, x1, y1, x2, y2, a), szDrawingPath);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ImageWmfW(void *api, short x1, short y1, short x2, short y2, const uint16_t *szWmfPath) {
+  W1(CSharp_RALRETOR_CFxAPI_dlg_ImageWmfA(api, x1, y1, x2, y2, a), szWmfPath);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ImageLibraryW(void *api, short x1, short y1, short x2, short y2, const uint16_t *szImageName,
+                                                     const uint16_t *szLibPath) {
+  W2(CSharp_RALRETOR_CFxAPI_dlg_ImageLibraryA(api, x1, y1, x2, y2, a, b), szImageName, szLibPath);
 }
 
 /* ---- R26: printers, paper sizes, image libraries, paper properties ------------------------------- */
