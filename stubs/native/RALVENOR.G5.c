@@ -9,7 +9,6 @@
  */
 #include "RALVENOR.h"
 #include <stdio.h>
-#include <math.h>
 #include <sys/stat.h>
 #include <time.h>
 
@@ -1345,6 +1344,12 @@ EXPORT int CSharp_RALRETOR_CFxAPI_dlg_TileSetFontA(void *api, DialogRun *hdlg, c
   return RTNORM;
 }
 
+static int RoundUp(const char *number) {
+  double v = atof(number);
+  int n = (int)v;
+  return n < v ? n + 1 : n;
+}
+
 /* A tile's size in character cells: its DCL width and height rounded up, else as wide as its label
    or value (one at least) and one high. */
 static int TileSize(DialogRun *run, const char *key, int *width, int *height) {
@@ -1353,8 +1358,8 @@ static int TileSize(DialogRun *run, const char *key, int *width, int *height) {
   const char *w = TileAttr(t, "width"), *h = TileAttr(t, "height"), *label = TileAttr(t, "label");
   size_t text = strlen(t->value);
   if (label && strlen(label) > text) text = strlen(label);
-  *width = w ? (int)ceil(atof(w)) : text ? (int)text : 1;
-  *height = h ? (int)ceil(atof(h)) : 1;
+  *width = w ? RoundUp(w) : text ? (int)text : 1;
+  *height = h ? RoundUp(h) : 1;
   return RTNORM;
 }
 
