@@ -276,6 +276,8 @@ static fdt_resbufA *BuildList(int itype, va_list *ap, int wide) {
   return head;
 }
 
+fdt_resbufA *BuildListA(int itype, va_list *ap) { return BuildList(itype, ap, 0); }
+
 static fdt_resbufW *ToW(fdt_resbufA *a) {
   fdt_resbufW *w = ResBufToW(a);
   ResBufFreeA(a);
@@ -585,6 +587,13 @@ static int InvokeLisp(const char *expr, fdt_resbufA **result) {
   }
   *result = value;
   return RTNORM;
+}
+
+int HostExecute(const fdt_resbufA *expr, fdt_resbufA **result) {
+  *result = NULL;
+  if (expr && expr->restype == RTSTR && expr->resval.rstring && expr->resval.rstring[0] == '(')
+    return InvokeLisp(expr->resval.rstring, result);
+  return RunCommand(expr);
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_invoke_lispA(void *api, const char *expr, fdt_resbufA **result) {

@@ -106,6 +106,14 @@ fdt_resbufA *ResBufCopyA(const fdt_resbufA *rb) {
   return a;
 }
 
+OdResBuf *OdResBufNew(fdt_resbufW *list) {
+  if (!list) return NULL;
+  OdResBuf *rb = malloc(sizeof *rb);
+  rb->rx.className = "OdResBuf";
+  rb->list = list;
+  return rb;
+}
+
 /* ---- field access of the proxies ------------------------------------------------------------- */
 
 #define VALUE_FIELDS(V, S, DUP)                                                                              \

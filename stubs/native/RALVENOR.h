@@ -4,6 +4,7 @@
 #ifndef RALVENOR_H
 #define RALVENOR_H
 
+#include <stdarg.h>
 #include <stdint.h>
 #include <stdlib.h>
 #include <string.h>
@@ -82,6 +83,19 @@ void ResBufFreeW(fdt_resbufW *rb);
 fdt_resbufW *ResBufToW(const fdt_resbufA *rb); /* copies of the whole list */
 fdt_resbufA *ResBufToA(const fdt_resbufW *rb);
 fdt_resbufA *ResBufCopyA(const fdt_resbufA *rb);
+
+/* The drawing SDK's result buffer (an OdResBuf proxy): its class name, then the list it holds. */
+typedef struct { RxObject rx; fdt_resbufW *list; } OdResBuf;
+OdResBuf *OdResBufNew(fdt_resbufW *list); /* takes the list; NULL gives NULL */
+
+/* ---- commands and LISP (RALVENOR.G1.c) ---------------------------------------------------------- */
+
+/* Type codes each followed by its value, up to a 0, as fdt_buildlistA takes them (RTSTR as UTF-8). */
+fdt_resbufA *BuildListA(int itype, va_list *ap);
+
+/* The host runs what it is sent: a list whose first item is a LISP expression ("(...)") is evaluated
+   into *result; any other list runs as a command and gives no value. RTNORM, or the error code. */
+int HostExecute(const fdt_resbufA *expr, fdt_resbufA **result);
 
 /* ---- editor reactors (RALVENOR.G6.c) ------------------------------------------------------------- */
 
