@@ -117,6 +117,15 @@ namespace Tests
                 Assert.False(d.Contains("a"));
                 Assert.Null(d["a"]);
                 Assert.Equal(1, d.Count);
+
+                // Whole keys of any length, as many as are put; a null key is refused.
+                string key = new string('k', 70);
+                for (int i = 0; i < 70; i++)
+                    d[key + i] = a;
+                Assert.True(d.Contains(key + 69));
+                Assert.Equal(71, ((IDictionary)d).Keys.Count);
+                Assert.Null(d.AtPut(null, b));
+                Assert.False(d.Contains(null));
             }
         }
 
@@ -245,8 +254,10 @@ namespace Tests
         [Fact]
         public unsafe void T13_GridProperty()
         {
-            byte* color = (byte*)Allocate(4);
-            *color = 7;
+            // A colour: its entity colour (ACI 7), then its name and colour book.
+            byte* color = (byte*)Allocate(12);
+            *(uint*)color = 0xC3000007;
+            HostAssignString((uint*)(color + 4), "White");
             GridPropertyParameter p = new GridPropertyParameter();
             p.PropertyMask = (GridProperties)3;
             p.LineStyle = (GridLineStyle)1;
@@ -256,12 +267,13 @@ namespace Tests
             p.DoubleLineSpacing = 0.5;
             // The table code that copies a parameter into its native grid property is internal.
             MethodInfo copy = typeof(GridPropertyParameter).GetMethod("GetGridProperty", BindingFlags.Instance | BindingFlags.NonPublic);
-            byte* prop = (byte*)Allocate(32);
+            byte* prop = (byte*)Allocate(40);
             copy.Invoke(p, new object[] { Pointer.Box(prop, copy.GetParameters()[0].ParameterType) });
             Assert.Equal(new[] { 3, 1, 2, 0 }, new[] { *(int*)prop, *(int*)(prop + 4), *(int*)(prop + 8), *(int*)(prop + 12) });
-            Assert.Equal(7, prop[16]);
-            Assert.Equal(1, *(int*)(prop + 20));
-            Assert.Equal(0.5, *(double*)(prop + 24));
+            Assert.Equal(new ReadOnlySpan<byte>(color, 12).ToArray(), new ReadOnlySpan<byte>(prop + 16, 12).ToArray());
+            Assert.Equal("White", new string(GetStringChars((uint*)(prop + 20))));
+            Assert.Equal(1, *(int*)(prop + 28));
+            Assert.Equal(0.5, *(double*)(prop + 32));
         }
 
         [Fact]
@@ -288,6 +300,9 @@ namespace Tests
         [DllImport("TD_Native")]
         static extern int HostOdArrayRefs(IntPtr array);
 
+        [DllImport("TD_Native")]
+        static extern IntPtr HostCreateOdArray();
+
         [Fact]
         public void T16_DynamicBlockProperties()
         {
@@ -306,6 +321,14 @@ namespace Tests
             props.Dispose();
             Assert.Equal(0, HostOdArrayRefs(array));
             Assert.Equal(1u, HostDeleteCount(array));
+
+            // An empty array of the host points at an empty buffer, which disposing releases.
+            IntPtr empty = HostCreateOdArray();
+            DynamicBlockReferencePropertyCollection none = (DynamicBlockReferencePropertyCollection)Activator.CreateInstance(
+                typeof(DynamicBlockReferencePropertyCollection), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { empty, true, null }, null);
+            Assert.Equal(0, none.Count);
+            none.Dispose();
+            Assert.Equal(0, HostOdArrayRefs(empty));
         }
 
         [Fact]
@@ -388,6 +411,15 @@ namespace Tests
         [DllImport("TD_Native")]
         static extern int HostDeleteLayerState(IntPtr manager, [MarshalAs(UnmanagedType.LPWStr)] string name);
 
+        [DllImport("TD_Native")]
+        static extern int HostRestoreLayerState(IntPtr manager, [MarshalAs(UnmanagedType.LPWStr)] string name);
+
+        [DllImport("TD_Native")]
+        static extern int HostCompareLayerState(IntPtr manager, [MarshalAs(UnmanagedType.LPWStr)] string name);
+
+        [DllImport("TD_Native")]
+        static extern void HostQueueCancel();
+
         [Fact]
         public void T10_LayerStateEvents()
         {
@@ -403,6 +435,15 @@ namespace Tests
             manager.LayerStateCreated += (sender, e) => created = e;
             manager.LayerStateRenamed += (sender, e) => renamed = e;
             manager.LayerStateDeleted += (sender, e) => deleted = e;
+            // The host's order: to-be-renamed then renamed, to-be-restored then restored; a
+            // cancelled rename ends in abort. Each event raised needs its handler.
+            System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
+            manager.LayerStateToBeRenamed += (sender, e) => seen.Add("to be renamed " + e.NewName);
+            manager.LayerStateToBeDeleted += (sender, e) => seen.Add("to be deleted " + e.Name);
+            manager.LayerStateToBeRestored += (sender, e) => seen.Add("to be restored " + e.Name);
+            manager.LayerStateRestored += (sender, e) => seen.Add("restored " + e.Name);
+            manager.AbortLayerStateRename += (sender, e) => seen.Add("abort " + e.Name);
+            manager.LayerStateCompareFailed += (sender, e) => seen.Add("compare failed " + e.Name);
 
             uint id = HostCreateLayerState(p, "Plot");
             Assert.Equal("Plot", created.Name);
@@ -416,6 +457,15 @@ namespace Tests
             Assert.Equal(new[] { "Plot", "Print" }, new[] { renamed.Name, renamed.NewName });
             Assert.Equal(1, HostDeleteLayerState(p, "Print"));
             Assert.Equal("Print", deleted.Name);
+
+            Assert.Equal(1, HostRestoreLayerState(p, "Draft"));
+            HostQueueCancel();
+            Assert.Equal(0, HostRenameLayerState(p, "Draft", "Final"));
+            Assert.Equal(1, HostCompareLayerState(p, "Draft"));
+            HostCreateLayerState(p, "Night");
+            Assert.Equal(0, HostCompareLayerState(p, "Night"));
+            Assert.Equal(0, HostRestoreLayerState(p, "Missing"));
+            Assert.Equal(new[] { "to be renamed Print", "to be deleted Print", "to be restored Draft", "restored Draft", "to be renamed Final", "abort Draft", "compare failed Night" }, seen);
         }
 
         [DllImport("TD_Native")]
@@ -423,6 +473,12 @@ namespace Tests
 
         [DllImport("TD_Native")]
         static extern void HostXrefAttach(IntPtr toDb, IntPtr fromDb, [MarshalAs(UnmanagedType.LPWStr)] string fileName);
+
+        [DllImport("TD_Native")]
+        static extern void HostXrefRestore(IntPtr toDb, IntPtr fromDb, [MarshalAs(UnmanagedType.LPWStr)] string fileName);
+
+        [DllImport("TD_Native")]
+        static extern void HostPartialOpen(IntPtr db);
 
         [Fact]
         public void T11_DatabaseWblockXrefEvents()
@@ -461,6 +517,19 @@ namespace Tests
             Assert.Equal(source.UnmanagedObject, selected.Target.UnmanagedObject);
             Assert.Equal("site.dwg", xref.Filename);
             Assert.Equal(source.UnmanagedObject, xref.Database.UnmanagedObject);
+
+            // A cancelled wblock ends in wblock-aborted; an xref reload and a partial open reach theirs.
+            System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
+            target.WblockAborted += (s, e) => seen.Add("wblock aborted");
+            target.XrefBeginRestore += (s, e) => seen.Add("begin restore " + e.Filename);
+            target.XrefRestoreEnded += (s, e) => seen.Add("restore ended");
+            target.PartialOpenNotice += (s, e) => seen.Add("partial open");
+            HostQueueCancel();
+            Assert.Equal(IntPtr.Zero, HostWblock(target.UnmanagedObject, source.UnmanagedObject, null));
+            HostXrefRestore(target.UnmanagedObject, source.UnmanagedObject, "site.dwg");
+            HostPartialOpen(target.UnmanagedObject);
+            Assert.Equal(new[] { "wblock aborted", "begin restore site.dwg", "restore ended", "partial open" }, seen);
+            Assert.Equal(2, ended);
         }
 
         [LispFunction("SAMPLE", "sampleId")]

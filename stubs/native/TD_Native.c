@@ -1,13 +1,16 @@
 /*
  * TD_Native.c - stand-in for the native drawing SDK under TD_Mgd (002_Teigha): its memory,
- * its runtime classes and their class dictionary, and the reference counting of its objects.
+ * its runtime classes and their class dictionary, the reference counting of its objects,
+ * strings and arrays, tables, layer states and database events with their reactors.
  * Built into libTD_Native.so, the library that TD_Mgd's native declarations name.
  *
  * TD_Mgd keeps native addresses in 4-byte slots, so every block this library hands out comes
- * from one arena mapped below 2 GB. Blocks are never reused: a deleted block stays readable, and
- * its header counts how often it was deleted.
+ * from an arena mapped below 2 GB; when a chunk of it is full, the next one is mapped. Blocks are
+ * never reused: a deleted block stays readable, and its header counts how often it was deleted.
  *
- * The Host* functions are what the host application would do: hand in an object of a class.
+ * The Host* functions are what the host application would do: hand in an object of a class (a
+ * table, an array, a layer state manager), change layer states,
+ * write blocks, attach and reload external references, and queue what the user does (Cancel, Esc).
  */
 #include <stdint.h>
 #include <stdlib.h>
@@ -31,21 +34,30 @@ typedef struct BlockHeader {
 } BlockHeader;
 
 static unsigned char *arena;
-static size_t arena_used;
+static size_t arena_used, arena_size;
+static unsigned long arena_lowest, arena_highest; /* the range of every chunk mapped */
 
-static void arena_map(void)
+/* Maps a new chunk of at least size bytes below 2 GB; only a full low address space aborts. */
+static void arena_map(size_t size)
 {
     unsigned long hint;
-    for (hint = ARENA_LOW; hint + ARENA_SIZE <= ARENA_LIMIT; hint += ARENA_SIZE) {
-        void *p = mmap((void *)hint, ARENA_SIZE, PROT_READ | PROT_WRITE,
+    size = (size + ARENA_SIZE - 1) & ~(ARENA_SIZE - 1);
+    for (hint = ARENA_LOW; hint + size <= ARENA_LIMIT; hint += ARENA_SIZE) {
+        void *p = mmap((void *)hint, size, PROT_READ | PROT_WRITE,
                        MAP_PRIVATE | MAP_ANONYMOUS | MAP_FIXED_NOREPLACE, -1, 0);
         if (p == MAP_FAILED)
             continue;
-        if ((unsigned long)p + ARENA_SIZE <= ARENA_LIMIT) {
+        if ((unsigned long)p + size <= ARENA_LIMIT) {
             arena = p;
+            arena_used = 0;
+            arena_size = size;
+            if (!arena_lowest || (unsigned long)p < arena_lowest)
+                arena_lowest = (unsigned long)p;
+            if ((unsigned long)p + size > arena_highest)
+                arena_highest = (unsigned long)p + size;
             return;
         }
-        munmap(p, ARENA_SIZE);
+        munmap(p, size);
     }
     abort();
 }
@@ -54,10 +66,8 @@ static void *arena_alloc(size_t size)
 {
     size_t total = sizeof(BlockHeader) + ((size + 15) & ~(size_t)15);
     BlockHeader *h;
-    if (!arena)
-        arena_map();
-    if (arena_used + total > ARENA_SIZE)
-        abort();
+    if (!arena || arena_used + total > arena_size)
+        arena_map(total);
     h = (BlockHeader *)(arena + arena_used);
     arena_used += total;
     h->size = (uint32_t)size;
@@ -67,6 +77,13 @@ static void *arena_alloc(size_t size)
 static BlockHeader *header_of(void *p)
 {
     return (BlockHeader *)p - 1;
+}
+
+/* Whether the size bytes at p lie in the arena's range: what a 4-byte slot read as an address
+ * must point at before the library follows it. */
+static int arena_holds(const void *p, size_t size)
+{
+    return (unsigned long)(uintptr_t)p >= arena_lowest && (unsigned long)(uintptr_t)p + size <= arena_highest;
 }
 
 void *Allocate(uint32_t size)
@@ -83,7 +100,6 @@ void Delete(void *p)
 /* ---- runtime classes and objects ------------------------------------------------------- */
 
 #define NAME_MAX_CHARS 64
-#define DICT_MAX_ENTRIES 64
 
 typedef struct RxClass RxClass;
 
@@ -98,15 +114,22 @@ struct RxClass {
 };
 
 typedef struct RxDictionaryEntry {
-    uint16_t key[NAME_MAX_CHARS];
+    const uint16_t *key; /* the whole key, copied */
     RxObject *value;
 } RxDictionaryEntry;
 
+/* The entries are an array as the ones further down: a 4-byte slot holding the address of the
+ * records, which grow as entries are added. */
 typedef struct RxDictionary {
     RxObject obj;
-    int32_t count;
-    RxDictionaryEntry entries[DICT_MAX_ENTRIES];
+    uint32_t entries;
 } RxDictionary;
+
+static int32_t od_length(const uint32_t *array);
+static void *od_at(const uint32_t *array, int32_t index, size_t recordSize);
+static void *od_insert_record(uint32_t *array, int32_t index, size_t recordSize);
+static void od_remove_record(uint32_t *array, int32_t index, size_t recordSize);
+static uint32_t string_new(const uint16_t *chars);
 
 /* The classes this SDK registers, by the names its objects report. */
 static const char *const class_names[] = {
@@ -133,23 +156,26 @@ static void u16_copy(uint16_t *dst, const uint16_t *src)
     dst[i] = 0;
 }
 
+/* The entry under key, or NULL; a null key has none. */
 static RxDictionaryEntry *dictionary_find(RxDictionary *dict, const uint16_t *key)
 {
-    int i;
-    for (i = 0; i < dict->count; i++)
-        if (u16_equal(dict->entries[i].key, key))
-            return &dict->entries[i];
+    int32_t i;
+    RxDictionaryEntry *e;
+    for (i = 0; key && (e = od_at(&dict->entries, i, sizeof *e)); i++)
+        if (u16_equal(e->key, key))
+            return e;
     return NULL;
 }
 
+/* Puts value under key; a null key is refused. */
 static void dictionary_put(RxDictionary *dict, const uint16_t *key, RxObject *value)
 {
     RxDictionaryEntry *e = dictionary_find(dict, key);
+    if (!key)
+        return;
     if (!e) {
-        if (dict->count == DICT_MAX_ENTRIES)
-            abort();
-        e = &dict->entries[dict->count++];
-        u16_copy(e->key, key);
+        e = od_insert_record(&dict->entries, od_length(&dict->entries), sizeof *e);
+        e->key = (const uint16_t *)(uintptr_t)string_new(key);
     }
     e->value = value;
 }
@@ -218,23 +244,26 @@ RxObject *RxDictionaryRemove(RxDictionary *dict, const uint16_t *key)
     if (!e)
         return NULL;
     value = e->value;
-    memmove(e, e + 1, (size_t)(dict->entries + --dict->count - e) * sizeof *e);
+    od_remove_record(&dict->entries, (int32_t)(e - (RxDictionaryEntry *)od_at(&dict->entries, 0, sizeof *e)), sizeof *e);
     return value;
 }
 
 int32_t RxDictionaryNumEntries(RxDictionary *dict)
 {
-    return dict->count;
+    return od_length(&dict->entries);
 }
 
+/* The key and the value of the entry at index; NULL past the end. */
 const uint16_t *RxDictionaryKeyAt(RxDictionary *dict, int32_t index)
 {
-    return dict->entries[index].key;
+    RxDictionaryEntry *e = od_at(&dict->entries, index, sizeof *e);
+    return e ? e->key : NULL;
 }
 
 RxObject *RxDictionaryValueAt(RxDictionary *dict, int32_t index)
 {
-    return dict->entries[index].value;
+    RxDictionaryEntry *e = od_at(&dict->entries, index, sizeof *e);
+    return e ? e->value : NULL;
 }
 
 /* Drops one reference; the last one deletes the object. */
@@ -379,10 +408,11 @@ Table *HostCreateTable(int32_t rows, int32_t columns)
     return table;
 }
 
-/* ---- arrays of 4-byte elements: graph nodes, block properties, layer filters, layer ids ---- */
+/* ---- arrays: graph nodes, block properties, layer filters, layer ids -------------------- */
 
 /* The array object is a 4-byte slot holding the address of its data; a 16-byte header sits
- * right before the data. A zero slot is the empty array. */
+ * right before the data. The host's empty array points at an empty buffer; a zero slot is read
+ * as empty too. */
 typedef struct OdArrayHeader {
     int32_t refs;
     int32_t growBy;
@@ -406,50 +436,118 @@ static uint32_t *od_data(const uint32_t *array)
     return (uint32_t *)(uintptr_t)*array;
 }
 
-static void od_insert(uint32_t *array, int32_t index, uint32_t value)
+/* Makes the array's buffer its own, not shared with another array, with room for extra more
+ * records: a full buffer is copied into one twice as large (growBy -100: by 100%). Gives back
+ * the records. */
+static unsigned char *od_own(uint32_t *array, size_t recordSize, int32_t extra)
+{
+    OdArrayHeader *h = od_header(array), *grown;
+    int32_t n = h ? h->logicalLength : 0, capacity;
+    if (h && h->refs <= 1 && n + extra <= h->physicalLength)
+        return (unsigned char *)od_data(array);
+    capacity = n + extra > 2 * n ? n + extra : 2 * n;
+    if (capacity < 4)
+        capacity = 4;
+    grown = arena_alloc(sizeof(OdArrayHeader) + (size_t)capacity * recordSize);
+    if (n)
+        memcpy(grown + 1, od_data(array), (size_t)n * recordSize);
+    if (h)
+        h->refs--;
+    grown->refs = 1;
+    grown->growBy = -100;
+    grown->physicalLength = capacity;
+    grown->logicalLength = n;
+    *array = (uint32_t)(uintptr_t)(grown + 1);
+    return (unsigned char *)(grown + 1);
+}
+
+/* The record at index, or NULL past the end. */
+static void *od_at(const uint32_t *array, int32_t index, size_t recordSize)
+{
+    if (index < 0 || index >= od_length(array))
+        return NULL;
+    return (unsigned char *)od_data(array) + (size_t)index * recordSize;
+}
+
+/* A new zeroed record at index (0 to the length), or NULL for another index. */
+static void *od_insert_record(uint32_t *array, int32_t index, size_t recordSize)
 {
     int32_t n = od_length(array);
-    OdArrayHeader *h = arena_alloc(sizeof(OdArrayHeader) + (size_t)(n + 1) * sizeof(uint32_t));
-    uint32_t *data = (uint32_t *)(h + 1);
-    if (n)
-        memcpy(data, od_data(array), (size_t)n * sizeof(uint32_t));
-    memmove(data + index + 1, data + index, (size_t)(n - index) * sizeof(uint32_t));
-    data[index] = value;
-    h->refs = 1;
-    h->growBy = 1;
-    h->physicalLength = h->logicalLength = n + 1;
-    *array = (uint32_t)(uintptr_t)data;
+    unsigned char *data;
+    if (index < 0 || index > n)
+        return NULL;
+    data = od_own(array, recordSize, 1);
+    memmove(data + (size_t)(index + 1) * recordSize, data + (size_t)index * recordSize, (size_t)(n - index) * recordSize);
+    memset(data + (size_t)index * recordSize, 0, recordSize);
+    od_header(array)->logicalLength = n + 1;
+    return data + (size_t)index * recordSize;
+}
+
+static void od_remove_record(uint32_t *array, int32_t index, size_t recordSize)
+{
+    int32_t n = od_length(array);
+    unsigned char *data;
+    if (index < 0 || index >= n)
+        return;
+    data = od_own(array, recordSize, 0);
+    memmove(data + (size_t)index * recordSize, data + (size_t)(index + 1) * recordSize, (size_t)(n - index - 1) * recordSize);
+    od_header(array)->logicalLength = n - 1;
+}
+
+static void od_insert(uint32_t *array, int32_t index, uint32_t value)
+{
+    uint32_t *slot = od_insert_record(array, index, sizeof(uint32_t));
+    if (slot)
+        *slot = value;
 }
 
 static void od_remove(uint32_t *array, int32_t index)
 {
-    uint32_t *data = od_data(array);
-    OdArrayHeader *h = od_header(array);
-    memmove(data + index, data + index + 1, (size_t)(h->logicalLength - index - 1) * sizeof(uint32_t));
-    h->logicalLength--;
+    od_remove_record(array, index, sizeof(uint32_t));
 }
 
-/* Drops the array's hold on its data buffer, given the address of the buffer's header. */
+/* The address that the element at index holds, or NULL past the end. */
+static void *od_get(const uint32_t *array, int32_t index)
+{
+    uint32_t *slot = od_at(array, index, sizeof(uint32_t));
+    return slot ? (void *)(uintptr_t)*slot : NULL;
+}
+
+/* Drops the array's hold on its data buffer, given the address of the buffer's header; an
+ * address outside the arena (the header of a zero slot) is no buffer. */
 void ReleaseArrayBuffer(int32_t header)
 {
-    ((OdArrayHeader *)(uintptr_t)(uint32_t)header)->refs--;
+    OdArrayHeader *h = (OdArrayHeader *)(uintptr_t)(uint32_t)header;
+    if (arena_holds(h, sizeof *h))
+        h->refs--;
 }
 
 int32_t GraphNodeArrayLength(const uint32_t *array) { return od_length(array); }
-void *GraphNodeArrayAt(const uint32_t *array, int32_t index) { return (void *)(uintptr_t)od_data(array)[index]; }
-void GraphNodeArraySetAt(uint32_t *array, int32_t index, void *node) { od_data(array)[index] = (uint32_t)(uintptr_t)node; }
+void *GraphNodeArrayAt(const uint32_t *array, int32_t index) { return od_get(array, index); }
+void GraphNodeArraySetAt(uint32_t *array, int32_t index, void *node) { uint32_t *slot = od_at(array, index, sizeof *slot); if (slot) *slot = (uint32_t)(uintptr_t)node; }
 void GraphNodeArrayInsertAt(uint32_t *array, int32_t index, void *node) { od_insert(array, index, (uint32_t)(uintptr_t)node); }
 void GraphNodeArrayRemoveAt(uint32_t *array, int32_t index) { od_remove(array, index); }
 void GraphNodeArrayClear(uint32_t *array) { if (*array) od_header(array)->logicalLength = 0; }
 
 int32_t DynBlockReferencePropertyArrayLength(const uint32_t *array) { return od_length(array); }
-void *DynBlockReferencePropertyArrayAt(const uint32_t *array, int32_t index) { return (void *)(uintptr_t)od_data(array)[index]; }
+void *DynBlockReferencePropertyArrayAt(const uint32_t *array, int32_t index) { return od_get(array, index); }
 int32_t LayerFilterArrayLength(const uint32_t *array) { return od_length(array); }
-void *LayerFilterArrayAt(const uint32_t *array, int32_t index) { return (void *)(uintptr_t)od_data(array)[index]; }
+void *LayerFilterArrayAt(const uint32_t *array, int32_t index) { return od_get(array, index); }
 
 /* Layer ids are kept by value; At gives the address of one. */
 int32_t LayerIdArrayLength(const uint32_t *array) { return od_length(array); }
-uint32_t *LayerIdArrayAt(const uint32_t *array, int32_t index) { return od_data(array) + index; }
+uint32_t *LayerIdArrayAt(const uint32_t *array, int32_t index) { return od_at(array, index, sizeof(uint32_t)); }
+
+/* A new array as the host makes one: its slot points at an empty buffer with its header. */
+uint32_t *HostCreateOdArray(void)
+{
+    uint32_t *array = arena_alloc(sizeof(uint32_t));
+    OdArrayHeader *h = arena_alloc(sizeof(OdArrayHeader));
+    h->refs = 1;
+    h->growBy = -100;
+    *array = (uint32_t)(uintptr_t)(h + 1);
+    return array;
+}
 
 /* What the host fills in: an element at the end of an array. */
 void HostOdArrayAppend(uint32_t *array, uint32_t value)
@@ -460,7 +558,7 @@ void HostOdArrayAppend(uint32_t *array, uint32_t value)
 /* How many holds the array's data buffer has left. */
 int32_t HostOdArrayRefs(const uint32_t *array)
 {
-    return od_header(array)->refs;
+    return *array ? od_header(array)->refs : 0;
 }
 
 /* ---- layer states and the reactors of their manager ------------------------------------ */
@@ -507,37 +605,62 @@ static const LayerStateReactorVtbl *reactor_vtbl(LayerStateReactor *r)
     return (const LayerStateReactorVtbl *)(uintptr_t)r->vtbl;
 }
 
-#define LAYER_STATES_MAX 32
-#define LAYER_STATE_REACTORS_MAX 16
-
 /* A layer state: its name, and its id, the address of its stub. */
 typedef struct LayerState {
     uint32_t name;
     uint32_t id;
 } LayerState;
 
+/* The states and the reactors (4-byte addresses) are arrays that grow; current is the id of the
+ * state restored last, whose layer settings the drawing holds, or 0. */
 typedef struct LayerStateManager {
     RxObject obj;
-    int32_t count;
-    LayerState states[LAYER_STATES_MAX];
-    int32_t reactorCount;
-    LayerStateReactor *reactors[LAYER_STATE_REACTORS_MAX];
+    uint32_t states;
+    uint32_t reactors;
+    uint32_t current;
 } LayerStateManager;
+
+/* Each reactor added hears the notification, the ones added during it too. */
+#define LAYER_STATE_RAISE(manager, notification, ...)                                            \
+    do {                                                                                         \
+        int32_t i_;                                                                              \
+        LayerStateReactor *r_;                                                                   \
+        for (i_ = 0; (r_ = od_get(&(manager)->reactors, i_)) != NULL; i_++)                      \
+            reactor_vtbl(r_)->notification(r_, __VA_ARGS__);                                     \
+    } while (0)
 
 void LayerStateManagerAddReactor(LayerStateManager *manager, LayerStateReactor *reactor)
 {
-    if (manager->reactorCount == LAYER_STATE_REACTORS_MAX)
-        abort();
-    manager->reactors[manager->reactorCount++] = reactor;
+    if (manager && reactor)
+        od_insert(&manager->reactors, od_length(&manager->reactors), (uint32_t)(uintptr_t)reactor);
 }
 
 static LayerState *layer_state_find(LayerStateManager *manager, const uint16_t *name)
 {
     int32_t i;
-    for (i = 0; i < manager->count; i++)
-        if (u16_equal(GetStringChars(&manager->states[i].name), name))
-            return &manager->states[i];
+    LayerState *s;
+    for (i = 0; name && (s = od_at(&manager->states, i, sizeof *s)); i++)
+        if (u16_equal(GetStringChars(&s->name), name))
+            return s;
     return NULL;
+}
+
+/* The user's cancels, queued by HostQueueCancel: each ends the next host action that can be
+ * cancelled (a layer state deleted, renamed or restored; a wblock; an xref attached or restored). */
+static int32_t cancels_queued;
+
+/* The user cancels the next such action, as with the Cancel button or Esc. */
+void HostQueueCancel(void)
+{
+    cancels_queued++;
+}
+
+static int cancel_taken(void)
+{
+    if (!cancels_queued)
+        return 0;
+    cancels_queued--;
+    return 1;
 }
 
 /* The SDK registers the manager's class with the first manager it makes. */
@@ -553,7 +676,7 @@ static void register_layer_state_manager_class(void)
     if (RxDictionaryGetAt(RxClassDictionary(), name))
         return;
     cls = arena_alloc(sizeof(RxClass));
-    cls->obj.isA = class_dictionary->entries[0].value->isA; /* OdRxClass, as of every class */
+    cls->obj.isA = RxDictionaryValueAt(class_dictionary, 0)->isA; /* OdRxClass, as of every class */
     cls->obj.refs = 1;
     u16_copy(cls->name, name);
     dictionary_put(class_dictionary, cls->name, &cls->obj);
@@ -566,52 +689,101 @@ LayerStateManager *HostCreateLayerStateManager(void)
     return object_new("OdDbLayerStateManager", sizeof(LayerStateManager));
 }
 
-/* The host saves a new layer state: gives its id, or 0 where the name is taken. */
+/* The host saves a new layer state: gives its id, or 0 where the name is taken or null. */
 uint32_t HostCreateLayerState(LayerStateManager *manager, const uint16_t *name)
 {
     LayerState *s;
-    int32_t i;
-    if (layer_state_find(manager, name) || manager->count == LAYER_STATES_MAX)
+    if (!manager || !name || layer_state_find(manager, name))
         return 0;
-    s = &manager->states[manager->count++];
+    s = od_insert_record(&manager->states, od_length(&manager->states), sizeof *s);
     s->name = string_new(name);
     s->id = (uint32_t)(uintptr_t)arena_alloc(sizeof(uint32_t));
-    for (i = 0; i < manager->reactorCount; i++)
-        reactor_vtbl(manager->reactors[i])->layerStateCreated(manager->reactors[i], &s->name, &s->id);
+    LAYER_STATE_RAISE(manager, layerStateCreated, &s->name, &s->id);
     return s->id;
 }
 
-/* The host renames a layer state: 1, or 0 where there is no such state or the new name is taken. */
+/* The host renames a layer state: to-be-renamed, then renamed, or abort where the user cancels.
+ * 1, or 0 where there is no such state, the new name is taken or the user cancelled. */
 int32_t HostRenameLayerState(LayerStateManager *manager, const uint16_t *oldName, const uint16_t *newName)
 {
-    LayerState *s = layer_state_find(manager, oldName);
-    uint32_t previous;
-    int32_t i;
+    LayerState *s = manager && newName ? layer_state_find(manager, oldName) : NULL;
+    uint32_t previous, next;
     if (!s || layer_state_find(manager, newName))
         return 0;
     previous = s->name;
-    s->name = string_new(newName);
-    for (i = 0; i < manager->reactorCount; i++)
-        reactor_vtbl(manager->reactors[i])->layerStateRenamed(manager->reactors[i], &previous, &s->name);
+    next = string_new(newName);
+    LAYER_STATE_RAISE(manager, layerStateToBeRenamed, &previous, &next);
+    if (cancel_taken()) {
+        LAYER_STATE_RAISE(manager, abortLayerStateRename, &previous, &next);
+        return 0;
+    }
+    s = layer_state_find(manager, GetStringChars(&previous));
+    if (s)
+        s->name = next;
+    LAYER_STATE_RAISE(manager, layerStateRenamed, &previous, &next);
     return 1;
 }
 
-/* The host deletes a layer state: 1, or 0 where there is no such state. */
+/* The host deletes a layer state: to-be-deleted, then deleted, or abort where the user cancels.
+ * 1, or 0 where there is no such state or the user cancelled. */
 int32_t HostDeleteLayerState(LayerStateManager *manager, const uint16_t *name)
 {
-    LayerState *s = layer_state_find(manager, name);
-    uint32_t deleted;
-    int32_t i;
+    LayerState *s = manager ? layer_state_find(manager, name) : NULL;
+    LayerState deleted;
     if (!s)
         return 0;
-    deleted = s->name;
-    memmove(s, s + 1, (size_t)(manager->states + --manager->count - s) * sizeof *s);
-    for (i = 0; i < manager->reactorCount; i++)
-        reactor_vtbl(manager->reactors[i])->layerStateDeleted(manager->reactors[i], &deleted);
+    deleted = *s;
+    LAYER_STATE_RAISE(manager, layerStateToBeDeleted, &deleted.name, &deleted.id);
+    if (cancel_taken()) {
+        LAYER_STATE_RAISE(manager, abortLayerStateDelete, &deleted.name, &deleted.id);
+        return 0;
+    }
+    s = layer_state_find(manager, GetStringChars(&deleted.name));
+    if (s)
+        od_remove_record(&manager->states, (int32_t)(s - (LayerState *)od_at(&manager->states, 0, sizeof *s)), sizeof *s);
+    if (manager->current == deleted.id)
+        manager->current = 0;
+    LAYER_STATE_RAISE(manager, layerStateDeleted, &deleted.name);
     return 1;
 }
 
-/* ---- database events: wblock, deep clone, xref attach ---------------------------------- */
+/* The host restores a layer state, whose settings the drawing's layers then hold:
+ * to-be-restored, then restored, or abort where the user cancels. 1, or 0 where there is no such
+ * state or the user cancelled. */
+int32_t HostRestoreLayerState(LayerStateManager *manager, const uint16_t *name)
+{
+    LayerState *s = manager ? layer_state_find(manager, name) : NULL;
+    LayerState restored;
+    if (!s)
+        return 0;
+    restored = *s;
+    LAYER_STATE_RAISE(manager, layerStateToBeRestored, &restored.name, &restored.id);
+    if (cancel_taken()) {
+        LAYER_STATE_RAISE(manager, abortLayerStateRestore, &restored.name, &restored.id);
+        return 0;
+    }
+    manager->current = restored.id;
+    LAYER_STATE_RAISE(manager, layerStateRestored, &restored.name, &restored.id);
+    return 1;
+}
+
+/* The host compares a layer state with the drawing's layers, as its layer dialogs do: 1 where they
+ * hold it (it was restored last), 0 where the compare fails (compare-failed is raised), -1 where
+ * there is no such state. */
+int32_t HostCompareLayerState(LayerStateManager *manager, const uint16_t *name)
+{
+    LayerState *s = manager ? layer_state_find(manager, name) : NULL;
+    LayerState compared;
+    if (!s)
+        return -1;
+    if (s->id == manager->current)
+        return 1;
+    compared = *s;
+    LAYER_STATE_RAISE(manager, layerStateCompareFailed, &compared.name, &compared.id);
+    return 0;
+}
+
+/* ---- database events: wblock, deep clone, xref attach and restore, partial open -------- */
 
 /* An event reactor that TD_Mgd hands in keeps, in its first 4 bytes, the address of its table of
  * notifications; the SDK calls each with the reactor first. TD_Mgd keeps its own state past
@@ -638,25 +810,22 @@ typedef struct DbEventReactor {
     uint32_t vtbl;
 } DbEventReactor;
 
-#define DB_EVENT_MAX_REACTORS 64
-
-static DbEventReactor *db_event_reactors[DB_EVENT_MAX_REACTORS];
-static int db_event_reactor_count;
+/* The reactors added, an array of 4-byte addresses that grows. */
+static uint32_t db_event_reactors;
 
 /* Every reactor added hears every notification; each picks out its own database. */
 #define DB_EVENT_RAISE(notification, ...)                                                        \
     do {                                                                                         \
-        int i_;                                                                                  \
-        for (i_ = 0; i_ < db_event_reactor_count; i_++)                                          \
-            ((const DbEventReactorVtbl *)(uintptr_t)db_event_reactors[i_]->vtbl)                 \
-                ->notification(db_event_reactors[i_], __VA_ARGS__);                              \
+        int32_t i_;                                                                              \
+        DbEventReactor *r_;                                                                      \
+        for (i_ = 0; (r_ = od_get(&db_event_reactors, i_)) != NULL; i_++)                        \
+            ((const DbEventReactorVtbl *)(uintptr_t)r_->vtbl)->notification(r_, __VA_ARGS__);    \
     } while (0)
 
 void RxEventAddReactor(DbEventReactor *reactor)
 {
-    if (db_event_reactor_count == DB_EVENT_MAX_REACTORS)
-        abort();
-    db_event_reactors[db_event_reactor_count++] = reactor;
+    if (reactor)
+        od_insert(&db_event_reactors, od_length(&db_event_reactors), (uint32_t)(uintptr_t)reactor);
 }
 
 /* A new id mapping, of the class AcDbIdMapping, registered with the first one. */
@@ -681,7 +850,8 @@ static RxObject *db_event_id_mapping_new(void)
 }
 
 /* The host writes fromDb out to toDb: the whole database, or, given an insertion point (x, y, z),
- * the selected objects with that base point. Gives back the id mapping of the clone. */
+ * the selected objects with that base point. Gives back the id mapping of the clone, or NULL
+ * where the user cancelled (wblock-aborted follows the begin notifications). */
 RxObject *HostWblock(void *toDb, void *fromDb, const double *insertionPoint)
 {
     RxObject *idMap = db_event_id_mapping_new();
@@ -690,6 +860,10 @@ RxObject *HostWblock(void *toDb, void *fromDb, const double *insertionPoint)
     else
         DB_EVENT_RAISE(beginWblockEntireDatabase, toDb, fromDb);
     DB_EVENT_RAISE(beginWblockObjects, fromDb, idMap);
+    if (cancel_taken()) {
+        DB_EVENT_RAISE(wblockAborted, toDb);
+        return NULL;
+    }
     DB_EVENT_RAISE(beginDeepClone, toDb, idMap);
     DB_EVENT_RAISE(beginDeepCloneXlation, idMap);
     DB_EVENT_RAISE(wblockMappingAvailable, toDb, idMap, fromDb);
@@ -697,10 +871,33 @@ RxObject *HostWblock(void *toDb, void *fromDb, const double *insertionPoint)
     return idMap;
 }
 
-/* The host attaches fromDb, read from the file fileName, to toDb as an external reference. */
+/* The host attaches fromDb, read from the file fileName, to toDb as an external reference; where
+ * the user cancels, attach-aborted (of fromDb) follows the begin notification. */
 void HostXrefAttach(void *toDb, void *fromDb, const uint16_t *fileName)
 {
-    uint32_t name = string_new(fileName);
+    uint32_t name = string_new(fileName ? fileName : empty_chars);
     DB_EVENT_RAISE(xrefBeginAttached, toDb, &name, fromDb);
-    DB_EVENT_RAISE(xrefAttachEnded, toDb);
+    if (cancel_taken())
+        DB_EVENT_RAISE(xrefAttachAborted, fromDb);
+    else
+        DB_EVENT_RAISE(xrefAttachEnded, toDb);
 }
+
+/* The host reloads the external reference of toDb from the file fileName, read into fromDb:
+ * begin-restore, then restore-ended, or restore-aborted where the user cancels. */
+void HostXrefRestore(void *toDb, void *fromDb, const uint16_t *fileName)
+{
+    uint32_t name = string_new(fileName ? fileName : empty_chars);
+    DB_EVENT_RAISE(xrefBeginRestore, toDb, &name, fromDb);
+    if (cancel_taken())
+        DB_EVENT_RAISE(xrefRestoreAborted, toDb);
+    else
+        DB_EVENT_RAISE(xrefRestoreEnded, toDb);
+}
+
+/* The host opens db partially, loading only some of its objects. */
+void HostPartialOpen(void *db)
+{
+    DB_EVENT_RAISE(partialOpenNotice, db);
+}
+

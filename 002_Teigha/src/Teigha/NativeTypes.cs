@@ -32,6 +32,11 @@ internal struct OdCDsPtrArray { }
 internal struct OdDbDynBlockReferenceProperty { }
 internal struct OdDbDynBlockReferencePropertyArray { }
 internal struct OdDbLayerStateManager { }
+/// <summary>
+/// A colour as the SDK keeps it: its entity colour (RGB and colour method, 4 bytes), then the
+/// OdStrings of its name and of its colour book.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Size = 12)]
 internal struct OdCmColor { }
 
 /// <summary>
