@@ -82,6 +82,12 @@ namespace Tests
             RXObject owned = RXObject.Create(p, true);
             Assert.IsType<MText>(owned);
             Assert.True(owned == RXObject.Create(p, false));
+            RXObject clone = (RXObject)owned.Clone();
+            IntPtr c = clone.UnmanagedObject;
+            Assert.IsType<MText>(clone);
+            Assert.NotEqual(p, c);
+            clone.Dispose();
+            Assert.Equal(1u, HostDeleteCount(c));
             owned.Dispose();
             owned.Dispose();
             Assert.True(owned.IsDisposed);
@@ -126,6 +132,12 @@ namespace Tests
                 Assert.Equal(71, ((IDictionary)d).Keys.Count);
                 Assert.Null(d.AtPut(null, b));
                 Assert.False(d.Contains(null));
+                using (Dictionary copy = (Dictionary)d.Clone())
+                {
+                    copy.Remove("b");
+                    Assert.Equal(70, copy.Count);
+                    Assert.True(d.Contains("b"));
+                }
             }
         }
 
@@ -276,12 +288,32 @@ namespace Tests
             Assert.Equal(0.5, *(double*)(prop + 32));
         }
 
+        [DllImport("TD_Native")]
+        static extern IntPtr HostCreateViewport(int viewportId, short windowId, double[] eye, double pixelSize);
+
+        [DllImport("TD_Native")]
+        static extern IntPtr HostCreateWorldDraw(IntPtr viewport, int regenType);
+
         [Fact]
         public void T14_RenderSettingsTraits()
         {
             NonEntityTraits traits = (NonEntityTraits)RXObject.Create(HostCreateObject("AcGiNonEntityTraits"), false);
             Assert.Throws<NotSupportedException>(() => traits.Color = 1);
             Assert.Throws<NotSupportedException>(() => traits.SetupForEntity(null));
+
+            // The traits of a draw that the host hands in keep what the drawable sets; the
+            // deviation is one pixel of the host's view, here in perspective from 10 units away.
+            IntPtr view = HostCreateViewport(3, 1, new double[] { 0, 0, 10 }, 0.01);
+            Type impWorldDraw = typeof(WorldDraw).Assembly.GetType("Teigha.GraphicsInterface.ImpWorldDraw");
+            WorldDraw wd = (WorldDraw)DisposableWrapper.Create(impWorldDraw, HostCreateWorldDraw(view, 2), false);
+            SubEntityTraits t = wd.SubEntityTraits;
+            Assert.Equal(256, t.Color);
+            t.Color = 5;
+            t.LineTypeScale = 2.5;
+            t.Sectionable = true;
+            Assert.Equal(new object[] { (short)5, 2.5, true }, new object[] { wd.SubEntityTraits.Color, wd.SubEntityTraits.LineTypeScale, wd.SubEntityTraits.Sectionable });
+            Assert.Equal(0.1, wd.Deviation((DeviationType)0, new Point3d(0, 0, 0)), 12);
+            Assert.Equal(IntPtr.Zero, HostCreateViewport(4, 1, null, 0));
 
             MentalRayRenderSettingsTraitsSamplingParameter sampling = new MentalRayRenderSettingsTraitsSamplingParameter((Filter)2, 3.0, 1.5);
             Assert.Equal((Filter)2, sampling.Filter);

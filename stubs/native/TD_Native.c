@@ -1,7 +1,8 @@
 /*
  * TD_Native.c - stand-in for the native drawing SDK under TD_Mgd (002_Teigha): its memory,
- * its runtime classes and their class dictionary, the reference counting of its objects,
- * strings and arrays, tables, layer states and database events with their reactors.
+ * its runtime classes and their class dictionary, the reference counting and cloning of its
+ * objects, strings and arrays, tables, layer states and database events with their reactors,
+ * and the graphics draws (world and viewport draws, their viewports and sub-entity traits).
  * Built into libTD_Native.so, the library that TD_Mgd's native declarations name.
  *
  * TD_Mgd keeps native addresses in 4-byte slots, so every block this library hands out comes
@@ -9,12 +10,13 @@
  * never reused: a deleted block stays readable, and its header counts how often it was deleted.
  *
  * The Host* functions are what the host application would do: hand in an object of a class (a
- * table, an array, a layer state manager), change layer states,
+ * table, an array, a layer state manager, a view and the draws of a regen), change layer states,
  * write blocks, attach and reload external references, and queue what the user does (Cancel, Esc).
  */
 #include <stdint.h>
 #include <stdlib.h>
 #include <string.h>
+#include <math.h>
 #include <sys/mman.h>
 
 #ifndef MAP_FIXED_NOREPLACE
@@ -129,15 +131,18 @@ static int32_t od_length(const uint32_t *array);
 static void *od_at(const uint32_t *array, int32_t index, size_t recordSize);
 static void *od_insert_record(uint32_t *array, int32_t index, size_t recordSize);
 static void od_remove_record(uint32_t *array, int32_t index, size_t recordSize);
+static void od_copy(uint32_t *array, uint32_t *copy, size_t recordSize);
 static uint32_t string_new(const uint16_t *chars);
 
 /* The classes this SDK registers, by the names its objects report. */
 static const char *const class_names[] = {
     "OdRxObject", "OdRxClass", "OdRxDictionary",
     "AcDbMText", "AcDbTableStyle", "AcDbMentalRayRenderSettings", "OdDwfImport", "AcDbDatabase", "OdStreamBuf", "OdDbTable", "AcGiNonEntityTraits", "OdDbGraphNode", "AcLyLayerFilter",
+    "OdGiContext", "OdGiGeometry", "OdGiWorldGeometry", "OdGiViewportGeometry", "OdGiWorldDraw", "OdGiViewportDraw", "OdGiViewport", "OdGiSubEntityTraits",
 };
 
 static RxDictionary *class_dictionary;
+static const uint16_t empty_name[1];
 
 static int u16_equal(const uint16_t *a, const uint16_t *b)
 {
@@ -271,6 +276,35 @@ void RxObjectRelease(RxObject *obj)
 {
     if (--obj->refs == 0)
         Delete(obj);
+}
+
+/* Whether obj is an object of the class named className. */
+static int class_is(const RxObject *obj, const char *className)
+{
+    const uint16_t *name = obj->isA ? obj->isA->name : empty_name;
+    size_t k;
+    for (k = 0; className[k] && name[k] == (uint16_t)className[k]; k++)
+        ;
+    return !className[k] && !name[k];
+}
+
+static void layer_state_manager_cloned(RxObject *copy);
+
+/* A copy of the object, holding one reference for the caller: the same class and values, its own
+ * entries where it has any; a layer state manager's copy has no reactors yet. NULL for NULL. */
+RxObject *RxObjectClone(RxObject *obj)
+{
+    RxObject *copy;
+    if (!obj)
+        return NULL;
+    copy = arena_alloc(header_of(obj)->size);
+    memcpy(copy, obj, header_of(obj)->size);
+    copy->refs = 1;
+    if (class_is(obj, "OdRxDictionary"))
+        od_copy(&((RxDictionary *)obj)->entries, &((RxDictionary *)copy)->entries, sizeof(RxDictionaryEntry));
+    else if (class_is(obj, "OdDbLayerStateManager"))
+        layer_state_manager_cloned(copy);
+    return copy;
 }
 
 /* ---- what the host hands in ------------------------------------------------------------ */
@@ -408,11 +442,11 @@ Table *HostCreateTable(int32_t rows, int32_t columns)
     return table;
 }
 
-/* ---- arrays: graph nodes, block properties, layer filters, layer ids -------------------- */
+/* ---- arrays: graph nodes, block properties, layer filters, layer ids, points, paths ------ */
 
 /* The array object is a 4-byte slot holding the address of its data; a 16-byte header sits
  * right before the data. The host's empty array points at an empty buffer; a zero slot is read
- * as empty too. */
+ * as empty too. Arrays that share a buffer (refs above 1) copy it before they change it. */
 typedef struct OdArrayHeader {
     int32_t refs;
     int32_t growBy;
@@ -494,6 +528,16 @@ static void od_remove_record(uint32_t *array, int32_t index, size_t recordSize)
     od_header(array)->logicalLength = n - 1;
 }
 
+/* Gives copy a buffer of its own holding the records of array. */
+static void od_copy(uint32_t *array, uint32_t *copy, size_t recordSize)
+{
+    *copy = *array;
+    if (*copy) {
+        od_header(copy)->refs++;
+        od_own(copy, recordSize, 0);
+    }
+}
+
 static void od_insert(uint32_t *array, int32_t index, uint32_t value)
 {
     uint32_t *slot = od_insert_record(array, index, sizeof(uint32_t));
@@ -537,6 +581,37 @@ void *LayerFilterArrayAt(const uint32_t *array, int32_t index) { return od_get(a
 /* Layer ids are kept by value; At gives the address of one. */
 int32_t LayerIdArrayLength(const uint32_t *array) { return od_length(array); }
 uint32_t *LayerIdArrayAt(const uint32_t *array, int32_t index) { return od_at(array, index, sizeof(uint32_t)); }
+
+/* Points (x, y, z) are kept by value; a null array is refused. */
+void AppendPoint3d(uint32_t *array, double x, double y, double z)
+{
+    double *point = array ? od_insert_record(array, od_length(array), 3 * sizeof(double)) : NULL;
+    if (point) {
+        point[0] = x;
+        point[1] = y;
+        point[2] = z;
+    }
+}
+
+/* A full subentity path: the array of ids of the objects on the path (4 bytes each), then the
+ * subentity's type and index. */
+typedef struct FullSubentPath {
+    uint32_t ids;
+    int32_t type;
+    int32_t index;
+} FullSubentPath;
+
+/* Copies source into destination, which gives up its own id array; a null one is refused. */
+void AssignFullSubentPath(FullSubentPath *destination, const FullSubentPath *source)
+{
+    if (!destination || !source || destination == source)
+        return;
+    if (destination->ids)
+        ReleaseArrayBuffer((int32_t)(uint32_t)(uintptr_t)od_header(&destination->ids));
+    *destination = *source;
+    if (destination->ids)
+        od_header(&destination->ids)->refs++;
+}
 
 /* A new array as the host makes one: its slot points at an empty buffer with its header. */
 uint32_t *HostCreateOdArray(void)
@@ -633,6 +708,14 @@ void LayerStateManagerAddReactor(LayerStateManager *manager, LayerStateReactor *
 {
     if (manager && reactor)
         od_insert(&manager->reactors, od_length(&manager->reactors), (uint32_t)(uintptr_t)reactor);
+}
+
+/* A clone keeps its own copy of the states and hears nothing until a reactor is added to it. */
+static void layer_state_manager_cloned(RxObject *copy)
+{
+    LayerStateManager *m = (LayerStateManager *)copy;
+    od_copy(&m->states, &m->states, sizeof(LayerState));
+    m->reactors = 0;
 }
 
 static LayerState *layer_state_find(LayerStateManager *manager, const uint16_t *name)
@@ -901,3 +984,281 @@ void HostPartialOpen(void *db)
     DB_EVENT_RAISE(partialOpenNotice, db);
 }
 
+
+/* ---- graphics: draws, their viewports and the traits of what they draw ------------------ */
+
+/* The traits that a draw gives to what it draws next. A new one, and one set up for an entity,
+ * holds what a new entity holds: colour, line weight and true colour by layer, scale 1. The lights
+ * added (their ids) are an array that grows. */
+typedef struct GiSubEntityTraits {
+    RxObject obj;
+    void *entity;
+    uint32_t layerFlags;
+    int16_t color;
+    int32_t drawFlags, fillType, lineWeight, shadowFlags, trueColor, transparency, plotStyleType;
+    void *layer, *lineType, *material, *visualStyle, *plotStyleId, *selectionMarker;
+    double lineTypeScale, thickness;
+    uint8_t sectionable, selectionOnlyGeometry, hasMapper;
+    unsigned char mapper[144]; /* a copy of the mapper set, as TD_Mgd's Mapper holds it */
+    uint32_t lights;
+} GiSubEntityTraits;
+
+#define GI_COLOR_BYLAYER 256
+#define GI_LINEWEIGHT_BYLAYER (-1)
+#define GI_TRUECOLOR_BYLAYER ((int32_t)0xC0000000) /* method ByLayer in the top byte */
+
+static void traits_reset(GiSubEntityTraits *t, void *entity)
+{
+    uint32_t lights = t->lights;
+    memset((unsigned char *)t + sizeof(RxObject), 0, sizeof *t - sizeof(RxObject));
+    t->entity = entity;
+    t->color = GI_COLOR_BYLAYER;
+    t->lineWeight = GI_LINEWEIGHT_BYLAYER;
+    t->trueColor = GI_TRUECOLOR_BYLAYER;
+    t->lineTypeScale = 1.0;
+    t->lights = lights;
+}
+
+/* A null entity or light is refused. */
+void OdGiSubEntityTraits_setupForEntity(GiSubEntityTraits *t, void *entity) { if (t && entity) traits_reset(t, entity); }
+void OdGiSubEntityTraits_addLight(GiSubEntityTraits *t, void *lightId)
+{
+    void **slot = t && lightId ? od_insert_record(&t->lights, od_length(&t->lights), sizeof(void *)) : NULL;
+    if (slot)
+        *slot = lightId;
+}
+void OdGiSubEntityTraits_setSelectionMarker(GiSubEntityTraits *t, void *marker) { if (t) t->selectionMarker = marker; }
+void OdGiSubEntityTraits_setLayerFlags(GiSubEntityTraits *t, uint32_t flags) { if (t) t->layerFlags = flags; }
+
+int16_t OdGiSubEntityTraits_color(GiSubEntityTraits *t) { return t ? t->color : 0; }
+void OdGiSubEntityTraits_setColor(GiSubEntityTraits *t, int16_t value) { if (t) t->color = value; }
+int32_t OdGiSubEntityTraits_drawFlags(GiSubEntityTraits *t) { return t ? t->drawFlags : 0; }
+void OdGiSubEntityTraits_setDrawFlags(GiSubEntityTraits *t, int32_t value) { if (t) t->drawFlags = value; }
+int32_t OdGiSubEntityTraits_fillType(GiSubEntityTraits *t) { return t ? t->fillType : 0; }
+void OdGiSubEntityTraits_setFillType(GiSubEntityTraits *t, int32_t value) { if (t) t->fillType = value; }
+void *OdGiSubEntityTraits_layer(GiSubEntityTraits *t) { return t ? t->layer : NULL; }
+void OdGiSubEntityTraits_setLayer(GiSubEntityTraits *t, void *value) { if (t) t->layer = value; }
+void *OdGiSubEntityTraits_lineType(GiSubEntityTraits *t) { return t ? t->lineType : NULL; }
+void OdGiSubEntityTraits_setLineType(GiSubEntityTraits *t, void *value) { if (t) t->lineType = value; }
+double OdGiSubEntityTraits_lineTypeScale(GiSubEntityTraits *t) { return t ? t->lineTypeScale : 0; }
+void OdGiSubEntityTraits_setLineTypeScale(GiSubEntityTraits *t, double value) { if (t) t->lineTypeScale = value; }
+int32_t OdGiSubEntityTraits_lineWeight(GiSubEntityTraits *t) { return t ? t->lineWeight : 0; }
+void OdGiSubEntityTraits_setLineWeight(GiSubEntityTraits *t, int32_t value) { if (t) t->lineWeight = value; }
+void *OdGiSubEntityTraits_material(GiSubEntityTraits *t) { return t ? t->material : NULL; }
+void OdGiSubEntityTraits_setMaterial(GiSubEntityTraits *t, void *value) { if (t) t->material = value; }
+uint8_t OdGiSubEntityTraits_sectionable(GiSubEntityTraits *t) { return t ? t->sectionable : 0; }
+void OdGiSubEntityTraits_setSectionable(GiSubEntityTraits *t, uint8_t value) { if (t) t->sectionable = value != 0; }
+uint8_t OdGiSubEntityTraits_selectionOnlyGeometry(GiSubEntityTraits *t) { return t ? t->selectionOnlyGeometry : 0; }
+void OdGiSubEntityTraits_setSelectionOnlyGeometry(GiSubEntityTraits *t, uint8_t value) { if (t) t->selectionOnlyGeometry = value != 0; }
+int32_t OdGiSubEntityTraits_shadowFlags(GiSubEntityTraits *t) { return t ? t->shadowFlags : 0; }
+void OdGiSubEntityTraits_setShadowFlags(GiSubEntityTraits *t, int32_t value) { if (t) t->shadowFlags = value; }
+double OdGiSubEntityTraits_thickness(GiSubEntityTraits *t) { return t ? t->thickness : 0; }
+void OdGiSubEntityTraits_setThickness(GiSubEntityTraits *t, double value) { if (t) t->thickness = value; }
+int32_t OdGiSubEntityTraits_trueColor(GiSubEntityTraits *t) { return t ? t->trueColor : 0; }
+void OdGiSubEntityTraits_setTrueColor(GiSubEntityTraits *t, int32_t value) { if (t) t->trueColor = value; }
+int32_t OdGiSubEntityTraits_transparency(GiSubEntityTraits *t) { return t ? t->transparency : 0; }
+void OdGiSubEntityTraits_setTransparency(GiSubEntityTraits *t, int32_t value) { if (t) t->transparency = value; }
+void *OdGiSubEntityTraits_visualStyle(GiSubEntityTraits *t) { return t ? t->visualStyle : NULL; }
+void OdGiSubEntityTraits_setVisualStyle(GiSubEntityTraits *t, void *value) { if (t) t->visualStyle = value; }
+
+/* The mapper is copied in; a null one clears it, and the getter gives NULL until one is set. */
+void *OdGiSubEntityTraits_mapper(GiSubEntityTraits *t) { return t && t->hasMapper ? t->mapper : NULL; }
+void OdGiSubEntityTraits_setMapper(GiSubEntityTraits *t, const void *mapper)
+{
+    if (!t)
+        return;
+    t->hasMapper = mapper != NULL;
+    if (mapper)
+        memcpy(t->mapper, mapper, sizeof t->mapper);
+}
+
+/* The plot style's type, and its id through plotId. */
+int32_t OdGiSubEntityTraits_plotStyleDescriptor(GiSubEntityTraits *t, void **plotId)
+{
+    if (plotId)
+        *plotId = t ? t->plotStyleId : NULL;
+    return t ? t->plotStyleType : 0;
+}
+
+void OdGiSubEntityTraits_setPlotStyleDescriptor(GiSubEntityTraits *t, int32_t plotStyleType, void *plotId)
+{
+    if (t) {
+        t->plotStyleType = plotStyleType;
+        t->plotStyleId = plotId;
+    }
+}
+
+/* What the host reads back: the id of the light added at index, NULL past the end. */
+void *HostSubEntityTraitsLightAt(GiSubEntityTraits *t, int32_t index)
+{
+    void **slot = t ? od_at(&t->lights, index, sizeof(void *)) : NULL;
+    return slot ? *slot : NULL;
+}
+
+/* A view of the host: its ids, a parallel view or a perspective one from an eye point, the size of
+ * one pixel in drawing units (at the target, or at unit distance from the eye), its clipping and
+ * its linetype scale. */
+typedef struct GiViewport {
+    RxObject obj;
+    int32_t viewportId;
+    int16_t windowId;
+    uint8_t perspective, clipFront, clipBack;
+    double eye[3];
+    double pixelSize;
+    double front, back;
+    double linetypeScaleMultiplier;
+} GiViewport;
+
+int16_t OdGiViewport_acadWindowId(GiViewport *v) { return v ? v->windowId : 0; }
+int32_t OdGiViewport_viewportId(GiViewport *v) { return v ? v->viewportId : 0; }
+uint8_t OdGiViewport_isPerspective(GiViewport *v) { return v ? v->perspective : 0; }
+double OdGiViewport_linetypeScaleMultiplier(GiViewport *v) { return v ? v->linetypeScaleMultiplier : 0; }
+
+/* Linetypes are generated down to one pixel. */
+double OdGiViewport_linetypeGenerationCriteria(GiViewport *v) { return v ? v->pixelSize : 0; }
+
+void OdGiViewport_frontAndBackClipping(GiViewport *v, uint8_t *clipFront, uint8_t *clipBack, double *front, double *back)
+{
+    if (!v)
+        return;
+    if (clipFront)
+        *clipFront = v->clipFront;
+    if (clipBack)
+        *clipBack = v->clipBack;
+    if (front)
+        *front = v->front;
+    if (back)
+        *back = v->back;
+}
+
+/* The host's view: eye NULL for a parallel view; a pixel size of 0 or less is refused (NULL). */
+GiViewport *HostCreateViewport(int32_t viewportId, int16_t windowId, const double *eye, double pixelSize)
+{
+    GiViewport *v;
+    if (!(pixelSize > 0))
+        return NULL;
+    v = object_new("OdGiViewport", sizeof(GiViewport));
+    v->viewportId = viewportId;
+    v->windowId = windowId;
+    v->perspective = eye != NULL;
+    if (eye)
+        memcpy(v->eye, eye, sizeof v->eye);
+    v->pixelSize = pixelSize;
+    v->linetypeScaleMultiplier = 1.0;
+    return v;
+}
+
+void HostSetViewportClipping(GiViewport *v, int32_t clipFront, double front, int32_t clipBack, double back)
+{
+    if (v) {
+        v->clipFront = clipFront != 0;
+        v->front = front;
+        v->clipBack = clipBack != 0;
+        v->back = back;
+    }
+}
+
+void HostSetViewportLinetypeScale(GiViewport *v, double multiplier)
+{
+    if (v)
+        v->linetypeScaleMultiplier = multiplier;
+}
+
+/* A world draw or a viewport draw that the host hands to a drawable during a regen: the host's
+ * context, its own traits and geometry, and the view it regenerates (a world draw may have none). */
+typedef struct GiDraw {
+    RxObject obj;
+    RxObject *context;
+    GiSubEntityTraits *traits;
+    RxObject *geometry;    /* OdGiWorldGeometry or OdGiViewportGeometry */
+    RxObject *rawGeometry; /* OdGiGeometry, without the draw's own transforms */
+    GiViewport *viewport;
+    int32_t regenType;
+    uint32_t isolines;
+    uint32_t sequenceNumber;
+    uint8_t dragging, regenAborted;
+} GiDraw;
+
+void *OdGiCommonDraw_context(GiDraw *d) { return d ? d->context : NULL; }
+uint8_t OdGiCommonDraw_isDragging(GiDraw *d) { return d ? d->dragging : 0; }
+uint32_t OdGiCommonDraw_numberOfIsolines(GiDraw *d) { return d ? d->isolines : 0; }
+void *OdGiCommonDraw_rawGeometry(GiDraw *d) { return d ? d->rawGeometry : NULL; }
+uint8_t OdGiCommonDraw_regenAbort(GiDraw *d) { return d ? d->regenAborted : 0; }
+int32_t OdGiCommonDraw_regenType(GiDraw *d) { return d ? d->regenType : 0; }
+GiSubEntityTraits *OdGiCommonDraw_subEntityTraits(GiDraw *d) { return d ? d->traits : NULL; }
+void *OdGiWorldDraw_geometry(GiDraw *d) { return d ? d->geometry : NULL; }
+void *OdGiViewportDraw_geometry(GiDraw *d) { return d ? d->geometry : NULL; }
+uint32_t OdGiViewportDraw_sequenceNumber(GiDraw *d) { return d ? d->sequenceNumber : 0; }
+GiViewport *OdGiViewportDraw_viewport(GiDraw *d) { return d ? d->viewport : NULL; }
+
+/* Whether viewportId is the id of the view being drawn. */
+uint8_t OdGiViewportDraw_isValidId(GiDraw *d, intptr_t viewportId)
+{
+    return d && d->viewport && d->viewport->viewportId == viewportId;
+}
+
+/* The largest deviation of a circle, curve, boundary, isoline or facet (types 0 to 4) from its
+ * true shape at the point (x, y, z): one pixel there, which in perspective grows with the distance
+ * from the eye. Without a view, or for another type, 0. */
+double OdGiCommonDraw_deviation(GiDraw *d, int32_t type, double x, double y, double z)
+{
+    GiViewport *v = d ? d->viewport : NULL;
+    if (!v || type < 0 || type > 4)
+        return 0;
+    if (!v->perspective)
+        return v->pixelSize;
+    return v->pixelSize * sqrt((x - v->eye[0]) * (x - v->eye[0]) + (y - v->eye[1]) * (y - v->eye[1]) + (z - v->eye[2]) * (z - v->eye[2]));
+}
+
+static RxObject *host_context;
+static uint32_t viewport_draws_made;
+
+static GiDraw *draw_new(const char *className, const char *geometryClass, GiViewport *viewport, int32_t regenType)
+{
+    GiDraw *d = object_new(className, sizeof(GiDraw));
+    if (!host_context)
+        host_context = object_new("OdGiContext", sizeof(RxObject));
+    d->context = host_context;
+    d->traits = object_new("OdGiSubEntityTraits", sizeof(GiSubEntityTraits));
+    traits_reset(d->traits, NULL);
+    d->geometry = object_new(geometryClass, sizeof(RxObject));
+    d->rawGeometry = object_new("OdGiGeometry", sizeof(RxObject));
+    d->viewport = viewport;
+    d->regenType = regenType;
+    return d;
+}
+
+/* The world draw that the host hands to a drawable, for a regen of the given type (and view, or
+ * NULL). */
+GiDraw *HostCreateWorldDraw(GiViewport *viewport, int32_t regenType)
+{
+    return draw_new("OdGiWorldDraw", "OdGiWorldGeometry", viewport, regenType);
+}
+
+/* The viewport draw that the host hands to a drawable for the view; each one the host makes has
+ * the next sequence number. A null view is refused (NULL). */
+GiDraw *HostCreateViewportDraw(GiViewport *viewport, int32_t regenType)
+{
+    GiDraw *d;
+    if (!viewport)
+        return NULL;
+    d = draw_new("OdGiViewportDraw", "OdGiViewportGeometry", viewport, regenType);
+    d->sequenceNumber = ++viewport_draws_made;
+    return d;
+}
+
+/* What the host's regen is doing: dragging or not, and the number of isolines (its ISOLINES). */
+void HostSetDrawState(GiDraw *d, int32_t dragging, uint32_t isolines)
+{
+    if (d) {
+        d->dragging = dragging != 0;
+        d->isolines = isolines;
+    }
+}
+
+/* The user presses Esc during the regen of the draw. */
+void HostAbortRegen(GiDraw *d)
+{
+    if (d)
+        d->regenAborted = 1;
+}
