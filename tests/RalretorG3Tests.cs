@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Runtime.InteropServices;
 using RALRETOR;
 using Teigha.Core;
@@ -14,6 +16,17 @@ namespace Tests
         [DllImport("RALVENOR")] static extern string HostLastAlert();
         [DllImport("RALVENOR")] static extern string HostProgressBar(out int state);
         [DllImport("RALVENOR")] static extern IntPtr HostNewKeywordArray(IntPtr[] pairs, int count);
+        [DllImport("RALVENOR")] static extern int HostAddTranslation(string context, string text, string translation);
+        [DllImport("RALVENOR")] static extern IntPtr HostNewVaList(long[] values, int count);
+        [DllImport("RALVENOR")] static extern int HostTextScreen(out int cleared);
+        [DllImport("RALVENOR")] static extern string HostGrText(int box, out int highlight);
+        [DllImport("RALVENOR")] static extern void HostQueueKey(int key);
+        [DllImport("RALVENOR")] static extern int HostQueueMouse(int button, double x, double y, double z);
+        [DllImport("RALVENOR")] static extern int HostDragMode(double[] point);
+        [DllImport("RALVENOR")] static extern IntPtr HostCreateCursorDef(int type, int size);
+        [DllImport("RALVENOR")] static extern IntPtr HostCreateTabletRec(int mode);
+
+        delegate int DragScan(IntPtr point, IntPtr matrix);
 
         static double ReadDouble(IntPtr p, int index = 0)
         {
@@ -42,6 +55,20 @@ namespace Tests
                 string text = new string('\0', 32);
                 Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_rtosW(18.5, 4, 2, text, 32));
                 Assert.Equal("1'-6 1/2\"", text.TrimEnd('\0'));
+                // "I" and a distance, or else an angle.
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_atofA("I12.5", value));
+                Assert.Equal(12.5, ReadDouble(mem));
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_atofW("90", value));
+                Assert.Equal(Math.PI / 2, ReadDouble(mem), 12);
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_snvalidA("Door Frame", 0));
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_snvalidW("Site|Walls", 1));
+                Assert.Equal(1, api.fdt_isdigit('7'));
+                Assert.Equal(0, api.fdt_isalpha(300));
+                Assert.Equal('Q', api.fdt_toupper('q'));
+                HostAddTranslation("Menu", "Open", "Öffnen");
+                string translated = new string('\0', 16);
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_translateW("Menu", "Open", translated, 16));
+                Assert.Equal("Öffnen", translated.TrimEnd('\0'));
             }
             finally
             {
@@ -62,6 +89,7 @@ namespace Tests
                 Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_cvunitA(1, "meter", "second", value));
                 Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_wcmatchA("ABC", "~A#C"));
                 Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_rtosW(1, 9, 2, new string('\0', 16), 16));
+                Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_snvalidA("Site|Walls", 0));
             }
             finally
             {
@@ -86,6 +114,62 @@ namespace Tests
             api.fdt_hide_progress_bar();
             Assert.Null(HostProgressBar(out state));
             Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_set_progress_state(50));
+        }
+
+        [Fact]
+        public void R7_ScreenTextAndFonts()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            HostTakeCommandLine();
+            IntPtr door = Marshal.StringToCoTaskMemUTF8("Door");
+            IntPtr list = HostNewVaList(new long[] { door.ToInt64(), 3, BitConverter.DoubleToInt64Bits(0.9) }, 3);
+            IntPtr box = Marshal.AllocHGlobal(8);
+            string dir = Path.Combine(Path.GetTempPath(), "R7_" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                Assert.Equal(18, api.fdt_printfA("%s: %d of %.2f m\n", new SWIGTYPE_p_va_list(list, false)));
+                Assert.Equal("Door: 3 of 0.90 m\n", HostTakeCommandLine());
+                api.fdt_textscr();
+                api.fdt_promptA("old lines");
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_cleartextscr());
+                Assert.Equal(1, HostTextScreen(out int cleared));
+                Assert.Equal(1, cleared);
+                Assert.Equal("", HostTakeCommandLine());
+                api.fdt_graphscr();
+                Assert.Equal(0, HostTextScreen(out cleared));
+                // The host records each box's text.
+                Marshal.WriteInt32(box, 0, 3);
+                Marshal.WriteInt32(box, 4, 1);
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_grtextA("LINE", new SWIGTYPE_p_int(box, false), new SWIGTYPE_p_int(box + 4, false)));
+                Assert.Equal("LINE", HostGrText(3, out int highlight));
+                Assert.Equal(1, highlight);
+                api.fdt_grtextW("Ready");
+                Assert.Equal("Ready", HostGrText(-1, out highlight));
+                Marshal.WriteInt32(box, 0, -3);
+                Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_grtextA("LINE", new SWIGTYPE_p_int(box, false)));
+                // A text's box from its height and length.
+                fdt_resbufA descr = api.fdt_newrbA(1);
+                descr.resval.rstring = "Door";
+                descr.rbnext = api.fdt_newrbA(40);
+                descr.rbnext.resval.rreal = 2.5;
+                double[] corner1 = new double[3], corner2 = new double[3];
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_textboxA(descr, corner1, corner2));
+                Assert.Equal(new double[] { 10, 2.5, 0 }, corner2);
+                api.fdt_relrbA(descr);
+                Directory.CreateDirectory(dir);
+                string source = Path.Combine(dir, "door.shp"), target = Path.Combine(dir, "door.shx");
+                File.WriteAllText(source, "; a door\n*1,5,DOOR\n1,8,(2,-3),0\n");
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_compfontW(source, target));
+                Assert.Contains("DOOR", File.ReadAllText(target));
+                Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_compfontA(Path.Combine(dir, "none.shp"), target));
+            }
+            finally
+            {
+                Marshal.FreeCoTaskMem(door);
+                Marshal.FreeHGlobal(list);
+                Marshal.FreeHGlobal(box);
+                if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            }
         }
 
         [Fact]
@@ -125,6 +209,55 @@ namespace Tests
         }
 
         [Fact]
+        public void R8_AngleAndDistanceInput()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            IntPtr mem = Marshal.AllocHGlobal(8);
+            try
+            {
+                SWIGTYPE_p_double value = new SWIGTYPE_p_double(mem, false);
+                double[] basePoint = { 1, 1, 0 };
+                HostQueueInput("1,2");
+                HostQueueInput("-90");
+                HostQueueInput("0,0");
+                HostQueueInput("@3,4");
+                HostQueueInput("12.5");
+                HostQueueInput("@4,2,7");
+                HostQueueInput("Wide");
+                HostQueueInput("3,4");
+                HostQueueInput("Yes");
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getangleA(basePoint, "Angle: ", value));
+                Assert.Equal(Math.PI / 2, ReadDouble(mem), 12);
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getorientW(null, "Direction: ", value));
+                Assert.Equal(3 * Math.PI / 2, ReadDouble(mem), 12);
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getdistA(null, "Length: ", value));
+                Assert.Equal(5, ReadDouble(mem), 12);
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getdistW(basePoint, "Length: ", value));
+                Assert.Equal(12.5, ReadDouble(mem));
+                double[] corner = new double[3];
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getcornerA(basePoint, "Other corner: ", corner));
+                Assert.Equal(new double[] { 5, 3, 0 }, corner);
+                // With RSG_OTHER any text is taken, and fdt_getinput gives it back.
+                api.fdt_initgetA(RALVENORGlobals.RSG_OTHER, null);
+                Assert.Equal(RALVENORGlobals.RTKWORD, api.fdt_getrealA("Scale: ", value));
+                string text = new string('\0', 16);
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getinputW(text, 16));
+                Assert.Equal("Wide", text.TrimEnd('\0'));
+                fdt_resbufA input = api.fdt_inputA("Input: ", 0);
+                Assert.Equal(RALVENORGlobals.RT3DPOINT, input.restype);
+                Assert.Equal(new double[] { 3, 4, 0 }, input.resval.rpoint);
+                Assert.Null(api.fdt_inputW("Value: ", RALVENORGlobals.GC_VALUE));
+                HostQueueKey(27);
+                Assert.Equal(1, api.fdt_usrbrk());
+                Assert.Equal(0, api.fdt_usrbrk());
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(mem);
+            }
+        }
+
+        [Fact]
         public void R8_InputRules()
         {
             CFxAPI api = RALVENORGlobals.FXAPI();
@@ -145,10 +278,86 @@ namespace Tests
                 Assert.Equal(RALVENORGlobals.RTKWORD, api.fdt_getintA("N: ", value));
                 Assert.Equal(RALVENORGlobals.RTCAN, api.fdt_getintA("N: ", value));
                 Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_initgetA(0, "Ja Nein _ Yes"));
+                Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_getcornerA(null, "Other corner: ", new double[3]));
             }
             finally
             {
                 Marshal.FreeHGlobal(mem);
+            }
+        }
+
+        [Fact]
+        public void R15_InputEventsAndDevices()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            IntPtr type = Marshal.AllocHGlobal(4), set = Marshal.AllocHGlobal(16);
+            try
+            {
+                SWIGTYPE_p_int t = new SWIGTYPE_p_int(type, false);
+                fdt_resbufA result = api.fdt_newrbA(RALVENORGlobals.RTNONE);
+                fdt_resbufW wide = api.fdt_newrbW(RALVENORGlobals.RTNONE);
+                HostQueueKey('a');
+                HostQueueMouse(0, 5, 5, 0);
+                HostQueueMouse(RALVENORGlobals.MCB_LBUTTON, 2, 3, 0);
+                HostQueueMouse(0, 6, 6, 0);
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_grreadA(0, t, result));
+                Assert.Equal(RALVENORGlobals.GC_CHAR, Marshal.ReadInt32(type));
+                Assert.Equal((short)'a', result.resval.rint);
+                // Without tracking a move is passed over.
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_grreadA(0, t, result));
+                Assert.Equal(RALVENORGlobals.GC_3DPOINT, Marshal.ReadInt32(type));
+                Assert.Equal(new double[] { 2, 3, 0 }, result.resval.rpoint);
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_grreadW(0, t, wide, true));
+                Assert.Equal(RALVENORGlobals.GC_CURSOR_MOVE, Marshal.ReadInt32(type));
+                Assert.Equal(RALVENORGlobals.RTCAN, api.fdt_grreadA(0, t, result));
+                double[] point = new double[3];
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getcurr_mousepos(point));
+                Assert.Equal(new double[] { 6, 6, 0 }, point);
+                // The scan function hears each move and the click that ends the drag.
+                fdt_resbufA reference = api.fdt_newrbA(RALVENORGlobals.RT3DPOINT);
+                reference.resval.rpoint = new double[] { 1, 1, 0 };
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_init_dragmodeA(RALVENORGlobals.DRAG_GEN_LINE1, reference));
+                Assert.Equal(RALVENORGlobals.DRAG_GEN_LINE1, HostDragMode(point));
+                Assert.Equal(new double[] { 1, 1, 0 }, point);
+                List<double> seen = new List<double>();
+                DragScan scan = (p, m) => { seen.Add(ReadDouble(p)); return RALVENORGlobals.RTNORM; };
+                HostQueueMouse(0, 4, 0, 0);
+                HostQueueMouse(RALVENORGlobals.MCB_LBUTTON, 8, 0, 0);
+                Marshal.Copy(new long[] { 1, 0 }, 0, set, 2);
+                SWIGTYPE_p_f_a_3__double_a_4__a_4__double__int scanFn = new SWIGTYPE_p_f_a_3__double_a_4__a_4__double__int(Marshal.GetFunctionPointerForDelegate(scan), false);
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_draggenA(new SWIGTYPE_p_uintptr_t(set, false), "Drag: ", RALVENORGlobals.CUR_BIGCROSS, scanFn, point));
+                Assert.Equal(new double[] { 4, 8 }, seen);
+                Assert.Equal(new double[] { 8, 0, 0 }, point);
+                Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_exit_dragmode());
+                api.fdt_relrbA(reference);
+                GC.KeepAlive(scan);
+                // Each drawing keeps its cursor.
+                using (cursordef cross = new cursordef(HostCreateCursorDef(RALVENORGlobals.CUR_BIGCROSS | RALVENORGlobals.CUR_PICKBOX, 25), true))
+                using (cursordef read = new cursordef(HostCreateCursorDef(0, 0), true))
+                {
+                    Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setcursor(1, cross));
+                    Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getcursor(1, read));
+                    Assert.Equal(9, Marshal.ReadInt32(cursordef.getCPtr(read).Handle));
+                    Assert.Equal(25, Marshal.ReadInt32(cursordef.getCPtr(read).Handle, 4));
+                }
+                // The tablet's calibration set, then read.
+                using (fdt_tablet_recA calibration = new fdt_tablet_recA(HostCreateTabletRec(1), true))
+                using (fdt_tablet_recW info = new fdt_tablet_recW(HostCreateTabletRec(0), true))
+                {
+                    IntPtr rec = fdt_tablet_recA.getCPtr(calibration).Handle;
+                    Marshal.WriteInt32(rec, 4, 1);
+                    Marshal.Copy(new double[] { 2, 0, 0, 0, 2, 0, 0, 0, 1 }, 0, rec + 8, 9);
+                    Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_tabletinfoA(calibration));
+                    Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_tabletinfoW(info));
+                    Assert.Equal(1, Marshal.ReadInt32(fdt_tablet_recW.getCPtr(info).Handle, 4));
+                    Assert.Equal(2, ReadDouble(fdt_tablet_recW.getCPtr(info).Handle + 8));
+                }
+                Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_release_grread());
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(type);
+                Marshal.FreeHGlobal(set);
             }
         }
 

@@ -21,6 +21,7 @@ namespace Tests
         [DllImport("RALVENOR")] static extern IntPtr HostCreatePreferences(string page);
         [DllImport("RALVENOR")] static extern int HostSetPreferenceNumber(IntPtr page, string name, long value);
         [DllImport("RALVENOR")] static extern IntPtr HostCreateVectorizeDevice();
+        [DllImport("RALVENOR")] static extern int HostQueueMouse(int button, double x, double y, double z);
 
         delegate int MouseHook(int message, IntPtr point, IntPtr pickPoint);
         delegate int EntityHook(IntPtr name);
@@ -125,12 +126,16 @@ namespace Tests
         public void R24_Hooks()
         {
             CFxAPI api = RALVENORGlobals.FXAPI();
-            MouseHook mouse = (message, point, pickPoint) => 0;
+            double[] heard = new double[3];
+            MouseHook mouse = (message, point, pickPoint) => { Marshal.Copy(point, heard, 0, 3); return message; };
             EntityHook entity = name => RALVENORGlobals.RTNORM;
             SWIGTYPE_p_f_int_a_3__q_const__double_a_3__q_const__double__int mouseFn = new SWIGTYPE_p_f_int_a_3__q_const__double_a_3__q_const__double__int(Marshal.GetFunctionPointerForDelegate(mouse), false);
             SWIGTYPE_p_f_a_2__q_const__uintptr_t__int entityFn = new SWIGTYPE_p_f_a_2__q_const__uintptr_t__int(Marshal.GetFunctionPointerForDelegate(entity), false);
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setmousehook(mouseFn, 1));
             Assert.Equal(1, api.fdt_ismousehook());
+            // The live hook hears a click of its button, and takes it.
+            Assert.Equal(0, HostQueueMouse(RALVENORGlobals.MCB_LBUTTON, 7, 8, 0));
+            Assert.Equal(new double[] { 7, 8, 0 }, heard);
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_delmousehook());
             Assert.Equal(0, api.fdt_ismousehook());
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setselecthookA(entityFn, "g6app"));

@@ -1,11 +1,13 @@
 /*
- * Stand-in for the native CAD core (libRALVENOR): string/number conversion (R6), text output and
- * progress (R7), user input through the C API (R8) and through CFxUserIO (R9), and the units
- * formatter (R28).
+ * Stand-in for the native CAD core (libRALVENOR): string/number conversion, characters, symbol
+ * names and translations (R6), text output, the text window, screen boxes, text boxes and font
+ * compiling (R7), user input through the C API (R8) and through CFxUserIO (R9), the user's key
+ * and mouse events, dragging, cursors and the tablet (R15), and the units formatter (R28).
  *
- * The host's command line is a text log, its keyboard a queue of input lines. The Host* functions
- * at the end stand for the host's side: they queue what the user types and read back what was
- * shown.
+ * The host's command line is a text log, its keyboard a queue of input lines, its keys and mouse a
+ * queue of events. The Host* functions at the end stand for the host's side: they queue what the
+ * user types, presses and clicks, hand in what only the host makes (cursors, tablet records,
+ * tracker vectors, argument lists, translations) and read back what was shown.
  */
 #include "RALVENOR.h"
 #include <ctype.h>
@@ -15,7 +17,7 @@
 #include <stdio.h>
 #include <strings.h>
 
-enum { RSG_NONULL = 0x0001, RSG_NOZERO = 0x0002, RSG_NONEG = 0x0004 };
+enum { RSG_NONULL = 0x0001, RSG_NOZERO = 0x0002, RSG_NONEG = 0x0004, RSG_2D = 0x0040, RSG_OTHER = 0x0080 };
 
 /* ---- the command line, alerts, progress bar ------------------------------------------------ */
 
@@ -62,12 +64,15 @@ static const Units currentUnits = { 2, 4, 0, 0 };
 
 static char *Format(const char *format, ...) __attribute__((format(printf, 1, 2)));
 static char *Format(const char *format, ...) {
-  char buf[512];
   va_list args;
   va_start(args, format);
-  vsnprintf(buf, sizeof buf, format, args);
+  int n = vsnprintf(NULL, 0, format, args);
   va_end(args);
-  return strdup(buf);
+  char *s = malloc(n > 0 ? (size_t)n + 1 : 1);
+  va_start(args, format);
+  vsnprintf(s, n > 0 ? (size_t)n + 1 : 1, format, args);
+  va_end(args);
+  return s;
 }
 
 /* A number, a fraction b/c or a whole number and a fraction a b/c: the whole text, no sign. */
@@ -469,6 +474,86 @@ EXPORT uint16_t *CSharp_RALRETOR_CFxAPI_fdt_strmallocW(void *api, int length) {
   return length < 0 ? NULL : calloc((size_t)length + 1, sizeof(uint16_t));
 }
 
+/* "I" and a distance (read as fdt_distof does), or else an angle (as fdt_angtof), both in the
+   current units. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_atofA(void *api, const char *s, double *value) {
+  (void)api;
+  if (!s) return RTERROR;
+  return s[0] == 'I' ? DistanceFromText(s + 1, -1, value) : AngleFromText(s, -1, value);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_atofW(void *api, const uint16_t *s, double *value) {
+  char *a = Utf8FromUtf16(s);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_atofA(api, a, value);
+  free(a);
+  return status;
+}
+
+/* A symbol table name: not empty, no control character, none of < > / \ " : ; ? * , = `, no
+   space at either end; a vertical bar (an external reference's name) only with flag 1. */
+static int ValidSymbolName(const char *name, int flag) {
+  if (!name || !*name || name[0] == ' ' || name[strlen(name) - 1] == ' ') return RTERROR;
+  for (const unsigned char *c = (const unsigned char *)name; *c; c++)
+    if (*c < 32 || *c == 127 || strchr("<>/\\\":;?*,=`", *c) || (*c == '|' && flag != 1)) return RTERROR;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_snvalidA(void *api, const char *name, int flag) {
+  (void)api;
+  return ValidSymbolName(name, flag);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_snvalidW(void *api, const uint16_t *name, int flag) {
+  char *a = Utf8FromUtf16(name);
+  int status = ValidSymbolName(a, flag);
+  (void)api;
+  free(a);
+  return status;
+}
+
+/* The host's translations of its texts, each for a context (HostAddTranslation). A text without
+   one is its own translation. */
+typedef struct { char *context, *text, *translation; } Translation;
+static Translation *translations;
+static int translationCount;
+
+static const char *Translate(const char *context, const char *text) {
+  for (int i = 0; i < translationCount; i++)
+    if (!strcmp(translations[i].context, context ? context : "") && !strcmp(translations[i].text, text)) return translations[i].translation;
+  return text;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_translateA(void *api, const char *context, const char *text, char *result, unsigned int size) {
+  (void)api;
+  return text ? CopyOutA(result, size, Translate(context, text)) : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_translateW(void *api, const uint16_t *context, const uint16_t *text, uint16_t *result, unsigned int size) {
+  (void)api;
+  char *c = Utf8FromUtf16(context), *t = Utf8FromUtf16(text);
+  int status = t ? CopyOutW(result, size, Translate(c, t)) : RTERROR;
+  free(c);
+  free(t);
+  return status;
+}
+
+/* Characters of the C locale: 1 or 0; a code outside 0-255 is none of them and keeps its case. */
+static int InCharRange(int c) { return c >= 0 && c <= UCHAR_MAX; }
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_isalnum(void *api, int c) { (void)api; return InCharRange(c) && isalnum(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_isalpha(void *api, int c) { (void)api; return InCharRange(c) && isalpha(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_iscntrl(void *api, int c) { (void)api; return InCharRange(c) && iscntrl(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_isdigit(void *api, int c) { (void)api; return InCharRange(c) && isdigit(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_isgraph(void *api, int c) { (void)api; return InCharRange(c) && isgraph(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_islower(void *api, int c) { (void)api; return InCharRange(c) && islower(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_isprint(void *api, int c) { (void)api; return InCharRange(c) && isprint(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_ispunct(void *api, int c) { (void)api; return InCharRange(c) && ispunct(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_isspace(void *api, int c) { (void)api; return InCharRange(c) && isspace(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_isupper(void *api, int c) { (void)api; return InCharRange(c) && isupper(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_isxdigit(void *api, int c) { (void)api; return InCharRange(c) && isxdigit(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toupper(void *api, int c) { (void)api; return InCharRange(c) ? toupper(c) : c; }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_tolower(void *api, int c) { (void)api; return InCharRange(c) ? tolower(c) : c; }
+
 /* ---- R7: text output, progress ------------------------------------------------------------- */
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_promptA(void *api, const char *text) {
@@ -505,6 +590,109 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_printfW__SWIG_0(void *api, const uint16_t 
   int n = (int)Utf16Len(w);
   free(a);
   free(w);
+  return n;
+}
+
+static void Append(char **out, size_t *n, const char *s, size_t k) {
+  *out = realloc(*out, *n + k + 1);
+  memcpy(*out + *n, s, k);
+  *n += k;
+  (*out)[*n] = 0;
+}
+
+/* The text that printf makes of the format and the caller's arguments. The W functions' %s and
+   %c (and %ls, %lc in either) take UTF-16 text. NULL for a conversion it doesn't make (%n). */
+static char *FormatArgs(const char *format, va_list *list, int wide) {
+  va_list ap;
+  va_copy(ap, *list);
+  char *out = strdup(""), spec[96], *piece;
+  size_t n = 0;
+  int ok = 1;
+  for (const char *f = format; *f && ok;) {
+    if (*f != '%' || f[1] == '%') {
+      const char *e = *f == '%' ? f + 1 : strchr(f, '%');
+      size_t k = e ? (size_t)(e - f) : strlen(f);
+      Append(&out, &n, f, k);
+      f += k + (*f == '%');
+      continue;
+    }
+    size_t k = 0;
+    spec[k++] = *f++;
+    while (*f && strchr("-+ #0", *f) && k < 16) spec[k++] = *f++;
+    for (int part = 0; part < 2; part++) {
+      if (part == 1 && *f != '.') break;
+      if (part == 1) spec[k++] = *f++;
+      if (*f == '*') {
+        int v = va_arg(ap, int);
+        f++;
+        if (part == 1 && v < 0) k--; /* a negative precision is none */
+        else k += (size_t)sprintf(spec + k, "%d", v);
+      }
+      else while (isdigit((unsigned char)*f) && k < (size_t)(40 + 20 * part)) spec[k++] = *f++;
+    }
+    char length[3] = { 0 };
+    while (*f && strchr("hlLqjzt", *f) && !length[1]) length[length[0] != 0] = *f++;
+    char conv = *f ? *f++ : 0;
+    int w = wide || length[0] == 'l';
+    piece = NULL;
+    spec[k] = 0;
+    if (conv == 's' || conv == 'c') {
+      char *text = NULL;
+      if (conv == 'c' && w) { uint16_t c[2] = { (uint16_t)va_arg(ap, int), 0 }; text = Utf8FromUtf16(c); }
+      else if (conv == 'c') text = Format("%c", va_arg(ap, int));
+      else if (w) { const uint16_t *t = va_arg(ap, const uint16_t *); text = t ? Utf8FromUtf16(t) : strdup("(null)"); }
+      else { const char *t = va_arg(ap, const char *); text = strdup(t ? t : "(null)"); }
+      strcpy(spec + k, "s");
+      piece = Format(spec, text);
+      free(text);
+    } else if (conv && strchr("diouxX", conv)) {
+      strcpy(spec + k, length);
+      strcpy(spec + k + strlen(length), (char[]){ conv, 0 });
+      int isLong = length[0] == 'l' && !length[1], isLongLong = !strcmp(length, "ll") || length[0] == 'q' || length[0] == 'j';
+      if (length[0] == 'q' || length[0] == 'j') strcpy(spec + k, (char[]){ 'l', 'l', conv, 0 });
+      if (length[0] == 'z' || length[0] == 't') piece = Format(spec, va_arg(ap, size_t));
+      else if (isLongLong) piece = Format(spec, va_arg(ap, long long));
+      else if (isLong) piece = Format(spec, va_arg(ap, long));
+      else piece = Format(spec, va_arg(ap, int));
+    } else if (conv && strchr("fFeEgGaA", conv) && length[0] != 'L') {
+      strcpy(spec + k, (char[]){ conv, 0 });
+      piece = Format(spec, va_arg(ap, double));
+    } else if (conv == 'p') {
+      piece = Format("%p", va_arg(ap, void *));
+    }
+    if (piece) Append(&out, &n, piece, strlen(piece));
+    else ok = 0;
+    free(piece);
+  }
+  va_end(ap);
+  if (!ok) {
+    free(out);
+    out = NULL;
+  }
+  return out;
+}
+
+/* Gives the number of characters written, or RTERROR for a conversion it doesn't make. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_printfA__SWIG_1(void *api, const char *format, va_list *list) {
+  (void)api;
+  char *text = format && list ? FormatArgs(format, list, 0) : NULL;
+  if (!text) return RTERROR;
+  Print(text);
+  int n = (int)strlen(text);
+  free(text);
+  return n;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_printfW__SWIG_1(void *api, const uint16_t *format, va_list *list) {
+  (void)api;
+  char *a = Utf8FromUtf16(format), *text = a && list ? FormatArgs(a, list, 1) : NULL;
+  free(a);
+  if (!text) return RTERROR;
+  Print(text);
+  uint16_t *w = Utf16FromUtf8(text);
+  int n = (int)Utf16Len(w);
+  free(w);
+  free(text);
   return n;
 }
 
@@ -550,6 +738,181 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_hide_progress_bar(void *api) {
   return RTNORM;
 }
 
+/* ---- R7, R15: the text window, the screen's text boxes, text sizes, fonts ------------------ */
+
+/* Which screen is in front: the text window (1) or the drawing (0). The text window shows the
+   command line; clearing it empties what the command line showed. */
+static int textScreen, textScreenCleared;
+
+static int ShowTextScreen(int shown, int clear) {
+  textScreen = shown;
+  if (clear) {
+    CommandLineClear();
+    textScreenCleared = 1;
+  }
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_textscr(void *api) { (void)api; return ShowTextScreen(1, 0); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_graphscr(void *api) { (void)api; return ShowTextScreen(0, 0); }
+/* The text window in front, on a new page. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_textpage(void *api) { (void)api; return ShowTextScreen(1, 1); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_cleartextscr(void *api) { (void)api; return ShowTextScreen(textScreen, 1); }
+
+/* The texts of the screen's boxes: -1 the status line, -2 the coordinates, 0 and up the screen
+   menu's boxes; each with its highlight. */
+typedef struct { int box, highlight; char *text; } GrText;
+static GrText *grTexts;
+static int grTextCount;
+
+static GrText *GrTextBox(int box) {
+  for (int i = 0; i < grTextCount; i++)
+    if (grTexts[i].box == box) return &grTexts[i];
+  return NULL;
+}
+
+/* A box left out is the status line; a highlight left out stays as it was. */
+static int GrTextSet(const char *text, const int *box, const int *highlight) {
+  int b = box ? *box : -1;
+  if (!text || b < -2) return RTERROR;
+  GrText *t = GrTextBox(b);
+  if (!t) {
+    grTexts = realloc(grTexts, (grTextCount + 1) * sizeof *grTexts);
+    t = &grTexts[grTextCount++];
+    t->box = b;
+    t->highlight = 0;
+    t->text = NULL;
+  }
+  free(t->text);
+  t->text = strdup(text);
+  if (highlight) t->highlight = *highlight;
+  return RTNORM;
+}
+
+static int GrTextSetW(const uint16_t *text, const int *box, const int *highlight) {
+  char *a = Utf8FromUtf16(text);
+  int status = GrTextSet(a, box, highlight);
+  free(a);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grtextA__SWIG_0(void *api, const char *text, const int *box, const int *highlight) { (void)api; return GrTextSet(text, box, highlight); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grtextA__SWIG_1(void *api, const char *text, const int *box) { (void)api; return GrTextSet(text, box, NULL); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grtextA__SWIG_2(void *api, const char *text) { (void)api; return GrTextSet(text, NULL, NULL); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grtextW__SWIG_0(void *api, const uint16_t *text, const int *box, const int *highlight) { (void)api; return GrTextSetW(text, box, highlight); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grtextW__SWIG_1(void *api, const uint16_t *text, const int *box) { (void)api; return GrTextSetW(text, box, NULL); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grtextW__SWIG_2(void *api, const uint16_t *text) { (void)api; return GrTextSetW(text, NULL, NULL); }
+
+static const fdt_resbufA *FindCode(const fdt_resbufA *rb, int code) {
+  for (; rb; rb = rb->rbnext)
+    if (rb->restype == code) return rb;
+  return NULL;
+}
+
+/* The box of a text described by its group 1 (the text), 40 (height) and 41 (width factor, 1 if
+   left out), in the text's own coordinates from its insertion point: each character is as wide as
+   the text is high, times the width factor. */
+static int TextBox(const fdt_resbufA *descr, double *corner1, double *corner2) {
+  const fdt_resbufA *text = FindCode(descr, 1), *height = FindCode(descr, 40), *width = FindCode(descr, 41);
+  if (!text || !text->resval.rstring || !height || height->resval.rreal <= 0 || !corner1 || !corner2) return RTERROR;
+  size_t length = 0;
+  for (const unsigned char *c = (const unsigned char *)text->resval.rstring; *c; c++) length += (*c & 0xC0) != 0x80;
+  double h = height->resval.rreal, factor = width && width->resval.rreal > 0 ? width->resval.rreal : 1;
+  corner1[0] = corner1[1] = corner1[2] = 0;
+  corner2[0] = (double)length * h * factor;
+  corner2[1] = length ? h : 0;
+  corner2[2] = 0;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_textboxA(void *api, const fdt_resbufA *descr, double *corner1, double *corner2) {
+  (void)api;
+  return TextBox(descr, corner1, corner2);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_textboxW(void *api, const fdt_resbufW *descr, double *corner1, double *corner2) {
+  (void)api;
+  fdt_resbufA *a = ResBufToA(descr);
+  int status = TextBox(a, corner1, corner2);
+  ResBufFreeA(a);
+  return status;
+}
+
+static void AppendShort(char **out, size_t *n, int v) {
+  char bytes[2] = { (char)(v & 0xFF), (char)(v >> 8 & 0xFF) };
+  Append(out, n, bytes, 2);
+}
+
+/* Compiles a shape font's source: each shape a line "*number,bytes,name", then its bytes
+   (decimal, or hexadecimal with a leading 0, in brackets or not) separated by commas over as many
+   lines as it takes; ";" starts a comment. The compiled file: a header line and 0x1A, the shape
+   count, then each shape's number and byte count (two bytes each, low first), its name, a 0 and
+   its bytes. RTERROR when the source can't be read or has no shape, a shape's bytes don't match
+   its count, or the target can't be written. */
+static int CompileFont(const char *source, const char *target) {
+  FILE *in = source && target ? fopen(source, "r") : NULL;
+  if (!in) return RTERROR;
+  char *line = NULL, *body = NULL;
+  size_t cap = 0, n = 0;
+  int shapes = 0, expected = 0, have = 0, ok = 1;
+  while (ok && getline(&line, &cap, in) > 0) {
+    char *t = line, *comment = strchr(line, ';');
+    if (comment) *comment = 0;
+    t[strcspn(t, "\r\n")] = 0;
+    while (*t == ' ' || *t == '\t') t++;
+    if (!*t) continue;
+    if (*t == '*') {
+      int number, count, used = 0;
+      ok = have == expected && sscanf(t + 1, "%i,%i,%n", &number, &count, &used) == 2 && used && number >= 0 && number <= 0xFFFF && count > 0 && count <= 0xFFFF;
+      if (!ok) break;
+      AppendShort(&body, &n, number);
+      AppendShort(&body, &n, count);
+      Append(&body, &n, t + 1 + used, strlen(t + 1 + used) + 1);
+      expected = count;
+      have = 0;
+      shapes++;
+      continue;
+    }
+    for (char *item = strtok(t, ","); ok && item; item = strtok(NULL, ",")) {
+      while (*item == ' ' || *item == '(') item++;
+      char *end;
+      int negative = *item == '-';
+      long v = strtol(item + negative, &end, item[negative] == '0' && item[negative + 1] ? 16 : 10);
+      while (*end == ' ' || *end == ')') end++;
+      v = negative ? -v : v;
+      ok = shapes && end != item + negative && !*end && v >= -128 && v <= 255 && have < expected;
+      char byte = (char)v;
+      if (ok) Append(&body, &n, &byte, 1);
+      have++;
+    }
+  }
+  free(line);
+  fclose(in);
+  FILE *out = ok && shapes && have == expected ? fopen(target, "wb") : NULL;
+  ok = out != NULL;
+  if (out) {
+    unsigned char count[2] = { (unsigned char)(shapes & 0xFF), (unsigned char)(shapes >> 8) };
+    ok = fputs("Compiled shapes 1.0\r\n\x1a", out) >= 0 && fwrite(count, 1, 2, out) == 2 && fwrite(body, 1, n, out) == n;
+    ok = fclose(out) == 0 && ok;
+  }
+  free(body);
+  return ok ? RTNORM : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_compfontA(void *api, const char *source, const char *target) {
+  (void)api;
+  return CompileFont(source, target);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_compfontW(void *api, const uint16_t *source, const uint16_t *target) {
+  char *a = Utf8FromUtf16(source), *b = Utf8FromUtf16(target);
+  int status = CompileFont(a, b);
+  (void)api;
+  free(a);
+  free(b);
+  return status;
+}
+
 /* ---- user input: the keyboard queue and initget -------------------------------------------- */
 
 typedef struct InputLine { struct InputLine *next; char *text; } InputLine;
@@ -559,6 +922,12 @@ static InputLine *inputFirst, **inputLast = &inputFirst;
 typedef struct { char *local, *global; } Keyword;
 static int initgetFlags, keywordCount;
 static Keyword *keywords;
+static char *lastKeywordInput; /* what the last RTKWORD answer stood for, for fdt_getinput */
+
+static void KeepKeywordInput(const char *text) {
+  free(lastKeywordInput);
+  lastKeywordInput = strdup(text);
+}
 
 static char *NextInput(void) {
   InputLine *line = inputFirst;
@@ -643,6 +1012,7 @@ static int ReadInput(const char *prompt, int takeKeywords, char **line) {
   if (k) {
     free(text);
     *line = strdup(k->global);
+    KeepKeywordInput(k->global);
     return RTKWORD;
   }
   *line = text;
@@ -653,6 +1023,14 @@ static int Refuse(const char *message) {
   Print(message);
   Print("\n");
   return RTERROR;
+}
+
+/* Text that the request can't read: with RSG_OTHER it is taken as it is (RTKWORD, fdt_getinput
+   gives it back), otherwise refused. */
+static int Unreadable(const char *line, const char *message) {
+  if (!(initgetFlags & RSG_OTHER)) return Refuse(message);
+  KeepKeywordInput(line);
+  return RTKWORD;
 }
 
 static int CheckNumber(double v) {
@@ -666,7 +1044,7 @@ static int GetInt(const char *prompt, int *result) {
   int status = ReadInput(prompt, 1, &line);
   if (status == RTNORM) {
     long v = strtol(line, &end, 10);
-    if (*end || end == line || v < INT_MIN || v > INT_MAX) status = Refuse("Requires an integer value.");
+    if (*end || end == line || v < INT_MIN || v > INT_MAX) status = Unreadable(line, "Requires an integer value.");
     else if ((status = CheckNumber((double)v)) == RTNORM && result) *result = (int)v;
   }
   free(line);
@@ -679,7 +1057,7 @@ static int GetReal(const char *prompt, double *result) {
   int status = ReadInput(prompt, 1, &line);
   if (status == RTNORM) {
     double v = strtod(line, &end);
-    if (*end || end == line) status = Refuse("Requires a numeric value.");
+    if (*end || end == line) status = Unreadable(line, "Requires a numeric value.");
     else if ((status = CheckNumber(v)) == RTNORM && result) *result = v;
   }
   free(line);
@@ -708,7 +1086,7 @@ static int GetPoint(const double *base, const char *prompt, double *result) {
   double p[3];
   int status = ReadInput(prompt, 1, &line);
   if (status == RTNORM) {
-    if (!ReadPoint(line, base, p)) status = Refuse("Invalid point.");
+    if (!ReadPoint(line, base, p)) status = Unreadable(line, "Invalid point.");
     else if (result) memcpy(result, p, sizeof p);
   }
   free(line);
@@ -739,6 +1117,143 @@ static int GetString(int spaces, const char *prompt, char **result) {
   }
   ClearInitget();
   return status;
+}
+
+/* A point typed for an angle or a distance: the second one after the base point, or without a
+   base point the first of two, the second read next (@ from the first). 0 when the line is not a
+   point; *status tells a second point that was not given. */
+static int ReadTwoPoints(const char *line, const double *base, double *from, double *to, int *status) {
+  double first[3];
+  if (!ReadPoint(line, base, first)) return 0;
+  if (base) {
+    memcpy(from, base, sizeof first);
+    memcpy(to, first, sizeof first);
+    return 1;
+  }
+  char *second;
+  memcpy(from, first, sizeof first);
+  *status = ReadInput("Second point: ", 0, &second);
+  if (*status == RTNONE) *status = Refuse("Requires a second point.");
+  else if (*status == RTNORM && !ReadPoint(second, first, to)) *status = Refuse("Invalid point.");
+  free(second);
+  return 1;
+}
+
+/* An angle in any angular form of the current units, or the direction of two points; radians,
+   counter-clockwise from east, 0 up to 2 pi. The stand-in's angle base is east, so an angle and
+   an orientation are the same number. */
+static int GetAngle(const double *base, const char *prompt, double *result) {
+  char *line;
+  int status = ReadInput(prompt, 1, &line);
+  if (status == RTNORM) {
+    double from[3], to[3], v = 0;
+    if (ReadTwoPoints(line, base, from, to, &status)) v = atan2(to[1] - from[1], to[0] - from[0]);
+    else if (AngleFromText(line, -1, &v) != RTNORM) status = Unreadable(line, "Requires an angle or two points.");
+    v = fmod(v, 2 * M_PI);
+    if (v < 0) v += 2 * M_PI;
+    if (status == RTNORM && (status = CheckNumber(v)) == RTNORM && result) *result = v;
+  }
+  free(line);
+  ClearInitget();
+  return status;
+}
+
+/* A distance in any linear form of the current units, or the distance of two points (in the XY
+   plane with RSG_2D). */
+static int GetDist(const double *base, const char *prompt, double *result) {
+  char *line;
+  int status = ReadInput(prompt, 1, &line);
+  if (status == RTNORM) {
+    double from[3], to[3], v = 0;
+    if (ReadTwoPoints(line, base, from, to, &status))
+      v = sqrt(pow(to[0] - from[0], 2) + pow(to[1] - from[1], 2) + (initgetFlags & RSG_2D ? 0 : pow(to[2] - from[2], 2)));
+    else if (DistanceFromText(line, -1, &v) != RTNORM) status = Unreadable(line, "Requires a distance or two points.");
+    if (status == RTNORM && (status = CheckNumber(v)) == RTNORM && result) *result = v;
+  }
+  free(line);
+  ClearInitget();
+  return status;
+}
+
+/* The other corner of a rectangle from the base point: a point (@ from the base) in the base's
+   plane. */
+static int GetCorner(const double *base, const char *prompt, double *result) {
+  double p[3];
+  if (!base) {
+    ClearInitget();
+    return RTERROR;
+  }
+  int status = GetPoint(base, prompt, p);
+  p[2] = base[2];
+  if (status == RTNORM && result) memcpy(result, p, sizeof p);
+  return status;
+}
+
+/* The kinds of input that fdt_input takes (its filter; 0 takes any). */
+enum { GC_NOTVALID = 0, GC_USER_BREAK = 0x0001, GC_VALUE = 0x0002, GC_3DPOINT = 0x0004, GC_STRING = 0x0008,
+       GC_CURSOR_MOVE = 0x0010, GC_CHAR = 0x0020, GC_KWORD = 0x0200 };
+
+/* The next typed line as a result buffer: a keyword of initget (RTSTR, its global name), a point
+   (RT3DPOINT), a number (RTSHORT when whole and within a short, else RTREAL), one character
+   (RTSHORT, its code) or other text (RTSTR); an empty line is RTNONE. Nothing typed, or a kind
+   outside the filter, gives NULL. */
+static fdt_resbufA *Input(const char *prompt, int filter) {
+  char *line, *end;
+  int status = ReadInput(prompt, 1, &line), kind = 0;
+  fdt_resbufA *rb = NULL;
+  double p[3], v;
+  if (status == RTNONE) rb = ResBufNewA(RTNONE);
+  else if (status == RTKWORD || status == RTNORM) {
+    if (status == RTKWORD) kind = GC_KWORD;
+    else if (ReadPoint(line, NULL, p)) kind = GC_3DPOINT;
+    else if (v = strtod(line, &end), end != line && !*end) kind = GC_VALUE;
+    else kind = line[1] ? GC_STRING : GC_CHAR;
+    if (kind == GC_3DPOINT) memcpy((rb = ResBufNewA(RT3DPOINT))->resval.rpoint, p, sizeof p);
+    else if (kind == GC_VALUE && v == floor(v) && v >= SHRT_MIN && v <= SHRT_MAX) (rb = ResBufNewA(RTSHORT))->resval.rint = (short)v;
+    else if (kind == GC_VALUE) (rb = ResBufNewA(RTREAL))->resval.rreal = v;
+    else if (kind == GC_CHAR) (rb = ResBufNewA(RTSHORT))->resval.rint = (unsigned char)line[0];
+    else (rb = ResBufNewA(RTSTR))->resval.rstring = strdup(line);
+    if (filter && !(filter & kind)) {
+      ResBufFreeA(rb);
+      rb = NULL;
+      Refuse("Invalid input.");
+    }
+  }
+  free(line);
+  ClearInitget();
+  return rb;
+}
+
+/* ---- user input: keys and the pointing device ---------------------------------------------- */
+
+/* What the user does with the keys and the mouse, queued by the host (HostQueueKey,
+   HostQueueMouse) and read by fdt_grread, fdt_draggen and fdt_usrbrk. A mouse event is a click
+   of the buttons MCB_LBUTTON, MCB_RBUTTON, MCB_MBUTTON (bits) at a point, or a move (button 0). */
+enum { MCB_LBUTTON = 1, kEscape = 27 };
+typedef struct Event { struct Event *next; int isKey, value; double point[3]; } Event;
+static Event *eventFirst, **eventLast = &eventFirst;
+static double mousePosition[3]; /* where the last mouse event left the pointer */
+static int mouseMoved, grreadCaptured;
+
+static Event *NextEvent(void) {
+  Event *e = eventFirst;
+  if (!e) return NULL;
+  eventFirst = e->next;
+  if (!eventFirst) eventLast = &eventFirst;
+  return e;
+}
+
+/* The first Escape key waiting, taken out of the queue: the user's break. */
+static int TakeEscape(void) {
+  for (Event **e = &eventFirst; *e; e = &(*e)->next)
+    if ((*e)->isKey && (*e)->value == kEscape) {
+      Event *hit = *e;
+      *e = hit->next;
+      if (!*e) eventLast = e;
+      free(hit);
+      return 1;
+    }
+  return 0;
 }
 
 /* ---- R8: user input, C API ------------------------------------------------------------------ */
@@ -827,6 +1342,332 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getstringW(void *api, int spaces, const ui
   free(text);
   free(a);
   return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getangleA(void *api, const double *base, const char *prompt, double *result) {
+  (void)api;
+  return GetAngle(base, prompt, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getangleW(void *api, const double *base, const uint16_t *prompt, double *result) {
+  char *a = Utf8FromUtf16(prompt);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_getangleA(api, base, a, result);
+  free(a);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getorientA(void *api, const double *base, const char *prompt, double *result) {
+  (void)api;
+  return GetAngle(base, prompt, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getorientW(void *api, const double *base, const uint16_t *prompt, double *result) {
+  char *a = Utf8FromUtf16(prompt);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_getorientA(api, base, a, result);
+  free(a);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getdistA(void *api, const double *base, const char *prompt, double *result) {
+  (void)api;
+  return GetDist(base, prompt, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getdistW(void *api, const double *base, const uint16_t *prompt, double *result) {
+  char *a = Utf8FromUtf16(prompt);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_getdistA(api, base, a, result);
+  free(a);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getcornerA(void *api, const double *base, const char *prompt, double *result) {
+  (void)api;
+  return GetCorner(base, prompt, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getcornerW(void *api, const double *base, const uint16_t *prompt, double *result) {
+  char *a = Utf8FromUtf16(prompt);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_getcornerA(api, base, a, result);
+  free(a);
+  return status;
+}
+
+/* What the last RTKWORD answer stood for: a keyword's global name, or with RSG_OTHER the text. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getinputA(void *api, char *result, unsigned int size) {
+  (void)api;
+  return lastKeywordInput ? CopyOutA(result, size, lastKeywordInput) : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getinputW(void *api, uint16_t *result, unsigned int size) {
+  (void)api;
+  return lastKeywordInput ? CopyOutW(result, size, lastKeywordInput) : RTERROR;
+}
+
+/* The buffer stays the stand-in's until the next call. */
+static fdt_resbufA *inputResultA;
+static fdt_resbufW *inputResultW;
+
+EXPORT fdt_resbufA *CSharp_RALRETOR_CFxAPI_fdt_inputA(void *api, const char *prompt, int filter) {
+  (void)api;
+  ResBufFreeA(inputResultA);
+  return inputResultA = Input(prompt, filter);
+}
+
+EXPORT fdt_resbufW *CSharp_RALRETOR_CFxAPI_fdt_inputW(void *api, const uint16_t *prompt, int filter) {
+  (void)api;
+  char *a = Utf8FromUtf16(prompt);
+  fdt_resbufA *rb = Input(a, filter);
+  ResBufFreeW(inputResultW);
+  inputResultW = ResBufToW(rb);
+  ResBufFreeA(rb);
+  free(a);
+  return inputResultW;
+}
+
+/* 1 when the user pressed Escape since the last call. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_usrbrk(void *api) {
+  (void)api;
+  return TakeEscape();
+}
+
+/* ---- R15: the user's events, dragging, cursors, the tablet ---------------------------------- */
+
+/* A caller's result buffer takes a short or a point; a string or chunk it held is freed. */
+static void SetResultA(fdt_resbufA *rb, short restype, int value, const double *point) {
+  enum ResValKind kind = ResValKindOf(rb->restype);
+  if (kind == kResString) free(rb->resval.rstring);
+  else if (kind == kResBinary) free(rb->resval.rbinary.buf);
+  memset(&rb->resval, 0, sizeof rb->resval);
+  rb->restype = restype;
+  if (restype == RTSHORT) rb->resval.rint = (short)value;
+  else memcpy(rb->resval.rpoint, point, sizeof rb->resval.rpoint);
+}
+
+/* The next event: a key (GC_CHAR, RTSHORT with its code; Escape is GC_USER_BREAK and RTCAN), a
+   click of the left button (GC_3DPOINT, RT3DPOINT), of other buttons (GC_VALUE, RTSHORT with the
+   buttons), a move (GC_CURSOR_MOVE, RT3DPOINT) when tracking (flag bit 1, or track); a move is
+   passed over otherwise. RTCAN when no event waits. */
+static int GrRead(int flag, int track, int *type, fdt_resbufA *result) {
+  if (!type || !result) return RTERROR;
+  for (Event *e; (e = NextEvent()); free(e)) {
+    int status = RTNORM;
+    if (e->isKey) {
+      *type = e->value == kEscape ? GC_USER_BREAK : GC_CHAR;
+      status = e->value == kEscape ? RTCAN : RTNORM;
+      SetResultA(result, RTSHORT, e->value, NULL);
+    } else if (e->value == 0) {
+      if (!(flag & 1) && !track) continue;
+      *type = GC_CURSOR_MOVE;
+      SetResultA(result, RT3DPOINT, 0, e->point);
+    } else if (e->value == MCB_LBUTTON) {
+      *type = GC_3DPOINT;
+      SetResultA(result, RT3DPOINT, 0, e->point);
+    } else {
+      *type = GC_VALUE;
+      SetResultA(result, RTSHORT, e->value, NULL);
+    }
+    free(e);
+    return status;
+  }
+  *type = GC_NOTVALID;
+  return RTCAN;
+}
+
+/* The W buffer takes the same short or point. */
+static int GrReadW(int flag, int track, int *type, fdt_resbufW *result) {
+  if (!result) return RTERROR;
+  fdt_resbufA a = { NULL, RTNONE, { 0 } };
+  int status = GrRead(flag, track, type, &a);
+  if (a.restype != RTNONE) {
+    enum ResValKind kind = ResValKindOf(result->restype);
+    if (kind == kResString) free(result->resval.rstring);
+    else if (kind == kResBinary) free(result->resval.rbinary.buf);
+    result->restype = a.restype;
+    memcpy(&result->resval, &a.resval, sizeof result->resval);
+  }
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grreadA__SWIG_0(void *api, int flag, int *type, fdt_resbufA *result, unsigned int track) {
+  (void)api;
+  return GrRead(flag, (int)track, type, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grreadA__SWIG_1(void *api, int flag, int *type, fdt_resbufA *result) {
+  (void)api;
+  return GrRead(flag, 0, type, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grreadW__SWIG_0(void *api, int flag, int *type, fdt_resbufW *result, unsigned int track) {
+  (void)api;
+  return GrReadW(flag, (int)track, type, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grreadW__SWIG_1(void *api, int flag, int *type, fdt_resbufW *result) {
+  (void)api;
+  return GrReadW(flag, 0, type, result);
+}
+
+/* While grread holds the mouse, the mouse hook hears nothing. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_capture_grread(void *api) {
+  (void)api;
+  grreadCaptured = 1;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_release_grread(void *api) {
+  (void)api;
+  if (!grreadCaptured) return RTERROR;
+  grreadCaptured = 0;
+  return RTNORM;
+}
+
+/* RTNONE before the mouse ever moved. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getcurr_mousepos(void *api, double *point) {
+  (void)api;
+  if (!point) return RTERROR;
+  if (!mouseMoved) return RTNONE;
+  memcpy(point, mousePosition, sizeof mousePosition);
+  return RTNORM;
+}
+
+/* The rubber band that the host draws while dragging: DRAG_ bits, and its reference points. */
+static int dragMode;
+static fdt_resbufA *dragPoints;
+
+static int InitDragMode(int mode, fdt_resbufA *points) {
+  if (mode <= 0 || (mode & ~0xFF)) {
+    ResBufFreeA(points);
+    return RTERROR;
+  }
+  ResBufFreeA(dragPoints);
+  dragMode = mode;
+  dragPoints = points;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_init_dragmodeA(void *api, int mode, const fdt_resbufA *points) {
+  (void)api;
+  return InitDragMode(mode, ResBufCopyA(points));
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_init_dragmodeW(void *api, int mode, const fdt_resbufW *points) {
+  (void)api;
+  return InitDragMode(mode, ResBufToA(points));
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_exit_dragmode(void *api) {
+  (void)api;
+  if (!dragMode) return RTERROR;
+  ResBufFreeA(dragPoints);
+  dragPoints = NULL;
+  dragMode = 0;
+  return RTNORM;
+}
+
+typedef int (*DragScan)(double point[3], double matrix[4][4]);
+
+/* Drags a selection set: each move of the mouse reaches the scan function with the pointer's point
+   and a matrix, the identity until the function sets the set's transformation there; a left click
+   ends the drag at its point, which the function hears too. RTERROR or RTCAN from the function
+   ends the drag with it; Escape, or no event left, cancels. Keys and other buttons are passed
+   over. */
+static int DragGen(const uintptr_t *set, const char *prompt, DragScan scan, double *point) {
+  if (!set || !point) return RTERROR;
+  if (prompt) Print(prompt);
+  int status = RTCAN, done = 0;
+  for (Event *e; !done && (e = NextEvent()); free(e)) {
+    done = e->isKey && e->value == kEscape;
+    if (e->isKey || (e->value != 0 && e->value != MCB_LBUTTON)) continue;
+    double matrix[4][4] = { { 1, 0, 0, 0 }, { 0, 1, 0, 0 }, { 0, 0, 1, 0 }, { 0, 0, 0, 1 } };
+    int answer = scan ? scan(e->point, matrix) : RTNORM;
+    if (answer == RTERROR || answer == RTCAN) status = answer;
+    else if (e->value == MCB_LBUTTON) {
+      memcpy(point, e->point, sizeof e->point);
+      status = RTNORM;
+    }
+    done = status != RTCAN || answer == RTCAN;
+  }
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_draggenA(void *api, const uintptr_t *set, const char *prompt, int cursor, DragScan scan, double *point) {
+  (void)api;
+  (void)cursor;
+  return DragGen(set, prompt, scan, point);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_draggenW(void *api, const uintptr_t *set, const uint16_t *prompt, int cursor, DragScan scan, double *point) {
+  char *a = Utf8FromUtf16(prompt);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_draggenA(api, set, a, cursor, scan, point);
+  free(a);
+  return status;
+}
+
+/* A cursor: its CUR_ shape bits and its size in percent of the screen. Each drawing (by number)
+   keeps one; one never set is all zero, the host's own. */
+typedef struct { int type, size; } CursorDef;
+static CursorDef *cursors;
+static int cursorCount;
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setcursor(void *api, short db, const CursorDef *cursor) {
+  (void)api;
+  if (db < 0 || !cursor) return RTERROR;
+  if ((cursor->type & ~0x1FF) || cursor->size < 0 || cursor->size > 100) return RTREJ;
+  if (db >= cursorCount) {
+    cursors = realloc(cursors, ((size_t)db + 1) * sizeof *cursors);
+    memset(cursors + cursorCount, 0, ((size_t)db + 1 - (size_t)cursorCount) * sizeof *cursors);
+    cursorCount = db + 1;
+  }
+  cursors[db] = *cursor;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getcursor(void *api, short db, CursorDef *cursor) {
+  (void)api;
+  if (db < 0 || !cursor) return RTERROR;
+  CursorDef none = { 0, 0 };
+  *cursor = db < cursorCount ? cursors[db] : none;
+  return RTNORM;
+}
+
+EXPORT void CSharp_RALRETOR_delete_cursordef(CursorDef *cursor) { free(cursor); }
+
+/* The digitizing tablet's record (the A and W records alike): mode 0 reads the host's tablet into
+   it, 1 sets the host's tablet from it; whether the tablet is calibrated, and its transformation
+   from tablet to drawing points (a 3x3 matrix of 2D homogeneous points). */
+typedef struct { int mode, calibrated; double transform[3][3]; } TabletRec;
+static TabletRec tablet = { 0, 0, { { 1, 0, 0 }, { 0, 1, 0 }, { 0, 0, 1 } } };
+
+/* A calibration that can't be undone (its matrix singular) is refused. */
+static int TabletInfo(TabletRec *rec) {
+  if (!rec || rec->mode < 0 || rec->mode > 1) return RTERROR;
+  if (rec->mode == 0) {
+    rec->calibrated = tablet.calibrated;
+    memcpy(rec->transform, tablet.transform, sizeof tablet.transform);
+    return RTNORM;
+  }
+  const double (*m)[3] = rec->transform;
+  double det = m[0][0] * (m[1][1] * m[2][2] - m[1][2] * m[2][1]) - m[0][1] * (m[1][0] * m[2][2] - m[1][2] * m[2][0]) +
+               m[0][2] * (m[1][0] * m[2][1] - m[1][1] * m[2][0]);
+  if (rec->calibrated && fabs(det) < 1e-12) return RTREJ;
+  tablet.calibrated = rec->calibrated != 0;
+  memcpy(tablet.transform, rec->transform, sizeof tablet.transform);
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_tabletinfoA(void *api, TabletRec *rec) { (void)api; return TabletInfo(rec); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_tabletinfoW(void *api, TabletRec *rec) { (void)api; return TabletInfo(rec); }
+EXPORT void CSharp_RALRETOR_delete_fdt_tablet_recA(TabletRec *rec) { free(rec); }
+EXPORT void CSharp_RALRETOR_delete_fdt_tablet_recW(TabletRec *rec) { free(rec); }
+
+/* The input trackers that a point or selection request runs (the host hands them in); the vector
+   owns its array, not the trackers. */
+typedef struct { int count; void **items; } TrackerVector;
+
+EXPORT void CSharp_RALRETOR_delete_TRACKER_VECTOR(TrackerVector *v) {
+  if (v) free(v->items);
+  free(v);
 }
 
 /* ---- CFxString, KeywordPair, CFxKeywordArray, CFxRangeInt ----------------------------------- */
@@ -1183,4 +2024,114 @@ EXPORT KeywordArray *HostNewKeywordArray(KeywordPair *const *pairs, int count) {
     SetFxString(&a->pairs[a->count].second, pairs[a->count]->second.str);
   }
   return a;
+}
+
+/* The user presses a key (its character code; 27 is Escape). */
+EXPORT void HostQueueKey(int key) {
+  Event *e = calloc(1, sizeof *e);
+  e->isKey = 1;
+  e->value = key;
+  *eventLast = e;
+  eventLast = &e->next;
+}
+
+/* The user moves the mouse to a point (button 0) or clicks buttons there (MCB_ bits). The
+   pointer is there now; unless grread holds the mouse, the live mouse hook hears a click of its
+   buttons first, and an event it takes does not wait for grread. 1 when the event waits. */
+EXPORT int HostQueueMouse(int button, double x, double y, double z) {
+  double point[3] = { x, y, z };
+  memcpy(mousePosition, point, sizeof point);
+  mouseMoved = 1;
+  if (!grreadCaptured && button && MouseHookCall(button, point)) return 0;
+  Event *e = calloc(1, sizeof *e);
+  e->value = button;
+  memcpy(e->point, point, sizeof point);
+  *eventLast = e;
+  eventLast = &e->next;
+  return 1;
+}
+
+/* The screen in front (1 the text window, 0 the drawing); *cleared whether the text window was
+   cleared since the host last asked. */
+EXPORT int HostTextScreen(int *cleared) {
+  if (cleared) *cleared = textScreenCleared;
+  textScreenCleared = 0;
+  return textScreen;
+}
+
+/* The text of a screen box and its highlight; NULL for a box never written. */
+EXPORT char *HostGrText(int box, int *highlight) {
+  GrText *t = GrTextBox(box);
+  if (t && highlight) *highlight = t->highlight;
+  return t ? strdup(t->text) : NULL;
+}
+
+/* The drag mode (0 when none) and its first reference point, if it has one. */
+EXPORT int HostDragMode(double *point) {
+  if (point && dragPoints && ResValKindOf(dragPoints->restype) == kResPoint) memcpy(point, dragPoints->resval.rpoint, sizeof dragPoints->resval.rpoint);
+  return dragMode;
+}
+
+/* A cursor as the host hands it in (fdt_getcursor/fdt_setcursor); delete_cursordef frees it. */
+EXPORT CursorDef *HostCreateCursorDef(int type, int size) {
+  CursorDef *c = malloc(sizeof *c);
+  c->type = type;
+  c->size = size;
+  return c;
+}
+
+/* A tablet record for fdt_tabletinfoA/W, reading (mode 0) or setting (mode 1). */
+EXPORT TabletRec *HostCreateTabletRec(int mode) {
+  TabletRec *rec = calloc(1, sizeof *rec);
+  rec->mode = mode;
+  return rec;
+}
+
+/* A vector of the input trackers given (copies of the pointers). */
+EXPORT TrackerVector *HostCreateTrackerVector(void *const *trackers, int count) {
+  TrackerVector *v = calloc(1, sizeof *v);
+  v->items = calloc(count > 0 ? (size_t)count : 1, sizeof *v->items);
+  for (; trackers && v->count < count; v->count++) v->items[v->count] = trackers[v->count];
+  return v;
+}
+
+/* The host's translation of a text in a context (UTF-8); a second one replaces the first. */
+EXPORT int HostAddTranslation(const char *context, const char *text, const char *translation) {
+  if (!text || !translation) return RTERROR;
+  for (int i = 0; i < translationCount; i++)
+    if (!strcmp(translations[i].context, context ? context : "") && !strcmp(translations[i].text, text)) {
+      free(translations[i].translation);
+      translations[i].translation = strdup(translation);
+      return RTNORM;
+    }
+  translations = realloc(translations, (translationCount + 1) * sizeof *translations);
+  translations[translationCount].context = strdup(context ? context : "");
+  translations[translationCount].text = strdup(text);
+  translations[translationCount++].translation = strdup(translation);
+  return RTNORM;
+}
+
+/* The argument list that a variadic call hands to fdt_printf: count values of 8 bytes each, in
+   order (whole numbers and pointers as they are, a double by its bits), laid out as this machine's
+   va_list reads arguments past its registers. One malloc'd block, which free releases; NULL on a
+   machine whose va_list the stand-in doesn't know. */
+EXPORT va_list *HostNewVaList(const int64_t *values, int count) {
+  size_t n = count > 0 ? (size_t)count : 0, head = (sizeof(va_list) + 15) / 16 * 16;
+  char *block = calloc(1, head + n * 8 + 8);
+  if (n && values) memcpy(block + head, values, n * 8);
+#if defined(__x86_64__) && !defined(_WIN32)
+  /* All six general and eight vector registers used up: every argument comes from the area. */
+  struct { unsigned int gpOffset, fpOffset; void *overflowArea, *registerArea; } list = { 48, 176, block + head, NULL };
+#elif defined(__aarch64__) && !defined(__APPLE__)
+  /* No register offsets left (0): every argument comes from the stack area. */
+  struct { void *stack, *grTop, *vrTop; int grOffset, vrOffset; } list = { block + head, NULL, NULL, 0, 0 };
+#else
+  struct { char unknown; } list = { 0 };
+#endif
+  if (sizeof list != sizeof(va_list)) {
+    free(block);
+    return NULL;
+  }
+  memcpy(block, &list, sizeof list);
+  return (va_list *)block;
 }

@@ -465,6 +465,14 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_ismousehook(void *api) {
   return mouseHook != NULL;
 }
 
+/* The host calls the live mouse hook on a mouse event of its buttons (MCB_ bits), with the
+   pointer's point as the point and the pick point; the hook's answer, nonzero when it took the
+   event. 0 when no hook listens. */
+int MouseHookCall(int button, const double *point) {
+  if (!mouseHook || !(button & mouseHookButton)) return 0;
+  return ((int (*)(int, const double *, const double *))mouseHook)(button, point, point);
+}
+
 /* The selection set name that the next selection starts with; a null name clears it. */
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setpreselect(void *api, const uintptr_t *selset) {
   (void)api;

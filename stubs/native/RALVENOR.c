@@ -108,6 +108,12 @@ void CommandLineWrite(const char *text) {
   strcpy(commandLine + n, text);
 }
 
+/* The text window cleared: what the command line showed is gone. */
+void CommandLineClear(void) {
+  free(commandLine);
+  commandLine = NULL;
+}
+
 /* What the command line showed since the last call. */
 EXPORT char *HostTakeCommandLine(void) {
   char *text = commandLine ? commandLine : strdup("");

@@ -39,6 +39,8 @@ CFxString *NewString(const char *s);
 
 /* Writes text to the host's command line (RALVENOR.c). */
 void CommandLineWrite(const char *text);
+/* Empties it, as when its text window is cleared (RALVENOR.c). */
+void CommandLineClear(void);
 
 /* ---- result buffers (RALVENOR.ResBuf.c) ----------------------------------------------------------- */
 
@@ -102,5 +104,11 @@ int HostExecute(const fdt_resbufA *expr, fdt_resbufA **result);
 /* Tells every live editor reactor that a command will start, then that it ended; RTNORM, or RTERROR
    for an empty name. A command run through the stand-in may call it. */
 int HostRunCommand(const uint16_t *name);
+
+/* ---- hooks (RALVENOR.G6.c) --------------------------------------------------------------------- */
+
+/* Calls the live mouse hook for a click of buttons (MCB_ bits) at a point; nonzero when the hook
+   took the event, 0 when it left it or no hook listens for those buttons. */
+int MouseHookCall(int button, const double *point);
 
 #endif
