@@ -1195,8 +1195,9 @@ enum { GC_NOTVALID = 0, GC_USER_BREAK = 0x0001, GC_VALUE = 0x0002, GC_3DPOINT = 
 
 /* The next typed line as a result buffer: a keyword of initget (RTSTR, its global name), a point
    (RT3DPOINT), a number (RTSHORT when whole and within a short, else RTREAL), one character
-   (RTSHORT, its code) or other text (RTSTR); an empty line is RTNONE. Nothing typed, or a kind
-   outside the filter, gives NULL. */
+   (RTSHORT, its code) or other text (RTSTR); an empty line is RTNONE. Where the filter takes text
+   but not numbers or characters, those are text too. Nothing typed, or a kind outside the filter,
+   gives NULL. */
 static fdt_resbufA *Input(const char *prompt, int filter) {
   char *line, *end;
   int status = ReadInput(prompt, 1, &line), kind = 0;
@@ -1208,6 +1209,7 @@ static fdt_resbufA *Input(const char *prompt, int filter) {
     else if (ReadPoint(line, NULL, p)) kind = GC_3DPOINT;
     else if (v = strtod(line, &end), end != line && !*end) kind = GC_VALUE;
     else kind = line[1] ? GC_STRING : GC_CHAR;
+    if (filter && !(filter & kind) && (filter & GC_STRING) && (kind == GC_VALUE || kind == GC_CHAR)) kind = GC_STRING;
     if (kind == GC_3DPOINT) memcpy((rb = ResBufNewA(RT3DPOINT))->resval.rpoint, p, sizeof p);
     else if (kind == GC_VALUE && v == floor(v) && v >= SHRT_MIN && v <= SHRT_MAX) (rb = ResBufNewA(RTSHORT))->resval.rint = (short)v;
     else if (kind == GC_VALUE) (rb = ResBufNewA(RTREAL))->resval.rreal = v;
