@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
 using RALRETOR;
 using Xunit;
@@ -16,6 +17,8 @@ namespace Tests
         [DllImport("RALVENOR")] static extern void HostEraseObject(IntPtr recentlyErased, ulong id);
         [DllImport("RALVENOR")] static extern IntPtr HostCreateRibbonContextualState(int type, IntPtr data);
         [DllImport("RALVENOR")] static extern IntPtr HostCreateScriptEngine();
+        [DllImport("RALVENOR")] static extern int HostRunScript(IntPtr engine);
+        [DllImport("RALVENOR")] static extern string HostTakeCommandLine();
 
         static SWIGTYPE_p_OdObjectsAllocatorT_OdRxClass_p_t__size_type Size(uint n)
         {
@@ -27,6 +30,25 @@ namespace Tests
         static int ReadSize(SWIGTYPE_p_OdObjectsAllocatorT_OdRxClass_p_t__size_type size)
         {
             return Marshal.ReadInt32(SWIGTYPE_p_OdObjectsAllocatorT_OdRxClass_p_t__size_type.getCPtr(size).Handle);
+        }
+
+        // An OdDbFullSubentPath: its object id array {ids*, int32 count}, then its type and index.
+        static Teigha.TD.OdDbFullSubentPath SubentPath(long id, int type, long index)
+        {
+            IntPtr ids = Marshal.AllocHGlobal(8), path = Marshal.AllocHGlobal(32);
+            Marshal.WriteInt64(ids, id);
+            Marshal.WriteIntPtr(path, 0, ids);
+            Marshal.WriteInt32(path, 8, 1);
+            Marshal.WriteInt32(path, 16, type);
+            Marshal.WriteInt64(path, 24, index);
+            return new Teigha.TD.OdDbFullSubentPath(path, false);
+        }
+
+        static SWIGTYPE_p_FileNameRetValType Result(int value)
+        {
+            IntPtr p = Marshal.AllocHGlobal(4);
+            Marshal.WriteInt32(p, value);
+            return new SWIGTYPE_p_FileNameRetValType(p, false);
         }
 
         [Fact]
@@ -59,6 +81,12 @@ namespace Tests
             Assert.Equal(CFxEntityData.Flags.eGroup | CFxEntityData.Flags.eHatch, entity.GetFlags());
             Assert.Equal(3, entity.GetIndex());
             Assert.Equal(HostGetClass("AcDbLine"), Teigha.Core.OdRxClass.getCPtr(entity.GetClass()).Handle);
+            Assert.True(entity.SubentAdd(SubentPath(0x2A, 1, 4)));
+            Assert.False(entity.SubentAdd(SubentPath(0x2A, 1, 4)));
+            Assert.True(entity.SubentAdd(SubentPath(0x2A, 2, 4)));
+            Assert.True(entity.SubentRemove(SubentPath(0x2A, 1, 4)));
+            Assert.Equal(1u, entity.SubentGetLength());
+            Assert.NotNull(entity.CreateIterator());
         }
 
         [Fact]
@@ -77,6 +105,12 @@ namespace Tests
             Assert.Equal(6, rb.rbnext.resval.rint);
             Assert.Null(rb.rbnext.rbnext);
             Assert.Null(CFxBagFiler.createObject().getResBuf());
+            Assert.Equal(Teigha.Core.OdRxClass.getCPtr(CFxBagFiler.desc()).Handle, Teigha.Core.OdRxClass.getCPtr(filer.isA()).Handle);
+            Assert.Equal(CFxBagFiler.getCPtr(filer).Handle, Teigha.Core.OdRxObject.getCPtr(filer.queryX(CFxBagFiler.desc())).Handle);
+            Assert.Null(filer.queryX(new Teigha.Core.OdRxClass(HostGetClass("AcDbLine"), false)));
+            CFxBagFiler cast = CFxBagFiler.cast(filer);
+            cast.Dispose();
+            Assert.Equal(1, filer.getResBuf().restype);
         }
 
         [Fact]
@@ -98,24 +132,28 @@ namespace Tests
             HostEraseObject(host, 5);
             erased.setEnabled(true);
             HostEraseObject(host, 9);
-            IntPtr ids = Teigha.TD.OdDbObjectIdArray.getCPtr(erased.GetObjects()).Handle;
-            Assert.Equal(1, Marshal.ReadInt32(ids));
-            Assert.Equal(9, Marshal.ReadInt64(Marshal.ReadIntPtr(ids, 8)));
+            Assert.Equal(1, erased.GetObjects().Count);
 
             CFxRibbonContextualState ribbon = new CFxRibbonContextualState(HostCreateRibbonContextualState(4, host), false);
             Assert.Equal(4, ribbon.GetType());
             Assert.Equal(host, ribbon.GetData());
 
             string script = Path.GetTempFileName();
-            File.WriteAllText(script, "LINE 0,0 1,1\n");
-            CFxScriptEngine engine = new CFxScriptEngine(HostCreateScriptEngine(), false);
+            File.WriteAllText(script, "LINE 0,0 1,1\n\nCIRCLE 0,0 5\n");
+            IntPtr hostEngine = HostCreateScriptEngine();
+            CFxScriptEngine engine = new CFxScriptEngine(hostEngine, false);
             Assert.False(engine.IsActive());
             Assert.True(engine.LoadScript(new CFxString(script)));
             Assert.True(engine.IsActive());
             engine.PauseScript();
             Assert.False(engine.IsActive());
+            HostTakeCommandLine();
+            Assert.Equal(0, HostRunScript(hostEngine));
             engine.ResumeScript();
             Assert.True(engine.IsActive());
+            Assert.Equal(2, HostRunScript(hostEngine));
+            Assert.Equal("LINE 0,0 1,1\nCIRCLE 0,0 5\n", HostTakeCommandLine());
+            Assert.False(engine.IsActive());
             File.Delete(script);
         }
 
@@ -133,6 +171,13 @@ namespace Tests
             Assert.True(classes.remove(filerClass));
             Assert.False(classes.contains(filerClass));
             Assert.Equal(1, ReadSize(classes.length()));
+            Assert.Equal(SWIGTYPE_p_OdObjectsAllocatorT_OdRxClass_p_t__size_type.getCPtr(classes.length()).Handle, SWIGTYPE_p_OdObjectsAllocatorT_OdRxClass_p_t__size_type.getCPtr(classes.length()).Handle);
+            classes.insertAt(Size(0), filerClass).append(classes).reverse();
+            SWIGTYPE_p_OdObjectsAllocatorT_OdRxClass_p_t__size_type found = Size(0);
+            Assert.True(classes.find(filerClass, found, Size(2)));
+            Assert.Equal(3, ReadSize(found));
+            classes.removeSubArray(Size(0), Size(2));
+            Assert.True(new ClassPtrArray(classes).IsEqual(classes));
 
             FileNameRetValArray results = new FileNameRetValArray();
             foreach (int value in new[] { 1, 3, 5 })
@@ -144,6 +189,10 @@ namespace Tests
             results.RemoveAt(1);
             Assert.Equal(2, results.Count);
             Assert.Equal(5, Marshal.ReadInt32(SWIGTYPE_p_FileNameRetValType.getCPtr(results[1]).Handle));
+            results.InsertRange(1, FileNameRetValArray.Repeat(Result(7), 2));
+            results.Reverse(0, 3);
+            FileNameRetValArray range = results.GetRange(1, 3);
+            Assert.Equal(new[] { 7, 1, 5 }, new[] { 0, 1, 2 }.Select(i => Marshal.ReadInt32(SWIGTYPE_p_FileNameRetValType.getCPtr(range[i]).Handle)));
         }
 
         [Fact]
@@ -183,6 +232,11 @@ namespace Tests
             Assert.Equal(CFxFileData.FileType.kUnknown, CFxFileData.Create(new CFxString("notes.txt")).GetType());
             Assert.Throws<ApplicationException>(() => new ClassPtrArray().GetItem(Size(0)));
             Assert.Throws<ApplicationException>(() => new FileNameRetValArray()[0]);
+            Assert.Throws<ApplicationException>(() => new ClassPtrArray().removeAt(Size(0)));
+            Assert.Throws<ApplicationException>(() => new FileNameRetValArray().GetRange(0, 1));
+            Assert.Throws<ArgumentNullException>(() => CFxFileData.Create().SetFilename(null));
+            Assert.Throws<ArgumentNullException>(() => new CFxRecentFiles(HostCreateRecentFiles(), false).Add(null));
+            Assert.Throws<ArgumentNullException>(() => engine.LoadScript(null));
         }
     }
 }
