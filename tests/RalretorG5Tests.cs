@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
 using RALRETOR;
 using Xunit;
@@ -23,6 +24,24 @@ namespace Tests
 
         [DllImport("RALVENOR")]
         static extern IntPtr HostCreatePlotSettings(double width, double height, double left, double bottom, double right, double top);
+
+        [DllImport("RALVENOR")]
+        static extern void HostQueueFileChoice(string names);
+
+        [DllImport("RALVENOR")]
+        static extern void HostQueueMessageBoxAnswer(int button);
+
+        [DllImport("RALVENOR")]
+        static extern void HostQueueInput(string text);
+
+        [DllImport("RALVENOR")]
+        static extern IntPtr HostCreateSettings(string registryKey);
+
+        [DllImport("RALVENOR")]
+        static extern int HostBeginPrint(double xmin, double ymin, double xmax, double ymax, int pageWidth, int pageHeight, int dpi);
+
+        [DllImport("RALVENOR")]
+        static extern void HostEndPrint();
 
         static string TempDir()
         {
@@ -87,6 +106,33 @@ namespace Tests
         }
 
         [Fact]
+        public void R17_ToolbarMatrix()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            HostAddToolBar("Edit");
+            HostAddToolBar("Layers");
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_toolbarmatrixtoolbaraddA("Edit"));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_toolbarmatrixtoolbaraddW("Layers", 0));
+            Assert.Equal(new List<string> { "Layers", "Edit" }, Names(l => api.fdt_toolbarmatrixgetnameslistA(l)));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_toolbarmatrixtoolbaraddA("NoSuchBar", 0));
+
+            // The docked toolbar's state is the toolbar's own; all hidden at once.
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_toolbarmatrixtoolbarstatesetW("Edit", 2));
+            Assert.Equal(RALVENORGlobals.RTNORM, Out(s => api.fdt_toolbarstategetA("Edit", s), out int state));
+            Assert.Equal(2, state);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_all_toolbars_visibleW(false));
+            Assert.Equal(RALVENORGlobals.RTNORM, Out(s => api.fdt_toolbarmatrixtoolbarstategetA("Edit", s), out state));
+            Assert.Equal(0, state);
+
+            // Floated out of the matrix, shown.
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_toolbarstateA("Edit", 1, 40, 60, 2, -1));
+            Assert.Equal(new List<string> { "Layers" }, Names(l => api.fdt_toolbarmatrixgetnameslistA(l)));
+            Assert.Equal(RALVENORGlobals.RTNORM, Out(s => api.fdt_toolbarstategetW("Edit", s), out state));
+            Assert.Equal(1, state);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_toolbarmatrixtoolbarremoveW("Layers"));
+        }
+
+        [Fact]
         public void R18_DrawingFiles()
         {
             CFxAPI api = RALVENORGlobals.FXAPI();
@@ -123,6 +169,34 @@ namespace Tests
         }
 
         [Fact]
+        public void R18_ReplaceActiveDrawing()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            string dir = TempDir(), first = Path.Combine(dir, "first.flx"), second = Path.Combine(dir, "second.flx");
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxnewA(first, null));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxrnewW(second, null));
+            List<string> names = Names(l => api.fdt_flxnamesA(l));
+            Assert.Contains(second, names);
+            Assert.DoesNotContain(first, names);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxsave());
+            Assert.StartsWith("FLX drawing", File.ReadAllText(second));
+
+            // A drawing that can't be opened leaves the active one in place.
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_flxropenA(Path.Combine(dir, "none.flx"), 0));
+            IntPtr slot = Marshal.AllocHGlobal(IntPtr.Size);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getactivedocumentA(new SWIGTYPE_p_p_fdt_resbufA(slot, false)));
+            using (fdt_resbufA active = new fdt_resbufA(Marshal.ReadIntPtr(slot), true))
+            {
+                Assert.Equal(second, active.resval.rstring);
+                Assert.Equal(0, active.rbnext.resval.rint); /* not read-only */
+            }
+            Marshal.FreeHGlobal(slot);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxropenW(second, 1));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_flxsave());
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxclose(0));
+        }
+
+        [Fact]
         public void R20_FilesRegistrySupportPaths()
         {
             CFxAPI api = RALVENORGlobals.FXAPI();
@@ -155,6 +229,28 @@ namespace Tests
         }
 
         [Fact]
+        public void R20_FolderFilesAndFileDialog()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            string dir = TempDir();
+            foreach (string name in new[] { "b.txt", "a.TXT", "plan.dwg" }) File.WriteAllText(Path.Combine(dir, name), name);
+            Directory.CreateDirectory(Path.Combine(dir, "sub"));
+            Assert.Equal(new List<string> { "a.TXT", "b.txt" }, Names(l => api.fdt_directory_filesA(dir, "*.txt", 1, l)));
+            Assert.Equal(new List<string> { "sub" }, Names(l => api.fdt_directory_filesA(dir, "", -1, l)));
+
+            // The user picks "plan" in the dialog: the folder and extension complete it.
+            fdt_resbufA result = api.fdt_newrbA(RALVENORGlobals.RTNONE);
+            HostQueueFileChoice("plan");
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getfiledA("Open", dir + "/", "dwg;dxf", 0, result));
+            Assert.Equal(Path.Combine(dir, "plan.dwg"), result.resval.rstring);
+            HostQueueFileChoice("b.txt");
+            Assert.Equal(RALVENORGlobals.RTREJ, api.fdt_getfiledA("Open", dir + "/", "dwg", 0, result));
+            HostQueueFileChoice(null);
+            Assert.Equal(RALVENORGlobals.RTCAN, api.fdt_getfiledA("Open", dir + "/", "dwg", 0, result));
+            api.fdt_relrbA(result);
+        }
+
+        [Fact]
         public void R21_ApplicationLoading()
         {
             CFxAPI api = RALVENORGlobals.FXAPI();
@@ -174,6 +270,40 @@ namespace Tests
             Assert.Null(apps.FindApplication(new CFxString("Survey")));
             Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_xunloadA(app));
             Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_loadA("no-such-file.lsp"));
+        }
+
+        [Fact]
+        public void R21_ApplicationRecords()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            string drx = Path.Combine(TempDir(), "Tools.drx");
+            File.WriteAllText(drx, "module");
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_drxloadA(drx));
+            Assert.Equal(new List<string> { drx }, Names(l => api.fdt_loaded_appsA((int)CFxAppInfo.ApplicationType.eDRX, l)));
+
+            CFxApplications apps = RALVENORGlobals.GetFxSystemServices().GetFxApplications();
+            CFxAppInfo info = apps.FindApplication(new CFxString("Tools"));
+            info.SetAppDesc(new CFxString("Drafting tools"));
+            info.SetLoadReasons(CFxAppInfo.LoadReasons.eOnDWGDirectStartup);
+            Assert.Equal("Drafting tools", apps.FileDescription(new CFxString(drx)).c_str());
+            IntPtr vector = Marshal.AllocHGlobal(3 * IntPtr.Size);
+            for (int i = 0; i < 3; i++) Marshal.WriteIntPtr(vector, i * IntPtr.Size, IntPtr.Zero);
+            apps.GetStartupSuite(new SWIGTYPE_p_std__vectorT_CFxAppInfo_p_t(vector, false));
+            Assert.Equal(CFxAppInfo.getCPtr(info).Handle, Marshal.ReadIntPtr(Marshal.ReadIntPtr(vector)));
+
+            // Saved into the host's settings, read back into a new record.
+            CFxSettings settings = new CFxSettings(HostCreateSettings("Software\\G5\\Apps"), false);
+            Assert.True(info.Save(settings, new CFxString("Tools")));
+            SWIGTYPE_p_OdSmartPtrT_CFxAppInfo_t made = CFxAppInfo.createObject();
+            using (CFxAppInfo copy = new CFxAppInfo(Marshal.ReadIntPtr(SWIGTYPE_p_OdSmartPtrT_CFxAppInfo_t.getCPtr(made).Handle), true))
+            {
+                Assert.False(copy.Load(settings, new CFxString("Other")));
+                Assert.True(copy.Load(settings, new CFxString("Tools")));
+                Assert.Equal("Drafting tools", copy.GetAppDesc().c_str());
+                Assert.Equal(CFxAppInfo.ApplicationType.eDRX, copy.GetType());
+            }
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_drxunloadW(drx));
+            Marshal.FreeHGlobal(vector);
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -238,6 +368,86 @@ namespace Tests
             Assert.Equal(297, points[1].y);
             Assert.Equal(5, margins[0].x);
             Assert.Equal(210 - 7, margins[1].x);
+        }
+
+        [Fact]
+        public void R26_PreviewMetafilePrint()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            string dir = TempDir(), drawing = Path.Combine(dir, "plan.dwg"), wmf = Path.Combine(dir, "plan.wmf");
+            // A drawing file with a 2x1 24-bit preview bitmap inside.
+            var bmp = new List<byte> { 66, 77, 62, 0, 0, 0, 0, 0, 0, 0, 54, 0, 0, 0, 40, 0, 0, 0, 2, 0, 0, 0, 1, 0, 0, 0, 1, 0, 24, 0 };
+            bmp.AddRange(new byte[24]);
+            bmp.AddRange(new byte[] { 0, 0, 255, 0, 255, 0, 0, 0 });
+            File.WriteAllBytes(drawing, new byte[] { 1, 2, 3 }.Concat(bmp).ToArray());
+            IntPtr slots = Marshal.AllocHGlobal(2 * IntPtr.Size);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getpreviewbitmapW(drawing, new SWIGTYPE_p_FxBitmap(slots, false), null));
+            IntPtr bitmap = Marshal.ReadIntPtr(slots);
+            Assert.Equal(2, Marshal.ReadInt32(bitmap));
+            Assert.Equal(255, Marshal.ReadByte(Marshal.ReadIntPtr(bitmap, 16), 2));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_getpreviewbitmapA(wmf, new SWIGTYPE_p_FxBitmap(slots, false), null));
+            Marshal.FreeHGlobal(slots);
+
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_wmfoutA(wmf, 0, 0, 'W', new double[] { 0, 0, 0 }, new double[] { 20, 10, 0 }, 7, 1));
+            byte[] file = File.ReadAllBytes(wmf);
+            Assert.Equal(0x9AC6CDD7u, BitConverter.ToUInt32(file, 0));
+            Assert.Equal(10000, BitConverter.ToInt16(file, 10));
+            Assert.Equal(file.Length - 22, 2 * BitConverter.ToInt32(file, 28));
+
+            Assert.Equal(RALVENORGlobals.RTNORM, HostBeginPrint(0, 0, 200, 100, 2000, 1000, 300));
+            Assert.Equal(RALVENORGlobals.RTNORM, Out(x => api.fdt_Vcs2PrinterPnt(50, 25, x, new SWIGTYPE_p_int(slots = Marshal.AllocHGlobal(4), false)), out int px));
+            Assert.Equal(500, px);
+            Assert.Equal(750, Marshal.ReadInt32(slots));
+            HostEndPrint();
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_Vcs2PrinterPnt(50, 25, null, null));
+            Marshal.FreeHGlobal(slots);
+
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_addimage2libA("icons", "plan", drawing, 1));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_delimagefromlibW("icons", "plan"));
+            Assert.Equal(0, api.fdt_getimagetypeA("icons", "plan"));
+        }
+
+        [Fact]
+        public void R9_FileNamesAndMessageBox()
+        {
+            CFxUserIO io = RALVENORGlobals.FXAPI().GetUserIO();
+            string dir = TempDir();
+            foreach (string name in new[] { "a.dwg", "b.dxf", "c.txt" }) File.WriteAllText(Path.Combine(dir, name), name);
+            IntPtr mode = Marshal.AllocHGlobal(4), index = Marshal.AllocHGlobal(4), names = Marshal.AllocHGlobal(16);
+            Marshal.WriteInt64(names, 0);
+            Marshal.WriteInt64(names, 8, 0);
+            CFxString filter = new CFxString("Drawings|*.dwg|Exchange|*.dxf"), none = new CFxString("");
+
+            // Two files picked in the dialog: the first matched the second filter entry.
+            HostQueueFileChoice("b.dxf;a.dwg");
+            Assert.Equal(RALVENORGlobals.RTNORM, io.GetFileNames(out bool dialog, none, none, new SWIGTYPE_p_CFxUserIO___FileNameRetVal(mode, false),
+                new CFxStringArray(names, false), null, CFxUserIO.FileNameType.eOpen, none, none, filter, new CFxString(dir), new SWIGTYPE_p_int(index, false)));
+            Assert.True(dialog);
+            Assert.Equal(2, Marshal.ReadInt32(names));
+            Assert.Equal(Path.Combine(dir, "a.dwg"), Marshal.PtrToStringUTF8(Marshal.ReadIntPtr(Marshal.ReadIntPtr(names, 8), IntPtr.Size)));
+            Assert.Equal(2, Marshal.ReadInt32(index));
+            Assert.Equal((int)CFxUserIO.FileNameRetVal.eFileOpen, Marshal.ReadInt32(mode));
+            HostQueueFileChoice("c.txt");
+            Assert.Equal(RALVENORGlobals.RTREJ, io.GetFileNames(out dialog, none, none, new SWIGTYPE_p_CFxUserIO___FileNameRetVal(mode, false),
+                new CFxStringArray(names, false), null, CFxUserIO.FileNameType.eOpen, none, none, filter, new CFxString(dir)));
+
+            // With the dialog turned off the name is typed; an empty line takes the default.
+            RALVENORGlobals.FXAPI().fdt_initdialog(0);
+            HostQueueInput("");
+            CFxString result = new CFxString("");
+            Assert.Equal(RALVENORGlobals.RTNORM, io.GetFileName(out dialog, new CFxString("File: "), new CFxString("a"),
+                new SWIGTYPE_p_CFxUserIO___FileNameRetVal(mode, false), result, null, CFxUserIO.FileNameType.eSave, none, new CFxString("dwg"), none, new CFxString(dir)));
+            Assert.False(dialog);
+            Assert.Equal(Path.Combine(dir, "a.dwg"), result.c_str());
+            Assert.Equal((int)CFxUserIO.FileNameRetVal.eFileSave, Marshal.ReadInt32(mode));
+            Marshal.FreeHGlobal(mode);
+            Marshal.FreeHGlobal(index);
+
+            // MB_YESNO with the second button the default: the user's No, then a Cancel it doesn't offer.
+            HostQueueMessageBoxAnswer(7);
+            Assert.Equal(7, io.MessageBox(true, new CFxString("Save?"), new CFxString("Plan"), 0x4));
+            HostQueueMessageBoxAnswer(2);
+            Assert.Equal(7, io.MessageBox(true, new CFxString("Save?"), new CFxString("Plan"), 0x104));
         }
     }
 }

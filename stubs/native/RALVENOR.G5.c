@@ -6,9 +6,21 @@
  * A functions hold the logic; each W twin converts its strings (or result buffer lists) and calls
  * its A twin. Lists handed back through a result buffer pointer are the caller's to release; lists
  * returned as a value belong to the host and stay valid until the next call of the same function.
+ *
+ * Beside them: the toolbar matrix, the active drawing replaced or saved, a real folder's files,
+ * application records (their settings kept in the registry), drawing previews, metafiles written
+ * from the entities, and the print under way. What only the user does in a file dialog or a
+ * message box (for fdt_getfiled and CFxUserIO alike) the host queues through HostQueueFileChoice
+ * and HostQueueMessageBoxAnswer; the print is the host's own (HostBeginPrint). Tables grow as
+ * items are added.
  */
 #include "RALVENOR.h"
+#include <ctype.h>
+#include <dirent.h>
+#include <fnmatch.h>
+#include <math.h>
 #include <stdio.h>
+#include <strings.h>
 #include <sys/stat.h>
 #include <time.h>
 
@@ -73,20 +85,29 @@ static int FileExists(const char *path) {
 
 /* ---- R17: toolbars, palettes, menu commands ------------------------------------------------------ */
 
-typedef struct { char *name; int state; } ToolBar;
-static ToolBar toolBars[64];
+/* A toolbar: its show/hide state (0 hidden), its floating position and its rows. */
+typedef struct { char *name; int state, x, y, rows; } ToolBar;
+static ToolBar *toolBars;
 static int toolBarCount;
 
+/* The toolbar matrix: the docked toolbars in their order (names owned by toolBars), and its state. */
+static const char **matrix;
+static int matrixCount, matrixState;
+
 typedef struct { char *name; char *file; int shown; } Palette;
-static Palette palettes[64];
+static Palette *palettes;
 static int paletteCount;
 
 static char *lastMenuCommand;
 
+/* Room for one more item at the end of a table of count items. */
+static void *Grow(void *items, int count, size_t size) { return realloc(items, (size_t)(count + 1) * size); }
+
 /* The host's UI defines its toolbars; a new one starts hidden (state 0). */
 EXPORT int HostAddToolBar(const char *name) {
-  if (Empty(name) || toolBarCount == 64) return RTERROR;
-  toolBars[toolBarCount++] = (ToolBar){ StrDup(name), 0 };
+  if (Empty(name)) return RTERROR;
+  toolBars = Grow(toolBars, toolBarCount, sizeof *toolBars);
+  toolBars[toolBarCount++] = (ToolBar){ StrDup(name), 0, 0, 0, 1 };
   return RTNORM;
 }
 
@@ -129,9 +150,10 @@ static Palette *FindPalette(const char *name) {
 /* A palette file loads under its base name; it starts hidden. */
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_palloadA(void *api, const char *palfilename) {
   (void)api;
-  if (!FileExists(palfilename) || paletteCount == 64) return RTERROR;
+  if (!FileExists(palfilename)) return RTERROR;
   char *name = BaseName(palfilename);
   if (FindPalette(name)) { free(name); return RTERROR; }
+  palettes = Grow(palettes, paletteCount, sizeof *palettes);
   palettes[paletteCount++] = (Palette){ name, StrDup(palfilename), 0 };
   return RTNORM;
 }
@@ -157,13 +179,115 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_palshowA(void *api, const char *palname) {
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_palhideA(void *api, const char *palname) { (void)api; return ShowPalette(palname, 0); }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_palgetnameslistA(void *api, fdt_resbufA **list) {
-  const char *names[64];
   (void)api;
   if (!list) return RTERROR;
+  const char **names = malloc((size_t)(paletteCount + 1) * sizeof *names);
   for (int i = 0; i < paletteCount; i++) names[i] = palettes[i].name;
   *list = NameListA(names, paletteCount);
+  free(names);
   return RTNORM;
 }
+
+/* The palettes dialog opens with every loaded palette shown; with none loaded there is nothing to show. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_palopendlg(void *api) {
+  (void)api;
+  for (int i = 0; i < paletteCount; i++) palettes[i].shown = 1;
+  return paletteCount ? RTNORM : RTERROR;
+}
+
+/* Shows (state 1) every hidden toolbar, or hides every toolbar. */
+static int AllToolBarsVisible(unsigned int visible) {
+  for (int i = 0; i < toolBarCount; i++)
+    if (!visible || !toolBars[i].state) toolBars[i].state = visible ? 1 : 0;
+  return RTNORM;
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_all_toolbars_visibleA(void *api, unsigned int visible) { (void)api; return AllToolBarsVisible(visible); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_all_toolbars_visibleW(void *api, unsigned int visible) { (void)api; return AllToolBarsVisible(visible); }
+
+static int MatrixIndex(const char *name) {
+  for (int i = 0; name && i < matrixCount; i++)
+    if (!strcmp(matrix[i], name)) return i;
+  return -1;
+}
+
+/* Docks a toolbar of the host in the matrix at index (at the end when index is out of range);
+   one already docked moves there. */
+static int MatrixAdd(const char *toolbar, int index) {
+  ToolBar *t = FindToolBar(toolbar);
+  if (!t) return RTERROR;
+  int at = MatrixIndex(toolbar);
+  if (at >= 0) memmove(&matrix[at], &matrix[at + 1], (size_t)(--matrixCount - at) * sizeof *matrix);
+  else matrix = Grow(matrix, matrixCount, sizeof *matrix);
+  if (index < 0 || index > matrixCount) index = matrixCount;
+  memmove(&matrix[index + 1], &matrix[index], (size_t)(matrixCount - index) * sizeof *matrix);
+  matrix[index] = t->name;
+  matrixCount++;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixtoolbaraddA__SWIG_0(void *api, const char *toolbar, int index) {
+  (void)api;
+  return MatrixAdd(toolbar, index);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixtoolbaraddA__SWIG_1(void *api, const char *toolbar) {
+  (void)api;
+  return MatrixAdd(toolbar, -1);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixtoolbarremoveA(void *api, const char *toolbar) {
+  int at = MatrixIndex(toolbar);
+  (void)api;
+  if (at < 0) return RTERROR;
+  memmove(&matrix[at], &matrix[at + 1], (size_t)(--matrixCount - at) * sizeof *matrix);
+  return RTNORM;
+}
+
+/* The docked toolbars in their order. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixgetnameslistA(void *api, fdt_resbufA **toolbars) {
+  (void)api;
+  if (!toolbars) return RTERROR;
+  *toolbars = NameListA(matrix, matrixCount);
+  return RTNORM;
+}
+
+/* The matrix as a whole: its state (0 hidden). */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixstategetA(void *api, int *state) {
+  (void)api;
+  if (!state) return RTERROR;
+  *state = matrixState;
+  return RTNORM;
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixstatesetA(void *api, int state) {
+  (void)api;
+  matrixState = state;
+  return RTNORM;
+}
+
+/* A docked toolbar's show/hide state: the one that fdt_toolbarstateget reads. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixtoolbarstategetA(void *api, const char *toolbar, int *state) {
+  return MatrixIndex(toolbar) < 0 ? RTERROR : CSharp_RALRETOR_CFxAPI_fdt_toolbarstategetA(api, toolbar, state);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixtoolbarstatesetA(void *api, const char *toolbar, int state) {
+  return MatrixIndex(toolbar) < 0 ? RTERROR : CSharp_RALRETOR_CFxAPI_fdt_toolbarstatesetA(api, toolbar, state);
+}
+
+/* Sets a toolbar's state, position and rows; an index of 0 or more docks it at that place in the
+   matrix, a negative one takes it out (it floats at x, y). Rows must be at least one. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toolbarstateA(void *api, const char *toolbar, int state, int x, int y, int number_of_rows,
+                                                    int index_in_toolmatrix) {
+  ToolBar *t = FindToolBar(toolbar);
+  if (!t || number_of_rows < 1) return RTERROR;
+  t->state = state;
+  t->x = x;
+  t->y = y;
+  t->rows = number_of_rows;
+  if (index_in_toolmatrix >= 0) return MatrixAdd(toolbar, index_in_toolmatrix);
+  if (MatrixIndex(toolbar) >= 0) CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixtoolbarremoveA(api, toolbar);
+  return RTNORM;
+}
+
+/* The host's one toolbar set (fxToolBars) is never freed. */
+EXPORT void CSharp_RALRETOR_delete_CFxToolBars(void *toolBarSet) { (void)toolBarSet; }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_menucmdA(void *api, const char *pString) {
   (void)api;
@@ -202,6 +326,35 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_menucmdW(void *api, const uint16_t *pStrin
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_palgetnameslistW(void *api, fdt_resbufW **list) {
   fdt_resbufA *a = NULL;
   return ListToW(CSharp_RALRETOR_CFxAPI_fdt_palgetnameslistA(api, &a), a, list);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixgetnameslistW(void *api, fdt_resbufW **toolbars) {
+  fdt_resbufA *a = NULL;
+  return ListToW(CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixgetnameslistA(api, toolbars ? &a : NULL), a, toolbars);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixstategetW(void *api, int *state) {
+  return CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixstategetA(api, state);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixstatesetW(void *api, int state) {
+  return CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixstatesetA(api, state);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixtoolbaraddW__SWIG_0(void *api, const uint16_t *toolbar, int index) {
+  W1(CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixtoolbaraddA__SWIG_0(api, a, index), toolbar);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixtoolbaraddW__SWIG_1(void *api, const uint16_t *toolbar) {
+  W1(CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixtoolbaraddA__SWIG_1(api, a), toolbar);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixtoolbarremoveW(void *api, const uint16_t *toolbar) {
+  W1(CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixtoolbarremoveA(api, a), toolbar);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixtoolbarstategetW(void *api, const uint16_t *toolbar, int *state) {
+  W1(CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixtoolbarstategetA(api, a, state), toolbar);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixtoolbarstatesetW(void *api, const uint16_t *toolbar, int state) {
+  W1(CSharp_RALRETOR_CFxAPI_fdt_toolbarmatrixtoolbarstatesetA(api, a, state), toolbar);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toolbarstateW(void *api, const uint16_t *toolbar, int state, int x, int y, int number_of_rows,
+                                                    int index_in_toolmatrix) {
+  W1(CSharp_RALRETOR_CFxAPI_fdt_toolbarstateA(api, a, state, x, y, number_of_rows, index_in_toolmatrix), toolbar);
 }
 
 /* ---- R18: drawing files and their title-block info ----------------------------------------------- */
@@ -242,7 +395,7 @@ EXPORT void CSharp_RALRETOR_delete_FDT_FLX_INFOA(FlxInfoA *i) { if (i) { FlxInfo
 EXPORT void CSharp_RALRETOR_delete_FDT_FLX_INFOW(FlxInfoW *i) { if (i) { FLX_FIELDS(FLX_FREE) free(i); } }
 
 typedef struct { char *name; int readOnly; FlxInfoA info; } Drawing;
-static Drawing drawings[32];
+static Drawing *drawings;
 static int drawingCount; /* the last one is active */
 
 static Drawing *FindDrawing(const char *name) {
@@ -252,7 +405,8 @@ static Drawing *FindDrawing(const char *name) {
 }
 
 static int OpenDrawing(const char *filename, int readOnly) {
-  if (Empty(filename) || FindDrawing(filename) || drawingCount == 32) return RTERROR;
+  if (Empty(filename) || FindDrawing(filename)) return RTERROR;
+  drawings = Grow(drawings, drawingCount, sizeof *drawings);
   Drawing *d = &drawings[drawingCount++];
   memset(d, 0, sizeof *d);
   d->name = StrDup(filename);
@@ -331,11 +485,64 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxclose(void *api, int save_mode) {
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxnamesA(void *api, fdt_resbufA **names) {
-  const char *list[32];
   (void)api;
   if (!names) return RTERROR;
+  const char **list = malloc((size_t)(drawingCount + 1) * sizeof *list);
   for (int i = 0; i < drawingCount; i++) list[i] = drawings[i].name;
   *names = NameListA(list, drawingCount);
+  free(list);
+  return RTNORM;
+}
+
+/* Saves the active drawing under its own name; a read-only one is refused. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxsave(void *api) {
+  (void)api;
+  if (!drawingCount || drawings[drawingCount - 1].readOnly) return RTERROR;
+  return SaveDrawing(&drawings[drawingCount - 1], drawings[drawingCount - 1].name);
+}
+
+/* The r forms replace the active drawing: it is closed unsaved, and the new or opened one takes
+   its place (reopening its own file discards its changes). A name that can't be opened leaves the
+   active drawing as it was. */
+static int ReplaceActive(void *api, const char *filename, const char *template_filename, int ro_flag, int isNew) {
+  int kept = drawingCount > 0;
+  Drawing old;
+  if (kept) old = drawings[--drawingCount]; /* out of the list while the other one opens */
+  int r = isNew ? CSharp_RALRETOR_CFxAPI_fdt_flxnewA(api, filename, template_filename)
+                : CSharp_RALRETOR_CFxAPI_fdt_flxopenA(api, filename, ro_flag);
+  if (kept && r != RTNORM) drawings[drawingCount++] = old;
+  else if (kept) { free(old.name); FlxInfoClearA(&old.info); }
+  return r;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxrnewA(void *api, const char *filename, const char *template_filename) {
+  return ReplaceActive(api, filename, template_filename, 0, 1);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxropenA(void *api, const char *filename, int ro_flag) {
+  return ReplaceActive(api, filename, NULL, ro_flag, 0);
+}
+
+/* The active drawing: its file name, its read-only flag, when it was begun and last saved (0:
+   never), and its title-block strings in FDT_FLX_INFO's order. RTERROR when none is open. */
+#define FLX_ITEM(f) *tail = ResBufNewA(RTSTR); (*tail)->resval.rstring = StrDup(d->info.f ? d->info.f : ""); tail = &(*tail)->rbnext;
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getactivedocumentA(void *api, fdt_resbufA **data) {
+  (void)api;
+  if (!data) return RTERROR;
+  *data = NULL;
+  if (!drawingCount) return RTERROR;
+  Drawing *d = &drawings[drawingCount - 1];
+  *data = NameListA((const char **)&d->name, 1);
+  fdt_resbufA **tail = &(*data)->rbnext;
+  *tail = ResBufNewA(RTSHORT);
+  (*tail)->resval.rint = (short)d->readOnly;
+  tail = &(*tail)->rbnext;
+  time_t dates[2] = { d->info.First_Date, d->info.Save_Date };
+  for (int i = 0; i < 2; i++) {
+    *tail = ResBufNewA(RTLONG);
+    (*tail)->resval.rlong = (int)dates[i];
+    tail = &(*tail)->rbnext;
+  }
+  FLX_FIELDS(FLX_ITEM)
   return RTNORM;
 }
 
@@ -376,6 +583,21 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setflxinfoW(void *api, const uint16_t *Fil
   free(a);
   FlxInfoClearA(&info);
   return r;
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxrnewW(void *api, const uint16_t *filename, const uint16_t *template_filename) {
+  char *a = Utf8FromUtf16(filename), *t = Utf8FromUtf16(template_filename);
+  int r = CSharp_RALRETOR_CFxAPI_fdt_flxrnewA(api, a, t);
+  free(a);
+  free(t);
+  return r;
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxropenW(void *api, const uint16_t *filename, int ro_flag) {
+  W1(CSharp_RALRETOR_CFxAPI_fdt_flxropenA(api, a, ro_flag), filename);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getactivedocumentW(void *api, fdt_resbufW **data) {
+  fdt_resbufA *a = NULL;
+  int r = CSharp_RALRETOR_CFxAPI_fdt_getactivedocumentA(api, data ? &a : NULL);
+  return data ? ListToW(r, a, data) : r;
 }
 
 /* ---- R20: files, registry, support paths --------------------------------------------------------- */
@@ -711,15 +933,441 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_findfileW(void *api, const uint16_t *lpszF
   return OutW(FindFileOut, api, lpszFilename, lpszResultFilename, (int)Utf16Len(lpszResultFilename) + 1);
 }
 
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_filename_mktempW(void *api, const uint16_t *lpPattern, const uint16_t *lpDirectory,
+                                                        const uint16_t *lpExt, uint16_t *lpFile, int iCount) {
+  char *p = Utf8FromUtf16(lpPattern), *d = Utf8FromUtf16(lpDirectory), *e = Utf8FromUtf16(lpExt);
+  char *buf = calloc((size_t)(iCount > 0 ? iCount : 1) * 4, 1);
+  int r = CSharp_RALRETOR_CFxAPI_fdt_filename_mktempA(api, p, d, e, buf, iCount > 0 ? iCount * 4 : 1);
+  if (r == RTNORM) r = CopyOutW(buf, lpFile, iCount);
+  free(p);
+  free(d);
+  free(e);
+  free(buf);
+  return r;
+}
+
+/* A name matches a wildcard pattern ('*', '?'; "*.*" is any name), letters in any case. */
+static int NameMatches(const char *name, const char *pattern) {
+  if (!strcmp(pattern, "*.*")) return 1;
+  char *n = StrDup(name), *p = StrDup(pattern);
+  for (char *c = n; *c; c++) *c = (char)tolower((unsigned char)*c);
+  for (char *c = p; *c; c++) *c = (char)tolower((unsigned char)*c);
+  int match = fnmatch(p, n, 0) == 0;
+  free(n);
+  free(p);
+  return match;
+}
+
+/* The entries of a real folder whose names match the filter (all when empty), sorted by name:
+   mode 1 the files only, -1 the folders only, 0 both ("." and ".." left out). */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_directory_filesA(void *api, const char *lpDirectory, const char *lpFilter, int mode,
+                                                        fdt_resbufA **lpResult) {
+  struct dirent **entries;
+  (void)api;
+  if (!lpResult || mode < -1 || mode > 1) return RTERROR;
+  *lpResult = NULL;
+  int n = Empty(lpDirectory) ? -1 : scandir(lpDirectory, &entries, NULL, alphasort);
+  if (n < 0) return RTERROR;
+  fdt_resbufA **tail = lpResult;
+  for (int i = 0; i < n; i++) {
+    const char *name = entries[i]->d_name;
+    char *full = malloc(strlen(lpDirectory) + strlen(name) + 2);
+    sprintf(full, "%s/%s", lpDirectory, name);
+    struct stat st;
+    int isDir = stat(full, &st) == 0 && S_ISDIR(st.st_mode);
+    free(full);
+    if (strcmp(name, ".") && strcmp(name, "..") && (mode == 0 || (mode == 1) == !isDir) && (Empty(lpFilter) || NameMatches(name, lpFilter))) {
+      *tail = NameListA(&name, 1);
+      tail = &(*tail)->rbnext;
+    }
+    free(entries[i]);
+  }
+  free(entries);
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_directory_filesW(void *api, const uint16_t *lpDirectory, const uint16_t *lpFilter, int mode,
+                                                        fdt_resbufW **lpResult) {
+  fdt_resbufA *list = NULL;
+  char *a = Utf8FromUtf16(lpDirectory), *b = Utf8FromUtf16(lpFilter);
+  int r = CSharp_RALRETOR_CFxAPI_fdt_directory_filesA(api, a, b, mode, lpResult ? &list : NULL);
+  free(a);
+  free(b);
+  return lpResult ? ListToW(r, list, lpResult) : r;
+}
+
+/* ---- R20, R9: files and answers the user chooses ------------------------------------------------- */
+
+/* What the user picks in the next file dialogs, queued by the host: one or more names, or a cancel. */
+typedef struct FileChoice { struct FileChoice *next; char *names; } FileChoice;
+static FileChoice *choiceFirst, **choiceLast = &choiceFirst;
+
+/* The user picks files: names separated by ';' (relative ones lie in the dialog's folder); NULL or
+   "" cancels the dialog. */
+EXPORT void HostQueueFileChoice(const char *names) {
+  FileChoice *c = malloc(sizeof *c);
+  c->next = NULL;
+  c->names = Empty(names) ? NULL : StrDup(names);
+  *choiceLast = c;
+  choiceLast = &c->next;
+}
+
+int TakeFileChoice(char **names) {
+  FileChoice *c = choiceFirst;
+  *names = NULL;
+  if (!c) return RTERROR;
+  choiceFirst = c->next;
+  if (!choiceFirst) choiceLast = &choiceFirst;
+  *names = c->names;
+  free(c);
+  return *names ? RTNORM : RTCAN;
+}
+
+/* A file dialog's rules: the folder of relative names, the extension given to a name without one,
+   the filter ("Drawings|*.dwg;*.dxf|All|*.*", or for fdt_getfiled a list of extensions "dwg;dxf")
+   that the names must match, and whether they must exist. */
+typedef struct { const char *folder, *extension, *filter; int extensionList, mustExist; } FileRules;
+
+/* The 1-based filter entry that the name matches, 0 for none. */
+static int FilterIndex(const FileRules *rules, const char *name) {
+  if (Empty(rules->filter)) return 1;
+  const char *sep = LastSep(name), *base = sep ? sep + 1 : name;
+  char *text = StrDup(rules->filter), *save = NULL, *field = text;
+  int index = 0, found = 0, entry = 0;
+  for (char *next; !found && field; field = next) {
+    next = strchr(field, '|');
+    if (next) *next++ = 0;
+    if (!rules->extensionList && entry++ % 2 == 0) continue; /* the entry's description */
+    index++;
+    for (char *p = strtok_r(field, ";", &save); !found && p; p = strtok_r(NULL, ";", &save)) {
+      while (*p == ' ') p++;
+      if (rules->extensionList) {
+        char *pattern = malloc(strlen(p) + 3);
+        sprintf(pattern, "*%s%s", *p == '.' ? "" : ".", p);
+        found = NameMatches(base, pattern);
+        free(pattern);
+      } else found = NameMatches(base, p);
+    }
+    if (rules->extensionList) break; /* one list: index 1 */
+  }
+  free(text);
+  return found ? index : 0;
+}
+
+/* The full name of a name chosen or typed: in the folder, with the default extension (the first
+   of a list). */
+static char *ChosenName(const FileRules *rules, const char *name) {
+  const char *sep = LastSep(name), *base = sep ? sep + 1 : name, *ext = rules->extension;
+  while (ext && (*ext == '*' || *ext == '.')) ext++;
+  int extLen = ext ? (int)strcspn(ext, ";|") : 0;
+  int inFolder = !Empty(rules->folder) && name[0] != '/', addExt = extLen > 0 && !strchr(base, '.');
+  char *full = malloc(strlen(inFolder ? rules->folder : "") + strlen(name) + (size_t)extLen + 3);
+  sprintf(full, "%s%s%s%s%.*s", inFolder ? rules->folder : "", inFolder && !LastSep(rules->folder + strlen(rules->folder) - 1) ? "/" : "",
+          name, addExt ? "." : "", addExt ? extLen : 0, addExt ? ext : "");
+  return full;
+}
+
+/* The names chosen (';'-separated), each made full and checked: RTREJ when one does not exist but
+   must, or matches no filter. filterIndex gets the entry the first name matched. */
+static int CheckChoice(const FileRules *rules, const char *names, CFxStringArray *out, int *filterIndex) {
+  char *text = StrDup(names), *save = NULL;
+  int status = RTNORM, first = 1;
+  out->length = 0;
+  out->items = NULL;
+  for (char *p = strtok_r(text, ";", &save); p && status == RTNORM; p = strtok_r(NULL, ";", &save)) {
+    char *full = ChosenName(rules, p);
+    int index = FilterIndex(rules, full);
+    if (!index || (rules->mustExist && !FileExists(full))) { free(full); status = RTREJ; break; }
+    if (first && filterIndex) *filterIndex = index;
+    first = 0;
+    out->items = Grow(out->items, out->length, sizeof *out->items);
+    out->items[out->length++].str = full;
+  }
+  free(text);
+  if (status == RTNORM && !out->length) status = RTREJ;
+  if (status != RTNORM) {
+    for (int i = 0; i < out->length; i++) free(out->items[i].str);
+    free(out->items);
+    out->length = 0;
+    out->items = NULL;
+  }
+  return status;
+}
+
+/* Gives the user's next file choice under the rules: RTNORM, RTCAN when cancelled, RTREJ when
+   refused, RTERROR when the user made no choice. */
+static int ChooseFiles(const FileRules *rules, CFxStringArray *out, int *filterIndex) {
+  char *names;
+  int status = TakeFileChoice(&names);
+  out->length = 0;
+  out->items = NULL;
+  if (status == RTNORM) status = CheckChoice(rules, names, out, filterIndex);
+  free(names);
+  return status;
+}
+
+static void FreeNames(CFxStringArray *a) {
+  for (int i = 0; i < a->length; i++) free(a->items[i].str);
+  free(a->items);
+  a->length = 0;
+  a->items = NULL;
+}
+
+/* fdt_getfiled flags: 1 a file to save (it need not exist), 4 any extension may be typed. */
+enum { GETFILED_SAVE = 1, GETFILED_ANY_EXTENSION = 4 };
+
+/* The file dialog: the user's queued choice goes into the caller's result buffer as a string. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getfiledA(void *api, const char *lpszTitle, const char *lpszDefault, const char *lpszExtension,
+                                                 int flags, fdt_resbufA *pResultFilename) {
+  const char *sep = lpszDefault ? LastSep(lpszDefault) : NULL;
+  char *folder = NULL;
+  (void)api; (void)lpszTitle;
+  if (!pResultFilename) return RTERROR;
+  if (sep) { folder = calloc((size_t)(sep - lpszDefault) + 1, 1); memcpy(folder, lpszDefault, (size_t)(sep - lpszDefault)); }
+  FileRules rules = { folder, lpszExtension, flags & GETFILED_ANY_EXTENSION ? NULL : lpszExtension, 1, !(flags & GETFILED_SAVE) };
+  CFxStringArray chosen;
+  int status = ChooseFiles(&rules, &chosen, NULL);
+  free(folder);
+  if (status != RTNORM) return status;
+  if (ResValKindOf(pResultFilename->restype) == kResString) free(pResultFilename->resval.rstring);
+  pResultFilename->restype = RTSTR;
+  pResultFilename->resval.rstring = StrDup(chosen.items[0].str);
+  FreeNames(&chosen);
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getfiledW(void *api, const uint16_t *lpszTitle, const uint16_t *lpszDefault, const uint16_t *lpszExtension,
+                                                 int flags, fdt_resbufW *pResultFilename) {
+  char *a = Utf8FromUtf16(lpszTitle), *b = Utf8FromUtf16(lpszDefault), *c = Utf8FromUtf16(lpszExtension);
+  fdt_resbufA *rb = ResBufNewA(RTNONE);
+  int r = pResultFilename ? CSharp_RALRETOR_CFxAPI_fdt_getfiledA(api, a, b, c, flags, rb) : RTERROR;
+  if (r == RTNORM) {
+    if (ResValKindOf(pResultFilename->restype) == kResString) free(pResultFilename->resval.rstring);
+    pResultFilename->restype = RTSTR;
+    pResultFilename->resval.rstring = Utf16FromUtf8(rb->resval.rstring);
+  }
+  ResBufFreeA(rb);
+  free(a);
+  free(b);
+  free(c);
+  return r;
+}
+
+/* Whether the next file request of CFxUserIO shows its dialog (else the name is typed at the
+   command line); it holds for one request. */
+static int nextFileDialog = 1;
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_initdialog(void *api, int show_dlg) {
+  (void)api;
+  nextFileDialog = show_dlg != 0;
+  return RTNORM;
+}
+
+/* CFxUserIO::FileNameType and FileNameRetVal. */
+enum { eTypeFilter = 0xff, eNew = 0x1, eOpen = 0x2, eSave = 0x4, eOpenNotExist = 0x800 };
+enum { eFileNew = 1, eFileOpen = 0x100, eFileSave = 0x10000 };
+
+/* The file names of CFxUserIO's file requests: from the dialog (the user's queued choice) or, when
+   fdt_initdialog turned it off, typed at the command line (an empty line takes the default name).
+   An open request wants existing files unless eOpenNotExist; the result mode follows the type. */
+static int GetFileNames(void *io, unsigned int *bFILEDIA, const CFxString *prompt, const CFxString *defaultFileName, int *pResultMode,
+                        CFxStringArray *out, int eType, const CFxString *defaultExtension, const CFxString *filter,
+                        const CFxString *initialDir, int *filterIndex) {
+  int kind = eType & eTypeFilter, dialog = nextFileDialog;
+  nextFileDialog = 1;
+  if (kind != eNew && kind != eOpen && kind != eSave) return RTERROR;
+  FileRules rules = { initialDir ? initialDir->str : NULL, defaultExtension ? defaultExtension->str : NULL,
+                      filter ? filter->str : NULL, 0, kind == eOpen && !(eType & eOpenNotExist) };
+  int status;
+  if (bFILEDIA) *bFILEDIA = (unsigned int)dialog;
+  if (dialog) status = ChooseFiles(&rules, out, filterIndex);
+  else {
+    CFxString typed = { NULL };
+    status = CSharp_RALRETOR_CFxUserIO_GetString__SWIG_2(io, 1, prompt, defaultFileName, &typed);
+    out->length = 0;
+    out->items = NULL;
+    if (status == RTNORM) status = Empty(typed.str) ? RTREJ : CheckChoice(&rules, typed.str, out, filterIndex);
+    free(typed.str);
+  }
+  if (status == RTNORM && pResultMode) *pResultMode = kind == eNew ? eFileNew : kind == eOpen ? eFileOpen : eFileSave;
+  return status;
+}
+
+/* One name: the first chosen. */
+static int GetFileName(void *io, unsigned int *bFILEDIA, const CFxString *prompt, const CFxString *defaultFileName, int *pResultMode,
+                       CFxString *pResultStr, int eType, const CFxString *defaultExtension, const CFxString *filter,
+                       const CFxString *initialDir, int *filterIndex) {
+  if (FxStringMissing(pResultStr)) return RTERROR;
+  CFxStringArray chosen;
+  int status = GetFileNames(io, bFILEDIA, prompt, defaultFileName, pResultMode, &chosen, eType, defaultExtension, filter, initialDir, filterIndex);
+  if (status != RTNORM) return status;
+  FxStringSet(pResultStr, chosen.items[0].str);
+  FreeNames(&chosen);
+  return RTNORM;
+}
+
+/* Every name chosen, in the caller's string array (whose old strings it frees). */
+static int GetFileNamesInto(void *io, unsigned int *bFILEDIA, const CFxString *prompt, const CFxString *defaultFileName, int *pResultMode,
+                            CFxStringArray *pResultStrs, int eType, const CFxString *defaultExtension, const CFxString *filter,
+                            const CFxString *initialDir, int *filterIndex) {
+  if (!pResultStrs) { SetPendingArgumentNullException("CFxStringArray & type is null", ""); return RTERROR; }
+  CFxStringArray chosen;
+  int status = GetFileNames(io, bFILEDIA, prompt, defaultFileName, pResultMode, &chosen, eType, defaultExtension, filter, initialDir, filterIndex);
+  if (status != RTNORM) return status;
+  FreeNames(pResultStrs);
+  *pResultStrs = chosen;
+  return RTNORM;
+}
+
+/* The overloads drop the code page, the flags, the template name and the filter index in turn;
+   the static forms always show the dialog. */
+#define FILE_ARGS_0 , int *filterIndex, const CFxString *templateName, int flags, void *codepage
+#define FILE_ARGS_1 , int *filterIndex, const CFxString *templateName, int flags
+#define FILE_ARGS_2 , int *filterIndex, const CFxString *templateName
+#define FILE_ARGS_3 , int *filterIndex
+#define FILE_ARGS_4
+#define FILE_INDEX_0 filterIndex
+#define FILE_INDEX_1 filterIndex
+#define FILE_INDEX_2 filterIndex
+#define FILE_INDEX_3 filterIndex
+#define FILE_INDEX_4 NULL
+#define FILE_OVERLOADS(N)                                                                                                      \
+  EXPORT int CSharp_RALRETOR_CFxUserIO_GetFileName__SWIG_##N(void *io, unsigned int *bFILEDIA, const CFxString *prompt,         \
+      const CFxString *defaultFileName, int *pResultMode, CFxString *pResultStr, void *parent, int eType,                       \
+      const CFxString *dialogCaption, const CFxString *defaultExtension, const CFxString *filter, const CFxString *initialDir    \
+      FILE_ARGS_##N) {                                                                                                         \
+    return GetFileName(io, bFILEDIA, prompt, defaultFileName, pResultMode, pResultStr, eType, defaultExtension, filter,         \
+                       initialDir, FILE_INDEX_##N);                                                                            \
+  }                                                                                                                            \
+  EXPORT int CSharp_RALRETOR_CFxUserIO_GetFileNames__SWIG_##N(void *io, unsigned int *bFILEDIA, const CFxString *prompt,        \
+      const CFxString *defaultFileName, int *pResultMode, CFxStringArray *pResultStrs, void *parent, int eType,                 \
+      const CFxString *dialogCaption, const CFxString *defaultExtension, const CFxString *filter, const CFxString *initialDir    \
+      FILE_ARGS_##N) {                                                                                                         \
+    return GetFileNamesInto(io, bFILEDIA, prompt, defaultFileName, pResultMode, pResultStrs, eType, defaultExtension, filter,   \
+                            initialDir, FILE_INDEX_##N);                                                                       \
+  }                                                                                                                            \
+  EXPORT int CSharp_RALRETOR_CFxUserIO_GetFileNameStatic_Obsolete__SWIG_##N(int *pResultMode, CFxString *pResultStr,          \
+      void *parent, int eType, const CFxString *dialogCaption, const CFxString *defaultExtension, const CFxString *filter,       \
+      const CFxString *initialDir FILE_ARGS_##N) {                                                                             \
+    nextFileDialog = 1;                                                                                                        \
+    return GetFileName(NULL, NULL, NULL, NULL, pResultMode, pResultStr, eType, defaultExtension, filter, initialDir,            \
+                       FILE_INDEX_##N);                                                                                        \
+  }                                                                                                                            \
+  EXPORT int CSharp_RALRETOR_CFxUserIO_GetFileNamesStatic_Obsolete__SWIG_##N(int *pResultMode, CFxStringArray *pResultStrs,   \
+      void *parent, int eType, const CFxString *dialogCaption, const CFxString *defaultExtension, const CFxString *filter,       \
+      const CFxString *initialDir FILE_ARGS_##N) {                                                                             \
+    nextFileDialog = 1;                                                                                                        \
+    return GetFileNamesInto(NULL, NULL, NULL, NULL, pResultMode, pResultStrs, eType, defaultExtension, filter, initialDir,      \
+                            FILE_INDEX_##N);                                                                                   \
+  }
+FILE_OVERLOADS(0)
+FILE_OVERLOADS(1)
+FILE_OVERLOADS(2)
+FILE_OVERLOADS(3)
+FILE_OVERLOADS(4)
+
+/* The buttons the user answers a message box with, queued by the host (IDOK 1, IDCANCEL 2,
+   IDABORT 3, IDRETRY 4, IDIGNORE 5, IDYES 6, IDNO 7, IDTRYAGAIN 10, IDCONTINUE 11). */
+typedef struct Answer { struct Answer *next; int button; } Answer;
+static Answer *answerFirst, **answerLast = &answerFirst;
+
+EXPORT void HostQueueMessageBoxAnswer(int button) {
+  Answer *a = malloc(sizeof *a);
+  a->next = NULL;
+  a->button = button;
+  *answerLast = a;
+  answerLast = &a->next;
+}
+
+/* The box shows the buttons of uType's low four bits (MB_OK ... MB_CANCELTRYCONTINUE) and returns
+   the one the user pressed: the next queued answer when the box has that button, else its default
+   button (MB_DEFBUTTON2/3 in bits 8-11). 0 for a kind of box it doesn't know. Without dialogs
+   (bFILEDIA false) the caption and prompt go to the command line. */
+EXPORT int CSharp_RALRETOR_CFxUserIO_MessageBox(void *io, unsigned int bFILEDIA, const CFxString *prompt, const CFxString *caption,
+                                                unsigned int uType) {
+  static const int buttons[7][3] = { { 1 }, { 1, 2 }, { 3, 4, 5 }, { 6, 7, 2 }, { 6, 7 }, { 4, 2 }, { 2, 10, 11 } };
+  unsigned int kind = uType & 0xF, def = (uType >> 8) & 0xF;
+  (void)io;
+  if (kind > 6) return 0;
+  if (!bFILEDIA) {
+    CommandLineWrite(caption && caption->str ? caption->str : "");
+    CommandLineWrite(": ");
+    CommandLineWrite(prompt && prompt->str ? prompt->str : "");
+    CommandLineWrite("\n");
+  }
+  int answer = buttons[kind][def < 3 && buttons[kind][def] ? def : 0];
+  Answer *a = answerFirst;
+  if (a) {
+    answerFirst = a->next;
+    if (!answerFirst) answerLast = &answerFirst;
+    for (int i = 0; i < 3; i++)
+      if (buttons[kind][i] && buttons[kind][i] == a->button) answer = a->button;
+    free(a);
+  }
+  return answer;
+}
+
+/* The next input typed at the command line as a result buffer of the drawing SDK: RTREAL for a
+   number, RTSTR for other text; NULL when nothing is typed. */
+typedef struct { RxObject rx; short restype; fdt_u_valA resval; } OdResBuf;
+
+EXPORT void CSharp_RALRETOR_CFxUserIO_MessageLoop_Obsolete(void *io, unsigned int bClickAllowed, unsigned int bIgnoreWhiteSpaces,
+                                                           void *pInputTracker, OdResBuf **pInput, void *pTrackers) {
+  CFxString typed = { NULL };
+  (void)bClickAllowed; (void)pInputTracker; (void)pTrackers;
+  if (!pInput) return;
+  *pInput = NULL;
+  if (CSharp_RALRETOR_CFxUserIO_GetString__SWIG_2(io, bIgnoreWhiteSpaces, NULL, NULL, &typed) != RTNORM || Empty(typed.str)) {
+    free(typed.str);
+    return;
+  }
+  OdResBuf *rb = calloc(1, sizeof *rb);
+  char *end;
+  double value = strtod(typed.str, &end);
+  rb->rx.className = "OdResBuf";
+  if (*end || end == typed.str) {
+    rb->restype = RTSTR;
+    rb->resval.rstring = typed.str;
+  } else {
+    rb->restype = RTREAL;
+    rb->resval.rreal = value;
+    free(typed.str);
+  }
+  *pInput = rb;
+}
+
 /* ---- R21: application loading -------------------------------------------------------------------- */
 
-/* CFxAppInfo::ApplicationType and Status. */
-enum { eARX = 1, eLISP = 2 };
+/* CFxAppInfo::ApplicationType, LoadReasons and Status. */
+enum { eARX = 1, eLISP = 2, eDLL = 4, eDRX = 8, eALL = 15 };
+enum { eOnDWGDirectStartup = 1 << 1, eOnLoadRequest = 1 << 3 };
 enum { eUnloaded = 1, eLoaded };
 
-typedef struct { RxObject rx; CFxString appName, fileName, appDesc; int type, status, loadReasons; } AppInfo;
-static AppInfo *apps[64];
+/* An application: what it is and how it loads, the document it was loaded into, its command and
+   group names, and whether it is managed code. */
+typedef struct {
+  RxObject rx;
+  CFxString appName, fileName, appDesc;
+  int type, status, loadReasons;
+  unsigned int managed;
+  void *document;
+  CFxStringArray globalCommands, localCommands, groups;
+} AppInfo;
+static AppInfo **apps; /* the loaded ones, in load order */
 static int appCount;
+
+/* The application file formats: extension, description, type. */
+static const struct { const char *extension, *description; int type; } appFormats[] = {
+  { ".arx", "ARX application", eARX }, { ".drx", "DRX module", eDRX }, { ".lsp", "LISP file", eLISP }, { ".dll", "Managed assembly", eDLL },
+};
+enum { APP_FORMATS = sizeof appFormats / sizeof *appFormats };
+
+static int FormatOf(const char *file) {
+  const char *dot = file ? strrchr(file, '.') : NULL;
+  for (int i = 0; dot && i < APP_FORMATS; i++)
+    if (!strcasecmp(dot, appFormats[i].extension)) return i;
+  return -1;
+}
 
 typedef struct { RxObject rx; } Applications;
 static Applications theApplications = { { "CFxApplications" } };
@@ -737,7 +1385,7 @@ static int FindApp(const char *name) {
 /* Loads an application file found as given or in the support paths; the loaded one is listed. */
 static AppInfo *LoadApp(const char *name, int type) {
   char *full = FindFile(name);
-  if (!full || FindApp(name) >= 0 || appCount == 64) { free(full); return NULL; }
+  if (!full || FindApp(name) >= 0) { free(full); return NULL; }
   AppInfo *a = calloc(1, sizeof *a);
   a->rx.className = "CFxAppInfo";
   a->appName.str = BaseName(name);
@@ -745,9 +1393,21 @@ static AppInfo *LoadApp(const char *name, int type) {
   a->appDesc.str = StrDup("");
   a->type = type;
   a->status = eLoaded;
-  a->loadReasons = 1 << 3; /* eOnLoadRequest */
+  a->loadReasons = eOnLoadRequest;
+  a->document = CSharp_RALRETOR_ACTIVE_DOCUMENT();
+  apps = Grow(apps, appCount, sizeof *apps);
   apps[appCount++] = a;
   return a;
+}
+
+static void FreeApp(AppInfo *a) {
+  free(a->appName.str);
+  free(a->fileName.str);
+  free(a->appDesc.str);
+  FreeNames(&a->globalCommands);
+  FreeNames(&a->localCommands);
+  FreeNames(&a->groups);
+  free(a);
 }
 
 static int UnloadApp(const char *name, int type) {
@@ -755,10 +1415,8 @@ static int UnloadApp(const char *name, int type) {
   if (i < 0 || !(apps[i]->type & type)) return RTERROR;
   AppInfo *a = apps[i];
   memmove(&apps[i], &apps[i + 1], (size_t)(--appCount - i) * sizeof *apps);
-  free(a->appName.str);
-  free(a->fileName.str);
-  free(a->appDesc.str);
-  free(a);
+  a->status = eUnloaded;
+  FreeApp(a);
   return RTNORM;
 }
 
@@ -780,15 +1438,41 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_xunloadA(void *api, const char *fdt_app) {
 /* The file names of the loaded applications of the C API (xload). */
 static fdt_resbufA *loadedResult;
 
-EXPORT fdt_resbufA *CSharp_RALRETOR_CFxAPI_fdt_loadedA(void *api) {
-  const char *names[64];
+/* The file names of the loaded applications whose type is one of mask's, in load order. */
+static fdt_resbufA *LoadedNames(int mask) {
+  const char **names = malloc((size_t)(appCount + 1) * sizeof *names);
   int n = 0;
-  (void)api;
   for (int i = 0; i < appCount; i++)
-    if (apps[i]->type == eARX) names[n++] = apps[i]->fileName.str;
+    if (apps[i]->type & mask) names[n++] = apps[i]->fileName.str;
+  fdt_resbufA *list = NameListA(names, n);
+  free(names);
+  return list;
+}
+
+EXPORT fdt_resbufA *CSharp_RALRETOR_CFxAPI_fdt_loadedA(void *api) {
+  (void)api;
   ResBufFreeA(loadedResult);
-  loadedResult = NameListA(names, n);
+  loadedResult = LoadedNames(eARX);
   return loadedResult;
+}
+
+/* DRX modules load and unload as ARX applications do. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_drxloadA(void *api, const char *fdt_app) {
+  (void)api;
+  return LoadApp(fdt_app, eDRX) ? RTNORM : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_drxunloadA(void *api, const char *fdt_app) {
+  (void)api;
+  return UnloadApp(fdt_app, eDRX);
+}
+
+/* The loaded applications of the types in mode (CFxAppInfo::ApplicationType bits; 0 for all). */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_loaded_appsA(void *api, int mode, fdt_resbufA **modules_list) {
+  (void)api;
+  if (!modules_list || mode & ~eALL) return RTERROR;
+  *modules_list = LoadedNames(mode ? mode : eALL);
+  return RTNORM;
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_loadW(void *api, const uint16_t *lisp_file) {
@@ -799,6 +1483,17 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_xloadW(void *api, const uint16_t *fdt_app)
 }
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_xunloadW(void *api, const uint16_t *fdt_app) {
   W1(CSharp_RALRETOR_CFxAPI_fdt_xunloadA(api, a), fdt_app);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_drxloadW(void *api, const uint16_t *fdt_app) {
+  W1(CSharp_RALRETOR_CFxAPI_fdt_drxloadA(api, a), fdt_app);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_drxunloadW(void *api, const uint16_t *fdt_app) {
+  W1(CSharp_RALRETOR_CFxAPI_fdt_drxunloadA(api, a), fdt_app);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_loaded_appsW(void *api, int mode, fdt_resbufW **modules_list) {
+  fdt_resbufA *a = NULL;
+  int r = CSharp_RALRETOR_CFxAPI_fdt_loaded_appsA(api, mode, modules_list ? &a : NULL);
+  return modules_list ? ListToW(r, a, modules_list) : r;
 }
 
 static fdt_resbufW *loadedResultW;
@@ -824,18 +1519,92 @@ EXPORT AppInfo *CSharp_RALRETOR_CFxApplications_FindApplication(Applications *a,
   return i < 0 ? NULL : apps[i];
 }
 
-/* An application loaded through the object API is an ARX module unless it is a LISP file. */
+/* An application loaded through the object API has the type of its file format (ARX when its
+   extension names none) and belongs to the document given (else the active one). */
 EXPORT AppInfo *CSharp_RALRETOR_CFxApplications_LoadApplication(Applications *a, void *pDoc, CFxString *lpApplication) {
-  (void)a; (void)pDoc;
+  (void)a;
   if (!lpApplication) return NULL;
-  const char *dot = strrchr(lpApplication->str, '.');
-  return LoadApp(lpApplication->str, dot && (!strcmp(dot, ".lsp") || !strcmp(dot, ".LSP")) ? eLISP : eARX);
+  int format = FormatOf(lpApplication->str);
+  AppInfo *app = LoadApp(lpApplication->str, format < 0 ? eARX : appFormats[format].type);
+  if (app && pDoc) app->document = pDoc;
+  return app;
 }
 
 EXPORT unsigned int CSharp_RALRETOR_CFxApplications_UnloadApplication(Applications *a, void *pDoc, CFxString *lpApplication) {
   (void)a; (void)pDoc;
-  return lpApplication && UnloadApp(lpApplication->str, eARX | eLISP) == RTNORM;
+  return lpApplication && UnloadApp(lpApplication->str, eALL) == RTNORM;
 }
+
+/* The filter of the application file formats for a file dialog ("ARX application (*.arx)|*.arx|..."). */
+EXPORT CFxString *CSharp_RALRETOR_CFxApplications_FormatsFilterString(Applications *a) {
+  (void)a;
+  char filter[512] = "";
+  for (int i = 0; i < APP_FORMATS; i++)
+    snprintf(filter + strlen(filter), sizeof filter - strlen(filter), "%s%s (*%s)|*%s", i ? "|" : "", appFormats[i].description,
+             appFormats[i].extension, appFormats[i].extension);
+  return NewString(filter);
+}
+
+/* The extension of the format last loaded (the dialog's default), of the first format before any. */
+EXPORT CFxString *CSharp_RALRETOR_CFxApplications_DefaultFormat(Applications *a) {
+  (void)a;
+  int format = -1;
+  for (int i = appCount - 1; format < 0 && i >= 0; i--) format = FormatOf(apps[i]->fileName.str);
+  return NewString(appFormats[format < 0 ? 0 : format].extension + 1);
+}
+
+/* A loaded application's own description when it has one, else its file format's; "" for a file
+   of no application format. */
+EXPORT CFxString *CSharp_RALRETOR_CFxApplications_FileDescription(Applications *a, CFxString *lpFilename) {
+  (void)a;
+  if (FxStringMissing(lpFilename)) return NULL;
+  int i = FindApp(lpFilename->str), format = FormatOf(lpFilename->str);
+  if (i >= 0 && !Empty(apps[i]->appDesc.str)) return NewString(apps[i]->appDesc.str);
+  return NewString(format < 0 ? "" : appFormats[format].description);
+}
+
+/* std::vector<CFxAppInfo*> as the caller allocates it: begin, end, end of storage (all NULL when
+   empty). Each list replaces the vector's contents. */
+typedef struct { AppInfo **begin, **end, **capacity; } AppVector;
+
+static void ListApps(AppVector *v, int (*wanted)(const AppInfo *, const void *), const void *arg) {
+  if (!v) { SetPendingArgumentNullException("std::vector< CFxAppInfo * > & type is null", ""); return; }
+  v->end = v->begin;
+  for (int i = 0; i < appCount; i++) {
+    if (!wanted(apps[i], arg)) continue;
+    size_t n = v->begin ? (size_t)(v->end - v->begin) : 0;
+    if (!v->begin || v->end == v->capacity) {
+      v->begin = realloc(v->begin, (n * 2 + 1) * sizeof *v->begin);
+      v->capacity = v->begin + n * 2 + 1;
+    }
+    v->begin[n] = apps[i];
+    v->end = v->begin + n + 1;
+  }
+}
+
+static int LoadsAtStartup(const AppInfo *a, const void *arg) { (void)arg; return (a->loadReasons & eOnDWGDirectStartup) != 0; }
+static int OfDocument(const AppInfo *a, const void *doc) { return a->document == doc; }
+static int ExtendsApi(const AppInfo *a, const void *arg) { (void)arg; return (a->type & (eARX | eDRX)) && !a->managed; }
+
+/* The applications that load when the host starts (eOnDWGDirectStartup). */
+EXPORT void CSharp_RALRETOR_CFxApplications_GetStartupSuite(Applications *a, AppVector *vector) {
+  (void)a;
+  ListApps(vector, LoadsAtStartup, NULL);
+}
+
+EXPORT void CSharp_RALRETOR_CFxApplications_GetApplicationsByDocument(Applications *a, void *pDoc, AppVector *vector) {
+  (void)a;
+  ListApps(vector, OfDocument, pDoc);
+}
+
+/* The native modules of the extended API: ARX and DRX ones that are not managed code. */
+EXPORT void CSharp_RALRETOR_CFxApplications_GetExtendedApiModules(Applications *a, AppVector *vector) {
+  (void)a;
+  ListApps(vector, ExtendsApi, NULL);
+}
+
+/* The host's one application list (GetFxApplications) is never freed. */
+EXPORT void CSharp_RALRETOR_delete_CFxApplications(Applications *a) { (void)a; }
 
 EXPORT void *CSharp_RALRETOR_CFxAppInfo_SWIGUpcast(void *obj) { return obj; }
 EXPORT CFxString *CSharp_RALRETOR_CFxAppInfo_GetAppName(AppInfo *a) { return &a->appName; }
@@ -844,6 +1613,146 @@ EXPORT CFxString *CSharp_RALRETOR_CFxAppInfo_GetAppDesc(AppInfo *a) { return &a-
 EXPORT int CSharp_RALRETOR_CFxAppInfo_GetStatus(AppInfo *a) { return a->status; }
 EXPORT int CSharp_RALRETOR_CFxAppInfo_GetType(AppInfo *a) { return a->type; }
 EXPORT int CSharp_RALRETOR_CFxAppInfo_GetLoadReasons(AppInfo *a) { return a->loadReasons; }
+
+EXPORT void CSharp_RALRETOR_CFxAppInfo_SetAppName(AppInfo *a, const CFxString *s) { if (!FxStringMissing(s)) FxStringSet(&a->appName, s->str); }
+EXPORT void CSharp_RALRETOR_CFxAppInfo_SetFileName(AppInfo *a, const CFxString *s) { if (!FxStringMissing(s)) FxStringSet(&a->fileName, s->str); }
+EXPORT void CSharp_RALRETOR_CFxAppInfo_SetAppDesc(AppInfo *a, const CFxString *s) { if (!FxStringMissing(s)) FxStringSet(&a->appDesc, s->str); }
+EXPORT void CSharp_RALRETOR_CFxAppInfo_SetType(AppInfo *a, int type) { a->type = type; }
+EXPORT void CSharp_RALRETOR_CFxAppInfo_SetLoadReasons(AppInfo *a, int reasons) { a->loadReasons = reasons; }
+EXPORT void CSharp_RALRETOR_CFxAppInfo_SetManaged(AppInfo *a, unsigned int managed) { a->managed = managed != 0; }
+EXPORT unsigned int CSharp_RALRETOR_CFxAppInfo_IsManaged(AppInfo *a) { return a->managed; }
+
+/* Copies of the strings of a string array, into one whose old strings are freed. */
+static void CopyNames(CFxStringArray *to, const CFxStringArray *from) {
+  if (!to || !from) { SetPendingArgumentNullException("CFxStringArray & type is null", ""); return; }
+  if (to == from) return;
+  CFxStringArray copy = { 0, NULL };
+  for (int i = 0; i < from->length; i++) {
+    copy.items = Grow(copy.items, copy.length, sizeof *copy.items);
+    copy.items[copy.length++].str = StrDup(from->items[i].str ? from->items[i].str : "");
+  }
+  FreeNames(to);
+  *to = copy;
+}
+
+EXPORT void CSharp_RALRETOR_CFxAppInfo_SetGlobalCommandNames(AppInfo *a, const CFxStringArray *names) { CopyNames(&a->globalCommands, names); }
+EXPORT void CSharp_RALRETOR_CFxAppInfo_GetGlobalCommandNames(AppInfo *a, CFxStringArray *names) { CopyNames(names, &a->globalCommands); }
+EXPORT void CSharp_RALRETOR_CFxAppInfo_SetLocalCommandNames(AppInfo *a, const CFxStringArray *names) { CopyNames(&a->localCommands, names); }
+EXPORT void CSharp_RALRETOR_CFxAppInfo_GetLocalCommandNames(AppInfo *a, CFxStringArray *names) { CopyNames(names, &a->localCommands); }
+EXPORT void CSharp_RALRETOR_CFxAppInfo_SetGroupNames(AppInfo *a, const CFxStringArray *names) { CopyNames(&a->groups, names); }
+EXPORT void CSharp_RALRETOR_CFxAppInfo_GetGroupNames(AppInfo *a, CFxStringArray *names) { CopyNames(names, &a->groups); }
+
+/* A host's settings store: the registry key under which it keeps its values. The host hands it in. */
+typedef struct { char *key; } Settings;
+
+EXPORT Settings *HostCreateSettings(const char *registryKey) {
+  if (Empty(registryKey)) return NULL;
+  Settings *s = malloc(sizeof *s);
+  s->key = StrDup(registryKey);
+  return s;
+}
+
+/* The registry key of an application's record in the settings; NULL when either is missing. */
+static char *RecordKey(const Settings *settings, const CFxString *strKey) {
+  if (FxStringMissing(strKey) || !settings) return NULL;
+  char *key = malloc(strlen(settings->key) + strlen(strKey->str) + 2);
+  sprintf(key, "%s\\%s", settings->key, strKey->str);
+  return key;
+}
+
+static char *JoinNames(const CFxStringArray *a) {
+  size_t n = 1;
+  for (int i = 0; i < a->length; i++) n += strlen(a->items[i].str) + 1;
+  char *text = calloc(n, 1);
+  for (int i = 0; i < a->length; i++) sprintf(text + strlen(text), "%s%s", i ? ";" : "", a->items[i].str);
+  return text;
+}
+
+static void SplitNames(CFxStringArray *to, const char *text) {
+  CFxStringArray names = { 0, NULL };
+  char *copy = StrDup(text), *save = NULL;
+  for (char *p = strtok_r(copy, ";", &save); p; p = strtok_r(NULL, ";", &save)) {
+    names.items = Grow(names.items, names.length, sizeof *names.items);
+    names.items[names.length++].str = StrDup(p);
+  }
+  free(copy);
+  FreeNames(to);
+  *to = names;
+}
+
+#define APP_TEXTS(F) F(AppName, appName.str) F(FileName, fileName.str) F(AppDesc, appDesc.str)
+#define APP_NUMBERS(F) F(Type, type) F(LoadReasons, loadReasons) F(Managed, managed)
+#define APP_LISTS(F) F(GlobalCommands, globalCommands) F(LocalCommands, localCommands) F(Groups, groups)
+
+/* Writes the application's record into the settings under strKey, one registry value a member. */
+#define SAVE_TEXT(n, f) CSharp_RALRETOR_CFxAPI_fdt_registry_writeA(NULL, key, #n, a->f);
+#define SAVE_NUMBER(n, f) snprintf(number, sizeof number, "%d", (int)a->f); CSharp_RALRETOR_CFxAPI_fdt_registry_writeA(NULL, key, #n, number);
+#define SAVE_LIST(n, f) text = JoinNames(&a->f); CSharp_RALRETOR_CFxAPI_fdt_registry_writeA(NULL, key, #n, text); free(text);
+EXPORT unsigned int CSharp_RALRETOR_CFxAppInfo_Save(AppInfo *a, Settings *settings, const CFxString *strKey) {
+  char *key = RecordKey(settings, strKey), number[16], *text;
+  if (!key) return 0;
+  APP_TEXTS(SAVE_TEXT)
+  APP_NUMBERS(SAVE_NUMBER)
+  APP_LISTS(SAVE_LIST)
+  free(key);
+  return 1;
+}
+
+/* Reads a record that Save wrote back into the application; false when there is none. */
+#define LOAD_TEXT(n, f) if ((v = FindRegValue(key, #n))) { free(a->f); a->f = StrDup(v->value); }
+#define LOAD_NUMBER(n, f) if ((v = FindRegValue(key, #n))) a->f = atoi(v->value);
+#define LOAD_LIST(n, f) if ((v = FindRegValue(key, #n))) SplitNames(&a->f, v->value);
+EXPORT unsigned int CSharp_RALRETOR_CFxAppInfo_Load(AppInfo *a, Settings *settings, const CFxString *strKey) {
+  char *key = RecordKey(settings, strKey);
+  RegValue *v;
+  int found = key && FindRegValue(key, "AppName");
+  if (found) {
+    APP_TEXTS(LOAD_TEXT)
+    APP_NUMBERS(LOAD_NUMBER)
+    APP_LISTS(LOAD_LIST)
+  }
+  free(key);
+  return (unsigned int)found;
+}
+
+EXPORT void *CSharp_RALRETOR_CFxAppInfo_desc(void) { return HostGetClass("CFxAppInfo"); }
+EXPORT void *CSharp_RALRETOR_CFxAppInfo_isA(AppInfo *a) { return HostGetClass(a->rx.className); }
+
+/* The application itself for its own class or OdRxObject's; it has no protocol extensions. */
+EXPORT void *CSharp_RALRETOR_CFxAppInfo_queryX(AppInfo *a, void *protocolClass) {
+  return protocolClass && (protocolClass == HostGetClass(a->rx.className) || protocolClass == HostGetClass("OdRxObject")) ? a : NULL;
+}
+
+/* OdSmartPtr<CFxAppInfo> as SWIG hands it back: a block holding the pointer (NULL when empty). */
+typedef struct { AppInfo *p; } AppInfoPtr;
+
+static AppInfoPtr *SmartPtr(AppInfo *a) {
+  AppInfoPtr *p = malloc(sizeof *p);
+  p->p = a;
+  return p;
+}
+
+EXPORT AppInfoPtr *CSharp_RALRETOR_CFxAppInfo_cast(RxObject *obj) {
+  return SmartPtr(obj && obj->className && !strcmp(obj->className, "CFxAppInfo") ? (AppInfo *)obj : NULL);
+}
+
+/* A new application record, not loaded and in no list. */
+EXPORT AppInfoPtr *CSharp_RALRETOR_CFxAppInfo_createObject(void) {
+  AppInfo *a = calloc(1, sizeof *a);
+  a->rx.className = "CFxAppInfo";
+  FxStringSet(&a->appName, "");
+  FxStringSet(&a->fileName, "");
+  FxStringSet(&a->appDesc, "");
+  a->status = eUnloaded;
+  return SmartPtr(a);
+}
+
+/* A record that createObject made is freed; a loaded one belongs to the host's list. */
+EXPORT void CSharp_RALRETOR_delete_CFxAppInfo(AppInfo *a) {
+  for (int i = 0; a && i < appCount; i++)
+    if (apps[i] == a) return;
+  if (a) FreeApp(a);
+}
 
 /* ---- R25: DCL dialogs ---------------------------------------------------------------------------- */
 
@@ -1183,16 +2092,19 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getprinterpapersizesW(void *api, const uin
   return r == RTNORM ? ListToW(r, list, paperSizes) : r;
 }
 
-/* Image libraries: each image is kept under its library and name with its file and type. */
+/* Image libraries: each image is kept under its library and name with its file and type. The
+   host's image store (GetFXImages) holds them all. */
 typedef struct { char *lib, *name, *path; unsigned short type; } LibImage;
-static LibImage images[128];
-static int imageCount;
+typedef struct { RxObject rx; LibImage *images; int count; } ImageStore;
+static ImageStore theImages = { { "CFxImages" }, NULL, 0 };
 
 static LibImage *FindImage(const char *lib, const char *name) {
-  for (int i = 0; lib && name && i < imageCount; i++)
-    if (!strcmp(images[i].lib, lib) && !strcmp(images[i].name, name)) return &images[i];
+  for (int i = 0; lib && name && i < theImages.count; i++)
+    if (!strcmp(theImages.images[i].lib, lib) && !strcmp(theImages.images[i].name, name)) return &theImages.images[i];
   return NULL;
 }
+
+EXPORT ImageStore *CSharp_RALRETOR_CFxAPI_GetFXImages(void *api) { (void)api; return &theImages; }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_addimage2libA(void *api, const char *szLibName, const char *szImageString, const char *szImagePath,
                                                      unsigned short wType) {
@@ -1200,8 +2112,8 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_addimage2libA(void *api, const char *szLib
   if (Empty(szLibName) || Empty(szImageString) || !FileExists(szImagePath)) return RTERROR;
   LibImage *img = FindImage(szLibName, szImageString);
   if (!img) {
-    if (imageCount == 128) return RTERROR;
-    img = &images[imageCount++];
+    theImages.images = Grow(theImages.images, theImages.count, sizeof *theImages.images);
+    img = &theImages.images[theImages.count++];
     img->lib = StrDup(szLibName);
     img->name = StrDup(szImageString);
     img->path = NULL;
@@ -1209,6 +2121,18 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_addimage2libA(void *api, const char *szLib
   free(img->path);
   img->path = StrDup(szImagePath);
   img->type = wType;
+  return RTNORM;
+}
+
+/* Takes an image out of its library. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_delimagefromlibA(void *api, const char *szLibName, const char *szImageString) {
+  LibImage *img = FindImage(szLibName, szImageString);
+  (void)api;
+  if (!img) return RTERROR;
+  free(img->lib);
+  free(img->name);
+  free(img->path);
+  *img = theImages.images[--theImages.count];
   return RTNORM;
 }
 
@@ -1231,6 +2155,9 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_addimage2libW(void *api, const uint16_t *s
 }
 EXPORT unsigned short CSharp_RALRETOR_CFxAPI_fdt_getimagetypeW(void *api, const uint16_t *szLibName, const uint16_t *szImageString) {
   W2(CSharp_RALRETOR_CFxAPI_fdt_getimagetypeA(api, a, b), szLibName, szImageString);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_delimagefromlibW(void *api, const uint16_t *szLibName, const uint16_t *szImageString) {
+  W2(CSharp_RALRETOR_CFxAPI_fdt_delimagefromlibA(api, a, b), szLibName, szImageString);
 }
 
 typedef struct { double x, y, z; } ImagePnt3d;
@@ -1273,3 +2200,231 @@ EXPORT void CSharp_RALRETOR_GetPaperProperties(PlotSettings *pLayout, Point3dArr
     AppendPoint(margins_mm, pLayout->width - pLayout->right, pLayout->height - pLayout->top);
   }
 }
+
+/* A drawing file's preview: the first bitmap (a BMP with its file header) stored in the file. The
+   caller's slots get the bitmap (size, bits per pixel, rows of pixels bottom-up as stored) and, for
+   up to 8 bits per pixel, its palette (0x00RRGGBB colours). RTERROR for a file without a preview. */
+typedef struct { int width, height, bitsPerPixel, stride; unsigned char *bits; } PreviewBitmap;
+typedef struct { int count; uint32_t *colors; } PreviewPalette;
+
+static uint32_t Le(const unsigned char *p, int n) {
+  uint32_t v = 0;
+  while (n--) v = v << 8 | p[n];
+  return v;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getpreviewbitmapA(void *api, const char *FileName, PreviewBitmap **PrevBitmap,
+                                                         PreviewPalette **BmpPalette) {
+  (void)api;
+  if (!PrevBitmap || !FileExists(FileName)) return RTERROR;
+  FILE *in = fopen(FileName, "rb");
+  if (!in) return RTERROR;
+  fseek(in, 0, SEEK_END);
+  long size = ftell(in);
+  fseek(in, 0, SEEK_SET);
+  unsigned char *data = malloc(size > 0 ? (size_t)size : 1);
+  size = (long)fread(data, 1, (size_t)(size > 0 ? size : 0), in);
+  fclose(in);
+  int status = RTERROR;
+  for (long k = 0; status != RTNORM && k + 54 <= size; k++) {
+    const unsigned char *b = data + k;
+    if (b[0] != 'B' || b[1] != 'M') continue;
+    uint32_t fileSize = Le(b + 2, 4), offBits = Le(b + 10, 4), infoSize = Le(b + 14, 4), bpp = Le(b + 28, 2), used = Le(b + 46, 4);
+    int32_t width = (int32_t)Le(b + 18, 4), height = (int32_t)Le(b + 22, 4);
+    if (fileSize > (uint32_t)(size - k) || infoSize < 40 || Le(b + 26, 2) != 1 || width <= 0 || width > 65535 || !height ||
+        height < -65535 || height > 65535 || (bpp != 1 && bpp != 4 && bpp != 8 && bpp != 16 && bpp != 24 && bpp != 32))
+      continue;
+    uint32_t colors = bpp <= 8 ? (used && used <= (1u << bpp) ? used : 1u << bpp) : 0;
+    uint32_t stride = ((uint32_t)width * bpp + 31) / 32 * 4, rows = (uint32_t)(height < 0 ? -height : height);
+    if (14 + infoSize + colors * 4 > offBits || (uint64_t)offBits + (uint64_t)stride * rows > fileSize) continue;
+    PreviewBitmap *bmp = malloc(sizeof *bmp);
+    *bmp = (PreviewBitmap){ width, height, (int)bpp, (int)stride, malloc((size_t)stride * rows) };
+    memcpy(bmp->bits, b + offBits, (size_t)stride * rows);
+    *PrevBitmap = bmp;
+    if (BmpPalette) {
+      PreviewPalette *pal = malloc(sizeof *pal);
+      pal->count = (int)colors;
+      pal->colors = malloc((colors ? colors : 1) * sizeof *pal->colors);
+      for (uint32_t c = 0; c < colors; c++) pal->colors[c] = Le(b + 14 + infoSize + c * 4, 3); /* B, G, R: 0x00RRGGBB */
+      *BmpPalette = pal;
+    }
+    status = RTNORM;
+  }
+  free(data);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getpreviewbitmapW(void *api, const uint16_t *FileName, PreviewBitmap **PrevBitmap,
+                                                         PreviewPalette **BmpPalette) {
+  W1(CSharp_RALRETOR_CFxAPI_fdt_getpreviewbitmapA(api, a, PrevBitmap, BmpPalette), FileName);
+}
+
+/* A Windows metafile being written: its records (16-bit words) and the largest record. */
+typedef struct { uint16_t *words; size_t count; uint32_t maxRecord; } Metafile;
+
+static void Record(Metafile *m, uint16_t function, int n, const int *params) {
+  uint32_t size = (uint32_t)(3 + n);
+  m->words = realloc(m->words, (m->count + size) * sizeof *m->words);
+  uint16_t *w = m->words + m->count;
+  w[0] = (uint16_t)(size & 0xFFFF);
+  w[1] = (uint16_t)(size >> 16);
+  w[2] = function;
+  for (int i = 0; i < n; i++) w[3 + i] = (uint16_t)params[i];
+  m->count += size;
+  if (size > m->maxRecord) m->maxRecord = size;
+}
+
+/* The drawing's lines and circles in the window, as the entity database holds them. */
+typedef struct { double min[2], max[2], scale; int height; Metafile *m; } WmfView;
+
+static int WmfX(const WmfView *v, double x) { return (int)((x - v->min[0]) * v->scale + 0.5); }
+static int WmfY(const WmfView *v, double y) { return v->height - (int)((y - v->min[1]) * v->scale + 0.5); }
+
+/* Calls fn for each live LINE (its two ends) and CIRCLE (its centre and radius). */
+static void ForEachCurve(void (*fn)(void *arg, int isCircle, const double *a, const double *b, double r), void *arg) {
+  uintptr_t name[2] = { 0, 0 }, next[2];
+  while (CSharp_RALRETOR_CFxAPI_fdt_entnext(NULL, name, next) == RTNORM) {
+    fdt_resbufA *list = CSharp_RALRETOR_CFxAPI_fdt_entgetA__SWIG_1(NULL, next);
+    const char *type = "";
+    const double *p10 = NULL, *p11 = NULL;
+    double radius = 0;
+    for (fdt_resbufA *rb = list; rb; rb = rb->rbnext) {
+      if (rb->restype == 0) type = rb->resval.rstring;
+      else if (rb->restype == 10) p10 = rb->resval.rpoint;
+      else if (rb->restype == 11) p11 = rb->resval.rpoint;
+      else if (rb->restype == 40) radius = rb->resval.rreal;
+    }
+    if (!strcmp(type, "LINE") && p10 && p11) fn(arg, 0, p10, p11, 0);
+    else if (!strcmp(type, "CIRCLE") && p10) fn(arg, 1, p10, NULL, radius);
+    ResBufFreeA(list);
+    memcpy(name, next, sizeof name);
+  }
+}
+
+static void GrowExtents(void *arg, int isCircle, const double *a, const double *b, double r) {
+  double *e = arg; /* xmin, ymin, xmax, ymax; xmin > xmax while empty */
+  double pts[2][2] = { { a[0] - r, a[1] - r }, { isCircle ? a[0] + r : b[0], isCircle ? a[1] + r : b[1] } };
+  for (int i = 0; i < 2; i++) {
+    if (e[0] > e[2]) { e[0] = e[2] = pts[i][0]; e[1] = e[3] = pts[i][1]; continue; }
+    if (pts[i][0] < e[0]) e[0] = pts[i][0];
+    if (pts[i][1] < e[1]) e[1] = pts[i][1];
+    if (pts[i][0] > e[2]) e[2] = pts[i][0];
+    if (pts[i][1] > e[3]) e[3] = pts[i][1];
+  }
+}
+
+static void DrawCurve(void *arg, int isCircle, const double *a, const double *b, double r) {
+  const WmfView *v = arg;
+  if (isCircle) {
+    int box[4] = { WmfY(v, a[1] - r), WmfX(v, a[0] + r), WmfY(v, a[1] + r), WmfX(v, a[0] - r) };
+    Record(v->m, 0x0418, 4, box); /* META_ELLIPSE: bottom, right, top, left */
+    return;
+  }
+  int from[2] = { WmfY(v, a[1]), WmfX(v, a[0]) }, to[2] = { WmfY(v, b[1]), WmfX(v, b[0]) };
+  Record(v->m, 0x0214, 2, from); /* META_MOVETO */
+  Record(v->m, 0x0213, 2, to);   /* META_LINETO */
+}
+
+/* COLORREF (0x00BBGGRR) of a colour index 1..255. */
+static int ColorRef(int aci, uint32_t *ref) {
+  if (aci < 1 || aci > 255) return 0;
+  uint32_t rgb = CSharp_RALRETOR_CFxAPI_fdt_getrgb(NULL, aci);
+  *ref = (rgb >> 16 & 0xFF) | (rgb & 0xFF00) | (rgb & 0xFF) << 16;
+  return 1;
+}
+
+/* Writes the drawing as a placeable Windows metafile: Mode 'W' the window PntMin-PntMax, 'E' the
+   extents of its lines and circles. The window is filled with the ground colour and the curves
+   drawn in the entity colour (colour indexes 1..255), at 1000 units an inch, the longer side 10000. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_wmfoutA(void *api, const char *szFileName, int nDbNo, int nWndNo, char Mode, const double *PntMin,
+                                               const double *PntMax, int nGroundColor, int nEntityColor) {
+  double e[4] = { 1, 0, 0, 0 };
+  uint32_t ground, pen;
+  (void)api;
+  if (Empty(szFileName) || nDbNo < 0 || nWndNo < 0 || !ColorRef(nGroundColor, &ground) || !ColorRef(nEntityColor, &pen)) return RTERROR;
+  if (Mode == 'E' || Mode == 'e') ForEachCurve(GrowExtents, e);
+  else if ((Mode == 'W' || Mode == 'w') && PntMin && PntMax) {
+    e[0] = PntMin[0] < PntMax[0] ? PntMin[0] : PntMax[0];
+    e[2] = PntMin[0] < PntMax[0] ? PntMax[0] : PntMin[0];
+    e[1] = PntMin[1] < PntMax[1] ? PntMin[1] : PntMax[1];
+    e[3] = PntMin[1] < PntMax[1] ? PntMax[1] : PntMin[1];
+  } else return RTERROR;
+  double dx = e[2] - e[0], dy = e[3] - e[1];
+  if (!(dx > 0 || dy > 0)) return RTERROR; /* nothing to show */
+  Metafile m = { NULL, 0, 0 };
+  WmfView v = { { e[0], e[1] }, { e[2], e[3] }, 10000 / (dx > dy ? dx : dy), 0, &m };
+  int width = (int)(dx * v.scale + 0.5), height = (int)(dy * v.scale + 0.5);
+  v.height = height;
+  int org[2] = { 0, 0 }, ext[2] = { height, width }, sel0[1] = { 0 }, sel1[1] = { 1 };
+  int brush[4] = { 0, (int)(ground & 0xFFFF), (int)(ground >> 16), 0 }, penRec[5] = { 0, 0, 0, (int)(pen & 0xFFFF), (int)(pen >> 16) };
+  int rect[4] = { height, width, 0, 0 }, none[1] = { 0 };
+  Record(&m, 0x020B, 2, org);    /* META_SETWINDOWORG */
+  Record(&m, 0x020C, 2, ext);    /* META_SETWINDOWEXT */
+  Record(&m, 0x02FC, 4, brush);  /* META_CREATEBRUSHINDIRECT: object 0 */
+  Record(&m, 0x012D, 1, sel0);   /* META_SELECTOBJECT */
+  Record(&m, 0x041B, 4, rect);   /* META_RECTANGLE: the ground */
+  Record(&m, 0x02FA, 5, penRec); /* META_CREATEPENINDIRECT: object 1 */
+  Record(&m, 0x012D, 1, sel1);
+  Record(&m, 0x02FC, 4, (int[4]){ 1, 0, 0, 0 }); /* a hollow brush, object 2, for the circles */
+  Record(&m, 0x012D, 1, (int[1]){ 2 });
+  ForEachCurve(DrawCurve, &v);
+  Record(&m, 0x0000, 0, none);   /* META_EOF */
+
+  FILE *out = fopen(szFileName, "wb");
+  if (!out) { free(m.words); return RTERROR; }
+  uint16_t placeable[11] = { 0xCDD7, 0x9AC6, 0, 0, 0, (uint16_t)width, (uint16_t)height, 1000, 0, 0, 0 };
+  for (int i = 0; i < 10; i++) placeable[10] ^= placeable[i];
+  uint32_t total = (uint32_t)(9 + m.count);
+  uint16_t header[9] = { 1, 9, 0x0300, (uint16_t)(total & 0xFFFF), (uint16_t)(total >> 16), 3,
+                         (uint16_t)(m.maxRecord & 0xFFFF), (uint16_t)(m.maxRecord >> 16), 0 };
+  unsigned char bytes[2];
+#define PUT16(w) (bytes[0] = (unsigned char)((w) & 0xFF), bytes[1] = (unsigned char)((w) >> 8), fwrite(bytes, 1, 2, out))
+  for (int i = 0; i < 11; i++) PUT16(placeable[i]);
+  for (int i = 0; i < 9; i++) PUT16(header[i]);
+  for (size_t i = 0; i < m.count; i++) PUT16(m.words[i]);
+#undef PUT16
+  int ok = fclose(out) == 0;
+  free(m.words);
+  return ok ? RTNORM : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_wmfoutW(void *api, const uint16_t *szFileName, int nDbNo, int nWndNo, char Mode, const double *PntMin,
+                                               const double *PntMax, int nGroundColor, int nEntityColor) {
+  W1(CSharp_RALRETOR_CFxAPI_fdt_wmfoutA(api, a, nDbNo, nWndNo, Mode, PntMin, PntMax, nGroundColor, nEntityColor), szFileName);
+}
+
+/* PRINT_EXT_INFO: the print the host is running, the view window printed (view coordinates) and
+   the page in printer pixels at its resolution. The caller allocates it. */
+typedef struct { double viewMin[2], viewMax[2]; int pageWidth, pageHeight, dpi; } PrintExtInfo;
+static PrintExtInfo printJob;
+static int printing;
+
+/* The host starts printing a view window on a page of the given pixels; RTERROR for an empty window
+   or page. */
+EXPORT int HostBeginPrint(double xmin, double ymin, double xmax, double ymax, int pageWidth, int pageHeight, int dpi) {
+  if (!(xmax > xmin) || !(ymax > ymin) || pageWidth <= 0 || pageHeight <= 0 || dpi <= 0) return RTERROR;
+  printJob = (PrintExtInfo){ { xmin, ymin }, { xmax, ymax }, pageWidth, pageHeight, dpi };
+  printing = 1;
+  return RTNORM;
+}
+
+EXPORT void HostEndPrint(void) { printing = 0; }
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_GetPrintExtInfo(void *api, PrintExtInfo *PrintExtInfo) {
+  (void)api;
+  if (!printing || !PrintExtInfo) return RTERROR;
+  *PrintExtInfo = printJob;
+  return RTNORM;
+}
+
+/* A point of the view in printer pixels: the window fills the page, y grows downwards. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_Vcs2PrinterPnt(void *api, double x, double y, int *px, int *py) {
+  (void)api;
+  if (!printing || !px || !py) return RTERROR;
+  const PrintExtInfo *p = &printJob;
+  *px = (int)floor((x - p->viewMin[0]) / (p->viewMax[0] - p->viewMin[0]) * p->pageWidth + 0.5);
+  *py = (int)floor((p->viewMax[1] - y) / (p->viewMax[1] - p->viewMin[1]) * p->pageHeight + 0.5);
+  return RTNORM;
+}
+
+EXPORT void CSharp_RALRETOR_delete_PRINT_EXT_INFO(PrintExtInfo *p) { free(p); }

@@ -15,13 +15,13 @@
 
 /* ---- CFxString (RALVENOR.c) --------------------------------------------------------------------- */
 
-static void FxStringSet(CFxString *str, const char *s) {
+void FxStringSet(CFxString *str, const char *s) {
   free(str->str);
   str->str = StrDup(s ? s : "");
 }
 
 /* A CFxString passed by reference may not be null: SWIG's ArgumentNullException. */
-static int FxStringMissing(const CFxString *str) {
+int FxStringMissing(const CFxString *str) {
   if (str) return 0;
   SetPendingArgumentNullException("CFxString const & type is null", "");
   return 1;

@@ -35,9 +35,29 @@ size_t Utf16Len(const uint16_t *s);
 typedef struct { char *str; } CFxString;
 typedef struct { int length; CFxString *items; } CFxStringArray;
 CFxString *NewString(const char *s);
+/* Sets a CFxString's text (NULL gives ""); the other answers whether a CFxString passed by
+   reference is missing, leaving SWIG's ArgumentNullException pending (RALVENOR.G6.c). */
+void FxStringSet(CFxString *str, const char *s);
+int FxStringMissing(const CFxString *str);
 
 /* Writes text to the host's command line (RALVENOR.c). */
 void CommandLineWrite(const char *text);
+
+/* The host's active document (RALVENOR.c). */
+void *CSharp_RALRETOR_ACTIVE_DOCUMENT(void);
+
+/* Reads a line typed at the command line into result; an empty line gives the default
+   (RALVENOR.G3.c). */
+int CSharp_RALRETOR_CFxUserIO_GetString__SWIG_2(void *io, unsigned int ignoreSpaces, const CFxString *prompt,
+                                                const CFxString *defaultValue, CFxString *result);
+
+/* The user's next choice in a file dialog, queued by HostQueueFileChoice: RTNORM with the names
+   (';'-separated, malloc'd), RTCAN when the user cancelled, RTERROR when nothing is queued
+   (RALVENOR.G5.c). */
+int TakeFileChoice(char **names);
+
+/* The descriptor (OdRxClass) of a class by its name, the same on every call (RALVENOR.G7.c). */
+void *HostGetClass(const char *name);
 
 /* ---- result buffers (RALVENOR.ResBuf.c) ----------------------------------------------------------- */
 
@@ -82,6 +102,16 @@ void ResBufFreeW(fdt_resbufW *rb);
 fdt_resbufW *ResBufToW(const fdt_resbufA *rb); /* copies of the whole list */
 fdt_resbufA *ResBufToA(const fdt_resbufW *rb);
 fdt_resbufA *ResBufCopyA(const fdt_resbufA *rb);
+
+/* ---- entities and colours (RALVENOR.G2.c, RALVENOR.G4.c) -------------------------------------------- */
+
+/* The first live entity after ename (the first of all when ename names none; 0 at the end), and a
+   new list of an entity's data. */
+int CSharp_RALRETOR_CFxAPI_fdt_entnext(void *api, uintptr_t *ename, uintptr_t *next);
+fdt_resbufA *CSharp_RALRETOR_CFxAPI_fdt_entgetA__SWIG_1(void *api, uintptr_t *ename);
+
+/* The RGB (0xRRGGBB) of a colour index 1..255. */
+unsigned int CSharp_RALRETOR_CFxAPI_fdt_getrgb(void *api, int aci);
 
 /* ---- editor reactors (RALVENOR.G6.c) ------------------------------------------------------------- */
 
