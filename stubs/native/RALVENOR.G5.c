@@ -101,12 +101,12 @@ static int paletteCount;
 static char *lastMenuCommand;
 
 /* Room for one more item at the end of a table of count items. */
-static void *Grow(void *items, int count, size_t size) { return realloc(items, (size_t)(count + 1) * size); }
+static void *GrowTable(void *items, int count, size_t size) { return realloc(items, (size_t)(count + 1) * size); }
 
 /* The host's UI defines its toolbars; a new one starts hidden (state 0). */
 EXPORT int HostAddToolBar(const char *name) {
   if (Empty(name)) return RTERROR;
-  toolBars = Grow(toolBars, toolBarCount, sizeof *toolBars);
+  toolBars = GrowTable(toolBars, toolBarCount, sizeof *toolBars);
   toolBars[toolBarCount++] = (ToolBar){ StrDup(name), 0, 0, 0, 1 };
   return RTNORM;
 }
@@ -153,7 +153,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_palloadA(void *api, const char *palfilenam
   if (!FileExists(palfilename)) return RTERROR;
   char *name = BaseName(palfilename);
   if (FindPalette(name)) { free(name); return RTERROR; }
-  palettes = Grow(palettes, paletteCount, sizeof *palettes);
+  palettes = GrowTable(palettes, paletteCount, sizeof *palettes);
   palettes[paletteCount++] = (Palette){ name, StrDup(palfilename), 0 };
   return RTNORM;
 }
@@ -217,7 +217,7 @@ static int MatrixAdd(const char *toolbar, int index) {
   if (!t) return RTERROR;
   int at = MatrixIndex(toolbar);
   if (at >= 0) memmove(&matrix[at], &matrix[at + 1], (size_t)(--matrixCount - at) * sizeof *matrix);
-  else matrix = Grow(matrix, matrixCount, sizeof *matrix);
+  else matrix = GrowTable(matrix, matrixCount, sizeof *matrix);
   if (index < 0 || index > matrixCount) index = matrixCount;
   memmove(&matrix[index + 1], &matrix[index], (size_t)(matrixCount - index) * sizeof *matrix);
   matrix[index] = t->name;
@@ -406,7 +406,7 @@ static Drawing *FindDrawing(const char *name) {
 
 static int OpenDrawing(const char *filename, int readOnly) {
   if (Empty(filename) || FindDrawing(filename)) return RTERROR;
-  drawings = Grow(drawings, drawingCount, sizeof *drawings);
+  drawings = GrowTable(drawings, drawingCount, sizeof *drawings);
   Drawing *d = &drawings[drawingCount++];
   memset(d, 0, sizeof *d);
   d->name = StrDup(filename);
@@ -1080,7 +1080,7 @@ static int CheckChoice(const FileRules *rules, const char *names, CFxStringArray
     if (!index || (rules->mustExist && !FileExists(full))) { free(full); status = RTREJ; break; }
     if (first && filterIndex) *filterIndex = index;
     first = 0;
-    out->items = Grow(out->items, out->length, sizeof *out->items);
+    out->items = GrowTable(out->items, out->length, sizeof *out->items);
     out->items[out->length++].str = full;
   }
   free(text);
@@ -1395,7 +1395,7 @@ static AppInfo *LoadApp(const char *name, int type) {
   a->status = eLoaded;
   a->loadReasons = eOnLoadRequest;
   a->document = CSharp_RALRETOR_ACTIVE_DOCUMENT();
-  apps = Grow(apps, appCount, sizeof *apps);
+  apps = GrowTable(apps, appCount, sizeof *apps);
   apps[appCount++] = a;
   return a;
 }
@@ -1415,7 +1415,6 @@ static int UnloadApp(const char *name, int type) {
   if (i < 0 || !(apps[i]->type & type)) return RTERROR;
   AppInfo *a = apps[i];
   memmove(&apps[i], &apps[i + 1], (size_t)(--appCount - i) * sizeof *apps);
-  a->status = eUnloaded;
   FreeApp(a);
   return RTNORM;
 }
@@ -1628,7 +1627,7 @@ static void CopyNames(CFxStringArray *to, const CFxStringArray *from) {
   if (to == from) return;
   CFxStringArray copy = { 0, NULL };
   for (int i = 0; i < from->length; i++) {
-    copy.items = Grow(copy.items, copy.length, sizeof *copy.items);
+    copy.items = GrowTable(copy.items, copy.length, sizeof *copy.items);
     copy.items[copy.length++].str = StrDup(from->items[i].str ? from->items[i].str : "");
   }
   FreeNames(to);
@@ -1672,7 +1671,7 @@ static void SplitNames(CFxStringArray *to, const char *text) {
   CFxStringArray names = { 0, NULL };
   char *copy = StrDup(text), *save = NULL;
   for (char *p = strtok_r(copy, ";", &save); p; p = strtok_r(NULL, ";", &save)) {
-    names.items = Grow(names.items, names.length, sizeof *names.items);
+    names.items = GrowTable(names.items, names.length, sizeof *names.items);
     names.items[names.length++].str = StrDup(p);
   }
   free(copy);
@@ -2112,7 +2111,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_addimage2libA(void *api, const char *szLib
   if (Empty(szLibName) || Empty(szImageString) || !FileExists(szImagePath)) return RTERROR;
   LibImage *img = FindImage(szLibName, szImageString);
   if (!img) {
-    theImages.images = Grow(theImages.images, theImages.count, sizeof *theImages.images);
+    theImages.images = GrowTable(theImages.images, theImages.count, sizeof *theImages.images);
     img = &theImages.images[theImages.count++];
     img->lib = StrDup(szLibName);
     img->name = StrDup(szImageString);
