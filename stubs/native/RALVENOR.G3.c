@@ -703,6 +703,9 @@ static int ReadPoint(const char *s, const double *base, double *point) {
   return 1;
 }
 
+int ReadInputLine(const char *prompt, char **line) { return ReadInput(prompt, 1, line); }
+int ReadInputPoint(const char *text, const double *base, double *point) { return ReadPoint(text, base, point); }
+
 static int GetPoint(const double *base, const char *prompt, double *result) {
   char *line;
   double p[3];

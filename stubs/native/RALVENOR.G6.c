@@ -1,7 +1,8 @@
 /*
  * Stand-in for the native CAD core (libRALVENOR): the document manager and its reactors (R19), the
  * module and editor-reactor directors (R22, R23), mouse/selection/database-modification hooks and
- * the preselection (R24), the system services (R27), the preference pages (R29) and the vectorize
+ * the preselection (R24; RALVENOR.G2.c calls the selection and dbmod hooks and reads the
+ * preselection), the system services (R27), the preference pages (R29) and the vectorize
  * device with its device-reactor director (R30).
  *
  * Where only the host can hand an object in or raise an action, a small Host* function does it, as
@@ -347,9 +348,7 @@ EXPORT int HostRunCommand(const uint16_t *name) {
 
 typedef struct { void *fn; char *appName; } Hook;
 
-#define MAX_HOOKS 32
-
-typedef struct { Hook hooks[MAX_HOOKS]; int count; } HookList;
+typedef struct { Hook *hooks; int count, capacity; } HookList;
 
 static HookList selectHooks, dbModHooks;
 static void *selectHookEx;
@@ -359,7 +358,10 @@ static uintptr_t preselection[2];
 
 static int HookAdd(HookList *list, void *fn, const char *appName) {
   if (!fn) return RTERROR;
-  if (list->count == MAX_HOOKS) return RTREJ;
+  if (list->count == list->capacity) {
+    list->capacity = list->capacity ? list->capacity * 2 : 8;
+    list->hooks = realloc(list->hooks, list->capacity * sizeof *list->hooks);
+  }
   list->hooks[list->count].fn = fn;
   list->hooks[list->count].appName = StrDup(appName ? appName : "");
   list->count++;
@@ -445,6 +447,29 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_isdbmodhook(void *api) {
   return dbModHooks.count > 0;
 }
 
+/* The host tells each live hook of its event (RALVENOR.G2.c calls these): a hook may delete itself
+   or others while it is called, so each goes through a copy of the list. */
+typedef int (*NameHook)(uintptr_t *name);
+
+static void CallHooks(const HookList *list, uintptr_t *name) {
+  int count = list->count;
+  Hook *hooks = malloc((count ? count : 1) * sizeof *hooks);
+  if (count) memcpy(hooks, list->hooks, count * sizeof *hooks);
+  for (int i = 0; i < count; i++) ((NameHook)hooks[i].fn)(name);
+  free(hooks);
+}
+
+void CallDbModHooks(const uintptr_t *ename) {
+  uintptr_t name[2] = { ename[0], ename[1] };
+  CallHooks(&dbModHooks, name);
+}
+
+void CallSelectHooks(const uintptr_t *sname) {
+  uintptr_t name[2] = { sname[0], sname[1] };
+  CallHooks(&selectHooks, name);
+  if (selectHookEx) ((NameHook)selectHookEx)(name);
+}
+
 /* One mouse hook at a time, for the button it names. */
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setmousehook(void *api, void *fn, short mouseButton) {
   (void)api;
@@ -464,6 +489,8 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_ismousehook(void *api) {
   (void)api;
   return mouseHook != NULL;
 }
+
+uintptr_t *Preselection(void) { return preselection; }
 
 /* The selection set name that the next selection starts with; a null name clears it. */
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setpreselect(void *api, const uintptr_t *selset) {

@@ -89,4 +89,21 @@ fdt_resbufA *ResBufCopyA(const fdt_resbufA *rb);
    for an empty name. A command run through the stand-in may call it. */
 int HostRunCommand(const uint16_t *name);
 
+/* ---- hooks and the preselection (RALVENOR.G6.c) ---------------------------------------------------- */
+
+/* Each live dbmod hook hears of an entity made, modified or erased; each live select hook (and the
+   "ex" one) of a selection set made. */
+void CallDbModHooks(const uintptr_t *ename);
+void CallSelectHooks(const uintptr_t *sname);
+
+/* The preselection set's name that fdt_setpreselect and fdt_sssetfirst keep ({0, 0}: none). */
+uintptr_t *Preselection(void);
+
+/* ---- user input (RALVENOR.G3.c) -------------------------------------------------------------------- */
+
+/* The next line from the input queue for a prompt of another file (keywords of initget found), as
+   the C API's input requests read it; and a point read from typed text (1 if it is one). */
+int ReadInputLine(const char *prompt, char **line);
+int ReadInputPoint(const char *text, const double *base, double *point);
+
 #endif
