@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using RALRETOR;
+using Teigha.Core;
 using Teigha.TD;
 using Xunit;
 
@@ -15,6 +16,9 @@ namespace Tests
 
         [DllImport("RALVENOR")]
         private static extern IntPtr HostLastSelectionData();
+
+        [DllImport("RALVENOR")]
+        private static extern void HostQueueInput(string text);
 
         private static readonly CFxAPI api = RALVENORGlobals.FXAPI();
 
@@ -93,6 +97,34 @@ namespace Tests
         }
 
         [Fact]
+        public void R10_PreselectionAndTransform()
+        {
+            Make(0, "LINE", 8, "R10P", 10, new double[] { 600, 600, 0 }, 11, new double[] { 610, 600, 0 });
+            SWIGTYPE_p_uintptr_t ss = Name(), e = Name();
+            IntPtr point = Marshal.AllocHGlobal(24), grips = Marshal.AllocHGlobal(8), picks = Marshal.AllocHGlobal(8);
+            Marshal.Copy(new double[] { 605, 600.5, 0 }, 0, point, 3);
+            Assert.Equal(1, api.fdt_ssgetA(null, point, null, null, ss));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_ssname(ss, 0, e));
+            Assert.Equal(1, api.fdt_selcheck(e));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_ssnamexA(new SWIGTYPE_p_p_fdt_resbufA(picks, false), ss, 0));
+            fdt_resbufA how = new fdt_resbufA(Marshal.ReadIntPtr(picks), false);
+            Assert.Equal((short)CFxSelectionData.SelectionMethod.ePickPointSelection, how.rbnext.resval.rint);
+            Assert.Equal(600.5, Group(how, RALVENORGlobals.RT3DPOINT).resval.rpoint[1]);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_sssetfirst(ss, null));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_ssgetfirstA(new SWIGTYPE_p_p_fdt_resbufA(grips, false), new SWIGTYPE_p_p_fdt_resbufA(picks, false)));
+            Assert.Equal(Id(ss), Id(new fdt_resbufA(Marshal.ReadIntPtr(picks), false).resval.rlname));
+            IntPtr move = Marshal.AllocHGlobal(16 * sizeof(double));
+            Marshal.Copy(new double[] { 1, 0, 0, 5, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1 }, 0, move, 16);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_xformss(ss, new SWIGTYPE_p_a_4__double(move, false)));
+            Assert.Equal(615.0, Group(api.fdt_entgetA(e), 11).resval.rpoint[0]);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_ssdel_all(e));
+            Assert.Equal(0, api.fdt_selcheck(e));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_sssetfirst(null, null));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_ssgetfirstA(new SWIGTYPE_p_p_fdt_resbufA(grips, false), new SWIGTYPE_p_p_fdt_resbufA(picks, false)));
+            Assert.Equal(IntPtr.Zero, Marshal.ReadIntPtr(picks));
+        }
+
+        [Fact]
         public void R10_BadSelectionRefused()
         {
             Make(0, "POINT", 8, "R10B", 10, new double[] { 300, 300, 0 });
@@ -130,6 +162,36 @@ namespace Tests
             io.SetPreviousSelectionSet(new OdDbObjectIdArray());
             Assert.Equal(0, io.GetPreviousSelectionSet().Count);
             Assert.Equal(RALVENORGlobals.RTERROR, io.DoSSGet(CFxUserIO.SelectMode.ePrevious, RALVENORGlobals.CreateSelectionSet(null)));
+        }
+
+        [Fact]
+        public void R11_SelectionFromTypedInput()
+        {
+            Make(0, "LINE", 8, "R11T", 10, new double[] { 800, 800, 0 }, 11, new double[] { 810, 800, 0 });
+            Make(0, "CIRCLE", 8, "R11T", 10, new double[] { 830, 800, 0 }, 40, 5.0);
+            CFxUserIO io = api.GetUserIO();
+            CFxSelectionSet set = RALVENORGlobals.CreateSelectionSet(null);
+            SWIGTYPE_p_uintptr_t sname = Name();
+            HostQueueInput("795,790");
+            HostQueueInput("815,810");
+            Assert.Equal(RALVENORGlobals.RTNORM, io.DoSSGet(CFxUserIO.SelectMode.eWindow, set, 0, new CFxString("Select objects: ")));
+            CFxSelectionData data = new CFxSelectionData(HostLastSelectionData(), false);
+            Assert.Equal(CFxSelectionData.SelectionMethod.eWindowOrWPolygon, data.GetMethod());
+            Assert.Equal(2u, data.GetPointsCount());
+            Assert.NotEqual(0, data.GetWindowId());
+            Assert.Equal(CFxSelectionSet.getCPtr(set).Handle, CFxSelectionSet.getCPtr(io.GetFxCurrentSelectionSet()).Handle);
+            foreach (string line in new[] { "F", "830,780", "830,820", "", "" }) HostQueueInput(line);
+            Assert.Equal(RALVENORGlobals.RTNORM, io.DoSSGet(CFxUserIO.SelectMode.eNormal, set, 0, null, null));
+            Assert.Equal(CFxSelectionData.SelectionMethod.eFence, data.GetMethod());
+            Assert.Equal(RALVENORGlobals.RTNORM, CFxAPI.GetSSName(set, sname));
+            Assert.Equal(2, Length(sname));
+            OdGePoint3d at = new OdGePoint3d(0, 0, 0);
+            HostQueueInput("700,700");
+            Assert.Equal(RALVENORGlobals.RTERROR, io.DoEntsel(null, set, null, at, out bool pointInput));
+            Assert.True(pointInput);
+            Assert.Equal(700.0, at.x);
+            HostQueueInput("here");
+            Assert.Equal(RALVENORGlobals.RTERROR, io.DoSSGet(CFxUserIO.SelectMode.eWindow, set, 0));
         }
 
         [Fact]
@@ -179,6 +241,26 @@ namespace Tests
         }
 
         [Fact]
+        public void R12_ExtendedDataAndCurvePicks()
+        {
+            Make(0, "CIRCLE", 8, "R12X", 10, new double[] { 400, 400, 0 }, 40, 10.0, -3, null, 1001, "R12APP", 1000, "tag", 1001, "R12OTHER", 1040, 1.5);
+            SWIGTYPE_p_uintptr_t e = Name(), picked = Name();
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_entlast(e));
+            Assert.Null(Group(api.fdt_entgetA(e), -3));
+            fdt_resbufA x = api.fdt_entgetxA(e, List(1001, "r12app"));
+            Assert.Equal("tag", Group(x, 1000).resval.rstring);
+            Assert.Null(Group(x, 1040));
+            IntPtr size = Marshal.AllocHGlobal(4);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_xdsizeA(Group(x, -3), new SWIGTYPE_p_int(size, false)));
+            Assert.Equal(2 + 7 + 2 + 4, Marshal.ReadInt32(size));
+            HostQueuePick(400, 400, 0);
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_entselA("Select object: ", picked, new double[3]));
+            HostQueuePick(400, 410.5, 0);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_entselA("Select object: ", picked, new double[3]));
+            Assert.Equal(Id(e), Id(picked));
+        }
+
+        [Fact]
         public void R13_SymbolTablesAndDictionaries()
         {
             fdt_resbufA layer = List(0, "LAYER", 2, "R13-Walls", 70, (short)0, 62, (short)3);
@@ -196,6 +278,37 @@ namespace Tests
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_dictionary_addA(dict, "R13_DATA", xrecord));
             Assert.Equal("R13 note", Group(api.fdt_dictionary_searchA(dict, "r13_data", 0), 1).resval.rstring);
             Assert.Null(api.fdt_dictionary_searchA(dict, "R13_NONE", 0));
+        }
+
+        [Fact]
+        public void R13_TableEditsAndDictionaryWalk()
+        {
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_tblmakeA(List(0, "LAYER", 2, "R13-Current")));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_tblmakeA(List(0, "LAYER", 2, "R13-Spare")));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_tblsetA("LAYER", "R13-Current"));
+            Make(0, "POINT", 10, new double[] { 900, 900, 0 });
+            SWIGTYPE_p_uintptr_t e = Name(), dict = Name(), xrecord = Name();
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_entlast(e));
+            Assert.Equal("R13-Current", Group(api.fdt_entgetA(e), 8).resval.rstring);
+            Assert.Equal(1, api.fdt_tblcheckrefA("LAYER", "R13-Current"));
+            Assert.Equal(0, api.fdt_tblcheckrefA("LAYER", "R13-Spare"));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_tblrenA("LAYER", "R13-Current", "R13-Renamed"));
+            Assert.Equal("R13-Renamed", Group(api.fdt_entgetA(e), 8).resval.rstring);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_tbldelA("LAYER", "R13-Spare"));
+            Assert.Null(api.fdt_tblsearchA("LAYER", "R13-Spare", 0));
+            Assert.Equal(RALVENORGlobals.RTREJ, api.fdt_tbldelA("LAYER", "R13-Renamed"));
+            api.fdt_tblmakeA(List(0, "LAYER", 2, "0"));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_tblsetA("LAYER", "0"));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_namedobjdict(dict));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_entmakexA(List(0, "XRECORD", 1, "R13 walk"), xrecord));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_dictionary_addA(dict, "R13_WALK", xrecord));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_dictionary_renameA(dict, "R13_WALK", "R13_WALKED"));
+            List<string> notes = new List<string>();
+            for (fdt_resbufA rb = api.fdt_dictionary_nextA(dict, 1); rb != null; rb = api.fdt_dictionary_nextA(dict, 0))
+                if (Group(rb, 1) != null) notes.Add(Group(rb, 1).resval.rstring);
+            Assert.Contains("R13 walk", notes);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_dictionary_deleteA(dict, "R13_WALKED", null));
+            Assert.Null(api.fdt_dictionary_searchA(dict, "R13_WALKED", 0));
         }
 
         [Fact]

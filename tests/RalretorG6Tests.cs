@@ -147,6 +147,36 @@ namespace Tests
         }
 
         [Fact]
+        public void R24_HooksAreCalled()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            List<int> changes = new List<int>();
+            int selections = 0;
+            EntityHook dbmod = name => { changes.Add(api.fdt_entmod_type()); return RALVENORGlobals.RTNORM; };
+            EntityHook select = name => { selections++; return RALVENORGlobals.RTNORM; };
+            SWIGTYPE_p_f_a_2__q_const__uintptr_t__int dbmodFn = new SWIGTYPE_p_f_a_2__q_const__uintptr_t__int(Marshal.GetFunctionPointerForDelegate(dbmod), false);
+            SWIGTYPE_p_f_a_2__q_const__uintptr_t__int selectFn = new SWIGTYPE_p_f_a_2__q_const__uintptr_t__int(Marshal.GetFunctionPointerForDelegate(select), false);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setdbmodhookA(dbmodFn, "g6app"));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setselecthookA(selectFn, "g6app"));
+            fdt_resbufA point = api.fdt_newrbA(0), at = api.fdt_newrbA(10);
+            point.resval.rstring = "POINT";
+            at.resval.rpoint = new double[] { 950, 950, 0 };
+            point.rbnext = at;
+            SWIGTYPE_p_uintptr_t e = new SWIGTYPE_p_uintptr_t(Marshal.AllocHGlobal(16), false), ss = new SWIGTYPE_p_uintptr_t(Marshal.AllocHGlobal(16), false);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_entmakeA(point));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_entlast(e));
+            Assert.Equal(1, api.fdt_ssgetA("L", IntPtr.Zero, null, null, ss));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_entmod_dbhookA(api.fdt_entgetA(e)));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_entdel(e));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_deldbmodhook(dbmodFn));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_delselecthook(selectFn));
+            Assert.Equal(new[] { 1, 3 }, changes);
+            Assert.Equal(1, selections);
+            GC.KeepAlive(dbmod);
+            GC.KeepAlive(select);
+        }
+
+        [Fact]
         public void Hooks_RefuseWhatIsNotThere()
         {
             CFxAPI api = RALVENORGlobals.FXAPI();
