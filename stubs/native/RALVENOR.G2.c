@@ -896,16 +896,33 @@ static int Matches(const DbObject *o, const fdt_resbufA *filter) {
   return 1;
 }
 
-/* Inside the window of two corners, in x and y: all of the entity's points (crossing: any). */
+static double Turn(const double *a, const double *b, const double *c) {
+  return (b[0] - a[0]) * (c[1] - a[1]) - (b[1] - a[1]) * (c[0] - a[0]);
+}
+
+/* In x and y: the segments ab and cd meet. */
+static int SegmentsCross(const double *a, const double *b, const double *c, const double *d) {
+  double d1 = Turn(c, d, a), d2 = Turn(c, d, b), d3 = Turn(a, b, c), d4 = Turn(a, b, d);
+  if (((d1 > 0 && d2 < 0) || (d1 < 0 && d2 > 0)) && ((d3 > 0 && d4 < 0) || (d3 < 0 && d4 > 0))) return 1;
+  return (d1 == 0 && SegmentDistance(a, c, d) == 0) || (d2 == 0 && SegmentDistance(b, c, d) == 0) ||
+         (d3 == 0 && SegmentDistance(c, a, b) == 0) || (d4 == 0 && SegmentDistance(d, a, b) == 0);
+}
+
+/* Inside the window of two corners, in x and y: all the points of the entity's outline (a circle's
+   or arc's curve, not its centre); crossing: any of them, or the outline crosses the window. */
 static int InWindow(const DbObject *o, const double *a, const double *b, int crossing) {
-  int any = 0, all = 1;
-  for (const fdt_resbufA *rb = o->data; rb; rb = rb->rbnext) {
-    if (rb->restype < 10 || rb->restype > 18) continue;
-    const double *p = rb->resval.rpoint;
+  double (*points)[3];
+  int n = Outline(o, &points), any = 0, all = 1;
+  for (int i = 0; i < n; i++) {
+    const double *p = points[i];
     int in = p[0] >= fmin(a[0], b[0]) && p[0] <= fmax(a[0], b[0]) && p[1] >= fmin(a[1], b[1]) && p[1] <= fmax(a[1], b[1]);
     any |= in;
     all &= in;
   }
+  double corners[4][3] = { { a[0], a[1], 0 }, { b[0], a[1], 0 }, { b[0], b[1], 0 }, { a[0], b[1], 0 } };
+  for (int e = 0; crossing && !any && e < 4; e++)
+    for (int i = 1; i < n; i++) any |= SegmentsCross(points[i - 1], points[i], corners[e], corners[(e + 1) % 4]);
+  free(points);
   return crossing ? any : any && all;
 }
 
@@ -1210,18 +1227,6 @@ static int InPolygon(const double *p, const PointArray *poly) {
     if ((a[1] > p[1]) != (b[1] > p[1]) && p[0] < (b[0] - a[0]) * (p[1] - a[1]) / (b[1] - a[1]) + a[0]) in = !in;
   }
   return in;
-}
-
-static double Turn(const double *a, const double *b, const double *c) {
-  return (b[0] - a[0]) * (c[1] - a[1]) - (b[1] - a[1]) * (c[0] - a[0]);
-}
-
-/* In x and y: the segments ab and cd meet. */
-static int SegmentsCross(const double *a, const double *b, const double *c, const double *d) {
-  double d1 = Turn(c, d, a), d2 = Turn(c, d, b), d3 = Turn(a, b, c), d4 = Turn(a, b, d);
-  if (((d1 > 0 && d2 < 0) || (d1 < 0 && d2 > 0)) && ((d3 > 0 && d4 < 0) || (d3 < 0 && d4 > 0))) return 1;
-  return (d1 == 0 && SegmentDistance(a, c, d) == 0) || (d2 == 0 && SegmentDistance(b, c, d) == 0) ||
-         (d3 == 0 && SegmentDistance(c, a, b) == 0) || (d4 == 0 && SegmentDistance(d, a, b) == 0);
 }
 
 /* By a polygon (window: all the outline's points inside; crossing: any inside or an edge crossed)
