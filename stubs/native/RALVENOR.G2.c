@@ -172,8 +172,8 @@ static void Changed(DbObject *o, int kind) {
 
 static void TakeCurrentRecords(DbObject *o);
 
-/* An entity made without a layer (8), linetype (6) or text style (7) takes the current one that
-   fdt_tblset chose. */
+/* An entity made without a layer (8) or linetype (6), or a text without a style (7), takes the
+   current one that fdt_tblset chose. */
 static int EntMake(const fdt_resbufA *rb) {
   DbObject *o = NewObject(rb, 1);
   if (!o) return RTREJ;
@@ -1313,9 +1313,10 @@ static int ReadPoints(const char *prompt, PointArray *points, int min, int max) 
 static Way BoxWay(const PointArray *corners) { return corners->points[1][0] < corners->points[0][0] ? kByCrossing : kByWindow; }
 
 /* The user selects, line by line: a point picks; "W", "C" or "BOX" and two corners; "WP", "CP" or
-   "F" and points up to an empty line; "L", "P" or "ALL"; "R" removes from then on, "A" adds again.
-   An empty line ends (RTCAN when the input ends with nothing chosen). */
-static int Interactive(SelSet *ss, const char *prompt, const fdt_resbufA *filter, int single, PointArray *used, int *method, long *changed) {
+   "F" and points up to an empty line; "L", "P" or "ALL"; "R" removes from then on (with the remove
+   prompt), "A" adds again. An empty line ends (RTCAN when the input ends with nothing chosen). */
+static int Interactive(SelSet *ss, const char *prompt, const char *removePrompt, const fdt_resbufA *filter, int single,
+                       PointArray *used, int *method, long *changed) {
   static const struct { const char *word; Way way; int min, max; } words[] = {
     { "W", kByWindow, 2, 2 }, { "C", kByCrossing, 2, 2 }, { "BOX", kByWindow, 2, 2 }, { "WP", kByWPolygon, 3, 0 },
     { "CP", kByCPolygon, 3, 0 }, { "F", kByFence, 2, 0 }, { "L", kByLast, 0, 0 }, { "P", kByPrevious, 0, 0 }, { "ALL", kByAll, 0, 0 } };
@@ -1323,7 +1324,7 @@ static int Interactive(SelSet *ss, const char *prompt, const fdt_resbufA *filter
   for (;;) {
     double p[3];
     char *word;
-    int status = NextPoint(prompt, p, &word), w = -1;
+    int status = NextPoint(removing && removePrompt ? removePrompt : prompt, p, &word), w = -1;
     if (status == RTNONE || status == RTCAN) return status == RTCAN && !*changed ? RTCAN : RTNORM;
     if (status != RTNORM && status != RTSTR) {
       free(word);
@@ -1358,7 +1359,8 @@ static int Interactive(SelSet *ss, const char *prompt, const fdt_resbufA *filter
    crossing or box of two corners, a window or crossing polygon or a fence, points, or the user's
    choice (eNormal); the corners and points are the ones given, else they are read from the input
    queue. The entities chosen that pass the filter join the set. RTERROR when none did. */
-static int DoSSGet(int mode, SelSet *ss, const CFxString *prompt, const fdt_resbufW *filterW, const PointArray *given, int single) {
+static int DoSSGet(int mode, SelSet *ss, const CFxString *prompt, const CFxString *removePrompt, const fdt_resbufW *filterW,
+                   const PointArray *given, int single) {
   if (!ss) return RTERROR;
   fdt_resbufA *filter = ResBufToA(filterW);
   const char *text = prompt ? prompt->str : NULL;
@@ -1389,7 +1391,7 @@ static int DoSSGet(int mode, SelSet *ss, const CFxString *prompt, const fdt_resb
       break;
     case eNormal:
       ways = 0;
-      status = Interactive(ss, text, filter, single, &points, &method, &changed);
+      status = Interactive(ss, text, removePrompt ? removePrompt->str : NULL, filter, single, &points, &method, &changed);
       break;
     default:
       status = RTREJ;
@@ -1408,49 +1410,49 @@ static int DoSSGet(int mode, SelSet *ss, const CFxString *prompt, const fdt_resb
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoSSGet__SWIG_0(void *userIO, int mode, SelSet *ss, int keywords, CFxString *selectPrompt,
                                                      CFxString *removePrompt, fdt_resbufW *filter, PointArray *pickPoints,
                                                      unsigned int single, void *flags, void *trackers) {
-  (void)userIO, (void)keywords, (void)removePrompt, (void)flags, (void)trackers;
-  return DoSSGet(mode, ss, selectPrompt, filter, pickPoints, (int)single);
+  (void)userIO, (void)keywords, (void)flags, (void)trackers;
+  return DoSSGet(mode, ss, selectPrompt, removePrompt, filter, pickPoints, (int)single);
 }
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoSSGet__SWIG_1(void *userIO, int mode, SelSet *ss, int keywords, CFxString *selectPrompt,
                                                      CFxString *removePrompt, fdt_resbufW *filter, PointArray *pickPoints,
                                                      unsigned int single, void *flags) {
-  (void)userIO, (void)keywords, (void)removePrompt, (void)flags;
-  return DoSSGet(mode, ss, selectPrompt, filter, pickPoints, (int)single);
+  (void)userIO, (void)keywords, (void)flags;
+  return DoSSGet(mode, ss, selectPrompt, removePrompt, filter, pickPoints, (int)single);
 }
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoSSGet__SWIG_2(void *userIO, int mode, SelSet *ss, int keywords, CFxString *selectPrompt,
                                                      CFxString *removePrompt, fdt_resbufW *filter, PointArray *pickPoints,
                                                      unsigned int single) {
-  (void)userIO, (void)keywords, (void)removePrompt;
-  return DoSSGet(mode, ss, selectPrompt, filter, pickPoints, (int)single);
+  (void)userIO, (void)keywords;
+  return DoSSGet(mode, ss, selectPrompt, removePrompt, filter, pickPoints, (int)single);
 }
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoSSGet__SWIG_3(void *userIO, int mode, SelSet *ss, int keywords, CFxString *selectPrompt,
                                                      CFxString *removePrompt, fdt_resbufW *filter, PointArray *pickPoints) {
-  (void)userIO, (void)keywords, (void)removePrompt;
-  return DoSSGet(mode, ss, selectPrompt, filter, pickPoints, 0);
+  (void)userIO, (void)keywords;
+  return DoSSGet(mode, ss, selectPrompt, removePrompt, filter, pickPoints, 0);
 }
 
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoSSGet__SWIG_4(void *userIO, int mode, SelSet *ss, int keywords, CFxString *selectPrompt,
                                                      CFxString *removePrompt, fdt_resbufW *filter) {
-  (void)userIO, (void)keywords, (void)removePrompt;
-  return DoSSGet(mode, ss, selectPrompt, filter, NULL, 0);
+  (void)userIO, (void)keywords;
+  return DoSSGet(mode, ss, selectPrompt, removePrompt, filter, NULL, 0);
 }
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoSSGet__SWIG_5(void *userIO, int mode, SelSet *ss, int keywords, CFxString *selectPrompt,
                                                      CFxString *removePrompt) {
-  (void)userIO, (void)keywords, (void)removePrompt;
-  return DoSSGet(mode, ss, selectPrompt, NULL, NULL, 0);
+  (void)userIO, (void)keywords;
+  return DoSSGet(mode, ss, selectPrompt, removePrompt, NULL, NULL, 0);
 }
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoSSGet__SWIG_6(void *userIO, int mode, SelSet *ss, int keywords, CFxString *selectPrompt) {
   (void)userIO, (void)keywords;
-  return DoSSGet(mode, ss, selectPrompt, NULL, NULL, 0);
+  return DoSSGet(mode, ss, selectPrompt, NULL, NULL, NULL, 0);
 }
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoSSGet__SWIG_7(void *userIO, int mode, SelSet *ss, int keywords) {
   (void)userIO, (void)keywords;
-  return DoSSGet(mode, ss, NULL, NULL, NULL, 0);
+  return DoSSGet(mode, ss, NULL, NULL, NULL, NULL, 0);
 }
 
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoSSGet__SWIG_8(void *userIO, int mode, SelSet *ss) {
   (void)userIO;
-  return DoSSGet(mode, ss, NULL, NULL, NULL, 0);
+  return DoSSGet(mode, ss, NULL, NULL, NULL, NULL, 0);
 }
 
 /* One entity by one point: a pick the host queued or a point typed (with pickAt, the point given).
