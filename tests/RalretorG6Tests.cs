@@ -21,6 +21,14 @@ namespace Tests
         [DllImport("RALVENOR")] static extern IntPtr HostCreatePreferences(string page);
         [DllImport("RALVENOR")] static extern int HostSetPreferenceNumber(IntPtr page, string name, long value);
         [DllImport("RALVENOR")] static extern IntPtr HostCreateVectorizeDevice();
+        [DllImport("RALVENOR")] static extern IntPtr HostCreateView(IntPtr device, short cadWindowId, int left, int bottom, int right, int top, uint paperSpaceOverall);
+        [DllImport("RALVENOR")] static extern int HostAddView(IntPtr device, IntPtr view);
+        [DllImport("RALVENOR")] static extern int HostDestroyView(IntPtr device, IntPtr view);
+        [DllImport("RALVENOR")] static extern IntPtr HostCreateLine(double[] start, double[] end);
+        [DllImport("RALVENOR")] static extern int HostEntityDrawModes(IntPtr entity);
+        [DllImport("RALVENOR")] static extern string HostModuleLog(IntPtr module);
+        [DllImport("RALVENOR")] static extern string HostEditorReactorLog(IntPtr reactor);
+        [DllImport("RALVENOR")] static extern string HostDeviceReactorLog(IntPtr reactor);
 
         delegate int MouseHook(int message, IntPtr point, IntPtr pickPoint);
         delegate int EntityHook(IntPtr name);
@@ -32,7 +40,7 @@ namespace Tests
             public readonly List<string> Calls = new List<string>();
             public override void initApp() { Calls.Add("initApp"); }
             public override void uninitApp() { Calls.Add("uninitApp"); }
-            public override int _event(ModuleEvent e) { Calls.Add(e.ToString()); return 0; }
+            public override int _event(ModuleEvent e) { Calls.Add(e.ToString()); return base._event(e); }
             public override string moduleName() { return "G6Module"; }
         }
 
@@ -42,6 +50,9 @@ namespace Tests
             public readonly List<IntPtr> Commands = new List<IntPtr>();
             public override void commandWillStart(OdEdCommand pCommand, OdEdCommandContext pCmdCtx) { Calls.Add("willStart"); Commands.Add(OdRxObject.getCPtr(pCommand).Handle); }
             public override void commandEnded(OdEdCommand pCommand, OdEdCommandContext pCmdCtx) { Calls.Add("ended"); Commands.Add(OdRxObject.getCPtr(pCommand).Handle); }
+            public override void selectionSetCreated(CFxSelectionSet pSS) { Calls.Add("setCreated"); }
+            public override void selectionSetDestroyed(CFxSelectionSet pSS) { Calls.Add("setDestroyed"); }
+            public override void beginSaveEx(CFxDatabase pDb, CFxString sFileName, CFxFileData.FileType iFileType, int iFileVersion) { Calls.Add("save " + sFileName.c_str() + " " + iFileType); base.beginSaveEx(pDb, sFileName, iFileType, iFileVersion); }
         }
 
         class UpdateWatcher : CFxDeviceReactor
@@ -49,6 +60,14 @@ namespace Tests
             public readonly List<string> Calls = new List<string>();
             public override void UpdateStarted() { Calls.Add("started"); }
             public override void UpdateFinished() { Calls.Add("finished"); }
+        }
+
+        class ViewWatcher : CFxDeviceReactor
+        {
+            public readonly List<string> Calls = new List<string>();
+            public override void ViewAdded(CFxView pView) { Calls.Add("added"); }
+            public override void RegenStarted() { Calls.Add("regen"); base.RegenStarted(); }
+            public override void RedrawFinished() { Calls.Add("redrawn"); }
         }
 
         [Fact]
@@ -105,6 +124,10 @@ namespace Tests
             Assert.Equal(RALVENORGlobals.RTNORM, HostUnloadModule(native));
             Assert.Equal(RALVENORGlobals.RTERROR, HostUnloadModule(native));
             Assert.Equal(new[] { "initApp", "kInitApp", "kUnloadApp", "uninitApp" }, module.Calls);
+            Assert.Equal("_event 1\n_event 2\n", HostModuleLog(native));
+            Assert.Equal(RALVENORGlobals.RTERROR, module._event((CFxModule.ModuleEvent)99));
+            Assert.Equal(native, OdRxObject.getCPtr(module.queryX(CFxModule.desc())).Handle);
+            Assert.Null(module.queryX(CFxVectorizeDevice.desc()));
             module.Dispose();
         }
 
@@ -119,6 +142,25 @@ namespace Tests
             watcher.Dispose();
             HostRunCommand("CIRCLE");
             Assert.Equal(2, watcher.Calls.Count);
+        }
+
+        [Fact]
+        public void R23_SelectionSetsAndSaves()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            CommandWatcher watcher = new CommandWatcher();
+            SWIGTYPE_p_uintptr_t name = new SWIGTYPE_p_uintptr_t(Marshal.AllocHGlobal(2 * IntPtr.Size), false);
+            Assert.Equal(RALVENORGlobals.RTNORM, CFxAPI.GetSSName(RALVENORGlobals.CreateSelectionSet(null), name));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_ssfree(name));
+            string path = Path.GetTempFileName();
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxnewA(path, null));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxsaveasA(path));
+            api.fdt_flxclose(0);
+            Assert.Equal(new[] { "setCreated", "setDestroyed", "save " + path + " kFlx" }, watcher.Calls);
+            Assert.Equal("beginSaveEx " + path + " 3 0\n", HostEditorReactorLog(CFxEditorReactor.getCPtr(watcher).Handle));
+            watcher.Dispose();
+            Marshal.FreeHGlobal(SWIGTYPE_p_uintptr_t.getCPtr(name).Handle);
+            File.Delete(path);
         }
 
         [Fact]
@@ -211,6 +253,17 @@ namespace Tests
             Assert.Equal("Courier", display.GetTextFont().c_str());
             Assert.True(display.GetRibbonMinimizedMode());
             Assert.Equal(0xFFFFFFu, display.GetModelCrosshairColor());
+            int lines = 500;
+            display.SetHistoryLines(out lines);
+            ushort bindType = 1;
+            packAndGo.SetBindType(out bindType);
+            Assert.Equal(500, display.GetHistoryLines());
+            Assert.Equal(1, packAndGo.GetBindType());
+            for (int i = 0; i < 100; i++) HostSetPreferenceNumber(displayPage, "Extra" + i, i);
+            uint textColor = 0x00FF00;
+            display.SetTextWinTextColor(out textColor);
+            Assert.Equal(0x00FF00u, display.GetTextWinTextColor());
+            Assert.Equal(RALVENORGlobals.RTERROR, HostSetPreferenceNumber(displayPage, "", 1));
         }
 
         [Fact]
@@ -228,6 +281,34 @@ namespace Tests
             Assert.Equal(2, watcher.Calls.Count);
             Assert.Equal(1024, device.GetDeviceWidth());
             watcher.Dispose();
+        }
+
+        [Fact]
+        public void R30_ViewsRedrawsAndRegens()
+        {
+            IntPtr native = HostCreateVectorizeDevice();
+            CFxVectorizeDevice device = new CFxVectorizeDevice(native, true);
+            ViewWatcher watcher = new ViewWatcher();
+            device.AddDeviceReactor(watcher);
+            IntPtr left = HostCreateView(native, 1, 0, 0, 400, 600, 0), right = HostCreateView(native, 2, 400, 0, 800, 600, 0);
+            Assert.Equal(IntPtr.Zero, HostCreateView(native, 3, 10, 10, 10, 50, 0));
+            HostAddView(native, left);
+            HostAddView(native, right);
+            Assert.Equal(right, CFxView.getCPtr(device.GetActiveFxView()).Handle);
+            Assert.Equal(left, CFxView.getCPtr(device.HitTest(new OdGsDCPoint(100, 300))).Handle);
+            HostDestroyView(native, right);
+            Assert.Null(device.HitTest(new OdGsDCPoint(500, 300)));
+            device.InvalidateGeometry();
+            RALVENORGlobals.FXAPI().fdt_regen();
+            Assert.False(device.IsRegeneration());
+            IntPtr line = HostCreateLine(new double[] { 0, 0, 0 }, new double[] { 1, 0, 0 });
+            RALVENORGlobals.RedrawEntity(new Teigha.TD.OdDbObject(line, false), (DrawMode)3, (DrawMode)1);
+            Assert.Equal(2, HostEntityDrawModes(line));
+            Assert.Equal(new[] { "added", "added", "regen", "redrawn" }, watcher.Calls);
+            Assert.Equal("ViewCreated 1\nViewCreated 2\nViewRemoved 2\nViewDestroyed 2\nRegenStarted\nRegenFinished\nRedrawStarted\n",
+                         HostDeviceReactorLog(CFxDeviceReactor.getCPtr(watcher).Handle));
+            watcher.Dispose();
+            device.Dispose();
         }
     }
 }

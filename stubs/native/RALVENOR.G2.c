@@ -466,7 +466,7 @@ static int SsGet(const char *mode, const double *pt1, const double *pt2, const f
     return 0;
   }
   SelectionDone(ss, 0, method);
-  SetName(sname, ss);
+  SetName(sname, NotifySelectionSet(ss, 1));
   return 1;
 }
 
@@ -543,6 +543,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_ssfree(void *api, uintptr_t *sname) {
       *at = ss->next;
       break;
     }
+  NotifySelectionSet(ss, 0);
   free(ss->items);
   free(ss);
   return RTNORM;
@@ -552,7 +553,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_ssfree(void *api, uintptr_t *sname) {
    drawing of the command's context; the stand-in host has the one drawing. */
 EXPORT void *CSharp_RALRETOR_CreateSelectionSet(void *commandContext) {
   (void)commandContext;
-  return NewSelSet();
+  return NotifySelectionSet(NewSelSet(), 1);
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_GetSSName(SelSet *ss, uintptr_t *sname) {

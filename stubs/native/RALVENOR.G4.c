@@ -421,17 +421,17 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grclear(void *api) {
    mode 1 shown, 2 hidden, 3 highlighted or 4 unhighlighted. */
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_redraw(void *api, const uintptr_t *ename, int mode) {
   (void)api;
-  if (!ename || !ename[0]) { vectorCount = 0; return RTNORM; }
+  if (!ename || !ename[0]) { vectorCount = 0; return NotifyDevices(kDeviceRedraw); }
   Curve *c = CurveOfName(ename);
   if (!c || mode < 1 || mode > 4) return RTERROR;
   c->drawMode = mode;
-  return RTNORM;
+  return NotifyDevices(kDeviceRedraw);
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_regen(void *api) {
   (void)api;
   vectorCount = 0;
-  return RTNORM;
+  return NotifyDevices(kDeviceRegen);
 }
 
 /* Snap modes as CFxOsnapPoint::OsnapMode numbers them. */

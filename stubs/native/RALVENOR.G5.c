@@ -264,6 +264,7 @@ static int OpenDrawing(const char *filename, int readOnly) {
 /* Writes the drawing to disk: a header line and its title-block info. */
 #define FLX_WRITE(f) fprintf(out, #f "=%s\n", d->info.f ? d->info.f : "");
 static int SaveDrawing(Drawing *d, const char *filename) {
+  NotifyBeginSave(filename);
   FILE *out = fopen(filename, "w");
   if (!out) return RTERROR;
   d->info.Save_Date = time(NULL);

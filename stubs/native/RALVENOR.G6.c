@@ -1,12 +1,15 @@
 /*
  * Stand-in for the native CAD core (libRALVENOR): the document manager and its reactors (R19), the
  * module and editor-reactor directors (R22, R23), mouse/selection/database-modification hooks and
- * the preselection (R24), the system services (R27), the preference pages (R29) and the vectorize
- * device with its device-reactor director (R30).
+ * the preselection (R24), the system services (R27), the preference pages (R29), the vectorize
+ * device with its views and device-reactor director, the redraw of an entity and pictures (R30).
  *
  * Where only the host can hand an object in or raise an action, a small Host* function does it, as
- * the host program would: it loads and unloads modules, runs commands, creates devices, reactors
- * and preference pages, and changes a numeric preference.
+ * the host program would: it loads and unloads modules, runs commands, creates devices, views,
+ * pictures, reactors and preference pages, and changes a numeric preference. A director's callback
+ * that the managed subclass does not override runs the class's own handler, which keeps what it was
+ * told (Host*Log reads it). The other files call the Notify* functions when the host saves a drawing,
+ * makes or frees a selection set, redraws or regenerates.
  */
 #include "RALVENOR.h"
 
@@ -205,7 +208,41 @@ typedef struct {
   int (*eventWithData)(int e, void *data);
   int (*event)(int e);
   unsigned int loaded;
+  char *log; /* the app events that reached the module's own _event, one line each */
 } FxModule;
+
+/* ---- RX classes, casts and smart pointers of the directors and the device ---------------------- */
+
+/* Adds a line to what an object was told. */
+static void LogLine(char **log, const char *line) {
+  size_t old = *log ? strlen(*log) : 0;
+  *log = realloc(*log, old + strlen(line) + 2);
+  sprintf(*log + old, "%s\n", line);
+}
+
+/* The object itself when the protocol class is its class or one it derives from (the chain, which
+   ends with NULL, names them); else NULL. */
+static void *QueryX(void *obj, const void *protocolClass, const char *const *chain) {
+  for (; obj && protocolClass && *chain; chain++)
+    if (HostGetClass(*chain) == protocolClass) return obj;
+  return NULL;
+}
+
+static void *IsA(const RxObject *obj) { return obj ? HostGetClass(obj->className) : NULL; }
+
+/* cast and createObject hand back a new smart pointer: one pointer to the object, or to nothing. */
+static void **NewSmartPtr(void *obj) {
+  void **ptr = malloc(sizeof *ptr);
+  *ptr = obj;
+  return ptr;
+}
+
+/* The object, when it is one of the class; else an empty smart pointer. */
+static void **CastTo(RxObject *obj, const char *className) {
+  return NewSmartPtr(obj && obj->className && !strcmp(obj->className, className) ? obj : NULL);
+}
+
+static const char *const moduleClasses[] = { "CFxModule", "OdRxModule", "OdRxObject", NULL };
 
 EXPORT void *CSharp_RALRETOR_new_CFxModule(void) {
   FxModule *m = calloc(1, sizeof *m);
@@ -230,12 +267,45 @@ EXPORT void CSharp_RALRETOR_CFxModule_director_connect(FxModule *m, void *(*quer
 }
 
 EXPORT void *CSharp_RALRETOR_CFxModule_SWIGUpcast(void *obj) { return obj; }
-EXPORT void CSharp_RALRETOR_delete_CFxModule(FxModule *m) { free(m); }
+EXPORT void CSharp_RALRETOR_delete_CFxModule(FxModule *m) {
+  if (!m) return;
+  free(m->log);
+  free(m);
+}
 
-/* An app event reaches whichever _event overload the module overrides. */
+EXPORT void *CSharp_RALRETOR_CFxModule_desc(void) { return HostGetClass("CFxModule"); }
+EXPORT void *CSharp_RALRETOR_CFxModule_isA(FxModule *m) { return IsA(&m->rx); }
+EXPORT void *CSharp_RALRETOR_CFxModule_isASwigExplicitCFxModule(FxModule *m) { return IsA(&m->rx); }
+EXPORT void *CSharp_RALRETOR_CFxModule_queryX(FxModule *m, void *protocolClass) { return QueryX(m, protocolClass, moduleClasses); }
+EXPORT void *CSharp_RALRETOR_CFxModule_queryXSwigExplicitCFxModule(FxModule *m, void *protocolClass) {
+  return QueryX(m, protocolClass, moduleClasses);
+}
+EXPORT void *CSharp_RALRETOR_CFxModule_cast(RxObject *obj) { return CastTo(obj, "CFxModule"); }
+EXPORT void *CSharp_RALRETOR_CFxModule_createObject(void) { return NewSmartPtr(CSharp_RALRETOR_new_CFxModule()); }
+
+/* The module's own handling of an app event (kNone .. kSuspend): it keeps the event and answers
+   RTNORM; an event the host does not know is refused. The event data is not read. */
+enum { kModuleEventCount = 17 };
+
+static int ModuleEvent(FxModule *m, int e) {
+  if (!m || e < 0 || e >= kModuleEventCount) return RTERROR;
+  char line[32];
+  sprintf(line, "_event %d", e);
+  LogLine(&m->log, line);
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxModule__event__SWIG_0(FxModule *m, int e, void *data) {
+  (void)data;
+  return ModuleEvent(m, e);
+}
+EXPORT int CSharp_RALRETOR_CFxModule__event__SWIG_1(FxModule *m, int e) { return ModuleEvent(m, e); }
+
+/* An app event reaches whichever _event overload the module overrides, else the module's own. */
 static void RaiseModuleEvent(FxModule *m, int e) {
   if (m->event) m->event(e);
   else if (m->eventWithData) m->eventWithData(e, NULL);
+  else ModuleEvent(m, e);
 }
 
 /* The host loads a module: initApp, then the kInitApp event. A module already loaded is refused. */
@@ -266,6 +336,9 @@ EXPORT char *HostModuleName(FxModule *m) {
   return utf8;
 }
 
+/* The app events that reached the module's own _event, one "_event N" line each, malloc'd. */
+EXPORT char *HostModuleLog(FxModule *m) { return StrDup(m && m->log ? m->log : ""); }
+
 /* ---- R23: editor reactor director -------------------------------------------------------------- */
 
 typedef struct { RxObject rx; uint16_t *globalName; } EdCommand;
@@ -285,6 +358,7 @@ typedef struct EditorReactor {
   void (*selectionSetDestroyed)(void *);
   void (*beginSaveEx)(void *, void *, int, int);
   struct EditorReactor *next;
+  char *log; /* the notifications that reached the reactor's own handlers, one line each */
 } EditorReactor;
 
 /* Every live editor reactor hears the commands that the host runs. */
@@ -327,7 +401,87 @@ EXPORT void CSharp_RALRETOR_delete_CFxEditorReactor(EditorReactor *r) {
       *p = r->next;
       break;
     }
+  if (r) free(r->log);
   free(r);
+}
+
+static const char *const editorReactorClasses[] = { "CFxEditorReactor", "OdEdCommandStackReactor", "OdRxObject", NULL };
+
+EXPORT void *CSharp_RALRETOR_CFxEditorReactor_desc(void) { return HostGetClass("CFxEditorReactor"); }
+EXPORT void *CSharp_RALRETOR_CFxEditorReactor_isA(EditorReactor *r) { return IsA(&r->rx); }
+EXPORT void *CSharp_RALRETOR_CFxEditorReactor_isASwigExplicitCFxEditorReactor(EditorReactor *r) { return IsA(&r->rx); }
+EXPORT void *CSharp_RALRETOR_CFxEditorReactor_queryX(EditorReactor *r, void *protocolClass) {
+  return QueryX(r, protocolClass, editorReactorClasses);
+}
+EXPORT void *CSharp_RALRETOR_CFxEditorReactor_queryXSwigExplicitCFxEditorReactor(EditorReactor *r, void *protocolClass) {
+  return QueryX(r, protocolClass, editorReactorClasses);
+}
+
+/* The reactor's own handlers keep what they were told: that a selection set was made or freed, the
+   file saved with its type and version. */
+static void SelectionSetTold(EditorReactor *r, const char *what) {
+  if (r) LogLine(&r->log, what);
+}
+
+EXPORT void CSharp_RALRETOR_CFxEditorReactor_selectionSetCreated(EditorReactor *r, void *ss) {
+  (void)ss;
+  SelectionSetTold(r, "selectionSetCreated");
+}
+EXPORT void CSharp_RALRETOR_CFxEditorReactor_selectionSetCreatedSwigExplicitCFxEditorReactor(EditorReactor *r, void *ss) {
+  (void)ss;
+  SelectionSetTold(r, "selectionSetCreated");
+}
+EXPORT void CSharp_RALRETOR_CFxEditorReactor_selectionSetDestroyed(EditorReactor *r, void *ss) {
+  (void)ss;
+  SelectionSetTold(r, "selectionSetDestroyed");
+}
+EXPORT void CSharp_RALRETOR_CFxEditorReactor_selectionSetDestroyedSwigExplicitCFxEditorReactor(EditorReactor *r, void *ss) {
+  (void)ss;
+  SelectionSetTold(r, "selectionSetDestroyed");
+}
+
+EXPORT void CSharp_RALRETOR_CFxEditorReactor_beginSaveEx(EditorReactor *r, void *db, CFxString *fileName, int fileType, int fileVersion) {
+  (void)db;
+  if (!r || FxStringMissing(fileName)) return;
+  char *line = malloc(strlen(fileName->str) + 48);
+  sprintf(line, "beginSaveEx %s %d %d", fileName->str, fileType, fileVersion);
+  LogLine(&r->log, line);
+  free(line);
+}
+EXPORT void CSharp_RALRETOR_CFxEditorReactor_beginSaveExSwigExplicitCFxEditorReactor(EditorReactor *r, void *db, CFxString *fileName,
+                                                                                   int fileType, int fileVersion) {
+  CSharp_RALRETOR_CFxEditorReactor_beginSaveEx(r, db, fileName, fileType, fileVersion);
+}
+
+/* What reached the reactor's own handlers, malloc'd. */
+EXPORT char *HostEditorReactorLog(EditorReactor *r) { return StrDup(r && r->log ? r->log : ""); }
+
+/* The active drawing's database (RALVENOR.c). */
+void *CSharp_RALRETOR_FXAPI(void);
+void *CSharp_RALRETOR_CFxAPI_GetFxDatabase__SWIG_0(void *api);
+
+static void *ActiveDatabase(void) { return CSharp_RALRETOR_CFxAPI_GetFxDatabase__SWIG_0(CSharp_RALRETOR_FXAPI()); }
+
+/* A selection set made or freed: each live reactor hears it, through its override or its own handler. */
+void *NotifySelectionSet(void *selectionSet, int created) {
+  for (EditorReactor *r = editorReactors; r; r = r->next) {
+    void (*told)(void *) = created ? r->selectionSetCreated : r->selectionSetDestroyed;
+    if (told) told(selectionSet);
+    else SelectionSetTold(r, created ? "selectionSetCreated" : "selectionSetDestroyed");
+  }
+  return selectionSet;
+}
+
+/* The stand-in host writes its drawings in its own FLX format (CFxFileData::kFlx), of no version. */
+enum { kSavedFileType = 3, kSavedFileVersion = 0 };
+
+void NotifyBeginSave(const char *fileName) {
+  CFxString *name = NewString(fileName);
+  for (EditorReactor *r = editorReactors; r; r = r->next)
+    if (r->beginSaveEx) r->beginSaveEx(ActiveDatabase(), name, kSavedFileType, kSavedFileVersion);
+    else CSharp_RALRETOR_CFxEditorReactor_beginSaveEx(r, ActiveDatabase(), name, kSavedFileType, kSavedFileVersion);
+  free(name->str);
+  free(name);
 }
 
 /* The host runs a command: each live reactor hears it will start, then that it ended. */
@@ -586,18 +740,22 @@ EXPORT void CSharp_RALRETOR_CFxSystemServices_SetUserBreak__SWIG_1(void *service
 
 /* ---- R29: preference pages --------------------------------------------------------------------- */
 
-/* A page keeps its preferences by name. A preference the host never set reads as 0, false or "". */
-typedef struct { const char *name; int64_t number; unsigned int flag; char *text; } Preference;
+/* A page keeps its preferences by name; the table grows as names come. A preference the host never
+   set reads as 0, false or "". */
+typedef struct { char *name; int64_t number; unsigned int flag; char *text; } Preference;
 
-#define MAX_PREFERENCES 64
-
-typedef struct { char *page; Preference items[MAX_PREFERENCES]; int count; } Preferences;
+typedef struct { char *page; Preference *items; int count, capacity; } Preferences;
 
 static Preference *PreferenceOf(Preferences *p, const char *name) {
   for (int i = 0; i < p->count; i++)
     if (strcmp(p->items[i].name, name) == 0) return &p->items[i];
+  if (p->count == p->capacity) {
+    p->capacity = p->capacity ? p->capacity * 2 : 16;
+    p->items = realloc(p->items, (size_t)p->capacity * sizeof *p->items);
+  }
   Preference *item = &p->items[p->count++];
-  item->name = name;
+  memset(item, 0, sizeof *item);
+  item->name = StrDup(name);
   return item;
 }
 
@@ -611,15 +769,33 @@ EXPORT void *HostCreatePreferences(const char *page) {
 /* The host (its options dialog) changes a numeric preference. */
 EXPORT int HostSetPreferenceNumber(Preferences *p, const char *name, int64_t value) {
   if (!p || !name || !*name) return RTERROR;
-  for (int i = 0; i < p->count; i++)
-    if (strcmp(p->items[i].name, name) == 0) {
-      p->items[i].number = value;
-      return RTNORM;
-    }
-  if (p->count == MAX_PREFERENCES) return RTREJ;
-  PreferenceOf(p, StrDup(name))->number = value;
+  PreferenceOf(p, name)->number = value;
   return RTNORM;
 }
+
+/* A page handed in frees what it keeps. */
+static void FreePreferences(Preferences *p) {
+  if (!p) return;
+  for (int i = 0; i < p->count; i++) {
+    free(p->items[i].name);
+    free(p->items[i].text);
+  }
+  free(p->items);
+  free(p->page);
+  free(p);
+}
+
+#define PREF_PAGE(page) \
+  EXPORT void CSharp_RALRETOR_delete_CFxPreferences##page(Preferences *p) { FreePreferences(p); }
+
+PREF_PAGE(Display)
+PREF_PAGE(Drafting)
+PREF_PAGE(DwgStandards)
+PREF_PAGE(Enterpoint)
+PREF_PAGE(Hatch)
+PREF_PAGE(MatrixToolbar)
+PREF_PAGE(OpenSave)
+PREF_PAGE(PackAndGo)
 
 #define PREF_BOOL(page, name)                                                                              \
   EXPORT unsigned int CSharp_RALRETOR_CFxPreferences##page##_Get##name(Preferences *p) {                  \
@@ -640,9 +816,13 @@ EXPORT int HostSetPreferenceNumber(Preferences *p, const char *name, int64_t val
     item->text = StrDup(value->str);                                                                      \
   }
 
+/* A numeric setter takes its value by reference: it keeps the value the caller holds. */
 #define PREF_NUMBER(page, name, type)                                                                      \
   EXPORT type CSharp_RALRETOR_CFxPreferences##page##_Get##name(Preferences *p) {                          \
     return (type)PreferenceOf(p, #name)->number;                                                           \
+  }                                                                                                        \
+  EXPORT void CSharp_RALRETOR_CFxPreferences##page##_Set##name(Preferences *p, type *value) {             \
+    if (value) PreferenceOf(p, #name)->number = *value;                                                    \
   }
 
 PREF_NUMBER(Display, AutoTrackingVecColor, unsigned int)
@@ -732,15 +912,96 @@ typedef struct {
   void (*viewCreated)(void *), (*viewAdded)(void *), (*viewRemoved)(void *), (*viewDestroyed)(void *);
   void (*redrawStarted)(void), (*redrawFinished)(void), (*regenStarted)(void), (*regenFinished)(void);
   void (*updateStarted)(void), (*updateFinished)(void);
+  char *log; /* the notifications that reached the reactor's own handlers, one line each */
 } DeviceReactor;
 
-typedef struct {
+/* What a device tells its reactors, in the order of their callbacks. */
+enum { kViewCreated, kViewAdded, kViewRemoved, kViewDestroyed, kRedrawStarted, kRedrawFinished, kRegenStarted,
+       kRegenFinished, kUpdateStarted, kUpdateFinished };
+
+static const char *const deviceNotifications[] = { "ViewCreated",  "ViewAdded",     "ViewRemoved",  "ViewDestroyed",
+                                                   "RedrawStarted", "RedrawFinished", "RegenStarted", "RegenFinished",
+                                                   "UpdateStarted", "UpdateFinished" };
+
+struct VectorizeDevice;
+
+/* A view that the host made on a device: its window id and its rectangle in device pixels. */
+typedef struct FxView {
+  RxObject rx;
+  struct VectorizeDevice *device;
+  short cadWindowId;
+  int left, bottom, right, top;
+  unsigned int paperSpaceOverall;
+  unsigned int addedOrder; /* 0 while not added to the device */
+  struct FxView *next;
+} FxView;
+
+typedef struct DrawContext { int renderEngine, renderMode; struct DrawContext *next; } DrawContext;
+
+#define PALETTE_SIZE 256
+
+typedef struct VectorizeDevice {
   RxObject rx;
   int width, height;
   unsigned int databaseAttached;
-  DeviceReactor *reactors[MAX_REACTORS];
-  int reactorCount;
+  DeviceReactor **reactors;
+  int reactorCount, reactorCapacity;
+  FxView *views;             /* every view made and not destroyed */
+  unsigned int addedViews;   /* how many additions so far: the last added live view is the active one */
+  DrawContext *contexts;     /* the newest first */
+  uint64_t layoutId;
+  unsigned int hasPalette, regeneration;
+  uint32_t palette[PALETTE_SIZE], background;
+  double dotsPerInch;
+  struct VectorizeDevice *next;
 } VectorizeDevice;
+
+/* Every live device hears the host's redraws and regens. */
+static VectorizeDevice *devices;
+
+static const char *const deviceClasses[] = { "CFxVectorizeDevice", "OdGsDevice", "OdRxObject", NULL };
+
+/* The reactor's own handler: it keeps the notification, with the view's window id. */
+static void DeviceReactorTold(DeviceReactor *r, int what, const FxView *view) {
+  if (!r) return;
+  char line[48];
+  if (what <= kViewDestroyed) sprintf(line, "%s %d", deviceNotifications[what], view ? view->cadWindowId : -1);
+  else strcpy(line, deviceNotifications[what]);
+  LogLine(&r->log, line);
+}
+
+/* Each reactor of the device hears it, through its override or its own handler. */
+static void TellDeviceReactors(VectorizeDevice *d, int what, FxView *view) {
+  for (int i = 0; i < d->reactorCount; i++) {
+    DeviceReactor *r = d->reactors[i];
+    void (*viewTold)(void *) = what == kViewCreated ? r->viewCreated : what == kViewAdded ? r->viewAdded
+                               : what == kViewRemoved ? r->viewRemoved : what == kViewDestroyed ? r->viewDestroyed : NULL;
+    void (*told)(void) = what == kRedrawStarted ? r->redrawStarted : what == kRedrawFinished ? r->redrawFinished
+                         : what == kRegenStarted ? r->regenStarted : what == kRegenFinished ? r->regenFinished
+                         : what == kUpdateStarted ? r->updateStarted : what == kUpdateFinished ? r->updateFinished : NULL;
+    if (viewTold) viewTold(view);
+    else if (told) told();
+    else DeviceReactorTold(r, what, view);
+  }
+}
+
+/* A regeneration redraws the device's geometry anew; it is no longer due. */
+static void Regenerate(VectorizeDevice *d) {
+  TellDeviceReactors(d, kRegenStarted, NULL);
+  d->regeneration = 0;
+  TellDeviceReactors(d, kRegenFinished, NULL);
+}
+
+/* The host redraws or regenerates the drawing: every live device hears it start and finish. */
+int NotifyDevices(int action) {
+  for (VectorizeDevice *d = devices; d; d = d->next)
+    if (action == kDeviceRegen) Regenerate(d);
+    else {
+      TellDeviceReactors(d, kRedrawStarted, NULL);
+      TellDeviceReactors(d, kRedrawFinished, NULL);
+    }
+  return RTNORM;
+}
 
 EXPORT void *CSharp_RALRETOR_new_CFxDeviceReactor(void) { return calloc(1, sizeof(DeviceReactor)); }
 
@@ -761,21 +1022,163 @@ EXPORT void CSharp_RALRETOR_CFxDeviceReactor_director_connect(DeviceReactor *r, 
   r->updateFinished = updateFinished;
 }
 
-EXPORT void CSharp_RALRETOR_delete_CFxDeviceReactor(DeviceReactor *r) { free(r); }
+EXPORT void CSharp_RALRETOR_CFxVectorizeDevice_RemoveDeviceReactor(VectorizeDevice *d, DeviceReactor *r);
+
+/* A reactor deleted leaves every device that still held it. */
+EXPORT void CSharp_RALRETOR_delete_CFxDeviceReactor(DeviceReactor *r) {
+  if (!r) return;
+  for (VectorizeDevice *d = devices; d; d = d->next) CSharp_RALRETOR_CFxVectorizeDevice_RemoveDeviceReactor(d, r);
+  free(r->log);
+  free(r);
+}
+
+/* The base handlers of the reactor, plain and explicit alike. */
+#define DEVICE_REACTOR_TOLD(name, what)                                                                                \
+  EXPORT void CSharp_RALRETOR_CFxDeviceReactor_##name(DeviceReactor *r) { DeviceReactorTold(r, what, NULL); }         \
+  EXPORT void CSharp_RALRETOR_CFxDeviceReactor_##name##SwigExplicitCFxDeviceReactor(DeviceReactor *r) {               \
+    DeviceReactorTold(r, what, NULL);                                                                                  \
+  }
+#define DEVICE_REACTOR_VIEW_TOLD(name, what)                                                                           \
+  EXPORT void CSharp_RALRETOR_CFxDeviceReactor_##name(DeviceReactor *r, FxView *view) { DeviceReactorTold(r, what, view); } \
+  EXPORT void CSharp_RALRETOR_CFxDeviceReactor_##name##SwigExplicitCFxDeviceReactor(DeviceReactor *r, FxView *view) {  \
+    DeviceReactorTold(r, what, view);                                                                                  \
+  }
+
+DEVICE_REACTOR_VIEW_TOLD(ViewCreated, kViewCreated)
+DEVICE_REACTOR_VIEW_TOLD(ViewAdded, kViewAdded)
+DEVICE_REACTOR_VIEW_TOLD(ViewRemoved, kViewRemoved)
+DEVICE_REACTOR_VIEW_TOLD(ViewDestroyed, kViewDestroyed)
+DEVICE_REACTOR_TOLD(RedrawStarted, kRedrawStarted)
+DEVICE_REACTOR_TOLD(RedrawFinished, kRedrawFinished)
+DEVICE_REACTOR_TOLD(RegenStarted, kRegenStarted)
+DEVICE_REACTOR_TOLD(RegenFinished, kRegenFinished)
+DEVICE_REACTOR_TOLD(UpdateStarted, kUpdateStarted)
+DEVICE_REACTOR_TOLD(UpdateFinished, kUpdateFinished)
+
+/* What reached the reactor's own handlers, malloc'd. */
+EXPORT char *HostDeviceReactorLog(DeviceReactor *r) { return StrDup(r && r->log ? r->log : ""); }
+
+/* The standard screen resolution, until the host tells the device its own. */
+#define DEFAULT_DOTS_PER_INCH 96.0
 
 /* The host hands in the device that draws a view. */
 EXPORT void *HostCreateVectorizeDevice(void) {
   VectorizeDevice *d = calloc(1, sizeof *d);
   d->rx.className = "CFxVectorizeDevice";
+  d->dotsPerInch = DEFAULT_DOTS_PER_INCH;
+  d->next = devices;
+  devices = d;
   return d;
+}
+
+/* The host tells the device its screen's resolution; RTERROR for none. */
+EXPORT int HostSetDeviceResolution(VectorizeDevice *d, double dotsPerInch) {
+  if (!d || !(dotsPerInch > 0)) return RTERROR;
+  d->dotsPerInch = dotsPerInch;
+  return RTNORM;
+}
+
+static FxView *ViewOf(VectorizeDevice *d, const FxView *view) {
+  for (FxView *v = d ? d->views : NULL; v; v = v->next)
+    if (v == view) return v;
+  return NULL;
+}
+
+/* The host makes a view on the device, of a window id and a rectangle in device pixels (corners in
+   either order); the reactors hear ViewCreated. NULL for no device or an empty rectangle. */
+EXPORT void *HostCreateView(VectorizeDevice *d, short cadWindowId, int left, int bottom, int right, int top,
+                            unsigned int paperSpaceOverall) {
+  if (!d || left == right || bottom == top) return NULL;
+  FxView *v = calloc(1, sizeof *v);
+  v->rx.className = "CFxView";
+  v->device = d;
+  v->cadWindowId = cadWindowId;
+  v->left = left < right ? left : right;
+  v->right = left < right ? right : left;
+  v->bottom = bottom < top ? bottom : top;
+  v->top = bottom < top ? top : bottom;
+  v->paperSpaceOverall = paperSpaceOverall != 0;
+  v->next = d->views;
+  d->views = v;
+  TellDeviceReactors(d, kViewCreated, v);
+  return v;
+}
+
+/* The host adds its view to the device, which makes it the active one (ViewAdded); RTREJ when it is
+   already added, RTERROR when it is not the device's. */
+EXPORT int HostAddView(VectorizeDevice *d, FxView *view) {
+  FxView *v = ViewOf(d, view);
+  if (!v) return RTERROR;
+  if (v->addedOrder) return RTREJ;
+  v->addedOrder = ++d->addedViews;
+  TellDeviceReactors(d, kViewAdded, v);
+  return RTNORM;
+}
+
+/* The host takes its view off the device (ViewRemoved); RTERROR when it is not on it. */
+EXPORT int HostRemoveView(VectorizeDevice *d, FxView *view) {
+  FxView *v = ViewOf(d, view);
+  if (!v || !v->addedOrder) return RTERROR;
+  v->addedOrder = 0;
+  TellDeviceReactors(d, kViewRemoved, v);
+  return RTNORM;
+}
+
+/* The host destroys its view, taking it off the device first (ViewDestroyed); RTERROR when it is not
+   the device's. */
+EXPORT int HostDestroyView(VectorizeDevice *d, FxView *view) {
+  FxView *v = ViewOf(d, view);
+  if (!v) return RTERROR;
+  if (v->addedOrder) HostRemoveView(d, v);
+  TellDeviceReactors(d, kViewDestroyed, v);
+  for (FxView **at = &d->views; *at; at = &(*at)->next)
+    if (*at == v) {
+      *at = v->next;
+      break;
+    }
+  free(v);
+  return RTNORM;
 }
 
 EXPORT void *CSharp_RALRETOR_CFxVectorizeDevice_SWIGUpcast(void *obj) { return obj; }
 
+EXPORT void CSharp_RALRETOR_delete_CFxVectorizeDevice(VectorizeDevice *d) {
+  if (!d) return;
+  for (VectorizeDevice **at = &devices; *at; at = &(*at)->next)
+    if (*at == d) {
+      *at = d->next;
+      break;
+    }
+  while (d->views) {
+    FxView *v = d->views;
+    d->views = v->next;
+    free(v);
+  }
+  while (d->contexts) {
+    DrawContext *c = d->contexts;
+    d->contexts = c->next;
+    free(c);
+  }
+  free(d->reactors);
+  free(d);
+}
+
+EXPORT void *CSharp_RALRETOR_CFxVectorizeDevice_desc(void) { return HostGetClass("CFxVectorizeDevice"); }
+EXPORT void *CSharp_RALRETOR_CFxVectorizeDevice_isA(VectorizeDevice *d) { return IsA(&d->rx); }
+EXPORT void *CSharp_RALRETOR_CFxVectorizeDevice_queryX(VectorizeDevice *d, void *protocolClass) {
+  return QueryX(d, protocolClass, deviceClasses);
+}
+EXPORT void *CSharp_RALRETOR_CFxVectorizeDevice_cast(RxObject *obj) { return CastTo(obj, "CFxVectorizeDevice"); }
+EXPORT void *CSharp_RALRETOR_CFxVectorizeDevice_createObject(void) { return NewSmartPtr(HostCreateVectorizeDevice()); }
+
 EXPORT void CSharp_RALRETOR_CFxVectorizeDevice_AddDeviceReactor(VectorizeDevice *d, DeviceReactor *r) {
-  if (!r || d->reactorCount == MAX_REACTORS) return;
+  if (!r) return;
   for (int i = 0; i < d->reactorCount; i++)
     if (d->reactors[i] == r) return;
+  if (d->reactorCount == d->reactorCapacity) {
+    d->reactorCapacity = d->reactorCapacity ? d->reactorCapacity * 2 : 4;
+    d->reactors = realloc(d->reactors, (size_t)d->reactorCapacity * sizeof *d->reactors);
+  }
   d->reactors[d->reactorCount++] = r;
 }
 
@@ -787,16 +1190,196 @@ EXPORT void CSharp_RALRETOR_CFxVectorizeDevice_RemoveDeviceReactor(VectorizeDevi
     }
 }
 
-/* An update to a new size: the reactors hear it start and finish. */
+/* An update to a new size: the reactors hear it start and finish, and a regeneration that is due
+   runs within it. */
 EXPORT void CSharp_RALRETOR_CFxVectorizeDevice_Update(VectorizeDevice *d, int width, int height, unsigned int attachDatabase) {
-  for (int i = 0; i < d->reactorCount; i++)
-    if (d->reactors[i]->updateStarted) d->reactors[i]->updateStarted();
+  TellDeviceReactors(d, kUpdateStarted, NULL);
   d->width = width;
   d->height = height;
   d->databaseAttached = attachDatabase != 0;
-  for (int i = 0; i < d->reactorCount; i++)
-    if (d->reactors[i]->updateFinished) d->reactors[i]->updateFinished();
+  if (d->regeneration) Regenerate(d);
+  TellDeviceReactors(d, kUpdateFinished, NULL);
 }
 
 EXPORT int CSharp_RALRETOR_CFxVectorizeDevice_GetDeviceWidth(VectorizeDevice *d) { return d->width; }
 EXPORT int CSharp_RALRETOR_CFxVectorizeDevice_GetDeviceHeight(VectorizeDevice *d) { return d->height; }
+
+/* The active drawing's database, once an update attached it. */
+EXPORT void *CSharp_RALRETOR_CFxVectorizeDevice_GetFxDatabase__SWIG_0(VectorizeDevice *d) {
+  return d->databaseAttached ? ActiveDatabase() : NULL;
+}
+
+/* A draw context for a render engine and mode; the newest one's engine is the current one. */
+EXPORT void *CSharp_RALRETOR_CFxVectorizeDevice_CreateDrawContext(VectorizeDevice *d, int renderEngine, int renderMode) {
+  DrawContext *c = malloc(sizeof *c);
+  c->renderEngine = renderEngine;
+  c->renderMode = renderMode;
+  c->next = d->contexts;
+  d->contexts = c;
+  return c;
+}
+
+/* Only a context of this device is destroyed. */
+EXPORT void CSharp_RALRETOR_CFxVectorizeDevice_DestroyDrawContext(VectorizeDevice *d, DrawContext *context) {
+  for (DrawContext **at = &d->contexts; *at; at = &(*at)->next)
+    if (*at == context) {
+      *at = context->next;
+      free(context);
+      return;
+    }
+}
+
+/* 0 while the device has no draw context. */
+EXPORT int CSharp_RALRETOR_CFxVectorizeDevice_GetCurrentRenderEngine(VectorizeDevice *d) {
+  return d->contexts ? d->contexts->renderEngine : 0;
+}
+
+/* A layout is named by its object id; a null id names none and is refused. */
+EXPORT unsigned int CSharp_RALRETOR_CFxVectorizeDevice_InitializeLayout(VectorizeDevice *d, const uint64_t *layoutId) {
+  if (!layoutId || !*layoutId) return 0;
+  d->layoutId = *layoutId;
+  return 1;
+}
+EXPORT void CSharp_RALRETOR_CFxVectorizeDevice_DestroyLayout(VectorizeDevice *d) { d->layoutId = 0; }
+
+/* A new id (the caller frees it), 0 while no layout is initialized. */
+EXPORT uint64_t *CSharp_RALRETOR_CFxVectorizeDevice_GetLayoutId(VectorizeDevice *d) {
+  uint64_t *id = malloc(sizeof *id);
+  *id = d->layoutId;
+  return id;
+}
+
+/* A palette has PALETTE_SIZE colours; a null one clears it. */
+EXPORT void CSharp_RALRETOR_CFxVectorizeDevice_SetPalette(VectorizeDevice *d, const uint32_t *palette) {
+  d->hasPalette = palette != NULL;
+  if (palette) memcpy(d->palette, palette, sizeof d->palette);
+}
+EXPORT uint32_t *CSharp_RALRETOR_CFxVectorizeDevice_GetPalette(VectorizeDevice *d) { return d->hasPalette ? d->palette : NULL; }
+
+EXPORT void CSharp_RALRETOR_CFxVectorizeDevice_SetBackground(VectorizeDevice *d, uint32_t color) { d->background = color; }
+EXPORT uint32_t CSharp_RALRETOR_CFxVectorizeDevice_GetBackground(VectorizeDevice *d) { return d->background; }
+
+/* What draws readably on the background (a colour reference 0x00BBGGRR): black on a light one,
+   white on a dark one. */
+EXPORT uint32_t CSharp_RALRETOR_CFxVectorizeDevice_GetForeground(VectorizeDevice *d) {
+  uint32_t c = d->background;
+  double luma = 0.299 * (c & 0xFF) + 0.587 * (c >> 8 & 0xFF) + 0.114 * (c >> 16 & 0xFF);
+  return luma >= 128 ? 0x000000 : 0xFFFFFF;
+}
+
+/* The view added last that is still on the device. */
+EXPORT void *CSharp_RALRETOR_CFxVectorizeDevice_GetActiveFxView__SWIG_0(VectorizeDevice *d) {
+  FxView *active = NULL;
+  for (FxView *v = d->views; v; v = v->next)
+    if (v->addedOrder && (!active || v->addedOrder > active->addedOrder)) active = v;
+  return active;
+}
+
+EXPORT void *CSharp_RALRETOR_CFxVectorizeDevice_GetFxViewByCadWindowId(VectorizeDevice *d, short cadWindowId) {
+  for (FxView *v = d->views; v; v = v->next)
+    if (v->addedOrder && v->cadWindowId == cadWindowId) return v;
+  return NULL;
+}
+
+EXPORT void *CSharp_RALRETOR_CFxVectorizeDevice_GetPaperSpaceOverallView(VectorizeDevice *d) {
+  for (FxView *v = d->views; v; v = v->next)
+    if (v->addedOrder && v->paperSpaceOverall) return v;
+  return NULL;
+}
+
+/* The view on the device whose rectangle holds the point, the one added last on top. */
+EXPORT void *CSharp_RALRETOR_CFxVectorizeDevice_HitTest(VectorizeDevice *d, const int *point) {
+  FxView *hit = NULL;
+  if (!point) return NULL;
+  for (FxView *v = d->views; v; v = v->next)
+    if (v->addedOrder && point[0] >= v->left && point[0] < v->right && point[1] >= v->bottom && point[1] < v->top &&
+        (!hit || v->addedOrder > hit->addedOrder))
+      hit = v;
+  return hit;
+}
+
+/* Whether a regeneration is due: the next update or regen runs it. */
+EXPORT unsigned int CSharp_RALRETOR_CFxVectorizeDevice_IsRegeneration(VectorizeDevice *d) { return d->regeneration; }
+EXPORT void CSharp_RALRETOR_CFxVectorizeDevice_SetRegeneration(VectorizeDevice *d, unsigned int regen) { d->regeneration = regen != 0; }
+EXPORT void CSharp_RALRETOR_CFxVectorizeDevice_InvalidateGeometry(VectorizeDevice *d) { d->regeneration = 1; }
+
+EXPORT double CSharp_RALRETOR_CFxVectorizeDevice_GetPixelPerMM(VectorizeDevice *d) { return d->dotsPerInch / 25.4; }
+
+/* The drawing's line weights (hundredths of a millimetre), each scaled by scale (pixels per
+   millimetre) into whole pixels, 0 to 255, into an OdUInt8Array: a pointer to the bytes (grown
+   with realloc), then a 32-bit count. */
+typedef struct { uint8_t *items; int32_t count; } UInt8Array;
+
+static const short lineWeights[] = { 0,  5,  9,  13, 15, 18,  20,  25,  30,  35,  40,  50,
+                                     53, 60, 70, 80, 90, 100, 106, 120, 140, 158, 200, 211 };
+
+EXPORT void CSharp_RALRETOR_CFxVectorizeDevice_GetModelLineWeights(UInt8Array *weights, double scale) {
+  int n = (int)(sizeof lineWeights / sizeof *lineWeights);
+  if (!weights) return;
+  weights->items = realloc(weights->items, (size_t)n);
+  for (int i = 0; i < n; i++) {
+    double px = lineWeights[i] / 100.0 * scale + 0.5;
+    weights->items[i] = (uint8_t)(px > 255 ? 255 : px >= 0 ? px : 0);
+  }
+  weights->count = n;
+}
+
+/* ---- R30: redraw of an entity, pictures -------------------------------------------------------- */
+
+/* The draw modes of each entity redrawn, and the subentity marker it was redrawn with. */
+typedef struct { const void *object; int modes; intptr_t gsMarker; } EntityDrawModes;
+
+static EntityDrawModes *drawModes;
+static int drawModeCount, drawModeCapacity;
+
+static EntityDrawModes *DrawModesOf(const void *object, int make) {
+  for (int i = 0; i < drawModeCount; i++)
+    if (drawModes[i].object == object) return &drawModes[i];
+  if (!make) return NULL;
+  if (drawModeCount == drawModeCapacity) {
+    drawModeCapacity = drawModeCapacity ? drawModeCapacity * 2 : 16;
+    drawModes = realloc(drawModes, (size_t)drawModeCapacity * sizeof *drawModes);
+  }
+  EntityDrawModes *m = &drawModes[drawModeCount++];
+  m->object = object;
+  m->modes = 0;
+  return m;
+}
+
+/* The entity takes the modes added and loses those removed, and the devices redraw. */
+EXPORT void CSharp_RALRETOR_RedrawEntity__SWIG_0(void *object, int addModes, int removeModes, intptr_t gsMarker) {
+  if (!object) return;
+  EntityDrawModes *m = DrawModesOf(object, 1);
+  m->modes = (m->modes | addModes) & ~removeModes;
+  m->gsMarker = gsMarker;
+  NotifyDevices(kDeviceRedraw);
+}
+/* Without a marker: the whole entity (marker 0). */
+EXPORT void CSharp_RALRETOR_RedrawEntity__SWIG_1(void *object, int addModes, int removeModes) {
+  CSharp_RALRETOR_RedrawEntity__SWIG_0(object, addModes, removeModes, 0);
+}
+
+/* The draw modes that RedrawEntity left on an object, 0 for one never redrawn. */
+EXPORT int HostEntityDrawModes(const void *object) {
+  EntityDrawModes *m = DrawModesOf(object, 0);
+  return m ? m->modes : 0;
+}
+
+/* A picture that the host hands in: its size and its pixels (colour references). */
+typedef struct { int width, height; uint32_t *pixels; } Picture;
+
+/* NULL for an empty size. */
+EXPORT void *HostCreatePicture(int width, int height) {
+  if (width <= 0 || height <= 0) return NULL;
+  Picture *p = malloc(sizeof *p);
+  p->width = width;
+  p->height = height;
+  p->pixels = calloc((size_t)width * (size_t)height, sizeof *p->pixels);
+  return p;
+}
+
+EXPORT void CSharp_RALRETOR_delete_CFxPicture(Picture *p) {
+  if (!p) return;
+  free(p->pixels);
+  free(p);
+}

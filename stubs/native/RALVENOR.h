@@ -83,10 +83,28 @@ fdt_resbufW *ResBufToW(const fdt_resbufA *rb); /* copies of the whole list */
 fdt_resbufA *ResBufToA(const fdt_resbufW *rb);
 fdt_resbufA *ResBufCopyA(const fdt_resbufA *rb);
 
+/* ---- RX classes (RALVENOR.G7.c) -------------------------------------------------------------------- */
+
+/* The host's class descriptor (an OdRxClass) of a class name, the same one each time. */
+void *HostGetClass(const char *name);
+
 /* ---- editor reactors (RALVENOR.G6.c) ------------------------------------------------------------- */
 
 /* Tells every live editor reactor that a command will start, then that it ended; RTNORM, or RTERROR
    for an empty name. A command run through the stand-in may call it. */
 int HostRunCommand(const uint16_t *name);
+
+/* Tells every live editor reactor that a selection set (a CFxSelectionSet) was made (created 1) or
+   is freed (0); returns the set. */
+void *NotifySelectionSet(void *selectionSet, int created);
+
+/* Tells every live editor reactor that the active drawing begins to be saved under fileName. */
+void NotifyBeginSave(const char *fileName);
+
+/* ---- vectorize devices (RALVENOR.G6.c) ----------------------------------------------------------- */
+
+/* Tells every live device's reactors that the drawing is redrawn or regenerated; returns RTNORM. */
+enum { kDeviceRedraw, kDeviceRegen };
+int NotifyDevices(int action);
 
 #endif
