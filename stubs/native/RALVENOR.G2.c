@@ -964,7 +964,7 @@ static int SsGet(const char *mode, const double *pt1, const double *pt2, const f
   if (method == eWindowOrWPolygon || method == eCrossingOrCPolygon) AddPoint(&points, pt2);
   SelectionDone(ss, 0, method, &points, 0, filter);
   free(points.points);
-  SetName(sname, ss);
+  SetName(sname, NotifySelectionSet(ss, 1));
   return 1;
 }
 
@@ -1051,6 +1051,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_ssfree(void *api, uintptr_t *sname) {
       break;
     }
   if (currentSet == ss) currentSet = NULL;
+  NotifySelectionSet(ss, 0);
   free(ss->items);
   free(ss->methods);
   free(ss->picks);
@@ -1186,7 +1187,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_selcheck(void *api, uintptr_t *ename) {
    drawing of the command's context; the stand-in host has the one drawing. */
 EXPORT void *CSharp_RALRETOR_CreateSelectionSet(void *commandContext) {
   (void)commandContext;
-  return NewSelSet();
+  return NotifySelectionSet(NewSelSet(), 1);
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_GetSSName(SelSet *ss, uintptr_t *sname) {

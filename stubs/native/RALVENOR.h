@@ -127,6 +127,11 @@ fdt_resbufA *CSharp_RALRETOR_CFxAPI_fdt_entgetA__SWIG_1(void *api, uintptr_t *en
 /* The RGB (0xRRGGBB) of a colour index 1..255. */
 unsigned int CSharp_RALRETOR_CFxAPI_fdt_getrgb(void *api, int aci);
 
+/* ---- RX classes (RALVENOR.G7.c) -------------------------------------------------------------------- */
+
+/* The host's class descriptor (an OdRxClass) of a class name, the same one each time. */
+void *HostGetClass(const char *name);
+
 /* ---- editor reactors (RALVENOR.G6.c) ------------------------------------------------------------- */
 
 /* Tells every live editor reactor that a command will start, then that it ended; RTNORM, or RTERROR
@@ -149,5 +154,18 @@ uintptr_t *Preselection(void);
    the C API's input requests read it; and a point read from typed text (1 if it is one). */
 int ReadInputLine(const char *prompt, char **line);
 int ReadInputPoint(const char *text, const double *base, double *point);
+
+/* Tells every live editor reactor that a selection set (a CFxSelectionSet) was made (created 1) or
+   is freed (0); returns the set. */
+void *NotifySelectionSet(void *selectionSet, int created);
+
+/* Tells every live editor reactor that the active drawing begins to be saved under fileName. */
+void NotifyBeginSave(const char *fileName);
+
+/* ---- vectorize devices (RALVENOR.G6.c) ----------------------------------------------------------- */
+
+/* Tells every live device's reactors that the drawing is redrawn or regenerated; returns RTNORM. */
+enum { kDeviceRedraw, kDeviceRegen };
+int NotifyDevices(int action);
 
 #endif
