@@ -619,7 +619,8 @@ EXPORT unsigned int CSharp_RALRETOR_CFxEvalModeHandler_UndoEvalMode(EvalModeHand
 
 /* ---- R5: system variables, environment, config ------------------------------------------------- */
 
-/* The host's system variables, each of one type, starting at zero or empty. */
+/* The host's system variables, each of one type, starting at zero or empty or at the host's default
+   where one is given. */
 typedef struct { const char *name; short restype; fdt_u_valA value; } SysVar;
 
 static SysVar sysVars[] = {
@@ -627,6 +628,9 @@ static SysVar sysVars[] = {
   { "USERI1", RTSHORT }, { "USERI2", RTSHORT }, { "USERI3", RTSHORT }, { "USERI4", RTSHORT }, { "USERI5", RTSHORT },
   { "USERR1", RTREAL }, { "USERR2", RTREAL }, { "USERR3", RTREAL }, { "USERR4", RTREAL }, { "USERR5", RTREAL },
   { "USERS1", RTSTR }, { "USERS2", RTSTR }, { "USERS3", RTSTR }, { "USERS4", RTSTR }, { "USERS5", RTSTR },
+  { "FILLMODE", RTSHORT, { .rint = 1 } }, { "QTEXTMODE", RTSHORT }, { "TEXTFILL", RTSHORT, { .rint = 1 } },
+  { "XCLIPFRAME", RTSHORT, { .rint = 2 } }, { "PDFFRAME", RTSHORT, { .rint = 1 } }, { "IMAGEFRAME", RTSHORT, { .rint = 1 } },
+  { "VIEWRES", RTSHORT, { .rint = 1000 } },
 };
 
 static SysVar *FindSysVar(const char *name) {

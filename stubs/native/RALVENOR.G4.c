@@ -1,12 +1,17 @@
 /*
  * Stand-in for the native CAD core (libRALVENOR): geometry helpers and curves of the C API, the
  * host's temporary vectors, object snaps and redraw, viewports and colours, view draw info and the
- * geometry clipper, curve extension and geometry utilities, and snap points (jobs R14, R15, R16,
- * R31, R32, R33).
+ * geometry clipper, curve extension and geometry utilities, and snap points and grips (jobs R14,
+ * R15, R16, R31, R32, R33).
  *
- * Curves are drawn by the host's user; the test hands them in through HostCreateLine and
- * HostCreateCircle, as the host would. Each begins with its class name, so it may become an
- * OdDbCurve proxy, and its entity name is { curve, 0 }.
+ * Curves (lines, circles, polylines) and block references are drawn by the host's user; the test
+ * hands them in through HostCreateLine, HostCreateCircle, HostCreatePolyline and
+ * HostCreateBlockReference, as the host would. Each begins with its class name, so it may become an
+ * OdDbCurve (OdDbPolyline) proxy, and its entity name is { curve, 0 }. A view (CFxView) and a
+ * viewport's object id are one of the host's viewports (HostAddViewport). The host's display
+ * settings (marker sizes and colours, pick box) change through HostSetDisplaySetting; its vectorizer
+ * draws through a conveyor node with HostDrawThrough, and HostScreenGeometry is the node that shows
+ * what reaches it as temporary vectors.
  */
 #include "RALVENOR.h"
 #include <math.h>
@@ -42,23 +47,28 @@ static void Transform(const double *m, const double *p, double *out) {
 
 /* ---- the host's curves ------------------------------------------------------------------------- */
 
-enum CurveKind { kLine, kCircle };
+enum CurveKind { kLine, kCircle, kPolyline };
 typedef struct {
   RxObject rx;
   enum CurveKind kind;
   double a[3], b[3]; /* line: start and end; circle: centre (b unused) */
   double radius;
   int drawMode;      /* the last redraw mode, 1 shown .. 4 unhighlighted */
+  double *vertices, *bulges; /* polyline: x y z of each vertex, the bulge of the segment after each */
+  int vertexCount, closed;
 } Curve;
 
-#define MAX_CURVES 64
-static Curve *curves[MAX_CURVES];
-static int curveCount;
+/* Every curve the host knows: drawn by its user or made by a call; the table grows. */
+static Curve **curves;
+static int curveCount, curveCapacity;
 
 static Curve *NewCurve(enum CurveKind kind) {
-  if (curveCount == MAX_CURVES) return NULL;
+  if (curveCount == curveCapacity) {
+    curveCapacity = curveCapacity ? curveCapacity * 2 : 16;
+    curves = realloc(curves, (size_t)curveCapacity * sizeof *curves);
+  }
   Curve *c = calloc(1, sizeof *c);
-  c->rx.className = "OdDbCurve";
+  c->rx.className = kind == kPolyline ? "OdDbPolyline" : "OdDbCurve";
   c->kind = kind;
   c->drawMode = 1;
   curves[curveCount++] = c;
@@ -81,10 +91,61 @@ EXPORT void *HostCreateCircle(const double *center, double radius) {
   return c;
 }
 
-/* The host's user starts a new drawing: its curves are gone. */
+/* A polyline of count vertices (x y z each; all at the first one's elevation) and the bulge of the
+   segment after each (tan of a quarter of its arc's angle, counterclockwise positive; NULL: all
+   straight). Fewer than two vertices make none. */
+static Curve *NewPolyline(const double *points, const double *bulges, int count, int closed) {
+  if (!points || count < 2) return NULL;
+  Curve *c = NewCurve(kPolyline);
+  c->vertices = malloc((size_t)count * 3 * sizeof(double));
+  c->bulges = calloc((size_t)count, sizeof(double));
+  for (int i = 0; i < count; i++) {
+    Copy3(c->vertices + i * 3, points + i * 3);
+    c->vertices[i * 3 + 2] = points[2];
+    if (bulges) c->bulges[i] = bulges[i];
+  }
+  c->vertexCount = count;
+  c->closed = closed != 0;
+  Copy3(c->a, c->vertices);
+  return c;
+}
+
+EXPORT void *HostCreatePolyline(const double *points, const double *bulges, int count, int closed) {
+  return NewPolyline(points, bulges, count, closed);
+}
+
+/* A block reference of the drawing: where its block is inserted, at what scale and rotation. */
+typedef struct { RxObject rx; double xform[16]; } BlockReference;
+static BlockReference **blockReferences;
+static int blockReferenceCount;
+
+EXPORT void *HostCreateBlockReference(const double *position, double scale, double rotation) {
+  BlockReference *r = calloc(1, sizeof *r);
+  r->rx.className = "OdDbBlockReference";
+  double c = cos(rotation) * scale, s = sin(rotation) * scale;
+  double m[16] = { c, -s, 0, position[0], s, c, 0, position[1], 0, 0, scale, position[2], 0, 0, 0, 1 };
+  memcpy(r->xform, m, sizeof m);
+  blockReferences = realloc(blockReferences, (size_t)(blockReferenceCount + 1) * sizeof *blockReferences);
+  blockReferences[blockReferenceCount++] = r;
+  return r;
+}
+
+static BlockReference *BlockReferenceOf(const void *p) {
+  for (int i = 0; i < blockReferenceCount; i++)
+    if (blockReferences[i] == p) return blockReferences[i];
+  return NULL;
+}
+
+/* The host's user starts a new drawing: its curves and block references are gone. */
 EXPORT void HostNewDrawing(void) {
-  for (int i = 0; i < curveCount; i++) free(curves[i]);
+  for (int i = 0; i < curveCount; i++) {
+    free(curves[i]->vertices);
+    free(curves[i]->bulges);
+    free(curves[i]);
+  }
   curveCount = 0;
+  for (int i = 0; i < blockReferenceCount; i++) free(blockReferences[i]);
+  blockReferenceCount = 0;
 }
 
 /* The host's curve that an entity name or object pointer names, or NULL. */
@@ -95,19 +156,126 @@ static Curve *CurveOf(const void *p) {
 }
 static Curve *CurveOfName(const uintptr_t *ename) { return ename ? CurveOf((const void *)ename[0]) : NULL; }
 
-static double CurveLength(const Curve *c) { return c->kind == kLine ? Dist(c->a, c->b) : 2 * PI * c->radius; }
-/* Lines are parametrized by length, circles by angle. */
-static double EndParam(const Curve *c) { return c->kind == kLine ? Dist(c->a, c->b) : 2 * PI; }
+/* One piece of a curve: a line from a to b, or an arc about center from angle start through sweep
+   (counterclockwise when positive), in the plane z = a[2]. A line or circle is one piece; a
+   polyline has one per segment. */
+typedef struct { int arc; double a[3], b[3], center[3], radius, start, sweep; } Segment;
+
+static int SegmentCount(const Curve *c) {
+  return c->kind == kPolyline ? (c->closed ? c->vertexCount : c->vertexCount - 1) : 1;
+}
+
+static void SegmentPoint(const Segment *s, double f, double *out) {
+  if (!s->arc) {
+    for (int i = 0; i < 3; i++) out[i] = s->a[i] + f * (s->b[i] - s->a[i]);
+    return;
+  }
+  double t = s->start + f * s->sweep;
+  out[0] = s->center[0] + s->radius * cos(t);
+  out[1] = s->center[1] + s->radius * sin(t);
+  out[2] = s->center[2];
+}
+
+static void SegmentOf(const Curve *c, int i, Segment *s) {
+  memset(s, 0, sizeof *s);
+  if (c->kind == kLine) { Copy3(s->a, c->a); Copy3(s->b, c->b); return; }
+  if (c->kind == kCircle) {
+    s->arc = 1;
+    Copy3(s->center, c->a);
+    s->radius = c->radius;
+    s->sweep = 2 * PI;
+    SegmentPoint(s, 0, s->a);
+    Copy3(s->b, s->a);
+    return;
+  }
+  const double *p = c->vertices + i * 3, *q = c->vertices + (i + 1) % c->vertexCount * 3;
+  double chord = Dist(p, q), bulge = c->bulges[i];
+  Copy3(s->a, p);
+  Copy3(s->b, q);
+  if (bulge == 0 || chord == 0) return;
+  s->arc = 1;
+  s->sweep = 4 * atan(bulge);
+  s->radius = chord / (2 * fabs(sin(s->sweep / 2)));
+  double h = chord / 2 / tan(s->sweep / 2), u[2] = { (q[0] - p[0]) / chord, (q[1] - p[1]) / chord };
+  s->center[0] = (p[0] + q[0]) / 2 - u[1] * h;
+  s->center[1] = (p[1] + q[1]) / 2 + u[0] * h;
+  s->center[2] = p[2];
+  s->start = atan2(p[1] - s->center[1], p[0] - s->center[0]);
+}
+
+static double SegmentLength(const Segment *s) { return s->arc ? s->radius * fabs(s->sweep) : Dist(s->a, s->b); }
+
+/* The angle of p about an arc's centre, measured from its start in the arc's direction, 0..2 pi. */
+static double AngleAlong(const Segment *s, const double *p) {
+  double t = (atan2(p[1] - s->center[1], p[0] - s->center[0]) - s->start) * (s->sweep < 0 ? -1 : 1);
+  t = fmod(t, 2 * PI);
+  return t < 0 ? t + 2 * PI : t;
+}
+
+/* The fraction 0..1 of the segment at its point nearest p. */
+static double SegmentClosest(const Segment *s, const double *p) {
+  if (!s->arc) {
+    double d[3] = { s->b[0] - s->a[0], s->b[1] - s->a[1], s->b[2] - s->a[2] };
+    double v[3] = { p[0] - s->a[0], p[1] - s->a[1], p[2] - s->a[2] }, dd = Dot(d, d);
+    double f = dd == 0 ? 0 : Dot(v, d) / dd;
+    return f < 0 ? 0 : f > 1 ? 1 : f;
+  }
+  double t = AngleAlong(s, p), sweep = fabs(s->sweep);
+  if (t <= sweep) return t / sweep;
+  return Dist(p, s->a) <= Dist(p, s->b) ? 0 : 1;
+}
+
+static double CurveLength(const Curve *c) {
+  if (c->kind == kLine) return Dist(c->a, c->b);
+  if (c->kind == kCircle) return 2 * PI * c->radius;
+  double len = 0;
+  Segment s;
+  for (int i = 0; i < SegmentCount(c); i++) { SegmentOf(c, i, &s); len += SegmentLength(&s); }
+  return len;
+}
+/* Lines are parametrized by length, circles by angle, polylines by segment (segment i from i to
+   i + 1). */
+static double EndParam(const Curve *c) {
+  return c->kind == kLine ? Dist(c->a, c->b) : c->kind == kCircle ? 2 * PI : SegmentCount(c);
+}
+
+/* The polyline segment of a parameter, and the fraction along it. */
+static int SegmentAtParam(const Curve *c, double t, double *f) {
+  int n = SegmentCount(c), i = (int)floor(t);
+  i = i < 0 ? 0 : i >= n ? n - 1 : i;
+  *f = t - i;
+  return i;
+}
 
 static void PointAtParam(const Curve *c, double t, double *out) {
   if (c->kind == kLine) {
     double len = Dist(c->a, c->b), f = len == 0 ? 0 : t / len;
     for (int i = 0; i < 3; i++) out[i] = c->a[i] + f * (c->b[i] - c->a[i]);
-  } else {
+  } else if (c->kind == kCircle) {
     out[0] = c->a[0] + c->radius * cos(t);
     out[1] = c->a[1] + c->radius * sin(t);
     out[2] = c->a[2];
+  } else {
+    Segment s;
+    double f;
+    SegmentOf(c, SegmentAtParam(c, t, &f), &s);
+    SegmentPoint(&s, f, out);
   }
+}
+
+/* The polyline segment nearest p, and the fraction along it of the nearest point. */
+static int NearestSegment(const Curve *c, const double *p, double *fraction) {
+  int best = 0;
+  double bestDist = -1;
+  Segment s;
+  for (int i = 0; i < SegmentCount(c); i++) {
+    double q[3], f;
+    SegmentOf(c, i, &s);
+    f = SegmentClosest(&s, p);
+    SegmentPoint(&s, f, q);
+    if (bestDist < 0 || Dist(p, q) < bestDist) { bestDist = Dist(p, q); best = i; *fraction = f; }
+  }
+  return best;
 }
 
 static double ParamAtPoint(const Curve *c, const double *p) {
@@ -115,6 +283,11 @@ static double ParamAtPoint(const Curve *c, const double *p) {
     double d[3] = { c->b[0] - c->a[0], c->b[1] - c->a[1], c->b[2] - c->a[2] }, u[3];
     double v[3] = { p[0] - c->a[0], p[1] - c->a[1], p[2] - c->a[2] };
     return Unit(d, u) ? Dot(v, u) : 0;
+  }
+  if (c->kind == kPolyline) {
+    double f = 0;
+    int i = NearestSegment(c, p, &f);
+    return i + f;
   }
   double t = atan2(p[1] - c->a[1], p[0] - c->a[0]);
   return t < 0 ? t + 2 * PI : t;
@@ -127,6 +300,70 @@ static void ClosestPoint(const Curve *c, const double *p, int extend, double *ou
 }
 
 static int InRange(const Curve *c, double t) { return t >= -1e-9 && t <= EndParam(c) + 1e-9; }
+
+/* The distance along the curve to a parameter, and back. */
+static double DistAtParam(const Curve *c, double t) {
+  if (c->kind != kPolyline) return c->kind == kLine ? t : t * c->radius;
+  double f, dist = 0;
+  Segment s;
+  int i = SegmentAtParam(c, t, &f);
+  for (int k = 0; k < i; k++) { SegmentOf(c, k, &s); dist += SegmentLength(&s); }
+  SegmentOf(c, i, &s);
+  return dist + f * SegmentLength(&s);
+}
+
+static double ParamAtDist(const Curve *c, double dist) {
+  if (c->kind != kPolyline) return c->kind == kLine ? dist : dist / c->radius;
+  Segment s;
+  int n = SegmentCount(c);
+  for (int i = 0; i < n; i++) {
+    SegmentOf(c, i, &s);
+    double len = SegmentLength(&s);
+    if (dist <= len || i == n - 1) return i + (len == 0 ? 0 : fmin(dist / len, 1));
+    dist -= len;
+  }
+  return n;
+}
+
+/* The area that a curve encloses (a polyline's closed by a straight line from its end to its
+   start); a line encloses none. */
+static double CurveArea(const Curve *c) {
+  if (c->kind == kLine) return 0;
+  if (c->kind == kCircle) return PI * c->radius * c->radius;
+  double area = 0;
+  Segment s;
+  for (int i = 0; i < c->vertexCount; i++) {
+    const double *p = c->vertices + i * 3, *q = c->vertices + (i + 1) % c->vertexCount * 3;
+    area += (p[0] * q[1] - q[0] * p[1]) / 2;
+  }
+  for (int i = 0; i < SegmentCount(c); i++) {
+    SegmentOf(c, i, &s);
+    if (s.arc) area += s.radius * s.radius / 2 * (s.sweep - sin(s.sweep));
+  }
+  return fabs(area);
+}
+
+static int CurveClosed(const Curve *c) { return c->kind == kCircle || (c->kind == kPolyline && c->closed); }
+
+/* The smallest box around a curve: the ends of its pieces, and where its arcs turn in x or y. */
+static void CurveExtents(const Curve *c, double *lo, double *hi) {
+  Segment s;
+  Copy3(lo, c->kind == kCircle ? c->a : c->vertices ? c->vertices : c->a);
+  Copy3(hi, lo);
+  for (int i = 0; i < SegmentCount(c); i++) {
+    double pts[6][3];
+    int n = 2;
+    SegmentOf(c, i, &s);
+    Copy3(pts[0], s.a);
+    Copy3(pts[1], s.b);
+    for (int q = 0; s.arc && q < 4; q++) {
+      double p[3] = { s.center[0] + s.radius * cos(q * PI / 2), s.center[1] + s.radius * sin(q * PI / 2), s.center[2] };
+      if (AngleAlong(&s, p) <= fabs(s.sweep) + 1e-12) Copy3(pts[n++], p);
+    }
+    for (int k = 0; k < n; k++)
+      for (int j = 0; j < 3; j++) { lo[j] = fmin(lo[j], pts[k][j]); hi[j] = fmax(hi[j], pts[k][j]); }
+  }
+}
 
 /* ---- R14: geometry helpers ----------------------------------------------------------------------- */
 
@@ -265,14 +502,14 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_curve_getparamatpoint(void *api, const uin
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_curve_getdistatparam(void *api, const uintptr_t *ename, double t, double *dist) {
   (void)api; CURVE_OR_ERROR(c, ename);
   if (!InRange(c, t)) return RTERROR;
-  *dist = c->kind == kLine ? t : t * c->radius;
+  *dist = DistAtParam(c, t);
   return RTNORM;
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_curve_getparamatdist(void *api, const uintptr_t *ename, double dist, double *t) {
   (void)api; CURVE_OR_ERROR(c, ename);
   if (dist < 0 || dist > CurveLength(c) + 1e-9) return RTERROR;
-  *t = c->kind == kLine ? dist : dist / c->radius;
+  *t = ParamAtDist(c, dist);
   return RTNORM;
 }
 
@@ -303,6 +540,13 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_curve_getfirstderiv(void *api, const uintp
   if (c->kind == kLine) {
     double d[3] = { c->b[0] - c->a[0], c->b[1] - c->a[1], c->b[2] - c->a[2] };
     if (!Unit(d, v)) return RTERROR;
+  } else if (c->kind == kPolyline) {
+    Segment s;
+    double f, p[3];
+    SegmentOf(c, SegmentAtParam(c, t, &f), &s);
+    SegmentPoint(&s, f, p);
+    if (!s.arc) for (int i = 0; i < 3; i++) v[i] = s.b[i] - s.a[i];
+    else { v[0] = -s.sweep * (p[1] - s.center[1]); v[1] = s.sweep * (p[0] - s.center[0]); v[2] = 0; }
   } else {
     v[0] = -c->radius * sin(t); v[1] = c->radius * cos(t); v[2] = 0;
   }
@@ -313,19 +557,26 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_curve_getsecondderiv(void *api, const uint
   (void)api; CURVE_OR_ERROR(c, ename);
   if (!InRange(c, t)) return RTERROR;
   if (c->kind == kLine) { v[0] = v[1] = v[2] = 0; }
-  else { v[0] = -c->radius * cos(t); v[1] = -c->radius * sin(t); v[2] = 0; }
+  else if (c->kind == kPolyline) {
+    Segment s;
+    double f, p[3];
+    SegmentOf(c, SegmentAtParam(c, t, &f), &s);
+    SegmentPoint(&s, f, p);
+    for (int i = 0; i < 2; i++) v[i] = s.arc ? -s.sweep * s.sweep * (p[i] - s.center[i]) : 0;
+    v[2] = 0;
+  } else { v[0] = -c->radius * cos(t); v[1] = -c->radius * sin(t); v[2] = 0; }
   return RTNORM;
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_curve_getarea(void *api, const uintptr_t *ename, double *area) {
   (void)api; CURVE_OR_ERROR(c, ename);
-  *area = c->kind == kLine ? 0 : PI * c->radius * c->radius;
+  *area = CurveArea(c);
   return RTNORM;
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_curve_isclosed(void *api, const uintptr_t *ename, int *yes) {
   (void)api; CURVE_OR_ERROR(c, ename);
-  *yes = c->kind == kCircle;
+  *yes = CurveClosed(c);
   return RTNORM;
 }
 
@@ -335,7 +586,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_curve_isperiodic(void *api, const uintptr_
   return RTNORM;
 }
 
-/* A line or a circle always lies in a plane. */
+/* A line, a circle or a polyline always lies in a plane. */
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_curve_isplanar(void *api, const uintptr_t *ename, int *yes) {
   (void)api; CURVE_OR_ERROR(c, ename);
   (void)c; *yes = 1;
@@ -599,11 +850,9 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_zoomext(void *api, short db, short id) {
   if (!curveCount) return RTNORM;
   double lo[2], hi[2];
   for (int i = 0; i < curveCount; i++) {
-    Curve *c = curves[i];
-    double clo[2], chi[2];
+    double clo[3], chi[3];
+    CurveExtents(curves[i], clo, chi);
     for (int k = 0; k < 2; k++) {
-      if (c->kind == kLine) { clo[k] = fmin(c->a[k], c->b[k]); chi[k] = fmax(c->a[k], c->b[k]); }
-      else { clo[k] = c->a[k] - c->radius; chi[k] = c->a[k] + c->radius; }
       lo[k] = i ? fmin(lo[k], clo[k]) : clo[k];
       hi[k] = i ? fmax(hi[k], chi[k]) : chi[k];
     }
@@ -679,56 +928,210 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setdesktopcolor(void *api, short element, 
 
 /* ---- R31: view draw info, geometry clipper -------------------------------------------------------- */
 
+/* A view (CFxView) is one of the host's viewports; a viewport's object id names the same object. */
+static Viewport *ViewOf(const void *p) {
+  for (int i = 0; p && i < viewportCount; i++)
+    if (&viewports[i] == p) return &viewports[i];
+  return NULL;
+}
+static double ViewAspect(const Viewport *v) { return (v->ur[0] - v->ll[0]) / (v->ur[1] - v->ll[1]); }
+
+/* The host hands in the view of one of its viewports, NULL for one it doesn't have. */
+EXPORT void *HostGetView(short db, short id) { return ViewportOf(db, id); }
+
+/* An OdDbObjectIdArray: a pointer to the ids (an id is the object's pointer), then a 32-bit count.
+   An OdDbFullSubentPath: the ids of its path, then a 32-bit sub-entity type and 64-bit index. */
+typedef struct { void **ids; int32_t count; } ObjectIdArray;
+typedef struct { ObjectIdArray path; int32_t type; int64_t index; } FullSubentPath;
+
+static void CopyIds(ObjectIdArray *to, const ObjectIdArray *from) {
+  free(to->ids);
+  to->count = from && from->count > 0 ? from->count : 0;
+  to->ids = to->count ? memcpy(malloc((size_t)to->count * sizeof *to->ids), from->ids, (size_t)to->count * sizeof *to->ids) : NULL;
+}
+
+/* What the host draws with besides the view: its system variables (RALVENOR.G1.c) and its display
+   settings, which the host changes through HostSetDisplaySetting. */
+static int SysVarShort(const char *name) {
+  fdt_resbufA rb = { NULL, RTNONE, { 0 } };
+  return CSharp_RALRETOR_CFxAPI_fdt_getvarA(NULL, name, &rb) == RTNORM ? rb.resval.rint : 0;
+}
+
+typedef struct { const char *name; unsigned int value; } DisplaySetting;
+static DisplaySetting displaySettings[] = {
+  { "OsnapSize", 5 }, { "OsnapDistance", 10 }, { "OsnapColor", 0x0000FFFF }, { "CenterSize", 3 },
+  { "CenterColor", 0x000000FF }, { "OtrackBaseCrossSize", 4 }, { "OtrackBaseCrossColor", 0x0000FF00 },
+  { "OtrackLineCrossSize", 4 }, { "OtrackLineCrossColor", 0x0000FF00 }, { "OtrackIntersectionCrossSize", 6 },
+  { "OtrackIntersectionCrossColor", 0x00FFFF00 }, { "PickBox", 3 }, { "WindowHeight", 1000 }, { "DebugMode", 0 },
+};
+
+static DisplaySetting *DisplaySettingOf(const char *name) {
+  for (size_t i = 0; name && i < sizeof displaySettings / sizeof *displaySettings; i++)
+    if (!strcmp(displaySettings[i].name, name)) return &displaySettings[i];
+  return NULL;
+}
+static unsigned int Display(const char *name) { return DisplaySettingOf(name)->value; }
+
+/* The host's options change a display setting (sizes in pixels, colours as 0x00BBGGRR). */
+EXPORT int HostSetDisplaySetting(const char *name, unsigned int value) {
+  DisplaySetting *d = DisplaySettingOf(name);
+  if (!d) return RTERROR;
+  d->value = value;
+  return RTNORM;
+}
+
 typedef struct {
   double position[3], target[3], up[3];
   double fieldWidth, fieldHeight;
   int projection, width, height;
   double lensLength;
   int decoration, drawSkipped;
+  double viewDir[3];
+  double frontClip, backClip;
+  unsigned int frontClipped, backClipped;
+  double eyeToOutput[16];
+  double screenRect[4], visibleRectView[4], activeArea[6];
+  int32_t visibleRect[4];
+  int hasActiveArea, setups, renderMode, imageFrame, imageFrameSet;
+  double scalePixelSize;
+  unsigned int palette[256];
+  void *database;
+  Viewport *view;
+  ObjectIdArray frozenLayers;
+  unsigned int drawImages, plotGeneration, useGsModel, insideSelect, dragging, fadeMode, extentsActive;
+  unsigned int useLinetyper, useLineWeights, hardwareTransforms;
 } ViewDrawInfo;
 
-EXPORT void *CSharp_RALRETOR_new_CFxViewDrawInfo(void) { return calloc(1, sizeof(ViewDrawInfo)); }
-EXPORT void CSharp_RALRETOR_delete_CFxViewDrawInfo(ViewDrawInfo *v) { free(v); }
+/* A new draw info draws images and linetypes, with the host's colours of indexes 0..255 (0 the
+   black background). */
+EXPORT void *CSharp_RALRETOR_new_CFxViewDrawInfo(void) {
+  ViewDrawInfo *v = calloc(1, sizeof(ViewDrawInfo));
+  for (int i = 1; i < 256; i++) RgbOfIndex(i, &v->palette[i]);
+  for (int i = 0; i < 4; i++) v->eyeToOutput[i * 5] = 1;
+  v->up[1] = 1;
+  v->scalePixelSize = 1;
+  v->drawImages = v->useLinetyper = 1;
+  return v;
+}
+EXPORT void CSharp_RALRETOR_delete_CFxViewDrawInfo(ViewDrawInfo *v) {
+  if (v) free(v->frozenLayers.ids);
+  free(v);
+}
+
+#define VIEW_OR(v, value) if (!v) { SetPendingArgumentNullException("CFxViewDrawInfo is null", "pInfo"); return value; }
+
+/* After each set-up of the view: its direction, and the eye to output matrix that maps the field
+   (eye x, y about the target) onto the output's pixels, rows counted down. */
+static void ViewChanged(ViewDrawInfo *v) {
+  for (int i = 0; i < 3; i++) v->viewDir[i] = v->position[i] - v->target[i];
+  memset(v->eyeToOutput, 0, sizeof v->eyeToOutput);
+  for (int i = 0; i < 4; i++) v->eyeToOutput[i * 5] = 1;
+  if (v->width > 0 && v->height > 0 && v->fieldWidth > 0 && v->fieldHeight > 0) {
+    double sx = v->width / v->fieldWidth, sy = v->height / v->fieldHeight;
+    v->eyeToOutput[0] = sx; v->eyeToOutput[3] = v->width / 2.0;
+    v->eyeToOutput[5] = -sy; v->eyeToOutput[7] = v->height / 2.0;
+  }
+  v->setups++;
+}
 
 EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_InitializeView__SWIG_0(ViewDrawInfo *v, const double *position,
     const double *target, const double *up, double fieldWidth, double fieldHeight, int projection) {
+  VIEW_OR(v, );
+  if (!position || !target || !up) { SetPendingArgumentNullException("OdGePoint3d const & type is null", "position"); return; }
   Copy3(v->position, position);
   Copy3(v->target, target);
   Copy3(v->up, up);
   v->fieldWidth = fieldWidth;
   v->fieldHeight = fieldHeight;
   v->projection = projection;
+  v->frontClipped = v->backClipped = 0;
+  ViewChanged(v);
 }
 
 /* Without a projection type the view keeps the one it had. */
 EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_InitializeView__SWIG_1(ViewDrawInfo *v, const double *position,
     const double *target, const double *up, double fieldWidth, double fieldHeight) {
+  VIEW_OR(v, );
   CSharp_RALRETOR_CFxViewDrawInfo_InitializeView__SWIG_0(v, position, target, up, fieldWidth, fieldHeight, v->projection);
 }
 
 /* A plan view of the extents (min point, max point): looking down on their centre, the field their
-   size in x and y. */
+   size in x and y, clipped in front and behind at their top and bottom. */
 EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_InitializeViewByExtents(ViewDrawInfo *v, const double *ext) {
+  VIEW_OR(v, );
+  if (!ext) { SetPendingArgumentNullException("OdGeExtents3d const & type is null", "extents"); return; }
   double target[3] = { (ext[0] + ext[3]) / 2, (ext[1] + ext[4]) / 2, (ext[2] + ext[5]) / 2 };
   double position[3] = { target[0], target[1], target[2] + 1 }, up[3] = { 0, 1, 0 };
   CSharp_RALRETOR_CFxViewDrawInfo_InitializeView__SWIG_1(v, position, target, up, ext[3] - ext[0], ext[4] - ext[1]);
+  v->frontClip = ext[5] - target[2];
+  v->backClip = ext[2] - target[2];
+  v->frontClipped = v->backClipped = 1;
 }
 
+/* An output with no pixels is refused: the view keeps the size it had. */
 EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_InitializeOutputSize(ViewDrawInfo *v, int width, int height) {
+  VIEW_OR(v, );
+  if (width <= 0 || height <= 0) { SetPendingApplicationException("InitializeOutputSize: the output has no pixels"); return; }
   v->width = width;
   v->height = height;
+  v->setups--;
+  ViewChanged(v);
+}
+
+/* The palette's 256 colours (0x00BBGGRR), index 0 the background. */
+EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_InitializePalette(ViewDrawInfo *v, const unsigned int *palette) {
+  VIEW_OR(v, );
+  if (!palette) { SetPendingArgumentNullException("ODCOLORREF const * is null", "pPalette"); return; }
+  memcpy(v->palette, palette, sizeof v->palette);
+}
+EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_InitializeDatabase(ViewDrawInfo *v, void *database) { VIEW_OR(v, ); v->database = database; }
+
+/* The view of one of the host's viewports: looking down on its centre, its height and the width its
+   shape gives. False for a view the host doesn't have. */
+EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_InitializeFromFxView(ViewDrawInfo *v, void *fxView) {
+  VIEW_OR(v, 0);
+  Viewport *view = ViewOf(fxView);
+  if (!view) return 0;
+  double target[3] = { view->center[0], view->center[1], 0 }, position[3] = { target[0], target[1], 1 }, up[3] = { 0, 1, 0 };
+  CSharp_RALRETOR_CFxViewDrawInfo_InitializeView__SWIG_0(v, position, target, up, view->height * ViewAspect(view), view->height, 0);
+  v->view = view;
+  return 1;
+}
+
+EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_InitializeFromDbViewport(ViewDrawInfo *v, void *const *idViewport, int width,
+                                                                           int height, unsigned int isPlotGeneration) {
+  VIEW_OR(v, 0);
+  if (!idViewport || width <= 0 || height <= 0 || !CSharp_RALRETOR_CFxViewDrawInfo_InitializeFromFxView(v, *idViewport)) return 0;
+  v->width = width;
+  v->height = height;
+  v->setups--;
+  ViewChanged(v);
+  v->plotGeneration = isPlotGeneration != 0;
+  return 1;
 }
 
 EXPORT double CSharp_RALRETOR_CFxViewDrawInfo_GetFieldWidth(ViewDrawInfo *v) { return v->fieldWidth; }
 EXPORT double CSharp_RALRETOR_CFxViewDrawInfo_GetFieldHeight(ViewDrawInfo *v) { return v->fieldHeight; }
 EXPORT int CSharp_RALRETOR_CFxViewDrawInfo_GetVisiblePixelWidth(ViewDrawInfo *v) { return v->width; }
 EXPORT int CSharp_RALRETOR_CFxViewDrawInfo_GetVisiblePixelHeight(ViewDrawInfo *v) { return v->height; }
-/* The size of one pixel in drawing units. */
-EXPORT double CSharp_RALRETOR_CFxViewDrawInfo_GetPixelWidth(ViewDrawInfo *v) { return v->fieldWidth / v->width; }
-EXPORT double CSharp_RALRETOR_CFxViewDrawInfo_GetPixelHeight(ViewDrawInfo *v) { return v->fieldHeight / v->height; }
+/* The size of one pixel in drawing units, times the pixel scale; none before the output has a size. */
+static double PixelSize(ViewDrawInfo *v, double field, int pixels) {
+  VIEW_OR(v, 0);
+  if (pixels <= 0) { SetPendingApplicationException("the view's output has no size yet"); return 0; }
+  return field / pixels * v->scalePixelSize;
+}
+EXPORT double CSharp_RALRETOR_CFxViewDrawInfo_GetPixelWidth(ViewDrawInfo *v) { return PixelSize(v, v ? v->fieldWidth : 0, v ? v->width : 0); }
+EXPORT double CSharp_RALRETOR_CFxViewDrawInfo_GetPixelHeight(ViewDrawInfo *v) { return PixelSize(v, v ? v->fieldHeight : 0, v ? v->height : 0); }
+EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_SetScalePixelSize(ViewDrawInfo *v, double scale) {
+  VIEW_OR(v, );
+  if (!(scale > 0)) { SetPendingApplicationException("SetScalePixelSize: the scale must be above 0"); return; }
+  v->scalePixelSize = scale;
+}
 EXPORT double *CSharp_RALRETOR_CFxViewDrawInfo_GetPosition(ViewDrawInfo *v) { return v->position; }
 EXPORT double *CSharp_RALRETOR_CFxViewDrawInfo_GetTarget(ViewDrawInfo *v) { return v->target; }
 EXPORT double *CSharp_RALRETOR_CFxViewDrawInfo_GetUpVector(ViewDrawInfo *v) { return v->up; }
+/* From the target to the camera. */
+EXPORT double *CSharp_RALRETOR_CFxViewDrawInfo_GetViewDir(ViewDrawInfo *v) { VIEW_OR(v, NULL); return v->viewDir; }
 /* The distance from the camera to the target. */
 EXPORT double CSharp_RALRETOR_CFxViewDrawInfo_GetFocalLength(ViewDrawInfo *v) { return Dist(v->position, v->target); }
 EXPORT double CSharp_RALRETOR_CFxViewDrawInfo_GetLensLength(ViewDrawInfo *v) { return v->lensLength; }
@@ -738,23 +1141,405 @@ EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_SetDrawDecoration(ViewDrawInfo *v, i
 EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_IsDrawSkipped(ViewDrawInfo *v) { return v->drawSkipped; }
 EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_SetDrawSkipped(ViewDrawInfo *v, unsigned int x) { v->drawSkipped = x != 0; }
 
-typedef struct {
+/* OdGsView::Projection: 0 parallel, 1 perspective. */
+EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_IsPerspective(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->projection == 1; }
+EXPORT double CSharp_RALRETOR_CFxViewDrawInfo_GetFrontClip(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->frontClip; }
+EXPORT double CSharp_RALRETOR_CFxViewDrawInfo_GetBackClip(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->backClip; }
+EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_IsFrontClipped(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->frontClipped; }
+EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_IsBackClipped(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->backClipped; }
+/* The first update is the one after the view's first set-up. */
+EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_IsInitialUpdate(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->setups <= 1; }
+/* While the user drags, or extents are being found, the host draws in its rapid mode. */
+EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_IsRapidMode(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->dragging || v->extentsActive; }
+EXPORT int CSharp_RALRETOR_CFxViewDrawInfo_GetDebugMode(ViewDrawInfo *v) { VIEW_OR(v, 0); return (int)Display("DebugMode"); }
+
+/* The drawing's variables, as the host's system variables hold them; an image frame set on the
+   draw info holds for it alone. */
+EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_GetFILLMODE(ViewDrawInfo *v) { VIEW_OR(v, 0); return SysVarShort("FILLMODE") != 0; }
+EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_GetQTEXTMODE(ViewDrawInfo *v) { VIEW_OR(v, 0); return SysVarShort("QTEXTMODE") != 0; }
+EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_GetXCLIPFRAME(ViewDrawInfo *v) { VIEW_OR(v, 0); return SysVarShort("XCLIPFRAME") != 0; }
+EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_GetTEXTFILL(ViewDrawInfo *v) { VIEW_OR(v, 0); return SysVarShort("TEXTFILL") != 0; }
+EXPORT int CSharp_RALRETOR_CFxViewDrawInfo_GetPDFFRAME(ViewDrawInfo *v) { VIEW_OR(v, 0); return SysVarShort("PDFFRAME"); }
+EXPORT unsigned short CSharp_RALRETOR_CFxViewDrawInfo_GetVIEWRES(ViewDrawInfo *v) { VIEW_OR(v, 0); return (unsigned short)SysVarShort("VIEWRES"); }
+EXPORT int CSharp_RALRETOR_CFxViewDrawInfo_GetIMAGEFRAME(ViewDrawInfo *v) {
+  VIEW_OR(v, 0);
+  return v->imageFrameSet ? v->imageFrame : SysVarShort("IMAGEFRAME");
+}
+EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_SetIMAGEFRAME(ViewDrawInfo *v, int frame) {
+  VIEW_OR(v, );
+  v->imageFrame = frame;
+  v->imageFrameSet = 1;
+}
+
+#define VIEW_FLAG(get, set, field)                                                                        \
+  EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_##get(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->field; } \
+  EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_##set(ViewDrawInfo *v, unsigned int x) { VIEW_OR(v, ); v->field = x != 0; }
+
+VIEW_FLAG(GetDrawImages, SetDrawImages, drawImages)
+VIEW_FLAG(UseGsModel, SetUseGsModel, useGsModel)
+VIEW_FLAG(IsInsideSelect, SetInsideSelect, insideSelect)
+VIEW_FLAG(IsDragging, SetIsDragging, dragging)
+VIEW_FLAG(IsFadeMode, SetFadeMode, fadeMode)
+VIEW_FLAG(IsExtentsCalculationActive, SetExtentsCalculationActive, extentsActive)
+VIEW_FLAG(UseLinetyper, SetUseLinetyper, useLinetyper)
+VIEW_FLAG(UseLineWeights, SetUseLineWeights, useLineWeights)
+VIEW_FLAG(HardwareTransformationsAllowed, AllowHardwareTransformations, hardwareTransforms)
+
+EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_IsPlotGeneration(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->plotGeneration; }
+EXPORT int CSharp_RALRETOR_CFxViewDrawInfo_GetRenderMode(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->renderMode; }
+EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_SetRenderMode(ViewDrawInfo *v, int mode) { VIEW_OR(v, ); v->renderMode = mode; }
+
+EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_GetBackground(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->palette[0]; }
+EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_GetForeground(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->palette[7]; }
+EXPORT unsigned int *CSharp_RALRETOR_CFxViewDrawInfo_GetPalette(ViewDrawInfo *v) { VIEW_OR(v, NULL); return v->palette; }
+EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_GetColor(ViewDrawInfo *v, unsigned short index) {
+  VIEW_OR(v, 0);
+  if (index > 255) { SetPendingApplicationException("GetColor: colour index out of range 0..255"); return 0; }
+  return v->palette[index];
+}
+
+EXPORT void *CSharp_RALRETOR_CFxViewDrawInfo_GetFxDatabase(ViewDrawInfo *v) { VIEW_OR(v, NULL); return v->database; }
+EXPORT void *CSharp_RALRETOR_CFxViewDrawInfo_GetFxView(ViewDrawInfo *v) { VIEW_OR(v, NULL); return v->view; }
+/* The id of the viewport that the view came from (a copy the caller frees), null without one. */
+EXPORT void **CSharp_RALRETOR_CFxViewDrawInfo_GetViewportId(ViewDrawInfo *v) {
+  VIEW_OR(v, NULL);
+  void **id = malloc(sizeof *id);
+  *id = v->view;
+  return id;
+}
+/* The number of the host's drawing window that shows the view, 0 without one. */
+EXPORT short CSharp_RALRETOR_CFxViewDrawInfo_GetFxCadWindowId(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->view ? v->view->id : 0; }
+EXPORT int CSharp_RALRETOR_CFxViewDrawInfo_GetCadWindowId(void *const *idViewport) {
+  Viewport *view = idViewport ? ViewOf(*idViewport) : NULL;
+  if (!view) { SetPendingApplicationException("GetCadWindowId: not a viewport of the host"); return 0; }
+  return view->id;
+}
+
+EXPORT ObjectIdArray *CSharp_RALRETOR_CFxViewDrawInfo_GetFrozenLayerList(ViewDrawInfo *v) { VIEW_OR(v, NULL); return &v->frozenLayers; }
+EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_SetFrozenLayerList(ViewDrawInfo *v, const ObjectIdArray *ids) {
+  VIEW_OR(v, );
+  if (!ids) { SetPendingArgumentNullException("OdDbObjectIdArray const & type is null", "ids"); return; }
+  CopyIds(&v->frozenLayers, ids);
+}
+
+EXPORT double *CSharp_RALRETOR_CFxViewDrawInfo_GetEyeToOutput(ViewDrawInfo *v) { VIEW_OR(v, NULL); return v->eyeToOutput; }
+EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_SetEyeToOutput(ViewDrawInfo *v, const double *m) {
+  VIEW_OR(v, );
+  if (!m) { SetPendingArgumentNullException("OdGeMatrix3d const & type is null", "rMatrix"); return; }
+  memcpy(v->eyeToOutput, m, sizeof v->eyeToOutput);
+}
+
+/* World to eye: the origin at the target, z toward the camera, y as near the up vector as it may. */
+static double *WorldToEye(const ViewDrawInfo *v) {
+  double *m = calloc(16, sizeof(double)), z[3] = { 0, 0, 1 }, x[3] = { 1, 0, 0 }, y[3];
+  Unit(v->viewDir, z);
+  Cross(v->up, z, x);
+  if (!Unit(x, x)) { double ax[3] = { 0, 1, 0 }; Cross(ax, z, x); Unit(x, x); }
+  Cross(z, x, y);
+  const double *axes[3] = { x, y, z };
+  for (int r = 0; r < 3; r++) {
+    Copy3(m + r * 4, axes[r]);
+    m[r * 4 + 3] = -Dot(axes[r], v->target);
+  }
+  m[15] = 1;
+  return m;
+}
+
+static double *Identity(void) {
+  double *m = calloc(16, sizeof(double));
+  for (int i = 0; i < 4; i++) m[i * 5] = 1;
+  return m;
+}
+
+EXPORT double *CSharp_RALRETOR_CFxViewDrawInfo_GetWorldToEyeMatrix(ViewDrawInfo *v) {
+  VIEW_OR(v, Identity());
+  return WorldToEye(v);
+}
+
+/* Eye space to -1..1: the field across x and y, from the far to the near plane in z; in perspective
+   the camera at the focal length divides by the distance from it. */
+EXPORT double *CSharp_RALRETOR_CFxViewDrawInfo_GetAdjustedProjectionMatrix(ViewDrawInfo *v, double nearEye, double farEye) {
+  VIEW_OR(v, Identity());
+  double *m = Identity(), f = Dist(v->position, v->target);
+  if (nearEye == farEye || v->fieldWidth <= 0 || v->fieldHeight <= 0) {
+    SetPendingApplicationException("GetAdjustedProjectionMatrix: the view has no field or depth");
+    return m;
+  }
+  m[0] = 2 / v->fieldWidth;
+  m[5] = 2 / v->fieldHeight;
+  m[10] = 2 / (nearEye - farEye);
+  m[11] = -(nearEye + farEye) / (nearEye - farEye);
+  if (v->projection == 1 && f > 0) m[14] = -1 / f;
+  return m;
+}
+
+/* -1..1 onto the output's pixels, rows counted down. */
+EXPORT double *CSharp_RALRETOR_CFxViewDrawInfo_GetAdjustedViewportMatrix(ViewDrawInfo *v) {
+  VIEW_OR(v, Identity());
+  double *m = Identity();
+  if (v->width <= 0 || v->height <= 0) { SetPendingApplicationException("the view's output has no size yet"); return m; }
+  m[0] = v->width / 2.0; m[3] = v->width / 2.0;
+  m[5] = -v->height / 2.0; m[7] = v->height / 2.0;
+  return m;
+}
+
+/* The area first shown, in view (eye) coordinates: the whole field unless one was set. */
+EXPORT double *CSharp_RALRETOR_CFxViewDrawInfo_GetInitialActiveAreaInViewCoordinates(ViewDrawInfo *v) {
+  VIEW_OR(v, NULL);
+  if (!v->hasActiveArea) {
+    double field[6] = { -v->fieldWidth / 2, -v->fieldHeight / 2, 0, v->fieldWidth / 2, v->fieldHeight / 2, 0 };
+    memcpy(v->activeArea, field, sizeof field);
+  }
+  return v->activeArea;
+}
+EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_SetInitialActiveAreaInViewCoordinates(ViewDrawInfo *v, const double *rect) {
+  VIEW_OR(v, );
+  if (!rect) { SetPendingArgumentNullException("OdGeExtents3d const & type is null", "rect"); return; }
+  memcpy(v->activeArea, rect, sizeof v->activeArea);
+  v->hasActiveArea = 1;
+}
+
+/* The active area around points, in world (through the view's world to eye) or eye coordinates. */
+static void ActiveAreaOf(ViewDrawInfo *v, const double *points, int count, int stride, int world) {
+  double *m = world ? WorldToEye(v) : NULL;
+  for (int i = 0; i < count; i++) {
+    double p[3] = { points[i * stride], points[i * stride + 1], stride == 3 ? points[i * stride + 2] : 0 };
+    Transform(m, p, p);
+    for (int k = 0; k < 3; k++) {
+      v->activeArea[k] = i ? fmin(v->activeArea[k], p[k]) : p[k];
+      v->activeArea[k + 3] = i ? fmax(v->activeArea[k + 3], p[k]) : p[k];
+    }
+  }
+  free(m);
+  v->hasActiveArea = 1;
+}
+
+/* The view's contour: the corners of what one of the host's viewports shows. */
+EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_SetInitialActiveAreaByViewport(ViewDrawInfo *v, void *fxView) {
+  VIEW_OR(v, );
+  Viewport *view = ViewOf(fxView);
+  if (!view) { SetPendingApplicationException("SetInitialActiveAreaByViewport: not a view of the host"); return; }
+  double hw = view->height * ViewAspect(view) / 2, hh = view->height / 2, cx = view->center[0], cy = view->center[1];
+  double corners[12] = { cx - hw, cy - hh, 0, cx + hw, cy - hh, 0, cx + hw, cy + hh, 0, cx - hw, cy + hh, 0 };
+  ActiveAreaOf(v, corners, 4, 3, 1);
+}
+
+/* The contours are of nPoints points one after another; their eye coordinates are this draw info's. */
+EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_SetInitialActiveAreaByWCSContour(ViewDrawInfo *v, void *fxView, const double *points, int count) {
+  (void)fxView;
+  VIEW_OR(v, );
+  if (!points || count < 1) { SetPendingApplicationException("SetInitialActiveAreaByWCSContour: no points"); return; }
+  ActiveAreaOf(v, points, count, 3, 1);
+}
+EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_SetInitialActiveAreaByEYEContour(ViewDrawInfo *v, void *fxView, const double *points, int count) {
+  (void)fxView;
+  VIEW_OR(v, );
+  if (!points || count < 1) { SetPendingApplicationException("SetInitialActiveAreaByEYEContour: no points"); return; }
+  ActiveAreaOf(v, points, count, 2, 0);
+}
+
+/* The field's corners through the eye to output matrix (min, max). */
+EXPORT double *CSharp_RALRETOR_CFxViewDrawInfo_GetScreenRect(ViewDrawInfo *v) {
+  VIEW_OR(v, NULL);
+  double a[3] = { -v->fieldWidth / 2, -v->fieldHeight / 2, 0 }, b[3] = { v->fieldWidth / 2, v->fieldHeight / 2, 0 };
+  Transform(v->eyeToOutput, a, a);
+  Transform(v->eyeToOutput, b, b);
+  double r[4] = { fmin(a[0], b[0]), fmin(a[1], b[1]), fmax(a[0], b[0]), fmax(a[1], b[1]) };
+  memcpy(v->screenRect, r, sizeof r);
+  return v->screenRect;
+}
+
+/* What of the active area lies in the field, in view coordinates (min x y, max x y). */
+EXPORT double *CSharp_RALRETOR_CFxViewDrawInfo_GetVisibleScreenRectInViewCoordinates(ViewDrawInfo *v) {
+  VIEW_OR(v, NULL);
+  const double *area = CSharp_RALRETOR_CFxViewDrawInfo_GetInitialActiveAreaInViewCoordinates(v);
+  double hw = v->fieldWidth / 2, hh = v->fieldHeight / 2;
+  double r[4] = { fmax(area[0], -hw), fmax(area[1], -hh), fmin(area[3], hw), fmin(area[4], hh) };
+  if (r[2] < r[0]) r[2] = r[0];
+  if (r[3] < r[1]) r[3] = r[1];
+  memcpy(v->visibleRectView, r, sizeof r);
+  return v->visibleRectView;
+}
+
+/* The same on the output, in whole pixels. */
+EXPORT int32_t *CSharp_RALRETOR_CFxViewDrawInfo_GetVisibleScreenRect(ViewDrawInfo *v) {
+  VIEW_OR(v, NULL);
+  const double *r = CSharp_RALRETOR_CFxViewDrawInfo_GetVisibleScreenRectInViewCoordinates(v);
+  double a[3] = { r[0], r[1], 0 }, b[3] = { r[2], r[3], 0 };
+  Transform(v->eyeToOutput, a, a);
+  Transform(v->eyeToOutput, b, b);
+  int32_t px[4] = { (int32_t)lround(fmin(a[0], b[0])), (int32_t)lround(fmin(a[1], b[1])),
+                    (int32_t)lround(fmax(a[0], b[0])), (int32_t)lround(fmax(a[1], b[1])) };
+  memcpy(v->visibleRect, px, sizeof px);
+  return v->visibleRect;
+}
+
+/* The clipper maps what is drawn through it by the input transform into the space of its boundary
+   (2D points in x, y; with front and back planes in z), keeps the parts inside, and hands them on
+   through the output transform. Live clippers are listed: a conveyor node of a freed one refuses. */
+typedef struct GeometryClipper {
   RxObject rx;
   double input[16], output[16];
+  double *boundary; /* x y of each point */
+  int boundaryCount, clipFront, clipBack, refs;
+  double frontZ, backZ;
+  struct GeometryClipper *next;
 } GeometryClipper;
+
+static GeometryClipper *liveClippers;
+
+static GeometryClipper *ClipperOf(const void *p) {
+  for (GeometryClipper *g = liveClippers; g; g = g->next)
+    if (g == p) return g;
+  return NULL;
+}
 
 EXPORT void *CSharp_RALRETOR_CFxGeometryClipper_createObject(void) {
   GeometryClipper *g = calloc(1, sizeof *g);
   g->rx.className = "CFxGeometryClipper";
   for (int i = 0; i < 4; i++) g->input[i * 5] = g->output[i * 5] = 1;
+  g->refs = 1;
+  g->next = liveClippers;
+  liveClippers = g;
   return g;
 }
 EXPORT void *CSharp_RALRETOR_CFxGeometryClipper_SWIGUpcast(void *obj) { return obj; }
-EXPORT void CSharp_RALRETOR_delete_CFxGeometryClipper(GeometryClipper *g) { free(g); }
+/* Each proxy that owns the clipper holds one reference; the last one frees it. */
+EXPORT void CSharp_RALRETOR_delete_CFxGeometryClipper(GeometryClipper *g) {
+  if (!ClipperOf(g) || --g->refs > 0) return;
+  for (GeometryClipper **p = &liveClippers; *p; p = &(*p)->next)
+    if (*p == g) { *p = g->next; break; }
+  free(g->boundary);
+  free(g);
+}
+
+EXPORT void *CSharp_RALRETOR_CFxGeometryClipper_desc(void) { return HostGetClass("CFxGeometryClipper"); }
+EXPORT void *CSharp_RALRETOR_CFxGeometryClipper_isA(GeometryClipper *g) { return g ? HostGetClass(g->rx.className) : NULL; }
+/* The clipper answers for its own class and for OdRxObject. */
+EXPORT void *CSharp_RALRETOR_CFxGeometryClipper_queryX(GeometryClipper *g, void *protocolClass) {
+  if (!g || !protocolClass) return NULL;
+  return protocolClass == HostGetClass(g->rx.className) || protocolClass == HostGetClass("OdRxObject") ? g : NULL;
+}
+/* The object itself if it is a clipper, with one more reference for the proxy that owns it. */
+EXPORT void *CSharp_RALRETOR_CFxGeometryClipper_cast(void *obj) {
+  GeometryClipper *g = ClipperOf(obj);
+  if (g) g->refs++;
+  return g;
+}
 
 EXPORT void CSharp_RALRETOR_CFxGeometryClipper_SetTransform(GeometryClipper *g, const double *input, const double *output) {
   memcpy(g->input, input, sizeof g->input);
   memcpy(g->output, output, sizeof g->output);
+}
+
+static void SetBoundary(GeometryClipper *g, const double *xy, int count) {
+  free(g->boundary);
+  g->boundary = count > 0 ? memcpy(malloc((size_t)count * 2 * sizeof(double)), xy, (size_t)count * 2 * sizeof(double)) : NULL;
+  g->boundaryCount = count;
+}
+
+/* The boundary of what one of the host's views shows, in the world's x and y; no planes. */
+EXPORT void CSharp_RALRETOR_CFxGeometryClipper_SetClipBoundary__SWIG_0(GeometryClipper *g, void *fxView) {
+  Viewport *view = ViewOf(fxView);
+  if (!g || !view) { SetPendingApplicationException("SetClipBoundary: not a view of the host"); return; }
+  double hw = view->height * ViewAspect(view) / 2, hh = view->height / 2, cx = view->center[0], cy = view->center[1];
+  double corners[8] = { cx - hw, cy - hh, cx + hw, cy - hh, cx + hw, cy + hh, cx - hw, cy + hh };
+  SetBoundary(g, corners, 4);
+  g->clipFront = g->clipBack = 0;
+}
+
+/* OdGiClipBoundary: the boundary's points (a pointer to x y pairs, then a 32-bit count), 32-bit
+   front and back clipping flags, then (at offset 24) the front and back z. */
+typedef struct { double *points; int32_t count, clipFront, clipBack; double frontZ, backZ; } ClipBoundary;
+
+EXPORT void CSharp_RALRETOR_CFxGeometryClipper_SetClipBoundary__SWIG_1(GeometryClipper *g, const ClipBoundary *b) {
+  if (!g || !b) { SetPendingArgumentNullException("OdGiClipBoundary const * is null", "pClipBoundary"); return; }
+  SetBoundary(g, b->points, b->points ? b->count : 0);
+  g->clipFront = b->clipFront != 0;
+  g->clipBack = b->clipBack != 0;
+  g->frontZ = b->frontZ;
+  g->backZ = b->backZ;
+}
+
+/* A conveyor node: a clipper's, handing on to the next node, or the host's screen, which shows what
+   reaches it as temporary vectors. A clipper's node is one block: the caller frees it. */
+enum { kScreenNode = 0x53435245, kClipNode = 0x434C4950 };
+typedef struct ConveyorNode { int32_t kind; GeometryClipper *clipper; struct ConveyorNode *next; } ConveyorNode;
+static ConveyorNode screenNode = { kScreenNode, NULL, NULL };
+
+EXPORT void *HostScreenGeometry(void) { return &screenNode; }
+
+EXPORT void *CSharp_RALRETOR_CFxGeometryClipper_GetClipper(GeometryClipper *g, ConveyorNode *geometry) {
+  if (!g || !geometry) { SetPendingArgumentNullException("OdGiConveyorGeometry & type is null", "geometry"); return NULL; }
+  ConveyorNode *n = malloc(sizeof *n);
+  n->kind = kClipNode;
+  n->clipper = g;
+  n->next = geometry;
+  return n;
+}
+
+static int InsideBoundary(const GeometryClipper *g, const double *p) {
+  int inside = 0;
+  for (int i = 0, j = g->boundaryCount - 1; i < g->boundaryCount; j = i++) {
+    const double *a = g->boundary + i * 2, *b = g->boundary + j * 2;
+    if ((a[1] > p[1]) != (b[1] > p[1]) && p[0] < (b[0] - a[0]) * (p[1] - a[1]) / (b[1] - a[1]) + a[0]) inside = !inside;
+  }
+  return inside;
+}
+
+static int DrawThrough(ConveyorNode *node, const double *from, const double *to);
+
+/* Cuts the line where it crosses the boundary and the planes; hands on the pieces inside. */
+static int Clip(const GeometryClipper *g, ConveyorNode *next, const double *from, const double *to) {
+  double p[3], q[3], d[3], cuts[64], *t = cuts;
+  int n = 0, capacity = 64, rc = RTNORM;
+  Transform(g->input, from, p);
+  Transform(g->input, to, q);
+  for (int k = 0; k < 3; k++) d[k] = q[k] - p[k];
+  double lo = 0, hi = 1;
+  if (g->clipFront) { if (d[2] == 0) { if (p[2] > g->frontZ) return RTNORM; } else if (d[2] > 0) hi = fmin(hi, (g->frontZ - p[2]) / d[2]); else lo = fmax(lo, (g->frontZ - p[2]) / d[2]); }
+  if (g->clipBack) { if (d[2] == 0) { if (p[2] < g->backZ) return RTNORM; } else if (d[2] > 0) lo = fmax(lo, (g->backZ - p[2]) / d[2]); else hi = fmin(hi, (g->backZ - p[2]) / d[2]); }
+  if (lo >= hi) return RTNORM;
+  t[n++] = lo;
+  for (int i = 0, j = g->boundaryCount - 1; g->boundaryCount >= 3 && i < g->boundaryCount; j = i++) {
+    const double *a = g->boundary + j * 2, *b = g->boundary + i * 2;
+    double e[2] = { b[0] - a[0], b[1] - a[1] }, den = d[0] * e[1] - d[1] * e[0];
+    if (den == 0) continue;
+    double s = ((a[0] - p[0]) * e[1] - (a[1] - p[1]) * e[0]) / den, u = ((a[0] - p[0]) * d[1] - (a[1] - p[1]) * d[0]) / den;
+    if (s <= lo || s >= hi || u < 0 || u > 1) continue;
+    if (n == capacity) {
+      capacity *= 2;
+      t = t == cuts ? memcpy(malloc(capacity * sizeof *t), cuts, sizeof cuts) : realloc(t, capacity * sizeof *t);
+    }
+    t[n++] = s;
+  }
+  for (int i = 1; i < n; i++)
+    for (int j = i; j > 0 && t[j - 1] > t[j]; j--) { double x = t[j]; t[j] = t[j - 1]; t[j - 1] = x; }
+  for (int i = 0; i < n && rc == RTNORM; i++) {
+    double s0 = t[i], s1 = i + 1 < n ? t[i + 1] : hi, mid[3], a[3], b[3];
+    if (s1 - s0 <= 1e-12) continue;
+    for (int k = 0; k < 3; k++) { mid[k] = p[k] + (s0 + s1) / 2 * d[k]; a[k] = p[k] + s0 * d[k]; b[k] = p[k] + s1 * d[k]; }
+    if (g->boundaryCount >= 3 && !InsideBoundary(g, mid)) continue;
+    Transform(g->output, a, a);
+    Transform(g->output, b, b);
+    rc = DrawThrough(next, a, b);
+  }
+  if (t != cuts) free(t);
+  return rc;
+}
+
+static int DrawThrough(ConveyorNode *node, const double *from, const double *to) {
+  if (!node) return RTERROR;
+  if (node->kind == kScreenNode) return AddVector(from, to, 7);
+  if (node->kind != kClipNode || !ClipperOf(node->clipper)) return RTERROR;
+  return Clip(node->clipper, node->next, from, to);
+}
+
+/* The host's vectorizer draws a line through a conveyor node: RTERROR for a node it doesn't know or
+   whose clipper is gone. */
+EXPORT int HostDrawThrough(void *geometry, const double *from, const double *to) {
+  if (!from || !to) return RTERROR;
+  return DrawThrough(geometry, from, to);
 }
 
 /* ---- R32: curve extension, geometry utilities ------------------------------------------------------ */
@@ -768,39 +1553,146 @@ static void AppendPoint(Point3dArray *a, const double *p) {
   a->count++;
 }
 
-/* Where a line, extended past its start or end, meets the boundary curve (a segment, or a whole
-   circle): the points on the extension, nearest first. */
-static unsigned int ExtensionPoints(const Curve *c, const Curve *boundary, Point3dArray *results, unsigned int fromStart) {
-  if (!c || !boundary || !results || c->kind != kLine) return 0;
-  const double *from = fromStart ? c->b : c->a, *end = fromStart ? c->a : c->b;
-  double d[3] = { end[0] - from[0], end[1] - from[1], end[2] - from[2] }, u[3], found[2][3];
-  if (!Unit(d, u)) return 0;
-  int n = 0;
-  if (boundary->kind == kLine) {
-    double far[3] = { from[0] + u[0], from[1] + u[1], from[2] + u[2] };
-    if (CSharp_RALRETOR_CFxAPI_fdt_inters(NULL, from, far, boundary->a, boundary->b, 0, found[0]) == RTNORM) {
-      double t = ParamAtPoint(boundary, found[0]);
-      if (InRange(boundary, t)) n = 1;
-    }
-  } else {
-    double w[3] = { from[0] - boundary->a[0], from[1] - boundary->a[1], from[2] - boundary->a[2] };
-    double bq = Dot(w, u), cq = Dot(w, w) - boundary->radius * boundary->radius, disc = bq * bq - cq;
-    if (disc >= 0) {
-      double ts[2] = { -bq - sqrt(disc), -bq + sqrt(disc) };
-      for (int i = 0; i < 2; i++)
-        for (int k = 0; k < 3; k++) found[i][k] = from[k] + ts[i] * u[k];
-      n = disc == 0 ? 1 : 2;
-    }
+/* OdResult codes the curve and grip protocol extensions answer with. */
+enum { kOdOk = 0, kOdNotApplicable = 4, kOdInvalidInput = 5 };
+
+/* Where the carriers of two pieces meet (the whole line through a line piece, the whole circle of an
+   arc; circles in their plane): up to two points, their count. */
+static int CarrierMeet(const Segment *s, const Segment *t, double (*out)[3]) {
+  if (!s->arc && !t->arc) return CSharp_RALRETOR_CFxAPI_fdt_inters(NULL, s->a, s->b, t->a, t->b, 0, out[0]) == RTNORM;
+  if (s->arc && !t->arc) { const Segment *x = s; s = t; t = x; }
+  if (!s->arc) {
+    double d[3] = { s->b[0] - s->a[0], s->b[1] - s->a[1], s->b[2] - s->a[2] }, u[3];
+    double w[3] = { s->a[0] - t->center[0], s->a[1] - t->center[1], s->a[2] - t->center[2] };
+    if (!Unit(d, u)) return 0;
+    double bq = Dot(w, u), disc = bq * bq - Dot(w, w) + t->radius * t->radius;
+    if (disc < -1e-12) return 0;
+    disc = disc > 0 ? sqrt(disc) : 0;
+    for (int i = 0; i < 2; i++)
+      for (int k = 0; k < 3; k++) out[i][k] = s->a[k] + (-bq + (i ? disc : -disc)) * u[k];
+    return disc == 0 ? 1 : 2;
   }
-  double len = Dist(from, end);
-  unsigned int any = 0;
+  double dx = t->center[0] - s->center[0], dy = t->center[1] - s->center[1], d = hypot(dx, dy);
+  if (d == 0 || d > s->radius + t->radius + 1e-12 || d < fabs(s->radius - t->radius) - 1e-12) return 0;
+  double along = (s->radius * s->radius - t->radius * t->radius + d * d) / (2 * d), h = s->radius * s->radius - along * along;
+  h = h > 0 ? sqrt(h) : 0;
+  for (int i = 0; i < 2; i++) {
+    double side = i ? -h : h;
+    out[i][0] = s->center[0] + (along * dx - side * dy) / d;
+    out[i][1] = s->center[1] + (along * dy + side * dx) / d;
+    out[i][2] = s->center[2];
+  }
+  return h == 0 ? 1 : 2;
+}
+
+static int OnSegment(const Segment *s, const double *p) {
+  double q[3];
+  SegmentPoint(s, SegmentClosest(s, p), q);
+  return Dist(p, q) <= 1e-7;
+}
+
+/* The piece at one end of an open curve, turned so that it runs to that end; none for a closed one. */
+static int EndPiece(const Curve *c, int atStart, Segment *s) {
+  if (CurveClosed(c)) return 0;
+  SegmentOf(c, atStart ? 0 : SegmentCount(c) - 1, s);
+  if (atStart) {
+    double x[3];
+    Copy3(x, s->a); Copy3(s->a, s->b); Copy3(s->b, x);
+    s->start += s->sweep;
+    s->sweep = -s->sweep;
+  }
+  return 1;
+}
+
+/* How far past a piece's end a point of its carrier lies: along the line, or in angle around the
+   arc's circle; negative on the piece itself. */
+static double PastEnd(const Segment *s, const double *p) {
+  if (s->arc) return AngleAlong(s, p) - fabs(s->sweep);
+  double d[3] = { s->b[0] - s->a[0], s->b[1] - s->a[1], s->b[2] - s->a[2] }, u[3];
+  double v[3] = { p[0] - s->b[0], p[1] - s->b[1], p[2] - s->b[2] };
+  return Unit(d, u) ? Dot(v, u) : -1;
+}
+
+typedef struct { double key, p[3]; } Found;
+
+/* Adds the found points to results, lowest key first, each once. */
+static int AppendFound(Found *found, int n, Point3dArray *results) {
+  int added = 0;
+  for (int i = 1; i < n; i++)
+    for (int j = i; j > 0 && found[j - 1].key > found[j].key; j--) { Found x = found[j]; found[j] = found[j - 1]; found[j - 1] = x; }
   for (int i = 0; i < n; i++) {
-    double v[3] = { found[i][0] - from[0], found[i][1] - from[1], found[i][2] - from[2] };
-    if (Dot(v, u) < len - 1e-9) continue; /* not past the end */
-    AppendPoint(results, found[i]);
-    any = 1;
+    if (i && Dist(found[i].p, found[i - 1].p) <= 1e-9) continue;
+    AppendPoint(results, found[i].p);
+    added++;
   }
-  return any;
+  free(found);
+  return added;
+}
+
+/* Where a curve, extended past its start or end (its end piece's line or circle), meets the boundary
+   curve: the points past the end, nearest first. */
+static unsigned int ExtensionPoints(const Curve *c, const Curve *boundary, Point3dArray *results, unsigned int fromStart) {
+  Segment end, piece;
+  if (!c || !boundary || !results || !EndPiece(c, fromStart != 0, &end)) return 0;
+  Found *found = malloc(2 * (size_t)SegmentCount(boundary) * sizeof *found);
+  int n = 0;
+  for (int i = 0; i < SegmentCount(boundary); i++) {
+    double meet[2][3];
+    SegmentOf(boundary, i, &piece);
+    for (int k = CarrierMeet(&end, &piece, meet) - 1; k >= 0; k--) {
+      double past = PastEnd(&end, meet[k]);
+      if (past < -1e-9 || !OnSegment(&piece, meet[k])) continue;
+      found[n].key = past;
+      Copy3(found[n++].p, meet[k]);
+    }
+  }
+  return AppendFound(found, n, results) > 0;
+}
+
+/* The corners of a fillet of radius 0: where the first curve, extended or trimmed at its start or
+   end, meets the second curve, extended or trimmed (the carriers of its pieces); nearest to the
+   first curve's end first. */
+static unsigned int FilletPoints(const Curve *c1, const Curve *c2, Point3dArray *results, unsigned int fromStart) {
+  Segment end, piece;
+  if (!c1 || !c2 || !results || c1 == c2 || !EndPiece(c1, fromStart != 0, &end)) return 0;
+  Found *found = malloc(2 * (size_t)SegmentCount(c2) * sizeof *found);
+  int n = 0;
+  for (int i = 0; i < SegmentCount(c2); i++) {
+    double meet[2][3];
+    SegmentOf(c2, i, &piece);
+    for (int k = CarrierMeet(&end, &piece, meet) - 1; k >= 0; k--) {
+      found[n].key = Dist(end.b, meet[k]);
+      Copy3(found[n++].p, meet[k]);
+    }
+  }
+  return AppendFound(found, n, results) > 0;
+}
+
+/* A curve as a polyline, from its start or reversed; a line that climbs in z has none. */
+static Curve *PolylineOf(const Curve *c, int reversed) {
+  Curve *p = NULL;
+  if (c->kind == kLine && c->a[2] == c->b[2]) {
+    double pts[6] = { c->a[0], c->a[1], c->a[2], c->b[0], c->b[1], c->b[2] };
+    p = NewPolyline(pts, NULL, 2, 0);
+  } else if (c->kind == kCircle && c->radius > 0) {
+    double pts[6] = { c->a[0] + c->radius, c->a[1], c->a[2], c->a[0] - c->radius, c->a[1], c->a[2] }, bulges[2] = { 1, 1 };
+    p = NewPolyline(pts, bulges, 2, 1);
+  } else if (c->kind == kPolyline) p = NewPolyline(c->vertices, c->bulges, c->vertexCount, c->closed);
+  if (!p || !reversed) return p;
+  int n = p->vertexCount;
+  double *v = malloc((size_t)n * 3 * sizeof(double)), *b = calloc((size_t)n, sizeof(double));
+  for (int j = 0; j < n; j++) {
+    int from = p->closed ? (n - j) % n : n - 1 - j;
+    Copy3(v + j * 3, p->vertices + from * 3);
+    if (p->closed) b[j] = -p->bulges[n - 1 - j];
+    else if (j < n - 1) b[j] = -p->bulges[n - 2 - j];
+  }
+  free(p->vertices);
+  free(p->bulges);
+  p->vertices = v;
+  p->bulges = b;
+  Copy3(p->a, v);
+  return p;
 }
 
 EXPORT unsigned int CSharp_RALRETOR_CFxCurvePE__getExtensionPoints__SWIG_0(void *curve, void *boundary, Point3dArray *results,
@@ -812,8 +1704,123 @@ EXPORT unsigned int CSharp_RALRETOR_CFxCurvePE__getExtensionPoints__SWIG_1(void 
   return ExtensionPoints(CurveOf(curve), CurveOf(boundary), results, 0);
 }
 
-static struct { int unused; } theGeomUtils;
+EXPORT unsigned int CSharp_RALRETOR_CFxCurvePE__getFilletPoints__SWIG_0(void *curve1, void *curve2, Point3dArray *results,
+                                                                        unsigned int fromStart) {
+  return FilletPoints(CurveOf(curve1), CurveOf(curve2), results, fromStart);
+}
+
+EXPORT unsigned int CSharp_RALRETOR_CFxCurvePE__getFilletPoints__SWIG_1(void *curve1, void *curve2, Point3dArray *results) {
+  return FilletPoints(CurveOf(curve1), CurveOf(curve2), results, 0);
+}
+
+/* The general curve of a curve: the host's curve as a polyline, running from its start (fromStart)
+   or from its end. The caller owns it; NULL for what has none. */
+EXPORT unsigned int CSharp_RALRETOR_CFxCurvePE__getGeneralCurve(void *curve, void **general, unsigned int fromStart) {
+  Curve *c = CurveOf(curve);
+  if (!general) return 0;
+  *general = c ? PolylineOf(c, !fromStart) : NULL;
+  return *general != NULL;
+}
+
+/* A protocol extension object: its class name, then the smart pointer to itself that createObject
+   and cast hand out. Live ones are listed. */
+typedef struct ProtocolExtension { RxObject rx; struct ProtocolExtension *self, *next; } ProtocolExtension;
+static ProtocolExtension *protocolExtensions;
+
+static void *NewProtocolExtension(const char *className) {
+  ProtocolExtension *pe = calloc(1, sizeof *pe);
+  pe->rx.className = className;
+  pe->self = pe;
+  pe->next = protocolExtensions;
+  protocolExtensions = pe;
+  return &pe->self;
+}
+static ProtocolExtension *ProtocolExtensionOf(const void *p, const char *className) {
+  for (ProtocolExtension *pe = protocolExtensions; p && pe; pe = pe->next)
+    if (pe == p && !strcmp(pe->rx.className, className)) return pe;
+  return NULL;
+}
+static void DeleteProtocolExtension(void *p, const char *className) {
+  if (!ProtocolExtensionOf(p, className)) return;
+  for (ProtocolExtension **q = &protocolExtensions; *q; q = &(*q)->next)
+    if (*q == p) { *q = ((ProtocolExtension *)p)->next; break; }
+  free(p);
+}
+static void *ProtocolExtensionCast(const void *p, const char *className) {
+  ProtocolExtension *pe = ProtocolExtensionOf(p, className);
+  return pe ? &pe->self : NULL;
+}
+/* A protocol extension answers for its own class and for OdRxObject. */
+static void *ProtocolExtensionQueryX(const void *p, const char *className, const void *protocolClass) {
+  ProtocolExtension *pe = ProtocolExtensionOf(p, className);
+  if (!pe || !protocolClass) return NULL;
+  return protocolClass == HostGetClass(className) || protocolClass == HostGetClass("OdRxObject") ? pe : NULL;
+}
+
+EXPORT void *CSharp_RALRETOR_CFxCurvePE_createObject(void) { return NewProtocolExtension("CFxCurvePE"); }
+EXPORT void CSharp_RALRETOR_delete_CFxCurvePE(void *pe) { DeleteProtocolExtension(pe, "CFxCurvePE"); }
+EXPORT void *CSharp_RALRETOR_CFxCurvePE_cast(void *obj) { return ProtocolExtensionCast(obj, "CFxCurvePE"); }
+EXPORT void *CSharp_RALRETOR_CFxCurvePE_desc(void) { return HostGetClass("CFxCurvePE"); }
+EXPORT void *CSharp_RALRETOR_CFxCurvePE_isA(void *pe) { return ProtocolExtensionOf(pe, "CFxCurvePE") ? HostGetClass("CFxCurvePE") : NULL; }
+EXPORT void *CSharp_RALRETOR_CFxCurvePE_queryX(void *pe, void *protocolClass) { return ProtocolExtensionQueryX(pe, "CFxCurvePE", protocolClass); }
+
+/* The members answer in OdResult: eOk, eNotApplicable when there is nothing to find, eInvalidInput
+   for what is not one of the host's curves. */
+static int CurveResult(const void *a, const void *b, unsigned int found) {
+  return !CurveOf(a) || (b != (const void *)1 && !CurveOf(b)) ? kOdInvalidInput : found ? kOdOk : kOdNotApplicable;
+}
+
+EXPORT int CSharp_RALRETOR_CFxCurvePE_getExtensionPoints__SWIG_0(void *pe, void *curve, void *boundary, Point3dArray *results,
+                                                                 unsigned int extendStart, void *reserved) {
+  (void)pe; (void)reserved;
+  if (!results) return kOdInvalidInput;
+  return CurveResult(curve, boundary, CSharp_RALRETOR_CFxCurvePE__getExtensionPoints__SWIG_0(curve, boundary, results, extendStart));
+}
+EXPORT int CSharp_RALRETOR_CFxCurvePE_getExtensionPoints__SWIG_1(void *pe, void *curve, void *boundary, Point3dArray *results,
+                                                                 unsigned int extendStart) {
+  return CSharp_RALRETOR_CFxCurvePE_getExtensionPoints__SWIG_0(pe, curve, boundary, results, extendStart, NULL);
+}
+EXPORT int CSharp_RALRETOR_CFxCurvePE_getExtensionPoints__SWIG_2(void *pe, void *curve, void *boundary, Point3dArray *results) {
+  return CSharp_RALRETOR_CFxCurvePE_getExtensionPoints__SWIG_0(pe, curve, boundary, results, 0, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxCurvePE_getFilletPoints__SWIG_0(void *pe, void *curve1, void *curve2, Point3dArray *results,
+                                                              unsigned int fromStart, void *reserved) {
+  (void)pe; (void)reserved;
+  if (!results) return kOdInvalidInput;
+  return CurveResult(curve1, curve2, FilletPoints(CurveOf(curve1), CurveOf(curve2), results, fromStart));
+}
+EXPORT int CSharp_RALRETOR_CFxCurvePE_getFilletPoints__SWIG_1(void *pe, void *curve1, void *curve2, Point3dArray *results,
+                                                              unsigned int fromStart) {
+  return CSharp_RALRETOR_CFxCurvePE_getFilletPoints__SWIG_0(pe, curve1, curve2, results, fromStart, NULL);
+}
+EXPORT int CSharp_RALRETOR_CFxCurvePE_getFilletPoints__SWIG_2(void *pe, void *curve1, void *curve2, Point3dArray *results) {
+  return CSharp_RALRETOR_CFxCurvePE_getFilletPoints__SWIG_0(pe, curve1, curve2, results, 0, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxCurvePE_getGeneralCurve__SWIG_0(void *pe, void *curve, void **general, unsigned int fromStart,
+                                                              void *reserved) {
+  (void)pe; (void)reserved;
+  if (!general) return kOdInvalidInput;
+  return CurveResult(curve, (const void *)1, CSharp_RALRETOR_CFxCurvePE__getGeneralCurve(curve, general, fromStart));
+}
+EXPORT int CSharp_RALRETOR_CFxCurvePE_getGeneralCurve__SWIG_1(void *pe, void *curve, void **general, unsigned int fromStart) {
+  return CSharp_RALRETOR_CFxCurvePE_getGeneralCurve__SWIG_0(pe, curve, general, fromStart, NULL);
+}
+
+/* The area the curve encloses. */
+EXPORT int CSharp_RALRETOR_CFxCurvePE_getArea(void *pe, void *curve, double *area) {
+  (void)pe;
+  Curve *c = CurveOf(curve);
+  if (!area) return kOdInvalidInput;
+  *area = c ? CurveArea(c) : 0;
+  return c ? kOdOk : kOdInvalidInput;
+}
+
+/* The host's one geometry utilities object; its proxies never free it. */
+static struct { RxObject rx; } theGeomUtils = { { "CFxGeomUtils" } };
 EXPORT void *CSharp_RALRETOR_CFxSystemServices_GetGeomUtils(void *services) { (void)services; return &theGeomUtils; }
+EXPORT void CSharp_RALRETOR_delete_CFxGeomUtils(void *utils) { (void)utils; }
 
 /* Pixel (x, y), rows counted down from the top of an image ySize pixels high, to the model:
    origin + x u + (ySize - y) v. */
@@ -847,9 +1854,145 @@ EXPORT Point3dArray *CSharp_RALRETOR_CFxGeomUtils_GetImageBoundary(const double 
   return &imageBoundary;
 }
 
+static int IsGeomUtils(const void *utils) {
+  if (utils == &theGeomUtils) return 1;
+  SetPendingApplicationException("not the host's CFxGeomUtils");
+  return 0;
+}
+
+static void Multiply(const double *a, const double *b, double *out) {
+  double r[16];
+  for (int i = 0; i < 4; i++)
+    for (int j = 0; j < 4; j++) r[i * 4 + j] = a[i * 4] * b[j] + a[i * 4 + 1] * b[4 + j] + a[i * 4 + 2] * b[8 + j] + a[i * 4 + 3] * b[12 + j];
+  memcpy(out, r, sizeof r);
+}
+
+/* A path of ids, from the outermost block reference to the entity: the block references' transforms
+   one within the other, from the entity's space to the world. */
+static double *PathTransform(const ObjectIdArray *ids) {
+  double *m = Identity();
+  if (!ids || ids->count < 1 || !ids->ids) { SetPendingApplicationException("GetTransform: an empty path"); return m; }
+  for (int i = 0; i < ids->count; i++) {
+    BlockReference *r = BlockReferenceOf(ids->ids[i]);
+    if (i < ids->count - 1 ? !r : !r && !CurveOf(ids->ids[i])) {
+      SetPendingApplicationException("GetTransform: the path names an object the host doesn't have");
+      return m;
+    }
+    if (i < ids->count - 1) Multiply(m, r->xform, m);
+  }
+  return m;
+}
+
+EXPORT double *CSharp_RALRETOR_CFxGeomUtils_GetTransform__SWIG_0(const ObjectIdArray *ids) { return PathTransform(ids); }
+EXPORT double *CSharp_RALRETOR_CFxGeomUtils_GetTransform__SWIG_1(const FullSubentPath *path) { return PathTransform(path ? &path->path : NULL); }
+
+/* The segment of a polyline nearest the pick point, as a new curve: a line, or an arc (the host's
+   arc is a polyline of one bulged segment). */
+EXPORT void *CSharp_RALRETOR_CFxGeomUtils_GetPolySegment(void *poly, const double *pick) {
+  Curve *c = CurveOf(poly);
+  double f;
+  if (!c || c->kind != kPolyline || !pick) { SetPendingApplicationException("GetPolySegment: not a polyline of the host"); return NULL; }
+  int i = NearestSegment(c, pick, &f);
+  Segment s;
+  SegmentOf(c, i, &s);
+  if (!s.arc) return HostCreateLine(s.a, s.b);
+  double pts[6] = { s.a[0], s.a[1], s.a[2], s.b[0], s.b[1], s.b[2] }, bulges[2] = { c->bulges[i], 0 };
+  return NewPolyline(pts, bulges, 2, 0);
+}
+
+/* The piece of a curve that the point lies on: an arc (OdGeCircArc3d: centre, normal, reference
+   vector, radius, start and end angle counterclockwise about the normal) or a line (OdGeLineSeg3d:
+   start and end point). False when the point is not on the curve. */
+EXPORT unsigned int CSharp_RALRETOR_CFxGeomUtils_GetSegmentAtPoint(void *curve, const double *point, double *circ, double *line,
+                                                                   unsigned int *isArc, unsigned int *isLine) {
+  Curve *c = CurveOf(curve);
+  Segment s;
+  double f, on[3];
+  if (isArc) *isArc = 0;
+  if (isLine) *isLine = 0;
+  if (!c || !point) return 0;
+  SegmentOf(c, NearestSegment(c, point, &f), &s);
+  SegmentPoint(&s, f, on);
+  if (Dist(on, point) > 1e-7) return 0;
+  if (!s.arc) {
+    if (line) { Copy3(line, s.a); Copy3(line + 3, s.b); }
+    if (isLine) *isLine = 1;
+    return 1;
+  }
+  if (circ) {
+    double start = s.sweep < 0 ? s.start + s.sweep : s.start;
+    double arc[12] = { s.center[0], s.center[1], s.center[2], 0, 0, 1, 1, 0, 0, s.radius, start, start + fabs(s.sweep) };
+    memcpy(circ, arc, sizeof arc);
+  }
+  if (isArc) *isArc = 1;
+  return 1;
+}
+
+EXPORT void *CSharp_RALRETOR_CFxGeomUtils_ConvertToStdPolyline(void *curve) {
+  Curve *c = CurveOf(curve), *p = c ? PolylineOf(c, 0) : NULL;
+  if (!p) SetPendingApplicationException("ConvertToStdPolyline: not a curve of the host that lies in a plane");
+  return p;
+}
+
+/* The graphics node of an entity is the host's curve itself. Its sub-entity markers: piece i is
+   marker i + 1; the face that a closed curve bounds is marker -1. A pick hits what lies within the
+   pick box (in pixels of the view, the drawing window being WindowHeight pixels high). */
+typedef struct { int64_t *markers; int32_t count; } MarkerArray;
+
+static double PickTolerance(const Viewport *view) {
+  return Display("PickBox") * view->height / (Display("WindowHeight") * (view->ur[1] - view->ll[1]));
+}
+
+EXPORT void CSharp_RALRETOR_CFxGeomUtils_SelectSubentsByPoint(void *utils, void *fxView, void *node, const double *pick,
+                                                              MarkerArray *markers) {
+  Viewport *view = ViewOf(fxView);
+  Curve *c = CurveOf(node);
+  if (!IsGeomUtils(utils)) return;
+  if (!view || !c || !pick || !markers) { SetPendingApplicationException("SelectSubentsByPoint: a view, a node of the host, a point and an array are needed"); return; }
+  for (int i = 0; i < SegmentCount(c); i++) {
+    Segment s;
+    double q[3];
+    SegmentOf(c, i, &s);
+    SegmentPoint(&s, SegmentClosest(&s, pick), q);
+    if (Dist(q, pick) > PickTolerance(view)) continue;
+    markers->markers = realloc(markers->markers, (size_t)(markers->count + 1) * sizeof *markers->markers);
+    markers->markers[markers->count++] = i + 1;
+  }
+}
+
+/* Whether a point lies in the region a closed curve bounds (its arcs followed in short chords). */
+static int InsideCurve(const Curve *c, const double *p) {
+  int inside = 0;
+  Segment s;
+  for (int i = 0; i < SegmentCount(c); i++) {
+    SegmentOf(c, i, &s);
+    int steps = s.arc ? 32 : 1;
+    for (int k = 0; k < steps; k++) {
+      double a[3], b[3];
+      SegmentPoint(&s, (double)k / steps, a);
+      SegmentPoint(&s, (double)(k + 1) / steps, b);
+      if ((a[1] > p[1]) != (b[1] > p[1]) && p[0] < (b[0] - a[0]) * (p[1] - a[1]) / (b[1] - a[1]) + a[0]) inside = !inside;
+    }
+  }
+  return inside;
+}
+
+/* The face under the pick point and its edge nearest the point. */
+EXPORT unsigned int CSharp_RALRETOR_CFxGeomUtils_SelectEdgeOnFace(void *utils, void *fxView, void *node, const double *pick,
+                                                                  int64_t *faceId, int64_t *edgeId) {
+  Curve *c = CurveOf(node);
+  double f;
+  if (!IsGeomUtils(utils)) return 0;
+  if (!ViewOf(fxView) || !c || !pick || !faceId || !edgeId) { SetPendingApplicationException("SelectEdgeOnFace: a view, a node of the host, a point and two markers are needed"); return 0; }
+  if (!CurveClosed(c) || !InsideCurve(c, pick)) return 0;
+  *faceId = -1;
+  *edgeId = NearestSegment(c, pick, &f) + 1;
+  return 1;
+}
+
 /* ---- R33: snap points ----------------------------------------------------------------------------- */
 
-typedef struct { int mode; double point[3]; } OsnapPoint;
+typedef struct { int mode; double point[3]; FullSubentPath paths[2]; } OsnapPoint;
 typedef struct { int type; double point[3]; } OtrackPoint;
 typedef struct { double point[3]; } OrthoPoint;
 
@@ -870,19 +2013,40 @@ EXPORT void *HostCreateOrthoPoint(const double *base, const double *cursor) {
   return o;
 }
 
-EXPORT void CSharp_RALRETOR_delete_CFxOsnapPoint(OsnapPoint *o) { free(o); }
+/* A snap point keeps copies of its two sub-entity paths. */
+static void CopyPath(FullSubentPath *to, const FullSubentPath *from) {
+  CopyIds(&to->path, from ? &from->path : NULL);
+  to->type = from ? from->type : 0;
+  to->index = from ? from->index : 0;
+}
+static void CopyOsnapPoint(OsnapPoint *o, const OsnapPoint *from) {
+  if (o == from) return;
+  o->mode = from->mode;
+  Copy3(o->point, from->point);
+  for (int i = 0; i < 2; i++) CopyPath(&o->paths[i], &from->paths[i]);
+}
+
+EXPORT void CSharp_RALRETOR_delete_CFxOsnapPoint(OsnapPoint *o) {
+  if (o) for (int i = 0; i < 2; i++) free(o->paths[i].path.ids);
+  free(o);
+}
 EXPORT void CSharp_RALRETOR_delete_CFxOtrackPoint(OtrackPoint *o) { free(o); }
 EXPORT void CSharp_RALRETOR_delete_CFxOrthoPoint(OrthoPoint *o) { free(o); }
 
-/* Sub-entity paths are not kept. */
-EXPORT void CSharp_RALRETOR_CFxOsnapPoint_Set__SWIG_1(OsnapPoint *o, int mode, const double *point, void *first, void *second) {
-  (void)first; (void)second;
+/* A null path is kept as an empty one. */
+EXPORT void CSharp_RALRETOR_CFxOsnapPoint_Set__SWIG_1(OsnapPoint *o, int mode, const double *point, const FullSubentPath *first,
+                                                     const FullSubentPath *second) {
   o->mode = mode;
   Copy3(o->point, point);
+  CopyPath(&o->paths[0], first);
+  CopyPath(&o->paths[1], second);
 }
-EXPORT void CSharp_RALRETOR_CFxOsnapPoint_Set__SWIG_0(OsnapPoint *o, const OsnapPoint *from) { *o = *from; }
-EXPORT OsnapPoint *CSharp_RALRETOR_CFxOsnapPoint_Assign(OsnapPoint *o, const OsnapPoint *from) { *o = *from; return o; }
-EXPORT void CSharp_RALRETOR_CFxOsnapPoint_Clear(OsnapPoint *o) { memset(o, 0, sizeof *o); }
+EXPORT void CSharp_RALRETOR_CFxOsnapPoint_Set__SWIG_0(OsnapPoint *o, const OsnapPoint *from) { CopyOsnapPoint(o, from); }
+EXPORT OsnapPoint *CSharp_RALRETOR_CFxOsnapPoint_Assign(OsnapPoint *o, const OsnapPoint *from) { CopyOsnapPoint(o, from); return o; }
+EXPORT void CSharp_RALRETOR_CFxOsnapPoint_Clear(OsnapPoint *o) {
+  for (int i = 0; i < 2; i++) free(o->paths[i].path.ids);
+  memset(o, 0, sizeof *o);
+}
 EXPORT int CSharp_RALRETOR_CFxOsnapPoint_GetMode(OsnapPoint *o) { return o->mode; }
 EXPORT double *CSharp_RALRETOR_CFxOsnapPoint_GetPoint(OsnapPoint *o) { return o->point; }
 
@@ -895,6 +2059,42 @@ EXPORT void *CSharp_RALRETOR_CFxOsnapPoint_GetModeName(OsnapPoint *o) {
 
 EXPORT unsigned int CSharp_RALRETOR_CFxOsnapPoint_IsEqualTo(OsnapPoint *o, const OsnapPoint *other, double tol) {
   return o->mode == other->mode && Dist(o->point, other->point) <= tol;
+}
+
+/* The first or second sub-entity path the point was snapped on; the first without a choice. */
+EXPORT FullSubentPath *CSharp_RALRETOR_CFxOsnapPoint_GetSubentPath__SWIG_0(OsnapPoint *o, unsigned int first) {
+  if (!o) { SetPendingArgumentNullException("CFxOsnapPoint is null", "self"); return NULL; }
+  return &o->paths[first ? 0 : 1];
+}
+EXPORT FullSubentPath *CSharp_RALRETOR_CFxOsnapPoint_GetSubentPath__SWIG_1(OsnapPoint *o) {
+  return CSharp_RALRETOR_CFxOsnapPoint_GetSubentPath__SWIG_0(o, 1);
+}
+
+/* The drawing SDK numbers the snap modes that it shares with CFxOsnapPoint::OsnapMode as it does:
+   End .. Near (1 .. 10) and Apint, Ext, Par (12 .. 14). None, ClearSnaps, Disabled and Start are the
+   host's own: the SDK snaps a start point as an end point; the others it has not. */
+static int SharedSnapMode(int mode) { return (mode >= 1 && mode <= 10) || (mode >= 12 && mode <= 14); }
+enum { kOsUndefined = -1, kOsStart = 16 };
+
+EXPORT int CSharp_RALRETOR_CFxOsnapPoint_ConvertOsnapMode__SWIG_0(int sdkMode) { return SharedSnapMode(sdkMode) ? sdkMode : kOsUndefined; }
+EXPORT int CSharp_RALRETOR_CFxOsnapPoint_ConvertOsnapMode(int mode) {
+  return SharedSnapMode(mode) ? mode : mode == kOsStart ? kOsEnd : kOsUndefined;
+}
+
+/* Marker sizes (pixels) and colours (0x00BBGGRR), as the host's display settings hold them. */
+EXPORT unsigned int CSharp_RALRETOR_CFxOsnapPoint_GetOsnapSize(void) { return Display("OsnapSize"); }
+EXPORT unsigned int CSharp_RALRETOR_CFxOsnapPoint_GetOsnapDistance(void) { return Display("OsnapDistance"); }
+EXPORT unsigned int CSharp_RALRETOR_CFxOsnapPoint_GetOsnapColor(void) { return Display("OsnapColor"); }
+EXPORT int CSharp_RALRETOR_CFxOsnapPoint_GetCenterSize(void) { return (int)Display("CenterSize"); }
+/* Every tracker context shows the centre in the same colour. */
+EXPORT unsigned int CSharp_RALRETOR_CFxOsnapPoint_GetCenterColor(void *context) { (void)context; return Display("CenterColor"); }
+EXPORT int CSharp_RALRETOR_CFxOtrackPoint_GetOtrackBasePointCrossSize(void) { return (int)Display("OtrackBaseCrossSize"); }
+EXPORT unsigned int CSharp_RALRETOR_CFxOtrackPoint_GetOtrackBasePointCrossColor(void) { return Display("OtrackBaseCrossColor"); }
+EXPORT int CSharp_RALRETOR_CFxOtrackPoint_GetOtrackLinesCrossSize(unsigned int intersection) {
+  return (int)Display(intersection ? "OtrackIntersectionCrossSize" : "OtrackLineCrossSize");
+}
+EXPORT unsigned int CSharp_RALRETOR_CFxOtrackPoint_GetOtrackLinesCrossColor(unsigned int intersection) {
+  return Display(intersection ? "OtrackIntersectionCrossColor" : "OtrackLineCrossColor");
 }
 
 EXPORT void CSharp_RALRETOR_CFxOtrackPoint_Set__SWIG_1(OtrackPoint *o, int type, const double *point) {
@@ -920,4 +2120,20 @@ EXPORT int CSharp_RALRETOR_CFxGripPointsPE_getOsnapPoints(void *entity, int mode
   int n = SnapPoints(c, mode, pick, pts);
   for (int i = 0; i < n; i++) AppendPoint(snapPoints, pts[i]);
   return 0;
+}
+
+EXPORT void *CSharp_RALRETOR_CFxGripPointsPE_createObject(void) { return NewProtocolExtension("CFxGripPointsPE"); }
+EXPORT void CSharp_RALRETOR_delete_CFxGripPointsPE(void *pe) { DeleteProtocolExtension(pe, "CFxGripPointsPE"); }
+EXPORT void *CSharp_RALRETOR_CFxGripPointsPE_cast(void *obj) { return ProtocolExtensionCast(obj, "CFxGripPointsPE"); }
+EXPORT void *CSharp_RALRETOR_CFxGripPointsPE_desc(void) { return HostGetClass("CFxGripPointsPE"); }
+EXPORT void *CSharp_RALRETOR_CFxGripPointsPE_isA(void *pe) {
+  return ProtocolExtensionOf(pe, "CFxGripPointsPE") ? HostGetClass("CFxGripPointsPE") : NULL;
+}
+EXPORT void *CSharp_RALRETOR_CFxGripPointsPE_queryX(void *pe, void *protocolClass) {
+  return ProtocolExtensionQueryX(pe, "CFxGripPointsPE", protocolClass);
+}
+/* The grip points protocol extension serves every curve the host has. */
+EXPORT int CSharp_RALRETOR_CFxGripPointsPE_getObjectCount(void *pe) {
+  if (!ProtocolExtensionOf(pe, "CFxGripPointsPE")) { SetPendingApplicationException("not a CFxGripPointsPE"); return 0; }
+  return curveCount;
 }

@@ -19,6 +19,9 @@ enum { RTNORM = 5100, RTMEMERR = -5000, RTERROR = -5001, RTCAN = -5002, RTREJ = 
 /* Every object that the managed side may turn into an RX proxy begins with its class name. */
 typedef struct { const char *className; } RxObject;
 
+/* The host's RX class descriptor of a class name, one a name (RALVENOR.G7.c). */
+void *HostGetClass(const char *name);
+
 /* Leaves an exception pending on the managed side; the proxy rethrows it after the call. */
 void SetPendingApplicationException(const char *message);
 void SetPendingArgumentNullException(const char *message, const char *paramName);
@@ -82,6 +85,11 @@ void ResBufFreeW(fdt_resbufW *rb);
 fdt_resbufW *ResBufToW(const fdt_resbufA *rb); /* copies of the whole list */
 fdt_resbufA *ResBufToA(const fdt_resbufW *rb);
 fdt_resbufA *ResBufCopyA(const fdt_resbufA *rb);
+
+/* ---- system variables (RALVENOR.G1.c) ------------------------------------------------------------ */
+
+/* The value of a system variable into rb: RTNORM, or RTERROR for an unknown name. */
+int CSharp_RALRETOR_CFxAPI_fdt_getvarA(void *api, const char *name, fdt_resbufA *rb);
 
 /* ---- editor reactors (RALVENOR.G6.c) ------------------------------------------------------------- */
 
