@@ -22,6 +22,12 @@ namespace Tests
         [DllImport("RALVENOR")] static extern IntPtr HostCreateOsnapPoint();
         [DllImport("RALVENOR")] static extern IntPtr HostCreateOtrackPoint();
         [DllImport("RALVENOR")] static extern IntPtr HostCreateOrthoPoint(double[] basePoint, double[] cursor);
+        [DllImport("RALVENOR")] static extern IntPtr HostCreatePolyline(double[] points, double[] bulges, int count, int closed);
+        [DllImport("RALVENOR")] static extern IntPtr HostCreateBlockReference(double[] position, double scale, double rotation);
+        [DllImport("RALVENOR")] static extern IntPtr HostGetView(short db, short id);
+        [DllImport("RALVENOR")] static extern IntPtr HostScreenGeometry();
+        [DllImport("RALVENOR")] static extern int HostDrawThrough(IntPtr geometry, double[] from, double[] to);
+        [DllImport("RALVENOR")] static extern int HostSetDisplaySetting(string name, uint value);
 
         const int ResBufSize = 40;
 
@@ -40,6 +46,17 @@ namespace Tests
             IntPtr block = Marshal.AllocHGlobal(ResBufSize);
             Marshal.Copy(new byte[ResBufSize], 0, block, ResBufSize);
             return new fdt_resbufA(block, false) { restype = restype };
+        }
+
+        // An OdDbObjectIdArray (or the OdDbFullSubentPath of its ids) in memory the caller allocates.
+        static IntPtr IdPath(params IntPtr[] ids)
+        {
+            IntPtr items = Marshal.AllocHGlobal(ids.Length * IntPtr.Size), path = Marshal.AllocHGlobal(32);
+            for (int i = 0; i < ids.Length; i++) Marshal.WriteIntPtr(items, i * IntPtr.Size, ids[i]);
+            Marshal.Copy(new byte[32], 0, path, 32);
+            Marshal.WriteIntPtr(path, items);
+            Marshal.WriteInt32(path, IntPtr.Size, ids.Length);
+            return path;
         }
 
         static double ReadDouble(SWIGTYPE_p_double slot)
@@ -159,10 +176,43 @@ namespace Tests
                 Assert.Equal(8.0, info.GetFieldWidth());
                 Assert.Equal(3.0, info.GetTarget().y);
             }
+            // A view from the host's viewport (2 x 1 units, as its window shape): matrices and screen
+            // rectangles follow; the drawing's variables are the host's system variables.
+            HostAddViewport(4, 7, 0, 0, 1, 0.5);
+            CFxView view = new CFxView(HostGetView(4, 7), false);
+            using (CFxViewDrawInfo info = new CFxViewDrawInfo())
+            {
+                Assert.True(info.InitializeFromFxView(view));
+                info.InitializeOutputSize(200, 100);
+                Assert.Equal(2.0, info.GetFieldWidth());
+                Assert.Equal(0.01, info.GetPixelWidth(), 12);
+                Assert.Equal(100.0, info.GetEyeToOutput()[0, 3]);
+                Assert.Equal(200.0, info.GetScreenRect().m_max.x);
+                info.SetInitialActiveAreaInViewCoordinates(new OdGeExtents3d(new OdGePoint3d(-0.5, -0.5, 0), new OdGePoint3d(0.5, 0.5, 0)));
+                Assert.Equal(150, info.GetVisibleScreenRect().m_max.x);
+                Assert.Equal(7, info.GetFxCadWindowId());
+                fdt_resbufA fill = ResBuf(RALVENORGlobals.RTSHORT);
+                Assert.Equal(RALVENORGlobals.RTNORM, RALVENORGlobals.FXAPI().fdt_setvarA("FILLMODE", fill));
+                Assert.False(info.GetFILLMODE());
+                fill.resval.rint = 1;
+                RALVENORGlobals.FXAPI().fdt_setvarA("FILLMODE", fill);
+                Assert.True(info.GetFILLMODE());
+            }
+            // The clipper keeps what lies in the view's boundary, then moves it by the output transform.
             using (CFxGeometryClipper clipper = CFxGeometryClipper.createObject())
             {
                 Assert.IsType<CFxGeometryClipper>(clipper);
-                clipper.SetTransform(new OdGeMatrix3d(), new OdGeMatrix3d());
+                OdGeMatrix3d shift = new OdGeMatrix3d();
+                shift[0, 3] = 10;
+                clipper.SetTransform(new OdGeMatrix3d(), shift);
+                clipper.SetClipBoundary(view);
+                RALVENORGlobals.FXAPI().fdt_grclear();
+                OdGiConveyorGeometry clip = clipper.GetClipper(new OdGiConveyorGeometry(HostScreenGeometry(), false));
+                Assert.Equal(RALVENORGlobals.RTNORM, HostDrawThrough(OdGiConveyorGeometry.getCPtr(clip).Handle, new double[] { -3, 0, 0 }, new double[] { 3, 0, 0 }));
+                double[] from = new double[3], to = new double[3];
+                HostGetVector(0, from, to);
+                Assert.Equal(new double[] { 9, 0, 0 }, from);
+                Assert.Equal(new double[] { 11, 0, 0 }, to);
             }
         }
 
@@ -179,7 +229,32 @@ namespace Tests
             Assert.Equal(11.0, results[1].x, 12);
             Assert.False(CFxCurvePE._getExtensionPoints(line, circle, new OdGePoint3dArray(), true));
 
-            Assert.NotNull(RALVENORGlobals.GetFxSystemServices().GetGeomUtils());
+            // A polyline's area counts its arcs; a fillet's corner lies where both curves meet.
+            IntPtr polyline = HostCreatePolyline(new double[] { 0, 0, 0, 4, 0, 0, 4, 4, 0, 0, 4, 0 }, new double[] { 0, 1, 0, 0 }, 4, 1);
+            OdDbCurve square = (OdDbCurve)Helpers.odrxCreateObjectInternal(polyline, false);
+            OdDbCurve upright = (OdDbCurve)Helpers.odrxCreateObjectInternal(HostCreateLine(new double[] { 5, 1, 0 }, new double[] { 5, 3, 0 }), false);
+            using (CFxCurvePE pe = new CFxCurvePE(Marshal.ReadIntPtr(SWIGTYPE_p_OdSmartPtrT_CFxCurvePE_t.getCPtr(CFxCurvePE.createObject()).Handle), true))
+            {
+                Assert.Equal(0, (int)pe.getArea(square, out double area));
+                Assert.Equal(16 + 2 * Math.PI, area, 12);
+                OdGePoint3dArray corner = new OdGePoint3dArray();
+                Assert.Equal(0, (int)pe.getFilletPoints(line, upright, corner));
+                Assert.Equal(5.0, corner[0].x, 12);
+                Assert.Equal(0, (int)pe.getGeneralCurve(circle, out OdDbCurve general, true));
+                pe.getArea(general, out area);
+                Assert.Equal(Math.PI, area, 12);
+            }
+            IntPtr arc = Marshal.AllocHGlobal(12 * sizeof(double));
+            Assert.True(CFxGeomUtils.GetSegmentAtPoint(square, new OdGePoint3d(6, 2, 0), new OdGeCircArc3d(arc, false), null, out bool isArc, out bool isLine));
+            Assert.True(isArc);
+            Assert.Equal(2.0, BitConverter.Int64BitsToDouble(Marshal.ReadInt64(arc, 9 * sizeof(double))), 12);
+            IntPtr reference = HostCreateBlockReference(new double[] { 10, 20, 0 }, 2, 0);
+            OdGeMatrix3d toWorld = CFxGeomUtils.GetTransform(new OdDbObjectIdArray(IdPath(reference, polyline), false));
+            Assert.Equal(2.0, toWorld[0, 0]);
+            Assert.Equal(20.0, toWorld[1, 3]);
+
+            CFxGeomUtils utils = RALVENORGlobals.GetFxSystemServices().GetGeomUtils();
+            Assert.Equal(CFxGeomUtils.getCPtr(utils).Handle, CFxGeomUtils.getCPtr(RALVENORGlobals.GetFxSystemServices().GetGeomUtils()).Handle);
             OdGeMatrix3d pixelToModel = CFxGeomUtils.GetPixelToModelTransform(new OdGePoint3d(100, 200, 0), new OdGeVector3d(0.5, 0, 0), new OdGeVector3d(0, 0.5, 0), 40);
             OdGePoint3dArray boundary = CFxGeomUtils.GetImageBoundary(pixelToModel, new[] { new OdGePoint2d(0, 0), new OdGePoint2d(80, 40) });
             Assert.Equal(2, boundary.Count);
@@ -194,7 +269,9 @@ namespace Tests
             using (CFxOsnapPoint snap = new CFxOsnapPoint(HostCreateOsnapPoint(), true))
             using (CFxOsnapPoint copy = new CFxOsnapPoint(HostCreateOsnapPoint(), true))
             {
-                snap.Set(CFxOsnapPoint.OsnapMode.kOsModeMid, new OdGePoint3d(1, 2, 0), null, null);
+                snap.Set(CFxOsnapPoint.OsnapMode.kOsModeMid, new OdGePoint3d(1, 2, 0), new OdDbFullSubentPath(IdPath(new IntPtr(1), new IntPtr(2)), false), null);
+                Assert.Equal(2, Marshal.ReadInt32(OdDbFullSubentPath.getCPtr(snap.GetSubentPath()).Handle, IntPtr.Size));
+                Assert.Equal(0, Marshal.ReadInt32(OdDbFullSubentPath.getCPtr(snap.GetSubentPath(false)).Handle, IntPtr.Size));
                 Assert.Equal(CFxOsnapPoint.OsnapMode.kOsModeMid, snap.GetMode());
                 Assert.Equal("Mid", snap.GetModeName().c_str());
                 copy.Set(snap);
@@ -221,6 +298,14 @@ namespace Tests
             Assert.Equal(0, (int)rc);
             Assert.Equal(2, snapPoints.Count);
             Assert.Equal(4.0, snapPoints[1].x);
+
+            // The host's SDK snaps a start point as an end point; sizes and colours are the host's.
+            Assert.Equal(CFxOsnapPoint.OsnapMode.kOsModeEnd, CFxOsnapPoint.ConvertOsnapMode(CFxOsnapPoint.OsnapMode.kOsModeStart));
+            Assert.Equal(CFxOsnapPoint.OsnapMode.kOsModeUndefined, CFxOsnapPoint.ConvertOsnapMode((OsnapMode)15));
+            Assert.Equal(RALVENORGlobals.RTNORM, HostSetDisplaySetting("OtrackIntersectionCrossSize", 9));
+            Assert.Equal(9, CFxOtrackPoint.GetOtrackLinesCrossSize(true));
+            using (CFxGripPointsPE grips = new CFxGripPointsPE(Marshal.ReadIntPtr(SWIGTYPE_p_OdSmartPtrT_CFxGripPointsPE_t.getCPtr(CFxGripPointsPE.createObject()).Handle), true))
+                Assert.Equal(1, grips.getObjectCount());
         }
 
         [Fact]
@@ -243,6 +328,10 @@ namespace Tests
             Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_setactvport(9, 9));
             Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_setdesktopcolor(4, 300));
             Assert.ThrowsAny<Exception>(() => api.fdt_getrgb(0));
+            using (CFxViewDrawInfo info = new CFxViewDrawInfo())
+                Assert.ThrowsAny<Exception>(() => info.InitializeOutputSize(0, 100));
+            Assert.Throws<ApplicationException>(() => CFxGeomUtils.GetTransform(new OdDbObjectIdArray(IdPath(new IntPtr(8)), false)));
+            Assert.Equal(RALVENORGlobals.RTERROR, HostSetDisplaySetting("NoSuchSetting", 1));
         }
     }
 }
