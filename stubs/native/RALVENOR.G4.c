@@ -1110,10 +1110,10 @@ EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_InitializeFromDbViewport(Vie
   return 1;
 }
 
-EXPORT double CSharp_RALRETOR_CFxViewDrawInfo_GetFieldWidth(ViewDrawInfo *v) { return v->fieldWidth; }
-EXPORT double CSharp_RALRETOR_CFxViewDrawInfo_GetFieldHeight(ViewDrawInfo *v) { return v->fieldHeight; }
-EXPORT int CSharp_RALRETOR_CFxViewDrawInfo_GetVisiblePixelWidth(ViewDrawInfo *v) { return v->width; }
-EXPORT int CSharp_RALRETOR_CFxViewDrawInfo_GetVisiblePixelHeight(ViewDrawInfo *v) { return v->height; }
+EXPORT double CSharp_RALRETOR_CFxViewDrawInfo_GetFieldWidth(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->fieldWidth; }
+EXPORT double CSharp_RALRETOR_CFxViewDrawInfo_GetFieldHeight(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->fieldHeight; }
+EXPORT int CSharp_RALRETOR_CFxViewDrawInfo_GetVisiblePixelWidth(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->width; }
+EXPORT int CSharp_RALRETOR_CFxViewDrawInfo_GetVisiblePixelHeight(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->height; }
 /* The size of one pixel in drawing units, times the pixel scale; none before the output has a size. */
 static double PixelSize(ViewDrawInfo *v, double field, int pixels) {
   VIEW_OR(v, 0);
@@ -1127,19 +1127,19 @@ EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_SetScalePixelSize(ViewDrawInfo *v, d
   if (!(scale > 0)) { SetPendingApplicationException("SetScalePixelSize: the scale must be above 0"); return; }
   v->scalePixelSize = scale;
 }
-EXPORT double *CSharp_RALRETOR_CFxViewDrawInfo_GetPosition(ViewDrawInfo *v) { return v->position; }
-EXPORT double *CSharp_RALRETOR_CFxViewDrawInfo_GetTarget(ViewDrawInfo *v) { return v->target; }
-EXPORT double *CSharp_RALRETOR_CFxViewDrawInfo_GetUpVector(ViewDrawInfo *v) { return v->up; }
+EXPORT double *CSharp_RALRETOR_CFxViewDrawInfo_GetPosition(ViewDrawInfo *v) { VIEW_OR(v, NULL); return v->position; }
+EXPORT double *CSharp_RALRETOR_CFxViewDrawInfo_GetTarget(ViewDrawInfo *v) { VIEW_OR(v, NULL); return v->target; }
+EXPORT double *CSharp_RALRETOR_CFxViewDrawInfo_GetUpVector(ViewDrawInfo *v) { VIEW_OR(v, NULL); return v->up; }
 /* From the target to the camera. */
 EXPORT double *CSharp_RALRETOR_CFxViewDrawInfo_GetViewDir(ViewDrawInfo *v) { VIEW_OR(v, NULL); return v->viewDir; }
 /* The distance from the camera to the target. */
-EXPORT double CSharp_RALRETOR_CFxViewDrawInfo_GetFocalLength(ViewDrawInfo *v) { return Dist(v->position, v->target); }
-EXPORT double CSharp_RALRETOR_CFxViewDrawInfo_GetLensLength(ViewDrawInfo *v) { return v->lensLength; }
-EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_SetLensLength(ViewDrawInfo *v, double x) { v->lensLength = x; }
-EXPORT int CSharp_RALRETOR_CFxViewDrawInfo_GetDrawDecoration(ViewDrawInfo *v) { return v->decoration; }
-EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_SetDrawDecoration(ViewDrawInfo *v, int x) { v->decoration = x; }
-EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_IsDrawSkipped(ViewDrawInfo *v) { return v->drawSkipped; }
-EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_SetDrawSkipped(ViewDrawInfo *v, unsigned int x) { v->drawSkipped = x != 0; }
+EXPORT double CSharp_RALRETOR_CFxViewDrawInfo_GetFocalLength(ViewDrawInfo *v) { VIEW_OR(v, 0); return Dist(v->position, v->target); }
+EXPORT double CSharp_RALRETOR_CFxViewDrawInfo_GetLensLength(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->lensLength; }
+EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_SetLensLength(ViewDrawInfo *v, double x) { VIEW_OR(v, ); v->lensLength = x; }
+EXPORT int CSharp_RALRETOR_CFxViewDrawInfo_GetDrawDecoration(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->decoration; }
+EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_SetDrawDecoration(ViewDrawInfo *v, int x) { VIEW_OR(v, ); v->decoration = x; }
+EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_IsDrawSkipped(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->drawSkipped; }
+EXPORT void CSharp_RALRETOR_CFxViewDrawInfo_SetDrawSkipped(ViewDrawInfo *v, unsigned int x) { VIEW_OR(v, ); v->drawSkipped = x != 0; }
 
 /* OdGsView::Projection: 0 parallel, 1 perspective. */
 EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_IsPerspective(ViewDrawInfo *v) { VIEW_OR(v, 0); return v->projection == 1; }
@@ -1428,6 +1428,7 @@ EXPORT void *CSharp_RALRETOR_CFxGeometryClipper_cast(void *obj) {
 }
 
 EXPORT void CSharp_RALRETOR_CFxGeometryClipper_SetTransform(GeometryClipper *g, const double *input, const double *output) {
+  if (!g || !input || !output) { SetPendingArgumentNullException("OdGeMatrix3d const & type is null", "input"); return; }
   memcpy(g->input, input, sizeof g->input);
   memcpy(g->output, output, sizeof g->output);
 }
@@ -2020,6 +2021,7 @@ static void CopyPath(FullSubentPath *to, const FullSubentPath *from) {
   to->index = from ? from->index : 0;
 }
 static void CopyOsnapPoint(OsnapPoint *o, const OsnapPoint *from) {
+  if (!o || !from) { SetPendingArgumentNullException("CFxOsnapPoint const & type is null", "osnapPoint"); return; }
   if (o == from) return;
   o->mode = from->mode;
   Copy3(o->point, from->point);
@@ -2036,6 +2038,7 @@ EXPORT void CSharp_RALRETOR_delete_CFxOrthoPoint(OrthoPoint *o) { free(o); }
 /* A null path is kept as an empty one. */
 EXPORT void CSharp_RALRETOR_CFxOsnapPoint_Set__SWIG_1(OsnapPoint *o, int mode, const double *point, const FullSubentPath *first,
                                                      const FullSubentPath *second) {
+  if (!o || !point) { SetPendingArgumentNullException("OdGePoint3d const & type is null", "point"); return; }
   o->mode = mode;
   Copy3(o->point, point);
   CopyPath(&o->paths[0], first);
@@ -2044,6 +2047,7 @@ EXPORT void CSharp_RALRETOR_CFxOsnapPoint_Set__SWIG_1(OsnapPoint *o, int mode, c
 EXPORT void CSharp_RALRETOR_CFxOsnapPoint_Set__SWIG_0(OsnapPoint *o, const OsnapPoint *from) { CopyOsnapPoint(o, from); }
 EXPORT OsnapPoint *CSharp_RALRETOR_CFxOsnapPoint_Assign(OsnapPoint *o, const OsnapPoint *from) { CopyOsnapPoint(o, from); return o; }
 EXPORT void CSharp_RALRETOR_CFxOsnapPoint_Clear(OsnapPoint *o) {
+  if (!o) return;
   for (int i = 0; i < 2; i++) free(o->paths[i].path.ids);
   memset(o, 0, sizeof *o);
 }
