@@ -653,6 +653,11 @@ static int SetVar(const char *name, const fdt_resbufA *rb) {
   return RTNORM;
 }
 
+short SysVarShort(const char *name) {
+  SysVar *v = FindSysVar(name);
+  return v && v->restype == RTSHORT ? v->value.rint : 0;
+}
+
 static int GetVar(const char *name, fdt_resbufA *rb) {
   SysVar *v = FindSysVar(name);
   if (!v || !rb) return RTERROR;

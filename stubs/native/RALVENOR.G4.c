@@ -7,11 +7,11 @@
  * Curves (lines, circles, polylines) and block references are drawn by the host's user; the test
  * hands them in through HostCreateLine, HostCreateCircle, HostCreatePolyline and
  * HostCreateBlockReference, as the host would. Each begins with its class name, so it may become an
- * OdDbCurve (OdDbPolyline) proxy, and its entity name is { curve, 0 }. A view (CFxView) and a
- * viewport's object id are one of the host's viewports (HostAddViewport). The host's display
- * settings (marker sizes and colours, pick box) change through HostSetDisplaySetting; its vectorizer
- * draws through a conveyor node with HostDrawThrough, and HostScreenGeometry is the node that shows
- * what reaches it as temporary vectors.
+ * OdDbCurve (OdDbPolyline) proxy, and its entity name is { curve, 0 }. A view (CFxView) names one
+ * of the host's viewports (HostAddViewport; HostGetView hands out its view), and a viewport's object
+ * id is its view. The host's display settings (marker sizes and colours, pick box) change through
+ * HostSetDisplaySetting; its vectorizer draws through a conveyor node with HostDrawThrough, and
+ * HostScreenGeometry is the node that shows what reaches it as temporary vectors.
  */
 #include "RALVENOR.h"
 #include <math.h>
@@ -928,16 +928,31 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setdesktopcolor(void *api, short element, 
 
 /* ---- R31: view draw info, geometry clipper -------------------------------------------------------- */
 
-/* A view (CFxView) is one of the host's viewports; a viewport's object id names the same object. */
+/* A view (CFxView) names one of the host's viewports by database and id; a viewport's object id is
+   its view. */
+typedef struct ViewRef { RxObject rx; short db, id; struct ViewRef *next; } ViewRef;
+static ViewRef *views;
+
+/* The viewport a view names, NULL when it is gone or the object is no view. */
 static Viewport *ViewOf(const void *p) {
-  for (int i = 0; p && i < viewportCount; i++)
-    if (&viewports[i] == p) return &viewports[i];
-  return NULL;
+  const ViewRef *v = p;
+  return v && v->rx.className && !strcmp(v->rx.className, "CFxView") ? ViewportOf(v->db, v->id) : NULL;
 }
 static double ViewAspect(const Viewport *v) { return (v->ur[0] - v->ll[0]) / (v->ur[1] - v->ll[1]); }
 
-/* The host hands in the view of one of its viewports, NULL for one it doesn't have. */
-EXPORT void *HostGetView(short db, short id) { return ViewportOf(db, id); }
+/* The host hands in the view of one of its viewports (one object each), NULL for one it doesn't have. */
+EXPORT void *HostGetView(short db, short id) {
+  if (!ViewportOf(db, id)) return NULL;
+  for (ViewRef *v = views; v; v = v->next)
+    if (v->db == db && v->id == id) return v;
+  ViewRef *v = calloc(1, sizeof *v);
+  v->rx.className = "CFxView";
+  v->db = db;
+  v->id = id;
+  v->next = views;
+  views = v;
+  return v;
+}
 
 /* An OdDbObjectIdArray: a pointer to the ids (an id is the object's pointer), then a 32-bit count.
    An OdDbFullSubentPath: the ids of its path, then a 32-bit sub-entity type and 64-bit index. */
@@ -950,13 +965,8 @@ static void CopyIds(ObjectIdArray *to, const ObjectIdArray *from) {
   to->ids = to->count ? memcpy(malloc((size_t)to->count * sizeof *to->ids), from->ids, (size_t)to->count * sizeof *to->ids) : NULL;
 }
 
-/* What the host draws with besides the view: its system variables (RALVENOR.G1.c) and its display
-   settings, which the host changes through HostSetDisplaySetting. */
-static int SysVarShort(const char *name) {
-  fdt_resbufA rb = { NULL, RTNONE, { 0 } };
-  return CSharp_RALRETOR_CFxAPI_fdt_getvarA(NULL, name, &rb) == RTNORM ? rb.resval.rint : 0;
-}
-
+/* What the host draws with besides the view: its system variables (SysVarShort, RALVENOR.G1.c) and
+   its display settings, which the host changes through HostSetDisplaySetting. */
 typedef struct { const char *name; unsigned int value; } DisplaySetting;
 static DisplaySetting displaySettings[] = {
   { "OsnapSize", 5 }, { "OsnapDistance", 10 }, { "OsnapColor", 0x0000FFFF }, { "CenterSize", 3 },
@@ -996,7 +1006,7 @@ typedef struct {
   double scalePixelSize;
   unsigned int palette[256];
   void *database;
-  Viewport *view;
+  ViewRef *view;
   ObjectIdArray frozenLayers;
   unsigned int drawImages, plotGeneration, useGsModel, insideSelect, dragging, fadeMode, extentsActive;
   unsigned int useLinetyper, useLineWeights, hardwareTransforms;
@@ -1094,7 +1104,7 @@ EXPORT unsigned int CSharp_RALRETOR_CFxViewDrawInfo_InitializeFromFxView(ViewDra
   if (!view) return 0;
   double target[3] = { view->center[0], view->center[1], 0 }, position[3] = { target[0], target[1], 1 }, up[3] = { 0, 1, 0 };
   CSharp_RALRETOR_CFxViewDrawInfo_InitializeView__SWIG_0(v, position, target, up, view->height * ViewAspect(view), view->height, 0);
-  v->view = view;
+  v->view = fxView;
   return 1;
 }
 

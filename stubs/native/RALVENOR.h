@@ -88,8 +88,8 @@ fdt_resbufA *ResBufCopyA(const fdt_resbufA *rb);
 
 /* ---- system variables (RALVENOR.G1.c) ------------------------------------------------------------ */
 
-/* The value of a system variable into rb: RTNORM, or RTERROR for an unknown name. */
-int CSharp_RALRETOR_CFxAPI_fdt_getvarA(void *api, const char *name, fdt_resbufA *rb);
+/* The value of a system variable of type RTSHORT (0 for another name). */
+short SysVarShort(const char *name);
 
 /* ---- editor reactors (RALVENOR.G6.c) ------------------------------------------------------------- */
 
