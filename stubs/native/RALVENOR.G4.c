@@ -961,7 +961,7 @@ typedef struct { ObjectIdArray path; int32_t type; int64_t index; } FullSubentPa
 
 static void CopyIds(ObjectIdArray *to, const ObjectIdArray *from) {
   free(to->ids);
-  to->count = from && from->count > 0 ? from->count : 0;
+  to->count = from && from->ids && from->count > 0 ? from->count : 0;
   to->ids = to->count ? memcpy(malloc((size_t)to->count * sizeof *to->ids), from->ids, (size_t)to->count * sizeof *to->ids) : NULL;
 }
 
@@ -1446,7 +1446,7 @@ EXPORT void CSharp_RALRETOR_CFxGeometryClipper_SetTransform(GeometryClipper *g, 
 static void SetBoundary(GeometryClipper *g, const double *xy, int count) {
   free(g->boundary);
   g->boundary = count > 0 ? memcpy(malloc((size_t)count * 2 * sizeof(double)), xy, (size_t)count * 2 * sizeof(double)) : NULL;
-  g->boundaryCount = count;
+  g->boundaryCount = count > 0 ? count : 0;
 }
 
 /* The boundary of what one of the host's views shows, in the world's x and y; no planes. */
