@@ -20,6 +20,9 @@ enum { RTNORM = 5100, RTMEMERR = -5000, RTERROR = -5001, RTCAN = -5002, RTREJ = 
 /* Every object that the managed side may turn into an RX proxy begins with its class name. */
 typedef struct { const char *className; } RxObject;
 
+/* The host's RX class descriptor of a class name, one a name (RALVENOR.G7.c). */
+void *HostGetClass(const char *name);
+
 /* Leaves an exception pending on the managed side; the proxy rethrows it after the call. */
 void SetPendingApplicationException(const char *message);
 void SetPendingArgumentNullException(const char *message, const char *paramName);
@@ -56,9 +59,6 @@ int CSharp_RALRETOR_CFxUserIO_GetString__SWIG_2(void *io, unsigned int ignoreSpa
    (';'-separated, malloc'd), RTCAN when the user cancelled, RTERROR when nothing is queued
    (RALVENOR.G5.c). */
 int TakeFileChoice(char **names);
-
-/* The descriptor (OdRxClass) of a class by its name, the same on every call (RALVENOR.G7.c). */
-void *HostGetClass(const char *name);
 
 /* ---- result buffers (RALVENOR.ResBuf.c) ----------------------------------------------------------- */
 
@@ -127,10 +127,10 @@ fdt_resbufA *CSharp_RALRETOR_CFxAPI_fdt_entgetA__SWIG_1(void *api, uintptr_t *en
 /* The RGB (0xRRGGBB) of a colour index 1..255. */
 unsigned int CSharp_RALRETOR_CFxAPI_fdt_getrgb(void *api, int aci);
 
-/* ---- RX classes (RALVENOR.G7.c) -------------------------------------------------------------------- */
+/* ---- system variables (RALVENOR.G1.c) ------------------------------------------------------------ */
 
-/* The host's class descriptor (an OdRxClass) of a class name, the same one each time. */
-void *HostGetClass(const char *name);
+/* The value of a system variable of type RTSHORT (0 for another name). */
+short SysVarShort(const char *name);
 
 /* ---- editor reactors (RALVENOR.G6.c) ------------------------------------------------------------- */
 
