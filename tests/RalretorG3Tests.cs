@@ -14,6 +14,11 @@ namespace Tests
         [DllImport("RALVENOR")] static extern string HostLastAlert();
         [DllImport("RALVENOR")] static extern string HostProgressBar(out int state);
         [DllImport("RALVENOR")] static extern IntPtr HostNewKeywordArray(IntPtr[] pairs, int count);
+        [DllImport("RALVENOR")] static extern IntPtr HostNewStringArray(string[] strings, int count);
+        [DllImport("RALVENOR")] static extern void HostQueueCursor(double x, double y, double z);
+        [DllImport("RALVENOR")] static extern IntPtr HostNewInputTracker();
+        [DllImport("RALVENOR")] static extern string HostTrackerSeen(IntPtr tracker);
+        [DllImport("RALVENOR")] static extern IntPtr HostNewRangeDouble(double min, double max);
 
         static double ReadDouble(IntPtr p, int index = 0)
         {
@@ -204,6 +209,64 @@ namespace Tests
         }
 
         [Fact]
+        public void R9_DistanceAngleCornerPrompts()
+        {
+            CFxUserIO io = RALVENORGlobals.FXAPI().GetUserIO();
+            HostTakeCommandLine();
+            OdGePoint3d basePoint = new OdGePoint3d(1, 1, 0);
+            HostQueueInput("4,5");
+            HostQueueInput("0,0");
+            HostQueueInput("@0,2");
+            HostQueueInput("90");
+            HostQueueInput("");
+            HostQueueInput("12");
+            // A point gives its distance from the base point; without one, two points are read.
+            Assert.Equal(RALVENORGlobals.RTNORM, io.GetDist(new CFxString("Length: "), 0, basePoint, out double d));
+            Assert.Equal(5, d);
+            Assert.Equal(RALVENORGlobals.RTNORM, io.GetDist(new CFxString("Length: "), 0, null, out d));
+            Assert.Equal(2, d);
+            Assert.Equal(RALVENORGlobals.RTNORM, io.GetAngle(new CFxString("Angle: "), 0, null, out double a));
+            Assert.Equal(Math.PI / 2, a, 12);
+            Assert.Equal(RALVENORGlobals.RTNORM, io.GetOrient(new CFxString("Rotation: "), 0.5, basePoint, out a));
+            Assert.Equal(0.5, a);
+            // A range of reals refuses, with the caller's message; the tracker follows the cursor.
+            using CFxRangeDouble range = new CFxRangeDouble(HostNewRangeDouble(0, 10), true);
+            Assert.Equal(RALVENORGlobals.RTERROR, io.GetDouble(new CFxString("Scale: "), 1, out d, range, null, new CFxString("Too big.")));
+            Assert.Equal(1, d);
+            using CFxEdInputTracker tracker = new CFxEdInputTracker(HostNewInputTracker(), true);
+            HostQueueCursor(2, 2, 0);
+            HostQueueCursor(3, 4, 0);
+            HostQueueInput("@2,3");
+            OdGePoint3d corner = new OdGePoint3d(0, 0, 0);
+            Assert.Equal(RALVENORGlobals.RTNORM, io.GetCorner(new CFxString("Other corner: "), null, basePoint, corner, tracker));
+            Assert.Equal(new double[] { 3, 4, 0 }, new double[] { corner.x, corner.y, corner.z });
+            Assert.Equal("2,2,0\n3,4,0\n", HostTrackerSeen(CFxEdInputTracker.getCPtr(tracker).Handle));
+            Assert.Contains("Scale: 12\nToo big.\n", HostTakeCommandLine());
+            // A corner needs a base point.
+            Assert.Equal(RALVENORGlobals.RTERROR, io.GetCorner(new CFxString("Other corner: "), null, null, corner));
+        }
+
+        [Fact]
+        public void R9_KeywordPromptsAndUserInput()
+        {
+            CFxUserIO io = RALVENORGlobals.FXAPI().GetUserIO();
+            using CFxStringArray global = new CFxStringArray(HostNewStringArray(new[] { "Yes", "No" }, 2), true);
+            using CFxStringArray local = new CFxStringArray(HostNewStringArray(new[] { "Ja", "Nein" }, 2), true);
+            io.Initget(RALVENORGlobals.RSG_NONULL, global, local);
+            Assert.Equal(RALVENORGlobals.RSG_NONULL, io.InitgetFlags());
+            IntPtr locals = CFxStringArray.getCPtr(io.GetActiveLocalKeywords()).Handle;
+            Assert.Equal(2, Marshal.ReadInt32(locals));
+            Assert.Equal("Ja", Marshal.PtrToStringUTF8(Marshal.ReadIntPtr(Marshal.ReadIntPtr(locals, 8))));
+            Assert.Equal("Weiter? [Ja/Nein] <Yes>: ", io.GetPromptKeyword(new CFxString("Yes"), new CFxString("Weiter?")).c_str());
+            HostQueueInput("n");
+            CFxString result = new CFxString("");
+            Assert.Equal(RALVENORGlobals.RTNORM, io.GetKeyword(new CFxString("Weiter? "), null, result));
+            Assert.Equal("No", io.GetUserInput().c_str());
+            Assert.Equal("Weiter? ", io.GetActivePrompt().c_str());
+            Assert.Equal("Count (1-9) <3>: ", io.GetPromptInt(new CFxString("Count: "), 3, new CFxString("1-9")).c_str());
+        }
+
+        [Fact]
         public void R28_UnitsFormatter()
         {
             CFxUnitsFormatter f = new CFxUnitsFormatter();
@@ -228,6 +291,46 @@ namespace Tests
             Assert.Equal(RALVENORGlobals.RTERROR, f.StringToReal(out real, new CFxString("12.5.3")));
             Assert.Equal(RALVENORGlobals.RTERROR, f.StringToInt(out i, new CFxString("4 2")));
             Assert.Equal(RALVENORGlobals.RTERROR, current.StringToPoint(point, new CFxString("1,2,3,4")));
+        }
+
+        [Fact]
+        public void R28_AngleSettingsPointsColorsNames()
+        {
+            CFxUnitsFormatter f = new CFxUnitsFormatter();
+            CFxString text = new CFxString("");
+            // Surveyor's units, clockwise from ANGBASE 45 degrees, as typed (UNITMODE 1).
+            Assert.Equal(RALVENORGlobals.RTNORM, f.AngleToString(text, Math.PI / 2, 1, 0, 0, 4, 1, Math.PI / 4));
+            Assert.Equal("S45dE", text.c_str());
+            Assert.Equal(RALVENORGlobals.RTNORM, f.StringToAngle(out double a, text, 4, false, 1, Math.PI / 4));
+            Assert.Equal(Math.PI / 2, a, 12);
+            Assert.Equal(RALVENORGlobals.RTNORM, f.StringToOrient(out a, new CFxString("-90")));
+            Assert.Equal(1.5 * Math.PI, a, 12);
+            IntPtr mem = Marshal.AllocHGlobal(16);
+            try
+            {
+                // @ reads from the last point, and the flags say so.
+                OdGePoint3d point = new OdGePoint3d(0, 0, 0);
+                var flags = new SWIGTYPE_p_CFxUnitsFormatter___Flags(mem, false);
+                Assert.Equal(RALVENORGlobals.RTNORM, f.StringToPoint(point, new CFxString("@2<90"), flags, new OdGePoint3d(1, 1, 0)));
+                Assert.Equal(new double[] { 1, 3, 0 }, new double[] { Math.Round(point.x, 12), point.y, point.z });
+                Assert.Equal((int)CFxUnitsFormatter.Flags.eRelativeUnit, Marshal.ReadInt32(mem));
+                Assert.Equal(RALVENORGlobals.RTERROR, f.StringToPoint(point, new CFxString("@2<90"), flags));
+                // A true colour: method 0xC2, then red, green, blue.
+                var color = new Teigha.TD.OdCmColor(mem, false);
+                Assert.Equal(RALVENORGlobals.RTNORM, f.StringToColor(color, new CFxString("10,20,30")));
+                Assert.Equal(0xC20A141Eu, (uint)Marshal.ReadInt32(mem));
+                Assert.Equal(RALVENORGlobals.RTERROR, f.StringToColor(color, new CFxString("purple")));
+                // An entity name to text and back.
+                Marshal.WriteInt64(mem, 0, 0x5a17);
+                Assert.Equal(RALVENORGlobals.RTNORM, CFxUnitsFormatter.NameToString(text, new SWIGTYPE_p_uintptr_t(mem, false)));
+                Marshal.WriteInt64(mem, 0, 0);
+                Assert.Equal(RALVENORGlobals.RTNORM, CFxUnitsFormatter.StringToName(new SWIGTYPE_p_a_2__uintptr_t(mem, false), text));
+                Assert.Equal(0x5a17, Marshal.ReadInt64(mem));
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(mem);
+            }
         }
     }
 }

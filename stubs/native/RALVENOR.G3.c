@@ -3,12 +3,15 @@
  * progress (R7), user input through the C API (R8) and through CFxUserIO (R9), and the units
  * formatter (R28).
  *
- * The host's command line is a text log, its keyboard a queue of input lines. The Host* functions
- * at the end stand for the host's side: they queue what the user types and read back what was
- * shown.
+ * The host's command line is a text log, its keyboard and mouse a queue of input lines and cursor
+ * moves; the trackers handed to a prompt follow the cursor moves made while it waits. The Host*
+ * functions at the end stand for the host's side: they queue what the user types and where the
+ * cursor goes, read back what was shown and what a tracker followed, and make what only the host
+ * makes (keyword and tracker arrays, trackers, ranges of reals).
  */
 #include "RALVENOR.h"
 #include <ctype.h>
+#include <inttypes.h>
 #include <limits.h>
 #include <math.h>
 #include <stdarg.h>
@@ -59,6 +62,11 @@ static int ActivateProgressBar(const char *message) {
 /* The drawing's units when the caller asks for the current ones: decimal to 4 places, degrees. */
 typedef struct { int lunits, luprec, aunits, auprec; } Units;
 static const Units currentUnits = { 2, 4, 0, 0 };
+
+/* Angles are shown from ANGBASE (radians) in ANGDIR (1: clockwise); the stand-in's drawing keeps
+   both at 0, so an angle and an orientation read the same there. */
+typedef struct { double angbase; int angdir; } AngleBase;
+static const AngleBase drawingAngleBase = { 0, 0 };
 
 static char *Format(const char *format, ...) __attribute__((format(printf, 1, 2)));
 static char *Format(const char *format, ...) {
@@ -552,7 +560,8 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_hide_progress_bar(void *api) {
 
 /* ---- user input: the keyboard queue and initget -------------------------------------------- */
 
-typedef struct InputLine { struct InputLine *next; char *text; } InputLine;
+/* A typed line, or a move of the cursor (cursor set, no text). */
+typedef struct InputLine { struct InputLine *next; char *text; double *cursor; } InputLine;
 static InputLine *inputFirst, **inputLast = &inputFirst;
 
 /* A keyword of initget: the name typed in the user's language and the global one ("_Name"). */
@@ -560,8 +569,55 @@ typedef struct { char *local, *global; } Keyword;
 static int initgetFlags, keywordCount;
 static Keyword *keywords;
 
+/* A tracker that the host hands to a prompt (CFxEdInputTracker, CFxTracker, or one of a
+   TRACKER_VECTOR): it follows the cursor while the prompt waits and keeps each position it was
+   told, one "x,y,z" line each. */
+typedef struct { const char *className; char *seen; } Tracker;
+typedef struct { int count; Tracker **items; } TrackerVector;
+
+/* What an object API prompt adds to the request: its trackers, and the message shown instead of
+   the usual one when its input is refused. */
+static Tracker *promptTracker;
+static const TrackerVector *promptTrackers;
+static const char *errorPrompt;
+
+/* The last prompt shown, the keyword that the last request took (its global name), and the
+   explanation shown with the next prompt. */
+static CFxString activePrompt, userInput;
+static char *promptExplanation;
+
+static void Track(Tracker *t, const double *at) {
+  char *line = Format("%g,%g,%g\n", at[0], at[1], at[2]);
+  size_t n = t->seen ? strlen(t->seen) : 0;
+  t->seen = realloc(t->seen, n + strlen(line) + 1);
+  strcpy(t->seen + n, line);
+  free(line);
+}
+
+static void BeginPrompt(Tracker *tracker, const CFxString *error, const TrackerVector *trackers) {
+  promptTracker = tracker;
+  promptTrackers = trackers;
+  errorPrompt = error && error->str && *error->str ? error->str : NULL;
+}
+
+static void EndPrompt(void) {
+  promptTracker = NULL;
+  promptTrackers = NULL;
+  errorPrompt = NULL;
+}
+
+/* Cursor moves before the next typed line go to the trackers of the prompt, if it has any. */
 static char *NextInput(void) {
-  InputLine *line = inputFirst;
+  InputLine *line;
+  while ((line = inputFirst) && line->cursor) {
+    if (promptTracker) Track(promptTracker, line->cursor);
+    for (int i = 0; promptTrackers && i < promptTrackers->count; i++)
+      if (promptTrackers->items[i]) Track(promptTrackers->items[i], line->cursor);
+    inputFirst = line->next;
+    if (!inputFirst) inputLast = &inputFirst;
+    free(line->cursor);
+    free(line);
+  }
   if (!line) return NULL;
   inputFirst = line->next;
   if (!inputFirst) inputLast = &inputFirst;
@@ -629,6 +685,14 @@ static const Keyword *FindKeyword(const char *input) {
    RTERROR when an empty line is not allowed. */
 static int ReadInput(const char *prompt, int takeKeywords, char **line) {
   *line = NULL;
+  if (promptExplanation) {
+    Print(promptExplanation);
+    Print("\n");
+    free(promptExplanation);
+    promptExplanation = NULL;
+  }
+  free(activePrompt.str);
+  activePrompt.str = strdup(prompt ? prompt : "");
   if (prompt) Print(prompt);
   char *text = NextInput();
   if (!text) return RTCAN;
@@ -643,6 +707,8 @@ static int ReadInput(const char *prompt, int takeKeywords, char **line) {
   if (k) {
     free(text);
     *line = strdup(k->global);
+    free(userInput.str);
+    userInput.str = strdup(k->global);
     return RTKWORD;
   }
   *line = text;
@@ -650,7 +716,7 @@ static int ReadInput(const char *prompt, int takeKeywords, char **line) {
 }
 
 static int Refuse(const char *message) {
-  Print(message);
+  Print(errorPrompt ? errorPrompt : message);
   Print("\n");
   return RTERROR;
 }
@@ -737,6 +803,38 @@ static int GetString(int spaces, const char *prompt, char **result) {
     char *space = strchr(*result, ' ');
     if (space) *space = 0;
   }
+  ClearInitget();
+  return status;
+}
+
+typedef enum { kDistance, kAngle } Measure;
+
+/* A distance typed in the drawing's linear units, or an angle in its angular units (from east,
+   counter-clockwise, 0 to 2 pi); or a point: its distance or direction from the base point, or,
+   with no base point, from this first point to a second one read next. */
+static int GetMeasure(const char *prompt, const double *base, Measure kind, double *result) {
+  char *line, *second = NULL;
+  double v = 0, p[3], first[3];
+  int feet = currentUnits.lunits == 3 || currentUnits.lunits == 4;
+  int status = ReadInput(prompt, 1, &line);
+  if (status == RTNORM) {
+    int ok = kind == kDistance ? ReadDistance(line, feet, &v) : ReadAngle(line, currentUnits.aunits, &v);
+    if (!ok && ReadPoint(line, base, p)) {
+      ok = 1;
+      if (!base) {
+        memcpy(first, p, sizeof p);
+        base = first;
+        status = ReadInput("Second point: ", 0, &second);
+        if (status == RTNONE || (status == RTNORM && !ReadPoint(second, base, p))) status = Refuse("Invalid point.");
+      }
+      if (status == RTNORM) v = kind == kDistance ? sqrt(pow(p[0] - base[0], 2) + pow(p[1] - base[1], 2) + pow(p[2] - base[2], 2)) : atan2(p[1] - base[1], p[0] - base[0]);
+    }
+    if (!ok) status = Refuse(kind == kDistance ? "Requires numeric distance or two points." : "Requires valid numeric angle or second point.");
+    if (status == RTNORM && kind == kAngle && (v = fmod(v, 2 * M_PI)) < 0) v += 2 * M_PI;
+    if (status == RTNORM && (status = CheckNumber(v)) == RTNORM && result) *result = v;
+  }
+  free(line);
+  free(second);
   ClearInitget();
   return status;
 }
@@ -895,15 +993,44 @@ EXPORT int CSharp_RALRETOR_CFxRangeInt_m_Min_get(RangeInt *r) { return r->m_Min;
 EXPORT void CSharp_RALRETOR_CFxRangeInt_m_Max_set(RangeInt *r, int v) { r->m_Max = v; }
 EXPORT int CSharp_RALRETOR_CFxRangeInt_m_Max_get(RangeInt *r) { return r->m_Max; }
 
+/* A CFxRangeDouble has no members on the managed side: the host makes it (HostNewRangeDouble). */
+typedef struct { double m_Min, m_Max; } RangeDouble;
+
+EXPORT void CSharp_RALRETOR_delete_CFxRangeDouble(RangeDouble *r) { free(r); }
+
+/* A value outside the range is refused. */
+static int InRange(double v, const RangeDouble *range) {
+  if (!range || (v >= range->m_Min && v <= range->m_Max)) return RTNORM;
+  char *message = Format("Value must be between %g and %g.", range->m_Min, range->m_Max);
+  int status = Refuse(message);
+  free(message);
+  return status;
+}
+
+/* Trackers are made by the host (HostNewInputTracker, HostNewTracker); a tracker context too, as a
+   plain block. */
+static void DeleteTracker(Tracker *t) {
+  if (t) free(t->seen);
+  free(t);
+}
+
+EXPORT void CSharp_RALRETOR_delete_CFxEdInputTracker(Tracker *t) { DeleteTracker(t); }
+EXPORT void CSharp_RALRETOR_delete_CFxTracker(Tracker *t) { DeleteTracker(t); }
+EXPORT void CSharp_RALRETOR_delete_CFxTrackerContext(void *context) { free(context); }
+
 /* ---- R9: user input, object API ------------------------------------------------------------- */
 
-typedef struct { Units units; } UnitsFormatter;
-static UnitsFormatter userIOFormatter = { { 2, 4, 0, 0 } };
+/* A formatter keeps the drawing's units and angle base and the database it was given. */
+typedef struct { Units units; AngleBase angles; void *database; } UnitsFormatter;
+static UnitsFormatter userIOFormatter = { { 2, 4, 0, 0 }, { 0, 0 }, NULL };
 
 EXPORT void CSharp_RALRETOR_CFxUserIO_Write(void *io, const CFxString *text) {
   (void)io;
   if (text) Print(text->str);
 }
+
+/* The one CFxUserIO is the host's: a proxy never frees it. */
+EXPORT void CSharp_RALRETOR_delete_CFxUserIO(void *io) { (void)io; }
 
 /* Whether typed input waits to be read. */
 EXPORT unsigned int CSharp_RALRETOR_CFxUserIO_IsPending(void *io) {
@@ -920,6 +1047,88 @@ EXPORT void CSharp_RALRETOR_CFxUserIO_Initget__SWIG_2(void *io, int flags, const
   (void)io;
   Initget(flags, NULL);
   for (int i = 0; list && i < list->count; i++) AddKeyword(list->pairs[i].second.str, list->pairs[i].first.str);
+}
+
+/* The i-th global name goes with the i-th local one; where one array is shorter (or null), the
+   keyword has the same name in both. */
+EXPORT void CSharp_RALRETOR_CFxUserIO_Initget__SWIG_1(void *io, int flags, const CFxStringArray *global, const CFxStringArray *local) {
+  (void)io;
+  Initget(flags, NULL);
+  int globals = global ? global->length : 0, locals = local ? local->length : 0;
+  for (int i = 0; i < globals || i < locals; i++) {
+    const char *g = i < globals ? global->items[i].str : NULL, *l = i < locals ? local->items[i].str : NULL;
+    AddKeyword(l ? l : g, g ? g : l);
+  }
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_InitgetFlags(void *io) {
+  (void)io;
+  return initgetFlags;
+}
+
+/* The keywords of the initget that the next request takes, rebuilt on each call; the arrays stay
+   the stand-in's. */
+static CFxStringArray activeLocals, activeGlobals;
+
+static CFxStringArray *ActiveKeywords(CFxStringArray *a, int global) {
+  for (int i = 0; i < a->length; i++) free(a->items[i].str);
+  a->items = realloc(a->items, (keywordCount ? keywordCount : 1) * sizeof *a->items);
+  for (a->length = 0; a->length < keywordCount; a->length++)
+    a->items[a->length].str = strdup(global ? keywords[a->length].global : keywords[a->length].local);
+  return a;
+}
+
+EXPORT CFxStringArray *CSharp_RALRETOR_CFxUserIO_GetActiveLocalKeywords(void *io) {
+  (void)io;
+  return ActiveKeywords(&activeLocals, 0);
+}
+
+EXPORT CFxStringArray *CSharp_RALRETOR_CFxUserIO_GetActiveGlobalKeywords(void *io) {
+  (void)io;
+  return ActiveKeywords(&activeGlobals, 1);
+}
+
+/* The prompt of the last request, empty before any. */
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetActivePrompt(void *io) {
+  (void)io;
+  if (!activePrompt.str) activePrompt.str = strdup("");
+  return &activePrompt;
+}
+
+/* Shown on its own line before the next prompt, once; null takes it back. */
+EXPORT void CSharp_RALRETOR_CFxUserIO_SetPromptExplanation(void *io, const CFxString *explanation) {
+  (void)io;
+  free(promptExplanation);
+  promptExplanation = explanation && explanation->str && *explanation->str ? strdup(explanation->str) : NULL;
+}
+
+/* The keyword that the last request took (its global name); empty before any. */
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetUserInput__SWIG_1(void *io) {
+  (void)io;
+  if (!userInput.str) userInput.str = strdup("");
+  return &userInput;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetUserInput__SWIG_0(void *io, CFxString *input) {
+  if (!input) return RTERROR;
+  SetFxString(input, CSharp_RALRETOR_CFxUserIO_GetUserInput__SWIG_1(io)->str);
+  return RTNORM;
+}
+
+/* A zoom scale as typed: n (of the drawing's limits), nX (of the view's scale) or nXP (of paper
+   space units), n a positive number. The proxy passes the scale by value, so only the answer
+   reaches the caller. */
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetZoomScale(void *io, double scale, const CFxString *input, void *view) {
+  (void)io;
+  (void)view;
+  const char *s = FxText(input);
+  if (!s) return RTERROR;
+  char *end;
+  double n = strtod(s, &end);
+  if (end == s || n <= 0) return RTERROR;
+  if (!strcasecmp(end, "x")) n *= scale;
+  else if (*end && strcasecmp(end, "xp")) return RTERROR;
+  return n > 0 ? RTNORM : RTERROR;
 }
 
 /* An empty line gives the default; text outside the range is refused. */
@@ -941,6 +1150,22 @@ EXPORT int CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_4(void *io, const CFxString *p
   return CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_3(io, prompt, defaultValue, result, NULL);
 }
 
+/* The tracker follows the cursor while the prompt waits; errorText is shown when input is refused. */
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_0(void *io, const CFxString *prompt, int defaultValue, int *result, const RangeInt *range, Tracker *tracker, const CFxString *errorText, const TrackerVector *trackers) {
+  BeginPrompt(tracker, errorText, trackers);
+  int status = CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_3(io, prompt, defaultValue, result, range);
+  EndPrompt();
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_1(void *io, const CFxString *prompt, int defaultValue, int *result, const RangeInt *range, Tracker *tracker, const CFxString *errorText) {
+  return CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_0(io, prompt, defaultValue, result, range, tracker, errorText, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_2(void *io, const CFxString *prompt, int defaultValue, int *result, const RangeInt *range, Tracker *tracker) {
+  return CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_0(io, prompt, defaultValue, result, range, tracker, NULL, NULL);
+}
+
 EXPORT int CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_4(void *io, const CFxString *prompt, double defaultValue, double *result) {
   (void)io;
   double v = defaultValue;
@@ -949,6 +1174,89 @@ EXPORT int CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_4(void *io, const CFxString
   *result = v;
   return status;
 }
+
+/* An empty line gives the default; a value outside the range is refused and gives the default. */
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_0(void *io, const CFxString *prompt, double defaultValue, double *result, const RangeDouble *range, Tracker *tracker, const CFxString *errorText, const TrackerVector *trackers) {
+  (void)io;
+  BeginPrompt(tracker, errorText, trackers);
+  double v = defaultValue;
+  int status = GetReal(FxText(prompt), &v);
+  if (status == RTNONE) status = RTNORM;
+  if (status == RTNORM && (status = InRange(v, range)) != RTNORM) v = defaultValue;
+  *result = v;
+  EndPrompt();
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_1(void *io, const CFxString *prompt, double defaultValue, double *result, const RangeDouble *range, Tracker *tracker, const CFxString *errorText) {
+  return CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_0(io, prompt, defaultValue, result, range, tracker, errorText, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_2(void *io, const CFxString *prompt, double defaultValue, double *result, const RangeDouble *range, Tracker *tracker) {
+  return CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_0(io, prompt, defaultValue, result, range, tracker, NULL, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_3(void *io, const CFxString *prompt, double defaultValue, double *result, const RangeDouble *range) {
+  return CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_0(io, prompt, defaultValue, result, range, NULL, NULL, NULL);
+}
+
+/* A distance or an angle from the base point (points are OdGePoint3d). The drawing's ANGBASE is
+   0, so an angle, an orientation and a direction are all measured from east. The plane and the
+   rubber-band line are only shown on a screen, which the stand-in has not. */
+static int MeasureRequest(Measure kind, const CFxString *prompt, double defaultValue, const double *base, double *result, const RangeDouble *range, Tracker *tracker, const CFxString *errorText, const TrackerVector *trackers) {
+  BeginPrompt(tracker, errorText, trackers);
+  double v = defaultValue;
+  int status = GetMeasure(FxText(prompt), base, kind, &v);
+  if (status == RTNONE) status = RTNORM;
+  if (status == RTNORM && (status = InRange(v, range)) != RTNORM) v = defaultValue;
+  if (result) *result = v;
+  EndPrompt();
+  return status;
+}
+
+#define MEASURE_OVERLOADS(Name, kind)                                                                                                  \
+  EXPORT int CSharp_RALRETOR_CFxUserIO_##Name##__SWIG_0(void *io, const CFxString *prompt, double defaultValue, const double *base,   \
+      double *result, const RangeDouble *range, Tracker *tracker, const CFxString *errorText, unsigned int noLine,                      \
+      const TrackerVector *trackers, const void *plane) {                                                                              \
+    (void)io; (void)noLine; (void)plane;                                                                                               \
+    return MeasureRequest(kind, prompt, defaultValue, base, result, range, tracker, errorText, trackers);                               \
+  }                                                                                                                                    \
+  EXPORT int CSharp_RALRETOR_CFxUserIO_##Name##__SWIG_1(void *io, const CFxString *prompt, double defaultValue, const double *base,   \
+      double *result, const RangeDouble *range, Tracker *tracker, const CFxString *errorText, unsigned int noLine,                      \
+      const TrackerVector *trackers) {                                                                                                 \
+    (void)io; (void)noLine;                                                                                                            \
+    return MeasureRequest(kind, prompt, defaultValue, base, result, range, tracker, errorText, trackers);                               \
+  }                                                                                                                                    \
+  EXPORT int CSharp_RALRETOR_CFxUserIO_##Name##__SWIG_2(void *io, const CFxString *prompt, double defaultValue, const double *base,   \
+      double *result, const RangeDouble *range, Tracker *tracker, const CFxString *errorText, unsigned int noLine) {                    \
+    (void)io; (void)noLine;                                                                                                            \
+    return MeasureRequest(kind, prompt, defaultValue, base, result, range, tracker, errorText, NULL);                                   \
+  }                                                                                                                                    \
+  EXPORT int CSharp_RALRETOR_CFxUserIO_##Name##__SWIG_3(void *io, const CFxString *prompt, double defaultValue, const double *base,   \
+      double *result, const RangeDouble *range, Tracker *tracker, const CFxString *errorText) {                                         \
+    (void)io;                                                                                                                          \
+    return MeasureRequest(kind, prompt, defaultValue, base, result, range, tracker, errorText, NULL);                                   \
+  }                                                                                                                                    \
+  EXPORT int CSharp_RALRETOR_CFxUserIO_##Name##__SWIG_4(void *io, const CFxString *prompt, double defaultValue, const double *base,   \
+      double *result, const RangeDouble *range, Tracker *tracker) {                                                                    \
+    (void)io;                                                                                                                          \
+    return MeasureRequest(kind, prompt, defaultValue, base, result, range, tracker, NULL, NULL);                                        \
+  }                                                                                                                                    \
+  EXPORT int CSharp_RALRETOR_CFxUserIO_##Name##__SWIG_5(void *io, const CFxString *prompt, double defaultValue, const double *base,   \
+      double *result, const RangeDouble *range) {                                                                                      \
+    (void)io;                                                                                                                          \
+    return MeasureRequest(kind, prompt, defaultValue, base, result, range, NULL, NULL, NULL);                                           \
+  }                                                                                                                                    \
+  EXPORT int CSharp_RALRETOR_CFxUserIO_##Name##__SWIG_6(void *io, const CFxString *prompt, double defaultValue, const double *base,   \
+      double *result) {                                                                                                                \
+    (void)io;                                                                                                                          \
+    return MeasureRequest(kind, prompt, defaultValue, base, result, NULL, NULL, NULL, NULL);                                            \
+  }
+
+MEASURE_OVERLOADS(GetDist, kDistance)
+MEASURE_OVERLOADS(GetAngle, kAngle)
+MEASURE_OVERLOADS(GetOrient, kAngle)
+MEASURE_OVERLOADS(GetDirection, kAngle)
 
 /* The points are OdGePoint3d: three doubles. */
 EXPORT int CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_5(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result) {
@@ -960,6 +1268,54 @@ EXPORT int CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_5(void *io, const CFxString 
     status = RTNORM;
   }
   return status;
+}
+
+/* The plane and the rubber-band line from the base point are only shown on a screen. */
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_0(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker, const CFxString *errorText, unsigned int noLine, const TrackerVector *trackers, const void *plane) {
+  (void)noLine;
+  (void)plane;
+  BeginPrompt(tracker, errorText, trackers);
+  int status = CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_5(io, prompt, defaultValue, base, result);
+  EndPrompt();
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_1(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker, const CFxString *errorText, unsigned int noLine, const TrackerVector *trackers) {
+  return CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_0(io, prompt, defaultValue, base, result, tracker, errorText, noLine, trackers, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_2(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker, const CFxString *errorText, unsigned int noLine) {
+  return CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_0(io, prompt, defaultValue, base, result, tracker, errorText, noLine, NULL, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_3(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker, const CFxString *errorText) {
+  return CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_0(io, prompt, defaultValue, base, result, tracker, errorText, 0, NULL, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_4(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker) {
+  return CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_0(io, prompt, defaultValue, base, result, tracker, NULL, 0, NULL, NULL);
+}
+
+/* The other corner of a rectangle from the base point, which a corner needs. */
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_0(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker, const CFxString *errorText, const TrackerVector *trackers, const void *plane) {
+  if (!base) return RTERROR;
+  return CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_0(io, prompt, defaultValue, base, result, tracker, errorText, 0, trackers, plane);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_1(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker, const CFxString *errorText, const TrackerVector *trackers) {
+  return CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_0(io, prompt, defaultValue, base, result, tracker, errorText, trackers, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_2(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker, const CFxString *errorText) {
+  return CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_0(io, prompt, defaultValue, base, result, tracker, errorText, NULL, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_3(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker) {
+  return CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_0(io, prompt, defaultValue, base, result, tracker, NULL, NULL, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_4(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result) {
+  return CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_0(io, prompt, defaultValue, base, result, NULL, NULL, NULL, NULL);
 }
 
 /* The global name of the keyword typed goes into result; an empty line gives the default. */
@@ -978,6 +1334,17 @@ EXPORT int CSharp_RALRETOR_CFxUserIO_GetKeyword__SWIG_2(void *io, const CFxStrin
   return status;
 }
 
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetKeyword__SWIG_0(void *io, const CFxString *prompt, const CFxString *defaultValue, CFxString *result, Tracker *tracker, const TrackerVector *trackers) {
+  BeginPrompt(tracker, NULL, trackers);
+  int status = CSharp_RALRETOR_CFxUserIO_GetKeyword__SWIG_2(io, prompt, defaultValue, result);
+  EndPrompt();
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetKeyword__SWIG_1(void *io, const CFxString *prompt, const CFxString *defaultValue, CFxString *result, Tracker *tracker) {
+  return CSharp_RALRETOR_CFxUserIO_GetKeyword__SWIG_0(io, prompt, defaultValue, result, tracker, NULL);
+}
+
 /* With ignoreSpaces a space does not end the text. An empty line gives the default. */
 EXPORT int CSharp_RALRETOR_CFxUserIO_GetString__SWIG_2(void *io, unsigned int ignoreSpaces, const CFxString *prompt, const CFxString *defaultValue, CFxString *result) {
   (void)io;
@@ -987,6 +1354,114 @@ EXPORT int CSharp_RALRETOR_CFxUserIO_GetString__SWIG_2(void *io, unsigned int ig
   if (status == RTNORM) SetFxString(result, *text || !defaultValue ? text : defaultValue->str);
   free(text);
   return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetString__SWIG_0(void *io, unsigned int ignoreSpaces, const CFxString *prompt, const CFxString *defaultValue, CFxString *result, Tracker *tracker, const TrackerVector *trackers) {
+  BeginPrompt(tracker, NULL, trackers);
+  int status = CSharp_RALRETOR_CFxUserIO_GetString__SWIG_2(io, ignoreSpaces, prompt, defaultValue, result);
+  EndPrompt();
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetString__SWIG_1(void *io, unsigned int ignoreSpaces, const CFxString *prompt, const CFxString *defaultValue, CFxString *result, Tracker *tracker) {
+  return CSharp_RALRETOR_CFxUserIO_GetString__SWIG_0(io, ignoreSpaces, prompt, defaultValue, result, tracker, NULL);
+}
+
+/* The text a prompt shows: "Prompt [Kw1/Kw2] (range) <default>: ", with the local names of the
+   pending initget's keywords. The caller owns the new string. */
+static CFxString *BuildPrompt(const char *prompt, const char *range, char *defaultText) {
+  const char *p = prompt ? prompt : "";
+  size_t n = strlen(p), size = n + (range ? strlen(range) : 0) + (defaultText ? strlen(defaultText) : 0) + 16;
+  while (n && (p[n - 1] == ' ' || p[n - 1] == ':')) n--;
+  for (int i = 0; i < keywordCount; i++) size += strlen(keywords[i].local) + 1;
+  char *s = malloc(size), *o = s + n;
+  memcpy(s, p, n);
+  for (int i = 0; i < keywordCount; i++) o += sprintf(o, "%s%s", i ? "/" : " [", keywords[i].local);
+  if (keywordCount) o += sprintf(o, "]");
+  if (range && *range) o += sprintf(o, " (%s)", range);
+  if (defaultText) o += sprintf(o, " <%s>", defaultText);
+  sprintf(o, ": ");
+  CFxString *result = NewString(s);
+  free(s);
+  free(defaultText);
+  return result;
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPrompt__SWIG_1(void *io, const CFxString *prompt, const CFxString *range) {
+  (void)io;
+  return BuildPrompt(FxText(prompt), FxText(range), NULL);
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPrompt__SWIG_0(void *io, const CFxString *prompt) {
+  return CSharp_RALRETOR_CFxUserIO_GetPrompt__SWIG_1(io, prompt, NULL);
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptString__SWIG_1(void *io, const CFxString *prompt, const CFxString *defaultValue, const CFxString *range) {
+  (void)io;
+  return BuildPrompt(FxText(prompt), FxText(range), StrDup(FxText(defaultValue)));
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptString__SWIG_0(void *io, const CFxString *prompt, const CFxString *defaultValue) {
+  return CSharp_RALRETOR_CFxUserIO_GetPromptString__SWIG_1(io, prompt, defaultValue, NULL);
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptInt__SWIG_1(void *io, const CFxString *prompt, int defaultValue, const CFxString *range) {
+  (void)io;
+  return BuildPrompt(FxText(prompt), FxText(range), Format("%d", defaultValue));
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptInt__SWIG_0(void *io, const CFxString *prompt, int defaultValue) {
+  return CSharp_RALRETOR_CFxUserIO_GetPromptInt__SWIG_1(io, prompt, defaultValue, NULL);
+}
+
+/* A real in decimals of the drawing's precision without trailing zeros, a distance in its
+   linear units, an angle in its angular units. */
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptReal(void *io, const CFxString *prompt, double defaultValue) {
+  (void)io;
+  return BuildPrompt(FxText(prompt), NULL, FormatDistance(defaultValue, 2, currentUnits.luprec, 8));
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptDist(void *io, const CFxString *prompt, double defaultValue) {
+  (void)io;
+  return BuildPrompt(FxText(prompt), NULL, FormatDistance(defaultValue, -1, -1, 0));
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptAngle__SWIG_0(void *io, const CFxString *prompt, double defaultValue, unsigned int ignoreAngbase) {
+  (void)io;
+  double shown = defaultValue - (ignoreAngbase ? 0 : drawingAngleBase.angbase);
+  return BuildPrompt(FxText(prompt), NULL, FormatAngle(drawingAngleBase.angdir ? -shown : shown, -1, -1));
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptAngle__SWIG_1(void *io, const CFxString *prompt, double defaultValue) {
+  return CSharp_RALRETOR_CFxUserIO_GetPromptAngle__SWIG_0(io, prompt, defaultValue, 0);
+}
+
+static char *FormatPoint(const UnitsFormatter *f, const double *p, int dimension, unsigned int toPolar, int unit, int precision, char separator);
+
+/* Points are OdGePoint2d (two doubles) and OdGePoint3d (three); a null one shows no default. */
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptPoint__SWIG_0(void *io, const CFxString *prompt, const double *defaultValue) {
+  (void)io;
+  return BuildPrompt(FxText(prompt), NULL, defaultValue ? FormatPoint(&userIOFormatter, defaultValue, 2, 0, -1, -1, ',') : NULL);
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptPoint__SWIG_1(void *io, const CFxString *prompt, const double *defaultValue) {
+  (void)io;
+  return BuildPrompt(FxText(prompt), NULL, defaultValue ? FormatPoint(&userIOFormatter, defaultValue, 3, 0, -1, -1, ',') : NULL);
+}
+
+/* The options of the pending initget after the description ("Enter an option" without one). */
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptKeyword__SWIG_0(void *io, const CFxString *defaultValue, const CFxString *description) {
+  (void)io;
+  const char *d = FxText(description);
+  return BuildPrompt(d && *d ? d : "Enter an option", NULL, StrDup(FxText(defaultValue)));
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptKeyword__SWIG_1(void *io, const CFxString *defaultValue) {
+  return CSharp_RALRETOR_CFxUserIO_GetPromptKeyword__SWIG_0(io, defaultValue, NULL);
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptKeyword__SWIG_2(void *io) {
+  return CSharp_RALRETOR_CFxUserIO_GetPromptKeyword__SWIG_0(io, NULL, NULL);
 }
 
 EXPORT UnitsFormatter *CSharp_RALRETOR_CFxUserIO_GetUnitsFormatter(void *io) {
@@ -999,12 +1474,21 @@ EXPORT UnitsFormatter *CSharp_RALRETOR_CFxUserIO_GetUnitsFormatter(void *io) {
 EXPORT UnitsFormatter *CSharp_RALRETOR_new_CFxUnitsFormatter(void) {
   UnitsFormatter *f = malloc(sizeof *f);
   f->units = currentUnits;
+  f->angles = drawingAngleBase;
+  f->database = NULL;
   return f;
 }
 
 EXPORT void CSharp_RALRETOR_delete_CFxUnitsFormatter(UnitsFormatter *f) {
   if (f != &userIOFormatter) free(f);
 }
+
+/* The database whose settings the formatter stands for; null until one is set. */
+EXPORT void CSharp_RALRETOR_CFxUnitsFormatter_SetFxDatabase(UnitsFormatter *f, void *database) {
+  if (f) f->database = database;
+}
+
+EXPORT void *CSharp_RALRETOR_CFxUnitsFormatter_GetFxDatabase(UnitsFormatter *f) { return f ? f->database : NULL; }
 
 /* Puts a formatted text into the caller's string; NULL text is a unit or precision out of range. */
 static int Give(CFxString *result, char *text) {
@@ -1066,6 +1550,75 @@ EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToReal__SWIG_2(UnitsFormatter
   return CSharp_RALRETOR_CFxUnitsFormatter_StringToReal__SWIG_0(f, result, text, 0, 1);
 }
 
+/* A plain number, spaces around it allowed. */
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_ReadDouble(UnitsFormatter *f, double *result, const CFxString *text) {
+  (void)f;
+  const char *s = FxText(text);
+  char *end;
+  double v = s ? strtod(s, &end) : 0;
+  int ok = s && end != s;
+  while (ok && *end == ' ') end++;
+  ok = ok && !*end;
+  *result = ok ? v : 0;
+  return ok ? RTNORM : RTERROR;
+}
+
+/* The text of an angle shown from angbase in angdir (1: clockwise). dimzin 8 drops trailing zeros
+   of a decimal angle; unitmode 1 leaves out the spaces of surveyor's units, as they are typed. */
+static char *FormatAngleAs(double radians, int unit, int precision, int dimzin, int unitmode, int angdir, double angbase) {
+  double shown = radians - angbase;
+  char *s = FormatAngle(angdir ? -shown : shown, unit, precision);
+  size_t n = s ? strlen(s) : 0;
+  if (s && unit != 1 && unit != 4) {
+    char suffix = n && (s[n - 1] == 'g' || s[n - 1] == 'r') ? s[n - 1] : 0;
+    if (suffix) s[n - 1] = 0;
+    DropZeros(s, dimzin);
+    if (suffix) { n = strlen(s); s[n] = suffix; s[n + 1] = 0; }
+  }
+  if (s && (unitmode & 1)) {
+    char *o = s;
+    for (char *c = s; *c; c++) if (*c != ' ') *o++ = *c;
+    *o = 0;
+  }
+  return s;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_0(UnitsFormatter *f, CFxString *result, double value, int unit, int precision, int dimzin, unsigned int ignoreAngbase) {
+  if (unit == -1) unit = f->units.aunits;
+  return Give(result, FormatAngleAs(value, unit, precision == -1 ? f->units.auprec : precision, dimzin, 0, f->angles.angdir, ignoreAngbase ? 0 : f->angles.angbase));
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_1(UnitsFormatter *f, CFxString *result, double value, int unit, int precision, int dimzin) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_0(f, result, value, unit, precision, dimzin, 0);
+}
+
+/* Every setting given: the formatter's own are not used. */
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_5(UnitsFormatter *f, CFxString *result, double value, int unitmode, int auprec, int dimzin, int aunits, int angdir, double angbase) {
+  (void)f;
+  return Give(result, FormatAngleAs(value, aunits, auprec, dimzin, unitmode, angdir, angbase));
+}
+
+/* An orientation is an angle from ANGBASE that is never negative (0 to 2 pi). */
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_OrientToString__SWIG_0(UnitsFormatter *f, CFxString *result, double value, int unit, int precision, int dimzin) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_0(f, result, value, unit, precision, dimzin, 0);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_OrientToString__SWIG_1(UnitsFormatter *f, CFxString *result, double value, int unit, int precision) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_OrientToString__SWIG_0(f, result, value, unit, precision, 0);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_OrientToString__SWIG_2(UnitsFormatter *f, CFxString *result, double value, int unit) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_OrientToString__SWIG_0(f, result, value, unit, -1, 0);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_OrientToString__SWIG_3(UnitsFormatter *f, CFxString *result, double value) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_OrientToString__SWIG_0(f, result, value, -1, -1, 0);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_OrientToString__SWIG_4(UnitsFormatter *f, CFxString *result, double value, int unitmode, int auprec, int dimzin, int aunits, int angdir, double angbase) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_5(f, result, value, unitmode, auprec, dimzin, aunits, angdir, angbase);
+}
+
 EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_2(UnitsFormatter *f, CFxString *result, double value, int unit, int precision) {
   return Give(result, FormatAngle(value, unit == -1 ? f->units.aunits : unit, precision == -1 ? f->units.auprec : precision));
 }
@@ -1087,6 +1640,42 @@ EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_2(UnitsFormatte
 
 EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_3(UnitsFormatter *f, double *result, const CFxString *text) {
   return CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_2(f, result, text, -1);
+}
+
+/* An angle typed from angbase in angdir, back to radians from east; unless it may be negative it
+   is brought into 0 to 2 pi. */
+static int ReadAngleAs(const CFxString *text, int unit, unsigned int negative, int angdir, double angbase, double *result) {
+  double v = 0;
+  int ok = ReadAngle(FxText(text), unit, &v);
+  v = ok ? angbase + (angdir ? -v : v) : 0;
+  if (ok && !negative && (v = fmod(v, 2 * M_PI)) < 0) v += 2 * M_PI;
+  *result = v;
+  return ok ? RTNORM : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_0(UnitsFormatter *f, double *result, const CFxString *text, int unit, unsigned int negative, unsigned int ignoreAngbase) {
+  return ReadAngleAs(text, unit == -1 ? f->units.aunits : unit, negative, f->angles.angdir, ignoreAngbase ? 0 : f->angles.angbase, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_1(UnitsFormatter *f, double *result, const CFxString *text, int unit, unsigned int negative) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_0(f, result, text, unit, negative, 0);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_4(UnitsFormatter *f, double *result, const CFxString *text, int aunits, unsigned int negative, int angdir, double angbase) {
+  (void)f;
+  return ReadAngleAs(text, aunits, negative, angdir, angbase, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToOrient__SWIG_0(UnitsFormatter *f, double *result, const CFxString *text, int unit) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_0(f, result, text, unit, 0, 0);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToOrient__SWIG_1(UnitsFormatter *f, double *result, const CFxString *text) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_StringToOrient__SWIG_0(f, result, text, -1);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToOrient__SWIG_2(UnitsFormatter *f, double *result, const CFxString *text, int aunits, int angdir, double angbase) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_4(f, result, text, aunits, 0, angdir, angbase);
 }
 
 /* x,y,z (or x,y) in the linear units, or with toPolar distance<angle of the x,y part. */
@@ -1128,12 +1717,36 @@ EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_9(UnitsFormatte
   return point ? Give(result, FormatPoint(f, point, 2, 0, -1, -1, ',')) : RTERROR;
 }
 
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_2(UnitsFormatter *f, CFxString *result, const double *point, unsigned int toPolar, int unit) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_0(f, result, point, toPolar, unit, -1, ',');
+}
+
+/* The OdGePoint2d forms: x,y or distance<angle. */
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_5(UnitsFormatter *f, CFxString *result, const double *point, unsigned int toPolar, int unit, int precision, char separator) {
+  return point ? Give(result, FormatPoint(f, point, 2, toPolar, unit, precision, separator)) : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_6(UnitsFormatter *f, CFxString *result, const double *point, unsigned int toPolar, int unit, int precision) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_5(f, result, point, toPolar, unit, precision, ',');
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_7(UnitsFormatter *f, CFxString *result, const double *point, unsigned int toPolar, int unit) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_5(f, result, point, toPolar, unit, -1, ',');
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_8(UnitsFormatter *f, CFxString *result, const double *point, unsigned int toPolar) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_5(f, result, point, toPolar, -1, -1, ',');
+}
+
 /* x,y[,z] or distance<angle, each number in any linear (angular) form. No UCS is set in the
    stand-in, so UCS and WCS are the same. */
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToPoint__SWIG_2(UnitsFormatter *f, double *result, const CFxString *text) {
-  const char *s = FxText(text);
+/* @ first: from the last point (refused without one); *relative tells whether it was. */
+static int ReadUnitsPoint(const UnitsFormatter *f, const char *s, const double *last, int *relative, double *result) {
   if (!s || !result) return RTERROR;
-  char *copy = strdup(s), *parts[4], *lt = strchr(copy, '<');
+  int from = *s == '@';
+  if (relative) *relative = from;
+  if (from && !last) return RTERROR;
+  char *copy = strdup(s + from), *parts[4], *lt = strchr(copy, '<');
   double p[3] = { 0, 0, 0 }, distance, angle;
   int n = 0, ok;
   if (lt) {
@@ -1150,8 +1763,129 @@ EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToPoint__SWIG_2(UnitsFormatte
     for (int i = 0; ok && i < n; i++) ok = ReadDistance(parts[i], 1, &p[i]);
   }
   free(copy);
+  for (int i = 0; ok && from && i < 3; i++) p[i] += last[i];
   if (ok) memcpy(result, p, sizeof p);
   return ok ? RTNORM : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToPoint__SWIG_2(UnitsFormatter *f, double *result, const CFxString *text) {
+  return ReadUnitsPoint(f, FxText(text), NULL, NULL, result);
+}
+
+/* flags gets eRelativeUnit (1) for a point typed from the last point, else eNone (0). */
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToPoint__SWIG_0(UnitsFormatter *f, double *result, const CFxString *text, int *flags, const double *last) {
+  int relative = 0, status = ReadUnitsPoint(f, FxText(text), last, &relative, result);
+  if (flags) *flags = relative;
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToPoint__SWIG_1(UnitsFormatter *f, double *result, const CFxString *text, int *flags) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_StringToPoint__SWIG_0(f, result, text, flags, NULL);
+}
+
+/* No UCS is set in the stand-in: a point's UCS and WCS coordinates are the same. */
+static int SameInUcs(double *result, const double *value) {
+  if (!result || !value) return RTERROR;
+  memmove(result, value, 3 * sizeof(double));
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToUCS(UnitsFormatter *f, double *resultUcs, const double *valueWcs) {
+  (void)f;
+  return SameInUcs(resultUcs, valueWcs);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointFromUCS(UnitsFormatter *f, double *resultWcs, const double *valueUcs) {
+  (void)f;
+  return SameInUcs(resultWcs, valueUcs);
+}
+
+/* An entity name (two uintptr_t, the first naming the object) as the host prints it. */
+static char *FormatName(const uintptr_t *name) { return Format("<Entity name: %" PRIxPTR ">", name[0]); }
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_NameToString(CFxString *result, const uintptr_t *name) {
+  return name ? Give(result, FormatName(name)) : RTERROR;
+}
+
+/* The text of NameToString, or the bare hexadecimal number; 0 names nothing. */
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToName(uintptr_t *name, const CFxString *text) {
+  const char *s = FxText(text), *prefix = "<Entity name: ";
+  if (!s || !name) return RTERROR;
+  int wrapped = !strncmp(s, prefix, strlen(prefix));
+  if (wrapped) s += strlen(prefix);
+  char *end;
+  unsigned long long v = strtoull(s, &end, 16);
+  if (end == s || !v || (wrapped ? strcmp(end, ">") : *end != 0)) return RTERROR;
+  name[0] = (uintptr_t)v;
+  name[1] = 0;
+  return RTNORM;
+}
+
+/* OdCmColor in the stand-in: one 32-bit value, the colour method in its top byte (0xC0 by layer,
+   0xC1 by block, 0xC2 by red,green,blue in the low three bytes, 0xC3 by the index in the low
+   bytes). The text is ByLayer, ByBlock, an index 1-255, a standard colour name, or r,g,b. */
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToColor(UnitsFormatter *f, uint32_t *color, const CFxString *text) {
+  (void)f;
+  static const char *names[] = { "red", "yellow", "green", "cyan", "blue", "magenta", "white" };
+  const char *s = FxText(text);
+  if (!s || !color) return RTERROR;
+  while (*s == ' ') s++;
+  unsigned int r, g, b, index;
+  int n = -1;
+  if (!strcasecmp(s, "bylayer")) { *color = 0xC0000000u | 256; return RTNORM; }
+  if (!strcasecmp(s, "byblock")) { *color = 0xC1000000u; return RTNORM; }
+  for (unsigned int i = 0; i < sizeof names / sizeof *names; i++)
+    if (!strcasecmp(s, names[i])) { *color = 0xC3000000u | (i + 1); return RTNORM; }
+  if (sscanf(s, "%u,%u,%u%n", &r, &g, &b, &n) == 3 && n == (int)strlen(s) && r < 256 && g < 256 && b < 256) {
+    *color = 0xC2000000u | r << 16 | g << 8 | b;
+    return RTNORM;
+  }
+  n = -1;
+  if (sscanf(s, "%u%n", &index, &n) == 1 && n == (int)strlen(s) && index >= 1 && index <= 255) {
+    *color = 0xC3000000u | index;
+    return RTNORM;
+  }
+  return RTERROR;
+}
+
+/* The values of the list as the host prints them, one after another: reals and points in the
+   formatter's units, angles in its angular units, names as NameToString, lists in parentheses. */
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_ResBufToString(UnitsFormatter *f, CFxString *result, const OdResBufObject *value) {
+  if (!result || !value) return RTERROR;
+  char *text = strdup("");
+  int ok = 1;
+  for (const fdt_resbufA *rb = value->list; rb && ok; rb = rb->rbnext) {
+    char *item = NULL;
+    switch (ResValKindOf(rb->restype)) {
+      case kResString: item = strdup(rb->resval.rstring ? rb->resval.rstring : ""); break;
+      case kResReal:
+        item = rb->restype == RTANG || rb->restype == RTORINT ? FormatAngle(rb->resval.rreal, f->units.aunits, f->units.auprec)
+                                                               : FormatDistance(rb->resval.rreal, 2, f->units.luprec, 0);
+        break;
+      case kResPoint: item = FormatPoint(f, rb->resval.rpoint, rb->restype == RTPOINT ? 2 : 3, 0, -1, -1, ','); break;
+      case kResShort: item = Format("%d", rb->resval.rint); break;
+      case kResLong: item = Format("%d", rb->resval.rlong); break;
+      case kResInt64: item = Format("%lld", (long long)rb->resval.mnInt64); break;
+      case kResName: item = FormatName(rb->resval.rlname); break;
+      case kResBinary: {
+        item = calloc((size_t)(rb->resval.rbinary.clen > 0 ? rb->resval.rbinary.clen : 0) * 2 + 1, 1);
+        for (int i = 0; i < rb->resval.rbinary.clen; i++) sprintf(item + 2 * i, "%02X", (unsigned char)rb->resval.rbinary.buf[i]);
+        break;
+      }
+      default:
+        item = strdup(rb->restype == RTLB ? "(" : rb->restype == RTLE ? ")" : rb->restype == RTDOTE ? "." :
+                      rb->restype == RTT ? "T" : rb->restype == RTNIL ? "nil" : "");
+    }
+    ok = item != NULL;
+    if (!ok) break;
+    size_t n = strlen(text);
+    int space = n && text[n - 1] != '(' && strcmp(item, ")");
+    text = realloc(text, n + strlen(item) + 2);
+    sprintf(text + n, "%s%s", space ? " " : "", item);
+    free(item);
+  }
+  if (!ok) free(text);
+  return Give(result, ok ? text : NULL);
 }
 
 /* ---- the host's side, for tests and examples ------------------------------------------------ */
@@ -1160,6 +1894,7 @@ EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToPoint__SWIG_2(UnitsFormatte
 EXPORT void HostQueueInput(const char *text) {
   InputLine *line = malloc(sizeof *line);
   line->next = NULL;
+  line->cursor = NULL;
   line->text = strdup(text ? text : "");
   *inputLast = line;
   inputLast = &line->next;
@@ -1183,4 +1918,45 @@ EXPORT KeywordArray *HostNewKeywordArray(KeywordPair *const *pairs, int count) {
     SetFxString(&a->pairs[a->count].second, pairs[a->count]->second.str);
   }
   return a;
+}
+
+/* The user moves the cursor to x,y,z, between the lines typed: the trackers of the prompt then
+   waiting follow it. */
+EXPORT void HostQueueCursor(double x, double y, double z) {
+  InputLine *line = malloc(sizeof *line);
+  line->next = NULL;
+  line->text = NULL;
+  line->cursor = malloc(3 * sizeof(double));
+  line->cursor[0] = x;
+  line->cursor[1] = y;
+  line->cursor[2] = z;
+  *inputLast = line;
+  inputLast = &line->next;
+}
+
+/* Trackers as the host hands them to a prompt, and what one of them followed ("x,y,z" lines). */
+static Tracker *NewTracker(const char *className) {
+  Tracker *t = calloc(1, sizeof *t);
+  t->className = className;
+  return t;
+}
+
+EXPORT Tracker *HostNewInputTracker(void) { return NewTracker("CFxEdInputTracker"); }
+EXPORT Tracker *HostNewTracker(void) { return NewTracker("CFxTracker"); }
+EXPORT char *HostTrackerSeen(const Tracker *t) { return StrDup(t ? (t->seen ? t->seen : "") : NULL); }
+
+/* A TRACKER_VECTOR of the trackers given (the vector does not own them). */
+EXPORT TrackerVector *HostNewTrackerVector(Tracker *const *trackers, int count) {
+  TrackerVector *v = calloc(1, sizeof *v);
+  v->items = calloc(count > 0 ? (size_t)count : 1, sizeof *v->items);
+  for (; v->count < count; v->count++) v->items[v->count] = trackers[v->count];
+  return v;
+}
+
+/* A CFxRangeDouble from min to max. */
+EXPORT RangeDouble *HostNewRangeDouble(double min, double max) {
+  RangeDouble *r = malloc(sizeof *r);
+  r->m_Min = min;
+  r->m_Max = max;
+  return r;
 }

@@ -98,6 +98,14 @@ EXPORT void CSharp_RALRETOR_delete_CFxStringArray(CFxStringArray *a) {
   free(a);
 }
 
+/* A CFxStringArray as the host hands it in: copies of the strings given (UTF-8). */
+EXPORT CFxStringArray *HostNewStringArray(const char *const *strings, int count) {
+  CFxStringArray *a = calloc(1, sizeof *a);
+  a->items = calloc(count > 0 ? (size_t)count : 1, sizeof *a->items);
+  for (; a->length < count; a->length++) a->items[a->length].str = strdup(strings[a->length] ? strings[a->length] : "");
+  return a;
+}
+
 /* ---- the command line -------------------------------------------------------------------------- */
 
 static char *commandLine; /* what was written since the host last read it */

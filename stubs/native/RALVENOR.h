@@ -83,6 +83,10 @@ fdt_resbufW *ResBufToW(const fdt_resbufA *rb); /* copies of the whole list */
 fdt_resbufA *ResBufToA(const fdt_resbufW *rb);
 fdt_resbufA *ResBufCopyA(const fdt_resbufA *rb);
 
+/* The drawing SDK's OdResBuf as the CAD core hands it out: an RX object ("OdResBuf") over a list
+   of result buffers that it owns. */
+typedef struct { RxObject rx; fdt_resbufA *list; } OdResBufObject;
+
 /* ---- editor reactors (RALVENOR.G6.c) ------------------------------------------------------------- */
 
 /* Tells every live editor reactor that a command will start, then that it ended; RTNORM, or RTERROR
