@@ -264,6 +264,12 @@ namespace Tests
             Assert.Equal("No", io.GetUserInput().c_str());
             Assert.Equal("Weiter? ", io.GetActivePrompt().c_str());
             Assert.Equal("Count (1-9) <3>: ", io.GetPromptInt(new CFxString("Count: "), 3, new CFxString("1-9")).c_str());
+            // With RSG_OTHER, text that is no number is the user's own input.
+            io.Initget(RALVENORGlobals.RSG_OTHER);
+            HostQueueInput("all");
+            Assert.Equal(RALVENORGlobals.RTKWORD, io.GetInt(new CFxString("Count: "), 3, out int n, null, null));
+            Assert.Equal(RALVENORGlobals.RTNORM, io.GetUserInput(result));
+            Assert.Equal("all", result.c_str());
         }
 
         [Fact]

@@ -18,7 +18,7 @@
 #include <stdio.h>
 #include <strings.h>
 
-enum { RSG_NONULL = 0x0001, RSG_NOZERO = 0x0002, RSG_NONEG = 0x0004 };
+enum { RSG_NONULL = 0x0001, RSG_NOZERO = 0x0002, RSG_NONEG = 0x0004, RSG_OTHER = 0x0080 };
 
 /* ---- the command line, alerts, progress bar ------------------------------------------------ */
 
@@ -581,7 +581,7 @@ static Tracker *promptTracker;
 static const TrackerVector *promptTrackers;
 static const char *errorPrompt;
 
-/* The last prompt shown, the keyword that the last request took (its global name), and the
+/* The last prompt shown, the keyword or own input that the last request took, and the
    explanation shown with the next prompt. */
 static CFxString activePrompt, userInput;
 static char *promptExplanation;
@@ -721,6 +721,15 @@ static int Refuse(const char *message) {
   return RTERROR;
 }
 
+/* Text that is no value of the request: with initget's RSG_OTHER it is the user's own input
+   (RTKWORD; GetUserInput gives it), otherwise it is refused. */
+static int Arbitrary(const char *line, const char *message) {
+  if (!(initgetFlags & RSG_OTHER)) return Refuse(message);
+  free(userInput.str);
+  userInput.str = strdup(line);
+  return RTKWORD;
+}
+
 static int CheckNumber(double v) {
   if ((initgetFlags & RSG_NOZERO) && v == 0) return Refuse("Value must not be zero.");
   if ((initgetFlags & RSG_NONEG) && v < 0) return Refuse("Value must be positive.");
@@ -732,7 +741,7 @@ static int GetInt(const char *prompt, int *result) {
   int status = ReadInput(prompt, 1, &line);
   if (status == RTNORM) {
     long v = strtol(line, &end, 10);
-    if (*end || end == line || v < INT_MIN || v > INT_MAX) status = Refuse("Requires an integer value.");
+    if (*end || end == line || v < INT_MIN || v > INT_MAX) status = Arbitrary(line, "Requires an integer value.");
     else if ((status = CheckNumber((double)v)) == RTNORM && result) *result = (int)v;
   }
   free(line);
@@ -745,7 +754,7 @@ static int GetReal(const char *prompt, double *result) {
   int status = ReadInput(prompt, 1, &line);
   if (status == RTNORM) {
     double v = strtod(line, &end);
-    if (*end || end == line) status = Refuse("Requires a numeric value.");
+    if (*end || end == line) status = Arbitrary(line, "Requires a numeric value.");
     else if ((status = CheckNumber(v)) == RTNORM && result) *result = v;
   }
   free(line);
@@ -774,7 +783,7 @@ static int GetPoint(const double *base, const char *prompt, double *result) {
   double p[3];
   int status = ReadInput(prompt, 1, &line);
   if (status == RTNORM) {
-    if (!ReadPoint(line, base, p)) status = Refuse("Invalid point.");
+    if (!ReadPoint(line, base, p)) status = Arbitrary(line, "Invalid point.");
     else if (result) memcpy(result, p, sizeof p);
   }
   free(line);
@@ -782,11 +791,15 @@ static int GetPoint(const double *base, const char *prompt, double *result) {
   return status;
 }
 
-/* RTNORM with the global name of the keyword typed; other text is refused. */
+/* RTNORM with the global name of the keyword typed; other text is refused, or with RSG_OTHER
+   taken as it is. */
 static int GetKword(const char *prompt, char **result) {
   int status = ReadInput(prompt, 1, result);
   if (status == RTKWORD) status = RTNORM;
-  else if (status == RTNORM) {
+  else if (status == RTNORM && (initgetFlags & RSG_OTHER)) {
+    free(userInput.str);
+    userInput.str = strdup(*result);
+  } else if (status == RTNORM) {
     free(*result);
     *result = NULL;
     status = Refuse("Invalid option keyword.");
@@ -829,7 +842,7 @@ static int GetMeasure(const char *prompt, const double *base, Measure kind, doub
       }
       if (status == RTNORM) v = kind == kDistance ? sqrt(pow(p[0] - base[0], 2) + pow(p[1] - base[1], 2) + pow(p[2] - base[2], 2)) : atan2(p[1] - base[1], p[0] - base[0]);
     }
-    if (!ok) status = Refuse(kind == kDistance ? "Requires numeric distance or two points." : "Requires valid numeric angle or second point.");
+    if (!ok) status = Arbitrary(line, kind == kDistance ? "Requires numeric distance or two points." : "Requires valid numeric angle or second point.");
     if (status == RTNORM && kind == kAngle && (v = fmod(v, 2 * M_PI)) < 0) v += 2 * M_PI;
     if (status == RTNORM && (status = CheckNumber(v)) == RTNORM && result) *result = v;
   }
@@ -1102,7 +1115,8 @@ EXPORT void CSharp_RALRETOR_CFxUserIO_SetPromptExplanation(void *io, const CFxSt
   promptExplanation = explanation && explanation->str && *explanation->str ? strdup(explanation->str) : NULL;
 }
 
-/* The keyword that the last request took (its global name); empty before any. */
+/* The keyword that the last request took (its global name), or the text it took as the user's
+   own input (initget RSG_OTHER); empty before any. */
 EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetUserInput__SWIG_1(void *io) {
   (void)io;
   if (!userInput.str) userInput.str = strdup("");
