@@ -12,10 +12,15 @@
 #include <stdarg.h>
 #include <stdio.h>
 #include <strings.h>
+#include <unistd.h>
 
 /* ---- named entries: applications, external functions, symbols, environment, config ------------ */
 
 typedef struct Entry { struct Entry *next; char *name; char *text; fdt_resbufA *value; } Entry;
+
+/* What an external function has besides its C function's name: the function itself, to be called,
+   and the entity name that is its first argument when it was registered with one. */
+typedef struct { Entry entry; int (*fn)(void); int hasParam; uintptr_t param[2]; } External;
 
 static Entry *Find(Entry *list, const char *name) {
   for (; list; list = list->next)
@@ -23,15 +28,17 @@ static Entry *Find(Entry *list, const char *name) {
   return NULL;
 }
 
-static Entry *Put(Entry **list, const char *name) {
+static Entry *PutSized(Entry **list, const char *name, size_t size) {
   Entry *e = Find(*list, name);
   if (e) return e;
-  e = calloc(1, sizeof *e);
+  e = calloc(1, size);
   e->name = strdup(name);
   e->next = *list;
   *list = e;
   return e;
 }
+
+static Entry *Put(Entry **list, const char *name) { return PutSized(list, name, sizeof(Entry)); }
 
 static int Remove(Entry **list, const char *name) {
   for (; *list; list = &(*list)->next)
@@ -111,9 +118,37 @@ static int RegApp(const char *name) {
 
 static int Register(const char *extfunc, const char *cfunc) {
   if (!IsSymbolName(extfunc) || !cfunc || !*cfunc) return RTERROR;
-  Entry *e = Put(&externals, extfunc);
+  Entry *e = PutSized(&externals, extfunc, sizeof(External));
   free(e->text);
   e->text = strdup(cfunc);
+  return RTNORM;
+}
+
+/* The function itself, which the host calls when its name is called. */
+static int RegisterFunc(const char *extfunc, int (*fn)(void)) {
+  if (!IsSymbolName(extfunc) || !fn) return RTERROR;
+  ((External *)PutSized(&externals, extfunc, sizeof(External)))->fn = fn;
+  return RTNORM;
+}
+
+/* With an entity name that the host passes as the function's first argument. */
+static int RegisterParam(const char *extfunc, const char *cfunc, const uintptr_t *param) {
+  if (!param || Register(extfunc, cfunc) != RTNORM) return RTERROR;
+  External *x = (External *)Find(externals, extfunc);
+  x->hasParam = 1;
+  memcpy(x->param, param, sizeof x->param);
+  return RTNORM;
+}
+
+/* The help of a function: its help file and topic, kept as two strings. */
+static int SetFunHelp(const char *name, const char *file, const char *topic) {
+  Entry *e = name ? Find(externals, name) : NULL;
+  if (!e || !file) return RTERROR;
+  ResBufFreeA(e->value);
+  e->value = ResBufNewA(RTSTR);
+  e->value->resval.rstring = strdup(file);
+  e->value->rbnext = ResBufNewA(RTSTR);
+  e->value->rbnext->resval.rstring = strdup(topic ? topic : "");
   return RTNORM;
 }
 
@@ -135,16 +170,151 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_registerW(void *api, const uint16_t *name,
 }
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_unregisterA(void *api, const char *extfunc) { (void)api; return Unregister(extfunc); }
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_unregisterW(void *api, const uint16_t *name) { (void)api; W_NAME(Unregister(a)) }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_register_funcA(void *api, const char *extfunc, int (*fn)(void)) {
+  (void)api;
+  return RegisterFunc(extfunc, fn);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_register_funcW(void *api, const uint16_t *name, int (*fn)(void)) { (void)api; W_NAME(RegisterFunc(a, fn)) }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_register_paramA(void *api, const char *extfunc, const char *cfunc, const uintptr_t *param) {
+  (void)api;
+  return RegisterParam(extfunc, cfunc, param);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_register_paramW(void *api, const uint16_t *name, const uint16_t *cfunc,
+                                                      const uintptr_t *param) {
+  (void)api;
+  char *a = Utf8FromUtf16(name), *c = Utf8FromUtf16(cfunc);
+  int r = RegisterParam(a, c, param);
+  free(a);
+  free(c);
+  return r;
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setfunhelpA(void *api, const char *name, const char *file, const char *topic) {
+  (void)api;
+  return SetFunHelp(name, file, topic);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setfunhelpW(void *api, const uint16_t *name, const uint16_t *file, const uint16_t *topic) {
+  (void)api;
+  char *a = Utf8FromUtf16(name), *f = Utf8FromUtf16(file), *t = Utf8FromUtf16(topic);
+  int r = SetFunHelp(a, f, t);
+  free(a);
+  free(f);
+  free(t);
+  return r;
+}
 
-/* The host's LISP calls a registered external function: the arguments are set for fdt_getargs and the
-   value of the call starts as nothing. The function then answers through fdt_ret*. */
-EXPORT int HostCallExternalFunction(const char *name, const fdt_resbufA *args) {
-  if (!name || !Find(externals, name)) return RTERROR;
+/* The help the host shows for a function, "file#topic" (malloc'd), or NULL when it has none. */
+EXPORT char *HostFunctionHelp(const char *name) {
+  Entry *e = name ? Find(externals, name) : NULL;
+  if (!e || !e->value) return NULL;
+  char *help = malloc(strlen(e->value->resval.rstring) + strlen(e->value->rbnext->resval.rstring) + 2);
+  sprintf(help, "%s#%s", e->value->resval.rstring, e->value->rbnext->resval.rstring);
+  return help;
+}
+
+static int callFailed;
+
+/* A call of an external function: the arguments are set for fdt_getargs (after the registered entity
+   name, if any) and the value of the call starts as nothing. A function registered with
+   fdt_register_func is called, and answers through fdt_ret*; the call fails when it does not
+   answer RTNORM or calls fdt_fail. */
+static int CallExternal(External *x, const fdt_resbufA *args) {
   ResBufFreeA(callArgs);
   callArgs = ResBufCopyA(args);
+  if (x->hasParam) {
+    fdt_resbufA *param = ResBufNewA(RTENAME);
+    memcpy(param->resval.rlname, x->param, sizeof x->param);
+    param->rbnext = callArgs;
+    callArgs = param;
+  }
   ResBufFreeA(callResult);
   callResult = ResBufNewA(RTVOID);
+  if (!x->fn) return RTNORM;
+  callFailed = 0;
+  int r = x->fn();
+  return callFailed ? RTERROR : r;
+}
+
+/* The host's LISP calls a registered external function. */
+EXPORT int HostCallExternalFunction(const char *name, const fdt_resbufA *args) {
+  Entry *e = name ? Find(externals, name) : NULL;
+  return e ? CallExternal((External *)e, args) : RTERROR;
+}
+
+/* fdt_invoke: the list names a function of the host (RTSTR) and gives its arguments; only one whose
+   function was registered can be called. The value it returned comes back as a new list. */
+static int Invoke(const fdt_resbufA *list, fdt_resbufA **result) {
+  if (!result) return RTERROR;
+  *result = NULL;
+  if (!list || list->restype != RTSTR || !list->resval.rstring) return RTERROR;
+  External *x = (External *)Find(externals, list->resval.rstring);
+  if (!x || !x->fn) return RTERROR;
+  int r = CallExternal(x, list->rbnext);
+  if (r == RTNORM) *result = ResBufCopyA(callResult);
+  return r;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_invokeA(void *api, const fdt_resbufA *list, fdt_resbufA **result) {
+  (void)api;
+  return Invoke(list, result);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_invokeW(void *api, const fdt_resbufW *list, fdt_resbufW **result) {
+  (void)api;
+  fdt_resbufA *a = ResBufToA(list), *value = NULL;
+  int r = Invoke(a, result ? &value : NULL);
+  ResBufFreeA(a);
+  if (result) {
+    *result = ResBufToW(value);
+    ResBufFreeA(value);
+  }
+  return r;
+}
+
+/* An application gives up: the host shows its message, and the call running now fails. */
+static void Fail(const char *text) {
+  if (!text) {
+    SetPendingArgumentNullException("fdt_fail: no error text", "lpszErrorText");
+    return;
+  }
+  CommandLineWrite("\nApplication ERROR: ");
+  CommandLineWrite(text);
+  CommandLineWrite("\n");
+  callFailed = 1;
+}
+
+EXPORT void CSharp_RALRETOR_CFxAPI_fdt_failA(void *api, const char *text) { (void)api; Fail(text); }
+EXPORT void CSharp_RALRETOR_CFxAPI_fdt_failW(void *api, const uint16_t *text) {
+  (void)api;
+  char *a = Utf8FromUtf16(text);
+  Fail(a);
+  free(a);
+}
+
+/* Notifications the applications send the host, one line each: the reason, then the text or code. */
+static char *notifications;
+
+static int Notify(int reason, const char *text) {
+  if (!text) return RTERROR;
+  char head[32];
+  snprintf(head, sizeof head, "%d ", reason);
+  size_t n = notifications ? strlen(notifications) : 0;
+  notifications = realloc(notifications, n + strlen(head) + strlen(text) + 2);
+  sprintf(notifications + n, "%s%s\n", head, text);
   return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdti_notify(void *api, int reason, const char *text) { (void)api; return Notify(reason, text); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdti_notify_short(void *api, int reason, int code) {
+  (void)api;
+  char text[16];
+  snprintf(text, sizeof text, "%d", code);
+  return Notify(reason, text);
+}
+
+/* What the host was notified of since it last looked (malloc'd). */
+EXPORT char *HostTakeNotifications(void) {
+  char *text = notifications ? notifications : strdup("");
+  notifications = NULL;
+  return text;
 }
 
 /* What the last external function returned to the host's LISP (the host keeps it). */
@@ -358,13 +528,238 @@ EXPORT void CSharp_RALRETOR_CFxAPI_ConvertToA__SWIG_2(void *api, const fdt_resbu
 EXPORT unsigned int CSharp_RALRETOR_IsEqual(const CFxString *s1, const CFxString *s2) { return strcmp(s1->str, s2->str) == 0; }
 EXPORT unsigned int CSharp_RALRETOR_IsNotEqual(const CFxString *s1, const CFxString *s2) { return strcmp(s1->str, s2->str) != 0; }
 
+/* A copy of the whole list into *target, released by the caller. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_copyresbufA(void *api, const fdt_resbufA *source, fdt_resbufA **target) {
+  (void)api;
+  if (!source || !target) return RTERROR;
+  *target = ResBufCopyA(source);
+  return RTNORM;
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_copyresbufW(void *api, const fdt_resbufW *source, fdt_resbufW **target) {
+  (void)api;
+  if (!source || !target) return RTERROR;
+  fdt_resbufA *a = ResBufToA(source);
+  *target = ToW(a);
+  return RTNORM;
+}
+
+/* Blocks the host hands out (fdt_malloc, names it writes for the caller), released by fdt_free or
+   fdt_strfree. Only they are released: any other pointer is not the host's to free. */
+static void **blocks;
+static size_t blockCount, blockCapacity;
+
+void *HostBlock(size_t size) {
+  if (blockCount == blockCapacity) {
+    blockCapacity = blockCapacity ? blockCapacity * 2 : 16;
+    blocks = realloc(blocks, blockCapacity * sizeof *blocks);
+  }
+  return blocks[blockCount++] = calloc(size ? size : 1, 1);
+}
+
+static int FreeBlock(const void *p) {
+  for (size_t i = 0; p && i < blockCount; i++)
+    if (blocks[i] == p) {
+      free(blocks[i]);
+      blocks[i] = blocks[--blockCount];
+      return 1;
+    }
+  return 0;
+}
+
+EXPORT void *CSharp_RALRETOR_CFxAPI_fdt_malloc(void *api, unsigned int length) { (void)api; return HostBlock(length); }
+EXPORT void CSharp_RALRETOR_CFxAPI_fdt_free(void *api, void *buffer) {
+  (void)api;
+  if (buffer && !FreeBlock(buffer)) SetPendingApplicationException("fdt_free: not a block that the host handed out");
+}
+/* The proxies pass a copy of a managed string, which is never one of the host's blocks. */
+EXPORT void CSharp_RALRETOR_CFxAPI_fdt_strfreeA(void *api, char *s) { (void)api; FreeBlock(s); }
+EXPORT void CSharp_RALRETOR_CFxAPI_fdt_strfreeW(void *api, uint16_t *s) { (void)api; FreeBlock(s); }
+
+/* The kind of value of a DXF group code: 0 string, 1 entity name, 2 real, 3 integer, 4 long, 5 3D point,
+   6 8-bit integer (280-299); RTERROR for a code without a value. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_norm_dxfcode(void *api, int code) {
+  (void)api;
+  switch (ResValKindOf(code)) {
+    case kResString: case kResBinary: return 0;
+    case kResName: return 1;
+    case kResReal: return 2;
+    case kResShort: return code >= 280 && code <= 299 ? 6 : 3;
+    case kResLong: case kResInt64: return 4;
+    case kResPoint: return 5;
+    case kResNone: break;
+  }
+  return RTERROR;
+}
+
+/* The drawing SDK's result buffers (OdResBuf): a copy of the list, of its first depth buffers with
+   a depth. An empty result is an error. */
+static int ToOdResBuf(const fdt_resbufW *rb, int depth, OdResBuf **result) {
+  if (!result) return RTERROR;
+  fdt_resbufW *copy = ToW(ResBufToA(rb));
+  *result = OdResBufNew(depth < 0 ? copy : CutW(copy, depth));
+  return *result ? RTNORM : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_GetResBufDDW__SWIG_0(void *api, const fdt_resbufW *rb, OdResBuf **result, int depth) {
+  (void)api;
+  return ToOdResBuf(rb, depth, result);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_GetResBufDDW__SWIG_1(void *api, const fdt_resbufW *rb, OdResBuf **result) {
+  (void)api;
+  return ToOdResBuf(rb, -1, result);
+}
+
+/* Back to the C API's form. Extended data (the -3 marker, groups 1000 and up) comes along only with
+   addXData; with addMinus3 it starts with a -3 marker, without it has none. */
+EXPORT int CSharp_RALRETOR_CFxAPI_GetResBufFDTW(void *api, const OdResBuf *od, fdt_resbufW **result, unsigned int addXData,
+                                               unsigned int addMinus3) {
+  (void)api;
+  if (!result) return RTERROR;
+  *result = NULL;
+  if (!od || !od->rx.className || strcmp(od->rx.className, "OdResBuf") != 0) return RTERROR;
+  fdt_resbufW **tail = result;
+  int inXData = 0;
+  for (const fdt_resbufW *rb = od->list; rb; rb = rb->rbnext) {
+    int marker = rb->restype == -3, xdata = marker || rb->restype >= 1000;
+    if (xdata && !addXData) continue;
+    if (marker && !addMinus3) continue;
+    if (xdata && !inXData && !marker && addMinus3) {
+      *tail = ResBufNewW(-3);
+      tail = &(*tail)->rbnext;
+    }
+    inXData |= xdata;
+    fdt_resbufW one = *rb;
+    one.rbnext = NULL;
+    *tail = ToW(ResBufToA(&one));
+    tail = &(*tail)->rbnext;
+  }
+  return *result ? RTNORM : RTERROR;
+}
+
+/* Points, vectors and matrices of the drawing SDK (OdGePoint3d, OdGeVector3d: x y z; OdGePoint2d: x y;
+   OdGeMatrix3d: 4 rows of 4) and of the C API (double[3], double[4][4]). */
+static int CopyDoubles(double *to, const double *from, size_t n) {
+  if (!to || !from) return RTERROR;
+  memcpy(to, from, n * sizeof(double));
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_GetPoint3D__SWIG_0(const double *point, double *gePoint) { return CopyDoubles(gePoint, point, 3); }
+EXPORT int CSharp_RALRETOR_CFxAPI_GetPoint3D__SWIG_1(const double *point, double *geVector) { return CopyDoubles(geVector, point, 3); }
+EXPORT int CSharp_RALRETOR_CFxAPI_GetPointFDT__SWIG_0(const double *gePoint, double *point) { return CopyDoubles(point, gePoint, 3); }
+EXPORT int CSharp_RALRETOR_CFxAPI_GetPointFDT__SWIG_1(const double *geVector, double *point) { return CopyDoubles(point, geVector, 3); }
+/* A 2D point lies in the plane z = 0. */
+EXPORT int CSharp_RALRETOR_CFxAPI_GetPointFDT__SWIG_2(const double *gePoint, double *point) {
+  int r = CopyDoubles(point, gePoint, 2);
+  if (r == RTNORM) point[2] = 0;
+  return r;
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_GetMatrix3D(const double *matrix, double *geMatrix) { return CopyDoubles(geMatrix, matrix, 16); }
+EXPORT int CSharp_RALRETOR_CFxAPI_GetMatrixFDT(const double *geMatrix, double *matrix) { return CopyDoubles(matrix, geMatrix, 16); }
+
+/* An object id (OdDbObjectId) is the object's pointer; its entity name { object, 0 }. The null id and
+   a name of nothing are errors. */
+EXPORT int CSharp_RALRETOR_CFxAPI_GetADSName(void *const *id, uintptr_t *name) {
+  if (!id || !*id || !name) return RTERROR;
+  name[0] = (uintptr_t)*id;
+  name[1] = 0;
+  return RTNORM;
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_GetObjectId(const uintptr_t *name, void **id) {
+  if (!name || !name[0] || !id) return RTERROR;
+  *id = (void *)name[0];
+  return RTNORM;
+}
+
+/* Whether the entity passes the filter list, as a selection filters it. */
+EXPORT int CSharp_RALRETOR_CFxAPI_CheckFilter(void *api, const uintptr_t *ename, const fdt_resbufW *mask) {
+  (void)api;
+  fdt_resbufA *filter = ResBufToA(mask);
+  int r = EntityMatches(ename, filter);
+  ResBufFreeA(filter);
+  return r == 1;
+}
+
 /* ---- R4: commands, LISP symbols and expressions ----------------------------------------------- */
 
 static char *lastCommand;
 
-/* The host runs a command given as a list: its name, then its input. It echoes the line it ran. */
+/* Commands taken away by fdt_delcmd until fdt_actcmd gives them back. A command name may start with
+   '_' (the global name) and '.' (the host's own command, even when taken away). */
+static Entry *deletedCommands;
+
+static const char *BareCommand(const char *name, int *dot) {
+  *dot = 0;
+  while (name && (*name == '_' || *name == '.')) *dot |= *name++ == '.';
+  return name;
+}
+
+static int DelCmd(const char *name) {
+  int dot;
+  name = BareCommand(name, &dot);
+  if (!IsTableName(name) || Find(deletedCommands, name)) return RTERROR;
+  Put(&deletedCommands, name);
+  return RTNORM;
+}
+
+static int ActCmd(const char *name) {
+  int dot;
+  name = BareCommand(name, &dot);
+  return name ? Remove(&deletedCommands, name) : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_delcmdA(void *api, const char *name) { (void)api; return DelCmd(name); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_delcmdW(void *api, const uint16_t *name) { (void)api; W_NAME(DelCmd(a)) }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_actcmdA(void *api, const char *name) { (void)api; return ActCmd(name); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_actcmdW(void *api, const uint16_t *name) { (void)api; W_NAME(ActCmd(a)) }
+
+/* The other name of a command: a global name ('_') gives the local one, a local name the global one.
+   The host speaks one language, so both are the same word. A command taken away has none. The name
+   is a block of the host that the caller releases with fdt_free. */
+static char *CName(const char *name) {
+  int dot;
+  const char *bare = BareCommand(name, &dot);
+  if (!IsTableName(bare) || (!dot && Find(deletedCommands, bare))) return NULL;
+  int global = memchr(name, '_', (size_t)(bare - name)) != NULL;
+  char *other = malloc(strlen(bare) + 2);
+  sprintf(other, "%s%s", global ? "" : "_", bare);
+  return other;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getcnameA(void *api, const char *name, char **primary) {
+  (void)api;
+  char *other = CName(name);
+  if (!other || !primary) {
+    free(other);
+    return RTERROR;
+  }
+  *primary = strcpy(HostBlock(strlen(other) + 1), other);
+  free(other);
+  return RTNORM;
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getcnameW(void *api, const uint16_t *name, uint16_t **primary) {
+  (void)api;
+  char *a = Utf8FromUtf16(name), *other = CName(a);
+  free(a);
+  if (!other || !primary) {
+    free(other);
+    return RTERROR;
+  }
+  uint16_t *w = Utf16FromUtf8(other);
+  size_t size = (Utf16Len(w) + 1) * sizeof *w;
+  *primary = memcpy(HostBlock(size), w, size);
+  free(w);
+  free(other);
+  return RTNORM;
+}
+
+/* The host runs a command given as a list: its name, then its input. It echoes the line it ran. A
+   command taken away is refused. */
 static int RunCommand(const fdt_resbufA *rb) {
   if (!rb || rb->restype != RTSTR || !rb->resval.rstring) return RTREJ;
+  int dot;
+  const char *bare = BareCommand(rb->resval.rstring, &dot);
+  if (!dot && Find(deletedCommands, bare)) return RTREJ;
   const fdt_resbufA *first = rb;
   size_t size = 64, n = 0;
   char *line = malloc(size), item[128];
@@ -625,17 +1020,22 @@ EXPORT unsigned int CSharp_RALRETOR_CFxEvalModeHandler_UndoEvalMode(EvalModeHand
   h->on = 0;
   return 1;
 }
+/* The handler is the host's one: a proxy never deletes it. */
+EXPORT void CSharp_RALRETOR_delete_CFxEvalModeHandler(EvalModeHandler *h) { (void)h; }
 
 /* ---- R5: system variables, environment, config ------------------------------------------------- */
 
-/* The host's system variables, each of one type, starting at zero or empty. */
-typedef struct { const char *name; short restype; fdt_u_valA value; } SysVar;
+/* The host's system variables, each of one type, starting at zero or empty, the units at decimal to
+   4 places and degrees. A short with a range (min < max) takes only values in it. */
+typedef struct { const char *name; short restype; fdt_u_valA value; short min, max; } SysVar;
 
 static SysVar sysVars[] = {
   { "CMDECHO", RTSHORT }, { "OSMODE", RTSHORT }, { "LASTPOINT", RT3DPOINT },
   { "USERI1", RTSHORT }, { "USERI2", RTSHORT }, { "USERI3", RTSHORT }, { "USERI4", RTSHORT }, { "USERI5", RTSHORT },
   { "USERR1", RTREAL }, { "USERR2", RTREAL }, { "USERR3", RTREAL }, { "USERR4", RTREAL }, { "USERR5", RTREAL },
   { "USERS1", RTSTR }, { "USERS2", RTSTR }, { "USERS3", RTSTR }, { "USERS4", RTSTR }, { "USERS5", RTSTR },
+  { "LUNITS", RTSHORT, { .rint = 2 }, 1, 5 }, { "LUPREC", RTSHORT, { .rint = 4 }, 0, 8 },
+  { "AUNITS", RTSHORT, { .rint = 0 }, 0, 4 }, { "AUPREC", RTSHORT, { .rint = 0 }, 0, 8 },
 };
 
 static SysVar *FindSysVar(const char *name) {
@@ -650,12 +1050,23 @@ static int SetVar(const char *name, const fdt_resbufA *rb) {
   if (!v || !rb) return RTERROR;
   int same = rb->restype == v->restype || (v->restype == RT3DPOINT && rb->restype == RTPOINT);
   if (!same || (v->restype == RTSTR && !rb->resval.rstring)) return RTREJ;
+  if (v->min < v->max && (rb->resval.rint < v->min || rb->resval.rint > v->max)) return RTREJ;
   if (v->restype == RTSTR) {
     free(v->value.rstring);
     v->value.rstring = strdup(rb->resval.rstring);
   } else v->value = rb->resval;
   if (rb->restype == RTPOINT) v->value.rpoint[2] = 0;
   return RTNORM;
+}
+
+short SysVarShort(const char *name) {
+  SysVar *v = FindSysVar(name);
+  return v && v->restype == RTSHORT ? v->value.rint : 0;
+}
+
+void SetSysVarShort(const char *name, short value) {
+  SysVar *v = FindSysVar(name);
+  if (v && v->restype == RTSHORT) v->value.rint = value;
 }
 
 static int GetVar(const char *name, fdt_resbufA *rb) {
@@ -692,9 +1103,9 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getvarW(void *api, const uint16_t *name, f
   return r;
 }
 
-/* The environment and the config: name=value texts. Getting an unknown name is an error. The result
-   text is an input string of the proxies, so nothing written there would reach the caller: only the
-   answer tells whether the name is set. */
+/* The environment and the config: name=value texts. Getting an unknown name is an error. The value
+   is written into the caller's result text of length characters; the A proxies pass a copy of
+   their managed string, so there it never reaches the caller and its room is its own text. */
 static Entry *environment, *config;
 
 static int SetText(Entry **list, const char *name, const char *value) {
@@ -705,7 +1116,27 @@ static int SetText(Entry **list, const char *name, const char *value) {
   return RTNORM;
 }
 
-static int GetText(Entry *list, const char *name) { return name && Find(list, name) ? RTNORM : RTERROR; }
+static const char *TextOf(Entry *list, const char *name) {
+  Entry *e = name ? Find(list, name) : NULL;
+  return e ? e->text : NULL;
+}
+
+static unsigned int RoomA(const char *result, int length) {
+  size_t room = result ? strlen(result) + 1 : 0;
+  return length < 0 ? 0 : (size_t)length < room ? (unsigned int)length : (unsigned int)room;
+}
+
+static int GetTextA(Entry *list, const char *name, char *result, int length) {
+  const char *value = TextOf(list, name);
+  return value ? CopyTextA(result, RoomA(result, length), value) : RTERROR;
+}
+
+static int GetTextW(Entry *list, const uint16_t *name, uint16_t *result, int length) {
+  char *a = Utf8FromUtf16(name);
+  const char *value = TextOf(list, a);
+  free(a);
+  return value ? CopyTextW(result, length < 0 ? 0 : (unsigned int)length, value) : RTERROR;
+}
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setenvA(void *api, const char *name, const char *value) {
   (void)api;
@@ -720,14 +1151,24 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setenvW(void *api, const uint16_t *name, c
   return r;
 }
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getenvA(void *api, const char *name, const char *section, const char *iniFile,
-                                              int length, const char *result) {
-  (void)api, (void)section, (void)iniFile, (void)length, (void)result;
-  return GetText(environment, name);
+                                              int length, char *result) {
+  (void)api, (void)section, (void)iniFile;
+  return GetTextA(environment, name, result, length);
 }
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getenvW(void *api, const uint16_t *name, const uint16_t *section,
-                                              const uint16_t *iniFile, int length, const uint16_t *result) {
-  (void)api, (void)section, (void)iniFile, (void)length, (void)result;
-  W_NAME(GetText(environment, a))
+                                              const uint16_t *iniFile, int length, uint16_t *result) {
+  (void)api, (void)section, (void)iniFile;
+  return GetTextW(environment, name, result, length);
+}
+/* A path from the environment into the caller's text, which has room for as many characters as it
+   holds (e.g. blanks). */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_fgetenvA(void *api, const char *name, char *path) {
+  (void)api;
+  return GetTextA(environment, name, path, path ? (int)strlen(path) + 1 : 0);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_fgetenvW(void *api, const uint16_t *name, uint16_t *path) {
+  (void)api;
+  return GetTextW(environment, name, path, path ? (int)Utf16Len(path) + 1 : 0);
 }
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setcfgA(void *api, const char *name, const char *value) {
   (void)api;
@@ -741,11 +1182,267 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setcfgW(void *api, const uint16_t *name, c
   free(v);
   return r;
 }
-EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getcfgA(void *api, const char *name, const char *value, int length) {
-  (void)api, (void)value, (void)length;
-  return GetText(config, name);
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getcfgA(void *api, const char *name, char *value, int length) {
+  (void)api;
+  return GetTextA(config, name, value, length);
 }
-EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getcfgW(void *api, const uint16_t *name, const uint16_t *value, int length) {
-  (void)api, (void)value, (void)length;
-  W_NAME(GetText(config, a))
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getcfgW(void *api, const uint16_t *name, uint16_t *value, int length) {
+  (void)api;
+  return GetTextW(config, name, value, length);
+}
+
+/* ---- R5: profiles, preferences, the host's INI file ---------------------------------------------- */
+
+/* The profiles the host's user made (HostAddProfile), the first one current until another is made
+   current. */
+static Entry *profiles;
+static char *currentProfile;
+
+EXPORT int HostAddProfile(const char *name, int makeCurrent) {
+  if (!name || !*name || Find(profiles, name)) return RTERROR;
+  Put(&profiles, name);
+  if (makeCurrent || !currentProfile) {
+    free(currentProfile);
+    currentProfile = strdup(name);
+  }
+  return RTNORM;
+}
+
+/* The names in the order made; the current name into the caller's text of size characters. */
+static int ProfilesList(fdt_resbufA **list) {
+  if (!list) return RTERROR;
+  *list = NULL;
+  for (Entry *e = profiles; e; e = e->next) {
+    fdt_resbufA *rb = ResBufNewA(RTSTR);
+    rb->resval.rstring = strdup(e->name);
+    rb->rbnext = *list;
+    *list = rb;
+  }
+  return *list ? RTNORM : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getprofileslistA(void *api, char *current, fdt_resbufA **list, unsigned int size) {
+  (void)api;
+  int r = ProfilesList(list);
+  return r == RTNORM ? CopyTextA(current, RoomA(current, (int)size), currentProfile) : r;
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getprofileslistW(void *api, uint16_t *current, fdt_resbufW **list, unsigned int size) {
+  (void)api;
+  fdt_resbufA *a = NULL;
+  int r = ProfilesList(list ? &a : NULL);
+  if (list) *list = ToW(a);
+  return r == RTNORM ? CopyTextW(current, size, currentProfile) : r;
+}
+
+/* Preferences by group and name, each one value. */
+static Entry *preferences;
+
+static char *PreferenceKey(const char *group, const char *name) {
+  if (!group || !name || !*name) return NULL;
+  char *key = malloc(strlen(group) + strlen(name) + 2);
+  sprintf(key, "%s/%s", group, name);
+  return key;
+}
+
+static int SetPreference(const char *group, const char *name, const fdt_resbufA *value) {
+  char *key = PreferenceKey(group, name);
+  if (!key || !value) {
+    free(key);
+    return RTERROR;
+  }
+  Entry *e = Put(&preferences, key);
+  free(key);
+  fdt_resbufA one = *value;
+  one.rbnext = NULL;
+  ResBufFreeA(e->value);
+  e->value = ResBufCopyA(&one);
+  return RTNORM;
+}
+
+static int GetPreference(const char *group, const char *name, fdt_resbufA **value) {
+  if (!value) return RTERROR;
+  char *key = PreferenceKey(group, name);
+  Entry *e = key ? Find(preferences, key) : NULL;
+  free(key);
+  *value = e ? ResBufCopyA(e->value) : NULL;
+  return e ? RTNORM : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setpreferenceA(void *api, const char *group, const char *name, const fdt_resbufA *value) {
+  (void)api;
+  return SetPreference(group, name, value);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setpreferenceW(void *api, const uint16_t *group, const uint16_t *name,
+                                                     const fdt_resbufW *value) {
+  (void)api;
+  char *g = Utf8FromUtf16(group), *n = Utf8FromUtf16(name);
+  fdt_resbufA *v = ResBufToA(value);
+  int r = SetPreference(g, n, v);
+  ResBufFreeA(v);
+  free(g);
+  free(n);
+  return r;
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getpreferenceA(void *api, const char *group, const char *name, fdt_resbufA **value) {
+  (void)api;
+  return GetPreference(group, name, value);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getpreferenceW(void *api, const uint16_t *group, const uint16_t *name, fdt_resbufW **value) {
+  (void)api;
+  char *g = Utf8FromUtf16(group), *n = Utf8FromUtf16(name);
+  fdt_resbufA *v = NULL;
+  int r = GetPreference(g, n, value ? &v : NULL);
+  if (value) *value = ToW(v);
+  free(g);
+  free(n);
+  return r;
+}
+
+/* The host's INI file: key=value texts in [sections], written out whole on every change to a file of
+   this host process in the temporary folder, removed when the host ends. */
+static Entry *iniEntries; /* named "section\nkey" */
+static char *iniName;
+
+static void RemoveIniFile(void) { remove(iniName); }
+
+static const char *IniName(void) {
+  if (!iniName) {
+    const char *dir = getenv("TMPDIR");
+    if (!dir || !*dir) dir = "/tmp";
+    iniName = malloc(strlen(dir) + 32);
+    sprintf(iniName, "%s/RALVENOR-%ld.ini", dir, (long)getpid());
+    atexit(RemoveIniFile);
+  }
+  return iniName;
+}
+
+static void SaveIni(void) {
+  FILE *f = fopen(IniName(), "w");
+  if (!f) return;
+  for (Entry *e = iniEntries; e; e = e->next) {
+    size_t n = strcspn(e->name, "\n");
+    Entry *first = iniEntries;
+    while (first != e && (strncasecmp(first->name, e->name, n) || first->name[n] != '\n')) first = first->next;
+    if (first != e) continue; /* its section was written */
+    fprintf(f, "[%.*s]\n", (int)n, e->name);
+    for (Entry *k = e; k; k = k->next)
+      if (!strncasecmp(k->name, e->name, n) && k->name[n] == '\n') fprintf(f, "%s=%s\n", k->name + n + 1, k->text);
+  }
+  fclose(f);
+}
+
+static char *IniKey(const char *app, const char *key) {
+  if (!app || !*app || !key || !*key || strchr(app, '\n')) return NULL;
+  char *name = malloc(strlen(app) + strlen(key) + 2);
+  sprintf(name, "%s\n%s", app, key);
+  return name;
+}
+
+/* Without a value the key is removed. */
+static int SetConfString(const char *app, const char *key, const char *value) {
+  char *name = IniKey(app, key);
+  if (!name) return RTERROR;
+  int r = RTNORM;
+  if (value) SetText(&iniEntries, name, value);
+  else r = Remove(&iniEntries, name);
+  free(name);
+  SaveIni();
+  return r;
+}
+
+static const char *ConfString(const char *app, const char *key) {
+  char *name = IniKey(app, key);
+  const char *value = name ? TextOf(iniEntries, name) : NULL;
+  free(name);
+  return value;
+}
+
+/* The number kept under the key, or the default when there is none. */
+static int GetConfInt(const char *app, const char *key, int def) {
+  const char *value = ConfString(app, key);
+  char *end;
+  long n = value ? strtol(value, &end, 10) : 0;
+  return value && *value && !*end ? (int)n : def;
+}
+
+static int SetConfInt(const char *app, const char *key, int value) {
+  char text[16];
+  snprintf(text, sizeof text, "%d", value);
+  return SetConfString(app, key, text);
+}
+
+/* The text kept under the key (the default when there is none) goes into the caller's text of size
+   characters; the answer is the number of characters written, or RTERROR. */
+static int ConfStringOut(const char *app, const char *key, const char *def, int wide, void *out, unsigned int size) {
+  char *name = IniKey(app, key);
+  if (!name) return RTERROR;
+  free(name);
+  const char *value = ConfString(app, key);
+  if (!value) value = def ? def : "";
+  int r = wide ? CopyTextW(out, size, value) : CopyTextA(out, RoomA(out, (int)size), value);
+  if (r == RTERROR) return r;
+  return wide ? (int)Utf16Len(out) : (int)strlen(out);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setconfstringA(void *api, const char *app, const char *key, const char *value) {
+  (void)api;
+  return SetConfString(app, key, value);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setconfstringW(void *api, const uint16_t *app, const uint16_t *key, const uint16_t *value) {
+  (void)api;
+  char *a = Utf8FromUtf16(app), *k = Utf8FromUtf16(key), *v = Utf8FromUtf16(value);
+  int r = SetConfString(a, k, v);
+  free(a);
+  free(k);
+  free(v);
+  return r;
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getconfstringA(void *api, const char *app, const char *key, const char *def, char *out,
+                                                     unsigned int size) {
+  (void)api;
+  return ConfStringOut(app, key, def, 0, out, size);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getconfstringW(void *api, const uint16_t *app, const uint16_t *key, const uint16_t *def,
+                                                     uint16_t *out, unsigned int size) {
+  (void)api;
+  char *a = Utf8FromUtf16(app), *k = Utf8FromUtf16(key), *d = Utf8FromUtf16(def);
+  int r = ConfStringOut(a, k, d, 1, out, size);
+  free(a);
+  free(k);
+  free(d);
+  return r;
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setconfintA(void *api, const char *app, const char *key, int value) {
+  (void)api;
+  return SetConfInt(app, key, value);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setconfintW(void *api, const uint16_t *app, const uint16_t *key, int value) {
+  (void)api;
+  char *a = Utf8FromUtf16(app), *k = Utf8FromUtf16(key);
+  int r = SetConfInt(a, k, value);
+  free(a);
+  free(k);
+  return r;
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getconfintA(void *api, const char *app, const char *key, int def) {
+  (void)api;
+  return GetConfInt(app, key, def);
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getconfintW(void *api, const uint16_t *app, const uint16_t *key, int def) {
+  (void)api;
+  char *a = Utf8FromUtf16(app), *k = Utf8FromUtf16(key);
+  int r = GetConfInt(a, k, def);
+  free(a);
+  free(k);
+  return r;
+}
+
+/* The INI file's name into the caller's text of length characters. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getininameA(void *api, char *name, int length) {
+  (void)api;
+  return CopyTextA(name, RoomA(name, length), IniName());
+}
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getininameW(void *api, uint16_t *name, int length) {
+  (void)api;
+  return CopyTextW(name, length < 0 ? 0 : (unsigned int)length, IniName());
 }

@@ -181,6 +181,33 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_entdel(void *api, uintptr_t *ename) {
   return RTNORM;
 }
 
+static void SelSetsForget(const DbObject *o);
+
+/* Erases every entity of the drawing (fdt_remove those of a selection set). */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_removeall(void *api) {
+  (void)api;
+  for (DbObject *o = objects; o; o = o->next)
+    if (o->isEntity) o->erased = 1;
+  return RTNORM;
+}
+
+/* Erased entities are removed for good: their names name nothing, and selection sets drop them. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_remdelall(void *api) {
+  (void)api;
+  for (DbObject **at = &objects; *at;) {
+    DbObject *o = *at;
+    if (!o->isEntity || !o->erased) {
+      at = &o->next;
+      continue;
+    }
+    *at = o->next;
+    SelSetsForget(o);
+  }
+  objectsTail = &objects;
+  while (*objectsTail) objectsTail = &(*objectsTail)->next;
+  return RTNORM;
+}
+
 static fdt_resbufA *EntGet(const uintptr_t *ename, unsigned int openErased) {
   DbObject *o = ObjectOf(ename);
   if (!o || (o->erased && !openErased)) return NULL;
@@ -228,6 +255,22 @@ static int EntMod(const fdt_resbufA *rb) {
     }
     *at = copy;
   }
+  return RTNORM;
+}
+
+const fdt_resbufA *EntityGroups(const uintptr_t *ename) {
+  DbObject *o = ObjectOf(ename);
+  return o && o->isEntity && !o->erased ? o->data : NULL;
+}
+
+int EntitySetGroups(const uintptr_t *ename, fdt_resbufA *groups) {
+  DbObject *o = ObjectOf(ename);
+  if (!o || !o->isEntity || o->erased) {
+    ResBufFreeA(groups);
+    return RTERROR;
+  }
+  ResBufFreeA(o->data->rbnext);
+  o->data->rbnext = groups;
   return RTNORM;
 }
 
@@ -345,6 +388,7 @@ typedef struct SelSet {
   DbObject **items;
   long count, capacity;
   struct SelSet *next;
+  int refs; /* raised by fdti_ssinc: each takes one more fdt_ssfree */
 } SelSet;
 
 static SelSet *selSets;
@@ -417,6 +461,11 @@ static int Matches(const DbObject *o, const fdt_resbufA *filter) {
     if (!rb) return 0;
   }
   return 1;
+}
+
+int EntityMatches(const uintptr_t *ename, const fdt_resbufA *filter) {
+  DbObject *o = ObjectOf(ename);
+  return o && o->isEntity && !o->erased ? Matches(o, filter) : -1;
 }
 
 /* Inside the window of two corners, in x and y: all of the entity's points (crossing: any). */
@@ -534,10 +583,47 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_ssmemb(void *api, uintptr_t *sname, uintpt
   return ss && o && IndexIn(ss, o) >= 0;
 }
 
+EXPORT int CSharp_RALRETOR_CFxAPI_fdti_ssinc(void *api, uintptr_t *sname) {
+  (void)api;
+  SelSet *ss = SelSetOf(sname);
+  if (!ss) return RTERROR;
+  ss->refs++;
+  return RTNORM;
+}
+
+/* Erases the entities of the set. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_remove(void *api, uintptr_t *ssname) {
+  (void)api;
+  SelSet *ss = SelSetOf(ssname);
+  if (!ss) return RTERROR;
+  for (long i = 0; i < ss->count; i++) ss->items[i]->erased = 1;
+  return RTNORM;
+}
+
+/* An object removed for good leaves every selection set and the previous selection. */
+static void SelSetsForget(const DbObject *o) {
+  for (SelSet *ss = selSets; ss; ss = ss->next) {
+    long i = IndexIn(ss, o);
+    if (i < 0) continue;
+    memmove(ss->items + i, ss->items + i + 1, (ss->count - i - 1) * sizeof *ss->items);
+    ss->count--;
+  }
+  for (int32_t i = 0; i < previous.count; i++)
+    if (previous.ids[i] == o) {
+      memmove(previous.ids + i, previous.ids + i + 1, (size_t)(previous.count - i - 1) * sizeof *previous.ids);
+      previous.count--;
+      break;
+    }
+}
+
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_ssfree(void *api, uintptr_t *sname) {
   (void)api;
   SelSet *ss = SelSetOf(sname);
   if (!ss) return RTERROR;
+  if (ss->refs > 0) {
+    ss->refs--;
+    return RTNORM;
+  }
   for (SelSet **at = &selSets; *at; at = &(*at)->next)
     if (*at == ss) {
       *at = ss->next;

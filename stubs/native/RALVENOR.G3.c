@@ -56,9 +56,14 @@ static int ActivateProgressBar(const char *message) {
 
 /* ---- conversions of numbers and text ------------------------------------------------------- */
 
-/* The drawing's units when the caller asks for the current ones: decimal to 4 places, degrees. */
+/* The drawing's units when the caller asks for the current ones: the system variables LUNITS,
+   LUPREC, AUNITS and AUPREC. */
 typedef struct { int lunits, luprec, aunits, auprec; } Units;
-static const Units currentUnits = { 2, 4, 0, 0 };
+static Units CurrentUnits(void) {
+  Units u = { SysVarShort("LUNITS"), SysVarShort("LUPREC"), SysVarShort("AUNITS"), SysVarShort("AUPREC") };
+  return u;
+}
+#define currentUnits (CurrentUnits())
 
 static char *Format(const char *format, ...) __attribute__((format(printf, 1, 2)));
 static char *Format(const char *format, ...) {
@@ -362,6 +367,10 @@ static int CopyOutW(uint16_t *buffer, unsigned int size, const char *s) {
   free(w);
   return status;
 }
+
+/* The same for the other files (RALVENOR.h). */
+int CopyTextA(char *buffer, unsigned int size, const char *s) { return CopyOutA(buffer, size, s); }
+int CopyTextW(uint16_t *buffer, unsigned int size, const char *s) { return CopyOutW(buffer, size, s); }
 
 static int DistanceFromText(const char *s, int unit, double *value) {
   if (unit == -1) unit = currentUnits.lunits;

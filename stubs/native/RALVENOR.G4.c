@@ -128,6 +128,16 @@ static void ClosestPoint(const Curve *c, const double *p, int extend, double *ou
 
 static int InRange(const Curve *c, double t) { return t >= -1e-9 && t <= EndParam(c) + 1e-9; }
 
+/* The box of a curve: a line's ends, a circle (in its plane z = centre z) its centre +- radius. */
+static void CurveExtents(const Curve *c, double *lo, double *hi) {
+  for (int k = 0; k < 3; k++) {
+    double r = c->kind == kCircle && k < 2 ? c->radius : 0;
+    const double *b = c->kind == kLine ? c->b : c->a;
+    lo[k] = fmin(c->a[k], b[k]) - r;
+    hi[k] = fmax(c->a[k], b[k]) + r;
+  }
+}
+
 /* ---- R14: geometry helpers ----------------------------------------------------------------------- */
 
 EXPORT double CSharp_RALRETOR_CFxAPI_fdt_angle(void *api, const double *p1, const double *p2) {
@@ -342,6 +352,472 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_curve_isplanar(void *api, const uintptr_t 
   return RTNORM;
 }
 
+/* ---- R14: boxes, hatches, contours, apparent intersections, fitted polylines ---------------------- */
+
+/* A drawing entity's list (RALVENOR.G2.c), group 0 first. */
+static const char *TypeOfGroups(const fdt_resbufA *groups) {
+  return groups && groups->restype == 0 && groups->resval.rstring ? groups->resval.rstring : "";
+}
+
+static const fdt_resbufA *GroupOf(const fdt_resbufA *rb, int code) {
+  for (; rb; rb = rb->rbnext)
+    if (rb->restype == code) return rb;
+  return NULL;
+}
+
+static void Widen(double *lo, double *hi, const double *p, int *any) {
+  for (int k = 0; k < 3; k++) {
+    lo[k] = *any ? fmin(lo[k], p[k]) : p[k];
+    hi[k] = *any ? fmax(hi[k], p[k]) : p[k];
+  }
+  *any = 1;
+}
+
+/* The box of a circle or arc (10 centre, 40 radius, 50 and 51 the arc's angles in degrees): its ends
+   and the quadrant points it passes. */
+static void ArcBox(const double *c, double r, double from, double to, double *lo, double *hi, int *any) {
+  if (to < from) to += 360;
+  for (int q = -4; q <= 8; q++) {
+    double a = q * 90.0;
+    if (a > from && a < to) {
+      double p[3] = { c[0] + r * cos(a * PI / 180), c[1] + r * sin(a * PI / 180), c[2] };
+      Widen(lo, hi, p, any);
+    }
+  }
+  double ends[2] = { from, to };
+  for (int i = 0; i < 2; i++) {
+    double p[3] = { c[0] + r * cos(ends[i] * PI / 180), c[1] + r * sin(ends[i] * PI / 180), c[2] };
+    Widen(lo, hi, p, any);
+  }
+}
+
+/* The box of the host's curve or of a drawing entity: its points (groups 10 to 18), a circle's or an
+   arc's curve. */
+static int BoundingBox(const uintptr_t *name, double *lo, double *hi) {
+  Curve *c = CurveOfName(name);
+  if (c) {
+    CurveExtents(c, lo, hi);
+    return RTNORM;
+  }
+  const fdt_resbufA *groups = EntityGroups(name), *center = GroupOf(groups, 10), *radius = GroupOf(groups, 40);
+  if (!groups) return RTERROR;
+  int any = 0;
+  const char *type = TypeOfGroups(groups);
+  if (center && radius && (!strcasecmp(type, "CIRCLE") || !strcasecmp(type, "ARC"))) {
+    const fdt_resbufA *from = GroupOf(groups, 50), *to = GroupOf(groups, 51);
+    int arc = !strcasecmp(type, "ARC") && from && to;
+    ArcBox(center->resval.rpoint, radius->resval.rreal, arc ? from->resval.rreal : 0, arc ? to->resval.rreal : 360, lo, hi, &any);
+  } else
+    for (const fdt_resbufA *rb = groups; rb; rb = rb->rbnext)
+      if (rb->restype >= 10 && rb->restype <= 18) Widen(lo, hi, rb->resval.rpoint, &any);
+  return any ? RTNORM : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_boundingbox(void *api, const uintptr_t *name, double *min, double *max) {
+  (void)api;
+  double lo[3], hi[3];
+  if (!min || !max) return RTERROR;
+  int rc = BoundingBox(name, lo, hi);
+  if (rc == RTNORM) { Copy3(min, lo); Copy3(max, hi); }
+  return rc;
+}
+
+/* The outline of a closed entity in x and y: a closed polyline's vertices, a circle as two
+   half-circle arcs (bulge 1); 0 for any other entity. */
+typedef struct { double (*p)[3]; double *bulge; int n; } Outline;
+
+static int OutlineOf(const uintptr_t *name, Outline *o) {
+  const fdt_resbufA *groups = EntityGroups(name), *flags = GroupOf(groups, 70);
+  const char *type = TypeOfGroups(groups);
+  memset(o, 0, sizeof *o);
+  if (!strcasecmp(type, "CIRCLE")) {
+    const fdt_resbufA *c = GroupOf(groups, 10), *r = GroupOf(groups, 40);
+    if (!c || !r) return 0;
+    o->p = malloc(2 * sizeof *o->p);
+    o->bulge = malloc(2 * sizeof *o->bulge);
+    for (int i = 0; i < 2; i++) {
+      Copy3(o->p[i], c->resval.rpoint);
+      o->p[i][0] += (i ? 1 : -1) * r->resval.rreal;
+      o->bulge[i] = 1;
+    }
+    o->n = 2;
+    return 1;
+  }
+  if (strcasecmp(type, "LWPOLYLINE") || !flags || !(flags->resval.rint & 1)) return 0;
+  for (const fdt_resbufA *rb = groups; rb; rb = rb->rbnext) {
+    if (rb->restype == 42 && o->n) o->bulge[o->n - 1] = rb->resval.rreal;
+    if (rb->restype != 10) continue;
+    o->p = realloc(o->p, (size_t)(o->n + 1) * sizeof *o->p);
+    o->bulge = realloc(o->bulge, (size_t)(o->n + 1) * sizeof *o->bulge);
+    Copy3(o->p[o->n], rb->resval.rpoint);
+    o->bulge[o->n++] = 0;
+  }
+  return o->n >= 3;
+}
+
+/* The area of an outline and whether it holds the point (by its vertices and, for a circle, its
+   radius). */
+static double OutlineArea(const Outline *o) {
+  if (o->n == 2) return PI * pow(Dist(o->p[0], o->p[1]) / 2, 2);
+  double a = 0;
+  for (int i = 0; i < o->n; i++) {
+    const double *p = o->p[i], *q = o->p[(i + 1) % o->n];
+    a += p[0] * q[1] - q[0] * p[1];
+  }
+  return fabs(a) / 2;
+}
+
+static int OutlineHolds(const Outline *o, const double *pt) {
+  if (o->n == 2) {
+    double c[2] = { (o->p[0][0] + o->p[1][0]) / 2, (o->p[0][1] + o->p[1][1]) / 2 };
+    return hypot(pt[0] - c[0], pt[1] - c[1]) < Dist(o->p[0], o->p[1]) / 2;
+  }
+  int in = 0;
+  for (int i = 0, j = o->n - 1; i < o->n; j = i++) {
+    const double *a = o->p[i], *b = o->p[j];
+    if ((a[1] > pt[1]) != (b[1] > pt[1]) && pt[0] < (b[0] - a[0]) * (pt[1] - a[1]) / (b[1] - a[1]) + a[0]) in = !in;
+  }
+  return in;
+}
+
+static void OutlineFree(Outline *o) {
+  free(o->p);
+  free(o->bulge);
+}
+
+static fdt_resbufA **Append(fdt_resbufA **tail, short code) {
+  *tail = ResBufNewA(code);
+  return tail;
+}
+
+/* A new entity from the list (taken), its name written to ename. */
+static int MakeEntity(fdt_resbufA *list, uintptr_t *ename) {
+  int rc = CSharp_RALRETOR_CFxAPI_fdt_entmakeA(NULL, list);
+  ResBufFreeA(list);
+  if (rc == RTNORM) rc = CSharp_RALRETOR_CFxAPI_fdt_entlast(NULL, ename);
+  return rc;
+}
+
+static fdt_resbufA *TypeList(const char *type, fdt_resbufA ***tail) {
+  fdt_resbufA *list = ResBufNewA(0);
+  list->resval.rstring = StrDup(type);
+  *tail = &list->rbnext;
+  return list;
+}
+
+/* A solid hatch of the boundaries in the set: 91 their count, 330 each one. Every boundary must be
+   closed (a closed polyline or a circle). */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_hatch(void *api, uintptr_t *sname, uintptr_t *ename) {
+  (void)api;
+  long n = 0;
+  if (!ename || CSharp_RALRETOR_CFxAPI_fdt_sslength(NULL, sname, &n) != RTNORM || n == 0) return RTERROR;
+  fdt_resbufA **tail, *list = TypeList("HATCH", &tail);
+  (*Append(tail, 2))->resval.rstring = StrDup("SOLID");
+  tail = &(*tail)->rbnext;
+  (*Append(tail, 70))->resval.rint = 1;
+  tail = &(*tail)->rbnext;
+  (*Append(tail, 91))->resval.rlong = (int)n;
+  tail = &(*tail)->rbnext;
+  for (int i = 0; i < n; i++) {
+    uintptr_t boundary[2];
+    Outline o;
+    CSharp_RALRETOR_CFxAPI_fdt_ssname(NULL, sname, i, boundary);
+    int closed = OutlineOf(boundary, &o);
+    OutlineFree(&o);
+    if (!closed) {
+      ResBufFreeA(list);
+      return RTREJ;
+    }
+    memcpy((*Append(tail, 330))->resval.rlname, boundary, sizeof boundary);
+    tail = &(*tail)->rbnext;
+  }
+  return MakeEntity(list, ename);
+}
+
+/* The contour around the inner point: the smallest closed boundary of the set that holds it. Mode 0
+   makes it a new closed polyline, named in resname; any other mode names the boundary itself. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_pcontour(void *api, uintptr_t *ssname, int mode, const double *inner, uintptr_t *resname) {
+  (void)api;
+  long n = 0;
+  if (!inner || !resname || CSharp_RALRETOR_CFxAPI_fdt_sslength(NULL, ssname, &n) != RTNORM) return RTERROR;
+  Outline best = { 0 };
+  uintptr_t bestName[2] = { 0, 0 };
+  double bestArea = 0;
+  for (int i = 0; i < n; i++) {
+    uintptr_t name[2];
+    Outline o;
+    CSharp_RALRETOR_CFxAPI_fdt_ssname(NULL, ssname, i, name);
+    if (OutlineOf(name, &o) && OutlineHolds(&o, inner) && (!best.n || OutlineArea(&o) < bestArea)) {
+      OutlineFree(&best);
+      best = o;
+      bestArea = OutlineArea(&o);
+      memcpy(bestName, name, sizeof name);
+    } else OutlineFree(&o);
+  }
+  if (!best.n) return RTNONE;
+  if (mode != 0) {
+    memcpy(resname, bestName, sizeof bestName);
+    OutlineFree(&best);
+    return RTNORM;
+  }
+  fdt_resbufA **tail, *list = TypeList("LWPOLYLINE", &tail);
+  (*Append(tail, 90))->resval.rlong = best.n;
+  tail = &(*tail)->rbnext;
+  (*Append(tail, 70))->resval.rint = 1;
+  tail = &(*tail)->rbnext;
+  for (int i = 0; i < best.n; i++) {
+    Copy3((*Append(tail, 10))->resval.rpoint, best.p[i]);
+    tail = &(*tail)->rbnext;
+    (*Append(tail, 42))->resval.rreal = best.bulge[i];
+    tail = &(*tail)->rbnext;
+  }
+  OutlineFree(&best);
+  return MakeEntity(list, resname);
+}
+
+/* The host's curve nearest to a point. */
+static Curve *NearestCurve(const double *p) {
+  Curve *found = NULL;
+  double best = 0;
+  for (int i = 0; i < curveCount; i++) {
+    double on[3];
+    ClosestPoint(curves[i], p, 0, on);
+    if (!found || Dist(on, p) < best) { found = curves[i]; best = Dist(on, p); }
+  }
+  return found;
+}
+
+/* Where two curves cross as seen from above (in x and y, lines extended), at most two points. */
+static int Crossings2D(const Curve *a, const Curve *b, double (*out)[3]) {
+  if (a->kind == kCircle && b->kind == kLine) return Crossings2D(b, a, out);
+  double a0[3] = { a->a[0], a->a[1], 0 }, a1[3] = { a->b[0], a->b[1], 0 };
+  if (a->kind == kLine && b->kind == kLine) {
+    double b0[3] = { b->a[0], b->a[1], 0 }, b1[3] = { b->b[0], b->b[1], 0 };
+    return CSharp_RALRETOR_CFxAPI_fdt_inters(NULL, a0, a1, b0, b1, 0, out[0]) == RTNORM;
+  }
+  int n = 0;
+  if (a->kind == kLine) {
+    double d[3] = { a1[0] - a0[0], a1[1] - a0[1], 0 }, w[3] = { a0[0] - b->a[0], a0[1] - b->a[1], 0 };
+    double qa = Dot(d, d), qb = 2 * Dot(w, d), qc = Dot(w, w) - b->radius * b->radius, disc = qb * qb - 4 * qa * qc;
+    if (qa == 0 || disc < 0) return 0;
+    for (int s = -1; s <= 1; s += 2) {
+      double t = (-qb + s * sqrt(disc)) / (2 * qa);
+      out[n][0] = a0[0] + t * d[0]; out[n][1] = a0[1] + t * d[1]; out[n][2] = 0;
+      n++;
+      if (disc == 0) break;
+    }
+    return n;
+  }
+  double dx = b->a[0] - a->a[0], dy = b->a[1] - a->a[1], d = hypot(dx, dy);
+  if (d == 0 || d > a->radius + b->radius || d < fabs(a->radius - b->radius)) return 0;
+  double along = (a->radius * a->radius - b->radius * b->radius + d * d) / (2 * d);
+  double h = sqrt(fmax(0, a->radius * a->radius - along * along));
+  for (int s = -1; s <= 1; s += 2) {
+    out[n][0] = a->a[0] + along * dx / d - s * h * dy / d;
+    out[n][1] = a->a[1] + along * dy / d + s * h * dx / d;
+    out[n][2] = 0;
+    n++;
+    if (h == 0) break;
+  }
+  return n;
+}
+
+/* The apparent intersection of the curves nearest to pt1 and pt2: where they cross as seen from
+   above, nearest to pt1, at the height of the first curve there. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_appinters(void *api, const double *pt1, const double *pt2, double *result) {
+  (void)api;
+  if (!pt1 || !pt2 || !result) return RTERROR;
+  Curve *a = NearestCurve(pt1), *b = NearestCurve(pt2);
+  if (!a || !b || a == b) return RTERROR;
+  double found[2][3];
+  int n = Crossings2D(a, b, found);
+  if (!n) return RTNONE;
+  double flat[3] = { pt1[0], pt1[1], 0 };
+  double *p = n == 2 && Dist(found[1], flat) < Dist(found[0], flat) ? found[1] : found[0];
+  if (a->kind == kCircle) p[2] = a->a[2];
+  else {
+    double d[2] = { a->b[0] - a->a[0], a->b[1] - a->a[1] }, len2 = d[0] * d[0] + d[1] * d[1];
+    double t = len2 ? ((p[0] - a->a[0]) * d[0] + (p[1] - a->a[1]) * d[1]) / len2 : 0;
+    p[2] = a->a[2] + t * (a->b[2] - a->a[2]);
+  }
+  Copy3(result, p);
+  return RTNORM;
+}
+
+/* The point of the curve closest to the point as both are seen along the normal. A circle seen
+   askew is searched in steps of half a degree, then narrowed down. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_curve_getclosestpointtoprojection(void *api, const uintptr_t *ename, const double *point,
+                                                                        const double *normal, int extend, double *out) {
+  (void)api;
+  double n[3];
+  CURVE_OR_ERROR(c, ename);
+  if (!point || !out || !normal || !Unit(normal, n)) return RTERROR;
+#define FLAT(v, f) double f[3]; { double k_ = Dot(v, n); for (int i_ = 0; i_ < 3; i_++) f[i_] = (v)[i_] - k_ * n[i_]; }
+  if (c->kind == kLine) {
+    double d[3] = { c->b[0] - c->a[0], c->b[1] - c->a[1], c->b[2] - c->a[2] }, v[3] = { point[0] - c->a[0], point[1] - c->a[1], point[2] - c->a[2] };
+    FLAT(d, fd)
+    FLAT(v, fv)
+    double len = Dist(c->a, c->b), dd = Dot(fd, fd);
+    if (dd == 0) return RTERROR; /* the line is seen end on */
+    double t = Dot(fv, fd) / dd * len;
+    if (!extend) t = fmax(0, fmin(len, t));
+    PointAtParam(c, t, out);
+    return RTNORM;
+  }
+  double best = 0, bestT = 0, step = PI / 360;
+  for (int pass = 0; pass < 8; pass++) {
+    double from = pass ? bestT - step : 0, to = pass ? bestT + step : 2 * PI, by = pass ? step / 8 : step;
+    for (double t = from; t <= to; t += by) {
+      double q[3], v[3];
+      PointAtParam(c, t, q);
+      for (int i = 0; i < 3; i++) v[i] = q[i] - point[i];
+      FLAT(v, fv)
+      if ((pass == 0 && t == 0) || Dot(fv, fv) < best) { best = Dot(fv, fv); bestT = t; }
+    }
+    if (pass) step /= 8;
+  }
+#undef FLAT
+  PointAtParam(c, bestT, out);
+  return RTNORM;
+}
+
+/* Fitted polylines: poly2bspline and poly2catrom_2d replace the vertices of a polyline (LWPOLYLINE,
+   closed by flag 1 of group 70) by points of a curve fitted to them, steps points a span; the host
+   keeps the vertices they had, which bspline2poly and catrom2poly_2d give back. */
+typedef struct { uintptr_t name[2]; fdt_resbufA *groups; int catmullRom; } Fitted;
+static Fitted *fitted;
+static int fittedCount, fittedCapacity;
+
+static Fitted *FittedOf(const uintptr_t *name) {
+  for (int i = 0; name && i < fittedCount; i++)
+    if (fitted[i].name[0] == name[0]) return &fitted[i];
+  return NULL;
+}
+
+/* The vertices of the polyline (its frame when it is fitted), or RTERROR / RTREJ. */
+static int Frame(const uintptr_t *name, double (**p)[3], int *n, int *closed, const fdt_resbufA **groups) {
+  Fitted *f = FittedOf(name);
+  *groups = EntityGroups(name);
+  if (!*groups) return RTERROR;
+  if (f) *groups = f->groups;
+  const fdt_resbufA *flags = GroupOf(*groups, 70);
+  if (strcasecmp(TypeOfGroups(*groups), "LWPOLYLINE")) return RTREJ;
+  *closed = flags && (flags->resval.rint & 1);
+  *n = 0;
+  *p = NULL;
+  for (const fdt_resbufA *rb = *groups; rb; rb = rb->rbnext)
+    if (rb->restype == 10) {
+      *p = realloc(*p, (size_t)(*n + 1) * sizeof **p);
+      Copy3((*p)[(*n)++], rb->resval.rpoint);
+    }
+  if (*n < 2) {
+    free(*p);
+    return RTREJ;
+  }
+  return RTNORM;
+}
+
+/* The polyline's groups after its type, its vertex groups (90, 10, 40-42, 91) replaced by points. */
+static fdt_resbufA *WithVertices(const fdt_resbufA *groups, double (*p)[3], int n) {
+  fdt_resbufA *list = NULL, **tail = &list;
+  for (const fdt_resbufA *rb = groups->rbnext; rb; rb = rb->rbnext) {
+    if (rb->restype == 90 || rb->restype == 10 || (rb->restype >= 40 && rb->restype <= 42) || rb->restype == 91) continue;
+    fdt_resbufA one = *rb;
+    one.rbnext = NULL;
+    *tail = ResBufCopyA(&one);
+    tail = &(*tail)->rbnext;
+  }
+  (*Append(tail, 90))->resval.rlong = n;
+  tail = &(*tail)->rbnext;
+  for (int i = 0; i < n; i++) {
+    Copy3((*Append(tail, 10))->resval.rpoint, p[i]);
+    tail = &(*tail)->rbnext;
+  }
+  return list;
+}
+
+/* A uniform cubic B-spline with the vertices as control points (an open one starts and ends at its
+   end vertices), or a cardinal spline through them (tension 0: Catmull-Rom). */
+static double (*FitPoints(double (*v)[3], int n, int closed, int steps, int catmullRom, double tension, int *count))[3] {
+  int spans = closed ? n : catmullRom ? n - 1 : n + 1;
+  double (*out)[3] = malloc((size_t)(spans * steps + 1) * sizeof *out);
+  *count = 0;
+#define V(i) v[closed ? (((i) % n) + n) % n : (i) < 0 ? 0 : (i) >= n ? n - 1 : (i)]
+  for (int s = 0; s < spans; s++)
+    for (int k = 0; k <= steps; k++) {
+      if (k == steps && (closed || s < spans - 1)) break;
+      double t = (double)k / steps, *q = out[(*count)++];
+      for (int i = 0; i < 3; i++) {
+        if (catmullRom) {
+          double m0 = (1 - tension) * (V(s + 1)[i] - V(s - 1)[i]) / 2, m1 = (1 - tension) * (V(s + 2)[i] - V(s)[i]) / 2;
+          q[i] = (2 * t * t * t - 3 * t * t + 1) * V(s)[i] + (t * t * t - 2 * t * t + t) * m0
+               + (-2 * t * t * t + 3 * t * t) * V(s + 1)[i] + (t * t * t - t * t) * m1;
+        } else {
+          int b = closed ? s - 1 : s - 2;
+          q[i] = ((1 - t) * (1 - t) * (1 - t) * V(b)[i] + (3 * t * t * t - 6 * t * t + 4) * V(b + 1)[i]
+                  + (-3 * t * t * t + 3 * t * t + 3 * t + 1) * V(b + 2)[i] + t * t * t * V(b + 3)[i]) / 6;
+        }
+      }
+    }
+#undef V
+  return out;
+}
+
+static int Fit(const uintptr_t *name, int steps, int catmullRom, double tension) {
+  double (*v)[3];
+  int n, closed, count;
+  const fdt_resbufA *groups;
+  if (steps < 1) return RTERROR;
+  int rc = Frame(name, &v, &n, &closed, &groups);
+  if (rc != RTNORM) return rc;
+  double (*p)[3] = FitPoints(v, n, closed, steps, catmullRom, tension, &count);
+  Fitted *f = FittedOf(name);
+  if (!f) {
+    if (fittedCount == fittedCapacity) {
+      fittedCapacity = fittedCapacity ? fittedCapacity * 2 : 8;
+      fitted = realloc(fitted, (size_t)fittedCapacity * sizeof *fitted);
+    }
+    f = &fitted[fittedCount++];
+    memcpy(f->name, name, sizeof f->name);
+    f->groups = ResBufCopyA(groups);
+  }
+  f->catmullRom = catmullRom;
+  rc = EntitySetGroups(name, WithVertices(f->groups, p, count));
+  free(v);
+  free(p);
+  return rc;
+}
+
+static int Unfit(const uintptr_t *name, int catmullRom) {
+  Fitted *f = FittedOf(name);
+  if (!EntityGroups(name)) return RTERROR;
+  if (!f || f->catmullRom != catmullRom) return RTREJ;
+  int rc = EntitySetGroups(name, ResBufCopyA(f->groups->rbnext));
+  ResBufFreeA(f->groups);
+  *f = fitted[--fittedCount];
+  return rc;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_poly2bspline(void *api, const uintptr_t *ename, int steps) {
+  (void)api;
+  return Fit(ename, steps, 0, 0);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_bspline2poly(void *api, const uintptr_t *ename) {
+  (void)api;
+  return Unfit(ename, 0);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_poly2catrom_2d(void *api, const uintptr_t *ename, int steps, double tension) {
+  (void)api;
+  return Fit(ename, steps, 1, tension);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_catrom2poly_2d(void *api, const uintptr_t *ename) {
+  (void)api;
+  return Unfit(ename, 1);
+}
+
 /* ---- R15: temporary vectors, object snaps, redraw ------------------------------------------------ */
 
 typedef struct { double from[3], to[3]; int color; } Vector;
@@ -464,15 +940,29 @@ static int SnapPoints(const Curve *c, int mode, const double *pick, double (*pts
   return n;
 }
 
-/* A snap key: modes by their first three letters, a leading underscore allowed, comma separated. */
+/* A snap key: modes by their first three letters, a leading underscore allowed, comma separated.
+   The modes that SnapPoints finds no points for (node, intersection, insertion, perpendicular,
+   tangent, apparent intersection, extension, parallel) are named too: OSMODE has a bit for each. */
 static int SnapModeOfKey(const char *key, size_t len) {
   static const struct { const char *name; int mode; } names[] = {
-    { "end", kOsEnd }, { "mid", kOsMid }, { "cen", kOsCen }, { "qua", kOsQuad }, { "nea", kOsNear } };
+    { "end", kOsEnd }, { "mid", kOsMid }, { "cen", kOsCen }, { "qua", kOsQuad }, { "nea", kOsNear },
+    { "nod", 4 }, { "int", 6 }, { "ins", 7 }, { "per", 8 }, { "tan", 9 }, { "app", 12 }, { "ext", 13 }, { "par", 14 } };
   if (len && *key == '_') { key++; len--; }
   if (len < 3) return 0;
   for (size_t i = 0; i < sizeof names / sizeof names[0]; i++)
     if (strncasecmp(key, names[i].name, 3) == 0) return names[i].mode;
   return 0;
+}
+
+/* The snap point of mode on the host's curves nearest to the point, if nearer than best (< 0: none
+   yet). */
+static void NearestSnap(const double *point, int mode, double *best, double *out) {
+  for (int i = 0; i < curveCount; i++) {
+    double pts[4][3];
+    int n = SnapPoints(curves[i], mode, point, pts);
+    for (int j = 0; j < n; j++)
+      if (*best < 0 || Dist(point, pts[j]) < *best) { *best = Dist(point, pts[j]); Copy3(out, pts[j]); }
+  }
 }
 
 /* The snap point of any of the key's modes on the host's curves nearest to the point. */
@@ -483,12 +973,7 @@ static int OsnapA(const double *point, const char *key, double *out) {
     size_t len = strcspn(k, ",");
     int mode = SnapModeOfKey(k, len);
     if (!mode) return RTERROR;
-    for (int i = 0; i < curveCount; i++) {
-      double pts[4][3];
-      int n = SnapPoints(curves[i], mode, point, pts);
-      for (int j = 0; j < n; j++)
-        if (best < 0 || Dist(point, pts[j]) < best) { best = Dist(point, pts[j]); Copy3(out, pts[j]); }
-    }
+    NearestSnap(point, mode, &best, out);
     k += len;
     if (*k == ',') k++;
   }
@@ -508,12 +993,66 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_osnapW(void *api, const double *point, con
   return rc;
 }
 
+/* OSMODE's bits: mode m (CFxOsnapPoint's numbers) is bit m - 1; 16384 turns the running snaps off. */
+enum { kOsModeOff = 16384 };
+
+/* The OSMODE bits of a snap key; "non" (none) gives 0. */
+static int GetSnapModeA(const char *key, short *flags) {
+  if (!key || !*key || !flags) return RTERROR;
+  int bits = 0;
+  for (const char *k = key; *k;) {
+    size_t len = strcspn(k, ","), skip = *k == '_';
+    int mode = SnapModeOfKey(k, len);
+    if (mode) bits |= 1 << (mode - 1);
+    else if (len - skip < 3 || strncasecmp(k + skip, "non", 3) != 0) return RTERROR;
+    k += len;
+    if (*k == ',') k++;
+  }
+  *flags = (short)bits;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getsnapmodeA(void *api, const char *key, short *flags) {
+  (void)api;
+  return GetSnapModeA(key, flags);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getsnapmodeW(void *api, const uint16_t *key, short *flags) {
+  (void)api;
+  char *a = Utf8FromUtf16(key);
+  int rc = GetSnapModeA(a, flags);
+  free(a);
+  return rc;
+}
+
+/* The snap point of any mode of the OSMODE bits nearest to the point; none with the off bit. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_osnap_mode(void *api, const double *point, int flags, double *out) {
+  (void)api;
+  double best = -1;
+  if (!point || !out || (flags & kOsModeOff)) return RTERROR;
+  for (int mode = 1; mode <= 14; mode++)
+    if (flags & 1 << (mode - 1)) NearestSnap(point, mode, &best, out);
+  return best < 0 ? RTERROR : RTNORM;
+}
+
+/* The running snaps (OSMODE) are turned off until OSMODE is set again. */
+EXPORT void CSharp_RALRETOR_CFxAPI_fdt_setosnapinactive(void *api) {
+  (void)api;
+  SetSysVarShort("OSMODE", (short)(SysVarShort("OSMODE") | kOsModeOff));
+}
+
 /* ---- R16: viewports, colours ---------------------------------------------------------------------- */
 
-typedef struct { short db, id; double ll[2], ur[2]; double center[2], height; } Viewport;
-#define MAX_VIEWPORTS 16
-static Viewport viewports[MAX_VIEWPORTS];
-static int viewportCount, activeViewport;
+/* A viewport's view: its centre (in the view's plane) and height, the direction it looks from
+   towards its target, and its x axis on the screen. */
+typedef struct {
+  short db, id;
+  double ll[2], ur[2];
+  double center[2], height;
+  double direction[3], target[3], xAxis[3];
+} Viewport;
+static Viewport *viewports; /* in the order made */
+static int viewportCount, viewportCapacity, activeViewport;
 
 static Viewport *ViewportOf(short db, short id) {
   for (int i = 0; i < viewportCount; i++)
@@ -524,11 +1063,27 @@ static Viewport *ViewportOf(short db, short id) {
 /* The host's user splits a drawing window: viewport id of database db, its corners in the window
    (0..1). The first one made is active. */
 EXPORT int HostAddViewport(short db, short id, double llx, double lly, double urx, double ury) {
-  if (viewportCount == MAX_VIEWPORTS || ViewportOf(db, id)) return RTERROR;
+  if (ViewportOf(db, id)) return RTERROR;
+  if (viewportCount == viewportCapacity) {
+    viewportCapacity = viewportCapacity ? viewportCapacity * 2 : 8;
+    viewports = realloc(viewports, (size_t)viewportCapacity * sizeof *viewports);
+  }
   Viewport *v = &viewports[viewportCount++];
+  memset(v, 0, sizeof *v);
   v->db = db; v->id = id;
   v->ll[0] = llx; v->ll[1] = lly; v->ur[0] = urx; v->ur[1] = ury;
   v->height = 1;
+  v->direction[2] = 1;
+  v->xAxis[0] = 1;
+  return RTNORM;
+}
+
+/* The direction a viewport looks from and its x axis on the screen. */
+EXPORT int HostGetViewportDirection(short db, short id, double *direction, double *xAxis) {
+  Viewport *v = ViewportOf(db, id);
+  if (!v) return RTERROR;
+  Copy3(direction, v->direction);
+  Copy3(xAxis, v->xAxis);
   return RTNORM;
 }
 
@@ -597,13 +1152,11 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_zoomext(void *api, short db, short id) {
   Viewport *v = ViewportOf(db, id);
   if (!v) return RTERROR;
   if (!curveCount) return RTNORM;
-  double lo[2], hi[2];
+  double lo[3], hi[3];
   for (int i = 0; i < curveCount; i++) {
-    Curve *c = curves[i];
-    double clo[2], chi[2];
+    double clo[3], chi[3];
+    CurveExtents(curves[i], clo, chi);
     for (int k = 0; k < 2; k++) {
-      if (c->kind == kLine) { clo[k] = fmin(c->a[k], c->b[k]); chi[k] = fmax(c->a[k], c->b[k]); }
-      else { clo[k] = c->a[k] - c->radius; chi[k] = c->a[k] + c->radius; }
       lo[k] = i ? fmin(lo[k], clo[k]) : clo[k];
       hi[k] = i ? fmax(hi[k], chi[k]) : chi[k];
     }
@@ -614,6 +1167,118 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_zoomext(void *api, short db, short id) {
   v->height = fmax(hi[1] - lo[1], (hi[0] - lo[0]) / aspect);
   return RTNORM;
 }
+
+/* The viewport of id in the active viewport's database; 0 is the active one. */
+static Viewport *ViewportOfId(int id) {
+  if (!viewportCount) return NULL;
+  return id == 0 ? &viewports[activeViewport] : ViewportOf(viewports[activeViewport].db, (short)id);
+}
+
+/* A view looking from direction with x axis xAxis (made perpendicular to it), centre and height. */
+static int SetView(Viewport *v, const double *direction, const double *xAxis, const double *center, double height) {
+  double z[3], x[3];
+  if (!v || !direction || !xAxis || !center || !(height > 0) || !Unit(direction, z)) return RTERROR;
+  double d = Dot(xAxis, z);
+  for (int i = 0; i < 3; i++) x[i] = xAxis[i] - d * z[i];
+  if (!Unit(x, x)) return RTERROR;
+  Copy3(v->direction, z);
+  Copy3(v->xAxis, x);
+  v->center[0] = center[0];
+  v->center[1] = center[1];
+  v->height = height;
+  return RTNORM;
+}
+
+/* A view as the VIEW table keeps one: 10 centre, 40 height, 41 width (the height grows to show it),
+   11 direction, 12 target, 50 twist angle. Centre and height are needed; the rest keep their value
+   or, for the twist, give the view's x axis from the direction's arbitrary axis. */
+static int SetViewA(const fdt_resbufA *list, int id) {
+  Viewport *v = ViewportOfId(id);
+  const fdt_resbufA *center = NULL, *height = NULL, *width = NULL, *direction = NULL, *target = NULL, *twist = NULL;
+  if (!v) return RTERROR;
+  for (const fdt_resbufA *rb = list; rb; rb = rb->rbnext)
+    switch (rb->restype) {
+      case 10: center = rb; break;
+      case 11: direction = rb; break;
+      case 12: target = rb; break;
+      case 40: height = rb; break;
+      case 41: width = rb; break;
+      case 50: twist = rb; break;
+    }
+  if (!center || !height) return RTERROR;
+  double h = height->resval.rreal, xAxis[3], ax[3], ay[3], az[3];
+  if (width) h = fmax(h, width->resval.rreal * (v->ur[1] - v->ll[1]) / (v->ur[0] - v->ll[0]));
+  fdt_resbufA dir = { NULL, RT3DPOINT, { .rreal = 0 } };
+  Copy3(dir.resval.rpoint, direction ? direction->resval.rpoint : v->direction);
+  if (twist) {
+    if (!CoordSystem(&dir, ax, ay, az)) return RTERROR;
+    for (int i = 0; i < 3; i++) xAxis[i] = cos(twist->resval.rreal) * ax[i] + sin(twist->resval.rreal) * ay[i];
+  } else Copy3(xAxis, v->xAxis);
+  int rc = SetView(v, dir.resval.rpoint, xAxis, center->resval.rpoint, h);
+  if (rc == RTNORM && target) Copy3(v->target, target->resval.rpoint);
+  return rc;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setviewA(void *api, const fdt_resbufA *list, int id) {
+  (void)api;
+  return SetViewA(list, id);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setviewW(void *api, const fdt_resbufW *list, int id) {
+  (void)api;
+  fdt_resbufA *a = ResBufToA(list);
+  int rc = SetViewA(a, id);
+  ResBufFreeA(a);
+  return rc;
+}
+
+/* A 3D view of viewport window of database db: looking from zDir, xDir to the right, its centre the
+   target. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_set3dview(void *api, int db, int window, const double *zDir, const double *xDir,
+                                                const double *center, double height) {
+  (void)api;
+  Viewport *v = ViewportOf((short)db, (short)window);
+  int rc = SetView(v, zDir, xDir, center, height);
+  if (rc == RTNORM) Copy3(v->target, center);
+  return rc;
+}
+
+/* The id of the viewport made last that is still open; RTERROR when none is. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_GetLastViewportEntId(void *api) {
+  (void)api;
+  return viewportCount ? viewports[viewportCount - 1].id : RTERROR;
+}
+
+/* Closes the active viewport; the first one left of its database (else the first one) is active. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxclosevport(void *api) {
+  (void)api;
+  if (!viewportCount) return RTERROR;
+  short db = viewports[activeViewport].db;
+  memmove(viewports + activeViewport, viewports + activeViewport + 1,
+          (size_t)(viewportCount - activeViewport - 1) * sizeof *viewports);
+  viewportCount--;
+  activeViewport = 0;
+  for (int i = viewportCount - 1; i >= 0; i--)
+    if (viewports[i].db == db) activeViewport = i;
+  return RTNORM;
+}
+
+/* The view of the active viewport, the host's one object (NULL without a viewport). */
+typedef struct { RxObject rx; short db, id; } FxView;
+static FxView activeView = { { "CFxView" }, 0, 0 };
+
+EXPORT void *CSharp_RALRETOR_CFxAPI_GetActiveFxView(void *api) {
+  (void)api;
+  if (!viewportCount) return NULL;
+  activeView.db = viewports[activeViewport].db;
+  activeView.id = viewports[activeViewport].id;
+  return &activeView;
+}
+
+/* The host's view is never deleted by a proxy, nor is a draw context, which the vectorize device
+   that made it destroys (CFxVectorizeDevice::DestroyDrawContext). */
+EXPORT void CSharp_RALRETOR_delete_CFxView(FxView *view) { (void)view; }
+EXPORT void CSharp_RALRETOR_delete_CFxViewDrawContext(void *context) { (void)context; }
 
 /* The colour of an index 1..255 as r | g << 8 | b << 16: 1..7 the primaries, 8 and 9 greys, 10..249
    24 hues 15 degrees apart, each in five shades of full (even) and half (odd) saturation, 250..255
@@ -644,19 +1309,78 @@ static int RgbOfIndex(int aci, unsigned int *rgb) {
   return 1;
 }
 
-EXPORT unsigned int CSharp_RALRETOR_CFxAPI_fdt_getrgb(void *api, int aci) {
-  (void)api;
-  unsigned int rgb = 0;
-  if (!RgbOfIndex(aci, &rgb)) SetPendingApplicationException("fdt_getrgb: colour index out of range 1..255");
-  return rgb;
+/* The host's palette: the colour of each index as r | g << 8 | b << 16, 0 the background (black at
+   first), 1..255 as RgbOfIndex gives them until fdt_setcolorref changes one. */
+static unsigned int palette[256];
+static int paletteMade;
+
+static unsigned int *PaletteEntry(int index) {
+  if (!paletteMade) {
+    for (int i = 1; i < 256; i++) RgbOfIndex(i, &palette[i]);
+    paletteMade = 1;
+  }
+  return index >= 0 && index < 256 ? &palette[index] : NULL;
 }
 
-/* The colour dialog: the stand-in has no one at the screen, so it closes with its default choice,
-   0 (by block) .. 256 (by layer). */
+EXPORT unsigned int CSharp_RALRETOR_CFxAPI_fdt_getrgb(void *api, int aci) {
+  (void)api;
+  if (aci < 1 || aci > 255) {
+    SetPendingApplicationException("fdt_getrgb: colour index out of range 1..255");
+    return 0;
+  }
+  return *PaletteEntry(aci);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getcolorref(void *api, int index, unsigned int *colorref) {
+  (void)api;
+  unsigned int *entry = PaletteEntry(index);
+  if (!entry || !colorref) return RTERROR;
+  *colorref = *entry;
+  return RTNORM;
+}
+
+/* The colour that was there goes to old (if given). */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setcolorref(void *api, int index, const unsigned int *colorref, unsigned int *old) {
+  (void)api;
+  unsigned int *entry = PaletteEntry(index);
+  if (!entry || !colorref || *colorref > 0xFFFFFF) return RTERROR;
+  if (old) *old = *entry;
+  *entry = *colorref;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getbackgroundcolorref(void *api, unsigned int *colorref) {
+  return CSharp_RALRETOR_CFxAPI_fdt_getcolorref(api, 0, colorref);
+}
+
+/* The colours the host's user picks in the colour dialog, in turn: 0 (by block) .. 256 (by layer),
+   or -1 when the user cancels it. */
+static int *colorChoices;
+static int colorChoiceCount, colorChoiceCapacity;
+
+EXPORT int HostQueueColorChoice(int index) {
+  if (index < -1 || index > 256) return RTERROR;
+  if (colorChoiceCount == colorChoiceCapacity) {
+    colorChoiceCapacity = colorChoiceCapacity ? colorChoiceCapacity * 2 : 8;
+    colorChoices = realloc(colorChoices, (size_t)colorChoiceCapacity * sizeof *colorChoices);
+  }
+  colorChoices[colorChoiceCount++] = index;
+  return RTNORM;
+}
+
+/* The colour dialog opens on the default colour and answers the user's choice; with none queued the
+   user closes it on the default. */
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getcolorindex(void *api, void *parent, int def, int mode, int *result) {
   (void)api; (void)parent; (void)mode;
-  if (def < 0 || def > 256) return RTERROR;
-  *result = def;
+  if (def < 0 || def > 256 || !result) return RTERROR;
+  if (!colorChoiceCount) {
+    *result = def;
+    return RTNORM;
+  }
+  int choice = colorChoices[0];
+  memmove(colorChoices, colorChoices + 1, (size_t)--colorChoiceCount * sizeof *colorChoices);
+  if (choice < 0) return RTCAN;
+  *result = choice;
   return RTNORM;
 }
 

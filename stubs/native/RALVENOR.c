@@ -141,6 +141,8 @@ EXPORT void *CSharp_RALRETOR_fxToolBars(void) { return &theToolBars; }
 EXPORT void *CSharp_RALRETOR_CFxAPI_GetUserIO__SWIG_0(Api *api) { return api->userIO; }
 EXPORT void *CSharp_RALRETOR_CFxAPI_GetFxDocument(Api *api) { (void)api; return &theDocument; }
 EXPORT void *CSharp_RALRETOR_CFxAPI_GetFxDatabase__SWIG_0(Api *api) { (void)api; return theDocument.database; }
+/* The C API is the host's one object: a proxy that claims it never deletes it. */
+EXPORT void CSharp_RALRETOR_delete_CFxAPI(Api *api) { (void)api; }
 
 /* Single inheritance: a derived object's pointer is its base's pointer. */
 EXPORT void *CSharp_RALRETOR_CFxDatabase_SWIGUpcast(void *obj) { return obj; }

@@ -97,6 +97,37 @@ fdt_resbufA *BuildListA(int itype, va_list *ap);
    into *result; any other list runs as a command and gives no value. RTNORM, or the error code. */
 int HostExecute(const fdt_resbufA *expr, fdt_resbufA **result);
 
+/* A zeroed block handed to the caller, who releases it with fdt_free or fdt_strfree. */
+void *HostBlock(size_t size);
+
+/* The value of a system variable of type RTSHORT (0 for another name), and a new value of it. */
+short SysVarShort(const char *name);
+void SetSysVarShort(const char *name, short value);
+
+/* ---- entities (RALVENOR.G2.c) --------------------------------------------------------------------- */
+
+/* 1 if the live entity has every group of the filter with an equal value, 0 if not, -1 if the name
+   names no entity. */
+int EntityMatches(const uintptr_t *ename, const fdt_resbufA *filter);
+
+/* A live entity's own list: its type (group 0), then the groups it keeps; NULL for no live entity. */
+const fdt_resbufA *EntityGroups(const uintptr_t *ename);
+/* Replaces the groups after its type by groups (taken); RTERROR if the name names no live entity. */
+int EntitySetGroups(const uintptr_t *ename, fdt_resbufA *groups);
+
+/* The C API's entities and selection sets, as the caller sees them. */
+int CSharp_RALRETOR_CFxAPI_fdt_entmakeA(void *api, fdt_resbufA *rb);
+int CSharp_RALRETOR_CFxAPI_fdt_entlast(void *api, uintptr_t *ename);
+int CSharp_RALRETOR_CFxAPI_fdt_sslength(void *api, uintptr_t *sname, long *length);
+int CSharp_RALRETOR_CFxAPI_fdt_ssname(void *api, uintptr_t *sname, int n, uintptr_t *ename);
+
+/* ---- text output (RALVENOR.G3.c) ------------------------------------------------------------------ */
+
+/* Copies text into the caller's buffer of size characters (with the terminator): RTNORM,
+   RTINPUTTRUNCATED when it did not fit, RTERROR without a buffer. */
+int CopyTextA(char *buffer, unsigned int size, const char *s);
+int CopyTextW(uint16_t *buffer, unsigned int size, const char *s);
+
 /* ---- editor reactors (RALVENOR.G6.c) ------------------------------------------------------------- */
 
 /* Tells every live editor reactor that a command will start, then that it ended; RTNORM, or RTERROR
