@@ -22,6 +22,8 @@ namespace Tests
         [DllImport("RALVENOR")] static extern IntPtr HostCreateOsnapPoint();
         [DllImport("RALVENOR")] static extern IntPtr HostCreateOtrackPoint();
         [DllImport("RALVENOR")] static extern IntPtr HostCreateOrthoPoint(double[] basePoint, double[] cursor);
+        [DllImport("RALVENOR")] static extern int HostGetViewportDirection(short db, short id, double[] direction, double[] xAxis);
+        [DllImport("RALVENOR")] static extern int HostQueueColorChoice(int index);
 
         const int ResBufSize = 40;
 
@@ -75,6 +77,77 @@ namespace Tests
             Assert.Equal(4 * Math.PI, ReadDouble(value), 12);
         }
 
+        // A drawing entity made through the C API from (group code, value) pairs; its name.
+        static SWIGTYPE_p_uintptr_t MakeEntity(CFxAPI api, params object[] groups)
+        {
+            fdt_resbufA head = null, tail = null;
+            for (int i = 0; i < groups.Length; i += 2)
+            {
+                fdt_resbufA rb = ResBuf(Convert.ToInt16(groups[i]));
+                if (groups[i + 1] is string s) rb.resval.rstring = s;
+                else if (groups[i + 1] is double[] p) rb.resval.rpoint = p;
+                else if (groups[i + 1] is double d) rb.resval.rreal = d;
+                else rb.resval.rint = Convert.ToInt16(groups[i + 1]);
+                if (head == null) head = rb; else tail.rbnext = rb;
+                tail = rb;
+            }
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_entmakeA(head));
+            SWIGTYPE_p_uintptr_t name = EntityName(IntPtr.Zero);
+            api.fdt_entlast(name);
+            return name;
+        }
+
+        static int Count(fdt_resbufA list, short code)
+        {
+            int n = 0;
+            for (; list != null; list = list.rbnext) n += list.restype == code ? 1 : 0;
+            return n;
+        }
+
+        [Fact]
+        public void R14_EntityGeometry()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            double[] lo = new double[3], hi = new double[3], p = new double[3];
+            SWIGTYPE_p_uintptr_t arc = MakeEntity(api, 0, "ARC", 10, new double[] { 1, 1, 0 }, 40, 2.0, 50, 0.0, 51, 90.0);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_boundingbox(arc, lo, hi));
+            Assert.Equal(new double[] { 3, 3, 0 }, hi);
+            Assert.Equal(1.0, lo[0], 12);
+
+            SWIGTYPE_p_uintptr_t square = MakeEntity(api, 0, "LWPOLYLINE", 70, 1, 10, new double[] { 0, 0, 0 }, 10, new double[] { 10, 0, 0 },
+                                                    10, new double[] { 10, 10, 0 }, 10, new double[] { 0, 10, 0 });
+            SWIGTYPE_p_uintptr_t circle = MakeEntity(api, 0, "CIRCLE", 10, new double[] { 5, 5, 0 }, 40, 2.0);
+            SWIGTYPE_p_uintptr_t set = EntityName(IntPtr.Zero), made = EntityName(IntPtr.Zero);
+            api.fdt_ssadd(square, null, set);
+            api.fdt_ssadd(circle, set, set);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_hatch(set, made));
+            fdt_resbufA hatch = api.fdt_entgetA(made);
+            Assert.Equal("HATCH", hatch.rbnext.resval.rstring);
+            Assert.Equal(2, Count(hatch, 330));
+            // The contour around a point is the smallest boundary that holds it.
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_pcontour(set, 0, new double[] { 5, 6, 0 }, made));
+            fdt_resbufA contour = api.fdt_entgetA(made);
+            Assert.Equal(2, Count(contour, 10));
+            Assert.Equal(RALVENORGlobals.RTNONE, api.fdt_pcontour(set, 0, new double[] { 50, 5, 0 }, made));
+
+            // A fitted polyline gets the curve's points; the host gives its vertices back.
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_poly2catrom_2d(square, 2, 0));
+            fdt_resbufA fitted = api.fdt_entgetA(square);
+            Assert.Equal(8, Count(fitted, 10));
+            for (fdt_resbufA rb = fitted; rb != null; rb = rb.rbnext)
+                if (rb.restype == 10 && rb.resval.rpoint[0] == 5 && rb.resval.rpoint[1] < 0) Assert.Equal(-1.25, rb.resval.rpoint[1], 12);
+            Assert.Equal(RALVENORGlobals.RTREJ, api.fdt_bspline2poly(square));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_catrom2poly_2d(square));
+            Assert.Equal(4, Count(api.fdt_entgetA(square), 10));
+            Assert.Equal(RALVENORGlobals.RTREJ, api.fdt_poly2bspline(circle, 4));
+
+            HostNewDrawing();
+            HostCreateLine(new double[] { 0, 0, 0 }, new double[] { 4, 0, 2 });
+            HostCreateCircle(new double[] { 10, 0, 1 }, 3);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_appinters(new double[] { 2, 0, 0 }, new double[] { 10, 3, 0 }, p));
+            Assert.Equal(new double[] { 7, 0, 3.5 }, p);
+        }
+
         [Fact]
         public void R15_GraphicsOsnapRedraw()
         {
@@ -107,6 +180,14 @@ namespace Tests
             Assert.Equal(3, HostDrawMode(line));
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_regen());
             Assert.Equal(0, HostVectorCount());
+
+            // Snap modes as OSMODE bits; the off bit snaps to nothing.
+            IntPtr flags = Marshal.AllocHGlobal(sizeof(short));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getsnapmodeW("_end,_qua", new SWIGTYPE_p_short(flags, false)));
+            Assert.Equal(17, Marshal.ReadInt16(flags));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_osnap_mode(new double[] { 2.5, 1, 0 }, 2, snapped));
+            Assert.Equal(new double[] { 2, 1, 0 }, snapped);
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_osnap_mode(new double[] { 2.5, 1, 0 }, 2 | 16384, snapped));
         }
 
         [Fact]
@@ -141,6 +222,57 @@ namespace Tests
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setdesktopcolor(4, 250));
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getdesktopcolor(4, new SWIGTYPE_p_short(slots, false)));
             Assert.Equal(250, Marshal.ReadInt16(slots));
+        }
+
+        [Fact]
+        public void R16_ViewsAndColourChoices()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            HostAddViewport(6, 2, 0, 0, 1, 1);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setactvport(6, 2));
+            Assert.NotNull(api.GetActiveFxView());
+            fdt_resbufA view = ResBuf(10), height = ResBuf(40), twist = ResBuf(50);
+            view.resval.rpoint = new double[] { 7, 8, 0 };
+            height.resval.rreal = 12;
+            twist.resval.rreal = Math.PI / 2;
+            view.rbnext = height;
+            height.rbnext = twist;
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setviewA(view, 0));
+            double[] center = new double[2], direction = new double[3], xAxis = new double[3];
+            HostGetViewportView(6, 2, center, out double h);
+            Assert.Equal(new double[] { 7, 8 }, center);
+            Assert.Equal(12.0, h);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_set3dview(6, 2, new double[] { 0, 0, 2 }, new double[] { 1, 1, 5 }, new double[] { 1, 2, 3 }, 5));
+            HostGetViewportDirection(6, 2, direction, xAxis);
+            Assert.Equal(Math.Sqrt(0.5), xAxis[1], 12);
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_set3dview(6, 2, new double[] { 0, 0, 0 }, new double[] { 1, 0, 0 }, center, 5));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxclosevport());
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_setactvport(6, 2));
+
+            // The palette: a colour set is read back, and is what fdt_getrgb gives.
+            IntPtr colour = Marshal.AllocHGlobal(4), old = Marshal.AllocHGlobal(4);
+            Marshal.WriteInt32(colour, 0x123456);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setcolorref(9, new SWIGTYPE_p_FxColorRef(colour, false), new SWIGTYPE_p_FxColorRef(old, false)));
+            Assert.Equal(0xC0C0C0, Marshal.ReadInt32(old));
+            Assert.Equal(0x123456u, api.fdt_getrgb(9));
+            api.fdt_setcolorref(9, new SWIGTYPE_p_FxColorRef(old, false), new SWIGTYPE_p_FxColorRef(colour, false));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getbackgroundcolorref(new SWIGTYPE_p_FxColorRef(colour, false)));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_getcolorref(256, new SWIGTYPE_p_FxColorRef(colour, false)));
+
+            // The user's colour choice, else the default; a cancelled dialog.
+            HostQueueColorChoice(30);
+            HostQueueColorChoice(-1);
+            var choice = new SWIGTYPE_p_int(colour, false);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getcolorindex(null, 7, 0, choice));
+            Assert.Equal(30, Marshal.ReadInt32(colour));
+            Assert.Equal(RALVENORGlobals.RTCAN, api.fdt_getcolorindex(null, 7, 0, choice));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getcolorindex(null, 7, 0, choice));
+            Assert.Equal(7, Marshal.ReadInt32(colour));
+
+            IntPtr nameSlot = Marshal.AllocHGlobal(IntPtr.Size);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getcnameW("line", new SWIGTYPE_p_p_wchar_t(nameSlot, false)));
+            Assert.Equal("_line", Marshal.PtrToStringUni(Marshal.ReadIntPtr(nameSlot)));
+            api.fdt_free(Marshal.ReadIntPtr(nameSlot));
         }
 
         [Fact]

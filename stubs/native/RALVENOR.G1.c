@@ -1,8 +1,11 @@
 /*
- * Stand-in for the native CAD core (libRALVENOR): application registration, external functions and
- * the values they return to the LISP caller (R2); building, releasing and converting result buffers,
- * native strings compared (R3); commands, LISP symbols and expressions, the evaluation mode (R4);
- * system variables, environment and config (R5).
+ * Stand-in for the native CAD core (libRALVENOR): application registration, external functions (the
+ * host calls a registered function pointer when its name is called or invoked), the values they
+ * return, failures and notifications (R2); building, copying, releasing and converting result
+ * buffers, also to and from the drawing SDK's forms (OdResBuf, points, matrices, object ids), blocks
+ * the host hands out, native strings compared (R3); commands (taken away and given back), LISP
+ * symbols and expressions, the evaluation mode (R4); system variables (the units among them),
+ * environment and config, profiles, preferences and the host's INI file (R5).
  *
  * A functions do the work; W functions convert their strings or lists (ResBufToA/ResBufToW) and
  * call them. Names of the host's tables are case-insensitive.
@@ -609,7 +612,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_GetResBufDDW__SWIG_1(void *api, const fdt_resb
   return ToOdResBuf(rb, -1, result);
 }
 
-/* Back to the C API's form. Extended data (the -3 marker, groups 1000 and up) comes along only with
+/* Back to the C API's form. Extended data (the -3 marker, groups 1000 to 1071) comes along only with
    addXData; with addMinus3 it starts with a -3 marker, without it has none. */
 EXPORT int CSharp_RALRETOR_CFxAPI_GetResBufFDTW(void *api, const OdResBuf *od, fdt_resbufW **result, unsigned int addXData,
                                                unsigned int addMinus3) {
@@ -620,7 +623,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_GetResBufFDTW(void *api, const OdResBuf *od, f
   fdt_resbufW **tail = result;
   int inXData = 0;
   for (const fdt_resbufW *rb = od->list; rb; rb = rb->rbnext) {
-    int marker = rb->restype == -3, xdata = marker || rb->restype >= 1000;
+    int marker = rb->restype == -3, xdata = marker || (rb->restype >= 1000 && rb->restype <= 1071);
     if (xdata && !addXData) continue;
     if (marker && !addMinus3) continue;
     if (xdata && !inXData && !marker && addMinus3) {

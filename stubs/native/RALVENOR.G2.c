@@ -1,7 +1,8 @@
 /*
  * Stand-in for the native CAD core (libRALVENOR): the drawing's entities and objects (entity data,
- * entity names and handles, picks), its symbol tables and dictionaries, and selection sets through
- * the C API and the object API (CFxSelectionSet, CFxUserIO selection, CFxSelectionData).
+ * entity names and handles, picks, erasing and removing for good), its symbol tables and
+ * dictionaries, and selection sets (with reference counts) through the C API and the object API
+ * (CFxSelectionSet, CFxUserIO selection, CFxSelectionData).
  *
  * An entity name (ename, sname) is two uintptr_t: the first points to the host's object, the
  * second is 0. Lists handed back (entget, tblsearch, ...) are new copies that the caller releases

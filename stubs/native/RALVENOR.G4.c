@@ -6,7 +6,9 @@
  *
  * Curves are drawn by the host's user; the test hands them in through HostCreateLine and
  * HostCreateCircle, as the host would. Each begins with its class name, so it may become an
- * OdDbCurve proxy, and its entity name is { curve, 0 }.
+ * OdDbCurve proxy, and its entity name is { curve, 0 }. Boxes, hatches, contours and fitted
+ * polylines work on the drawing's entities too (RALVENOR.G2.c). The host's palette gives the colour
+ * of each index; the colour dialog answers the user's choices queued by HostQueueColorChoice.
  */
 #include "RALVENOR.h"
 #include <math.h>

@@ -1,7 +1,7 @@
 /*
  * Stand-in for the native CAD core (libRALVENOR) that 001_RALRETOR's SWIG proxies call.
- * The real core is a whole CAD host program and can't be had here; this plain C99 file exports
- * only the entry points that a job of the proxies uses, and does the plain work each name says.
+ * The real core is a whole CAD host program and can't be had here; this plain C99 file and its
+ * siblings export the entry points that the proxies import, and do the plain work each name says.
  * The other RALVENOR*.c files hold the entry points of further jobs; all build one library.
  *
  * Every object it hands out that the managed side may turn into an RX proxy begins with a pointer
