@@ -87,6 +87,7 @@ namespace Tests
             Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_invokeA(call, new SWIGTYPE_p_p_fdt_resbufA(slot, false)));
             Marshal.FreeHGlobal(slot);
             api.fdt_relrbA(call);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_unregisterA("g1twice"));
             GC.KeepAlive(twice);
 
             // A command taken away is refused until it is given back.
@@ -98,6 +99,34 @@ namespace Tests
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_cmdA(cmd));
             Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_actcmdW("G1CMD"));
             api.fdt_relrbA(cmd);
+        }
+
+        [Fact]
+        public void R2_SetsHeldAndEntitiesRemoved()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            fdt_resbufA line = api.fdt_newrbA(0);
+            line.resval.rstring = "LINE";
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_entmakeA(line));
+            api.fdt_relrbA(line);
+            IntPtr names = Marshal.AllocHGlobal(4 * IntPtr.Size);
+            Marshal.Copy(new byte[4 * IntPtr.Size], 0, names, 4 * IntPtr.Size);
+            var entity = new SWIGTYPE_p_uintptr_t(names, false);
+            var set = new SWIGTYPE_p_uintptr_t(names + 2 * IntPtr.Size, false);
+            api.fdt_entlast(entity);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_ssadd(entity, null, set));
+
+            // A set held once more outlives one free.
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdti_ssinc(set));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_ssfree(set));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_remove(set));
+            Assert.Null(api.fdt_entgetA(entity, false));
+            Assert.NotNull(api.fdt_entgetA(entity, true));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_remdelall());
+            Assert.Null(api.fdt_entgetA(entity, true));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_ssfree(set));
+            Assert.Equal(RALVENORGlobals.RTERROR, api.fdti_ssinc(set));
+            Marshal.FreeHGlobal(names);
         }
 
         [Fact]
