@@ -1,7 +1,8 @@
 /*
  * Stand-in for the native CAD core (libRALVENOR): the drawing's entities and objects (entity data,
- * entity names and handles, picks), its symbol tables and dictionaries, and selection sets through
- * the C API and the object API (CFxSelectionSet, CFxUserIO selection, CFxSelectionData).
+ * entity names and handles, picks, erasing and removing for good), its symbol tables and
+ * dictionaries, and selection sets (with reference counts) through the C API and the object API
+ * (CFxSelectionSet, CFxUserIO selection, CFxSelectionData).
  *
  * An entity name (ename, sname) is two uintptr_t: the first points to the host's object, the
  * second is 0. Lists handed back (entget, tblsearch, ...) are new copies that the caller releases
@@ -257,6 +258,33 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_entdel(void *api, uintptr_t *ename) {
   return RTNORM;
 }
 
+static void SelSetsForget(const DbObject *o);
+
+/* Erases every entity of the drawing (fdt_remove those of a selection set). */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_removeall(void *api) {
+  (void)api;
+  for (DbObject *o = objects; o; o = o->next)
+    if (o->isEntity) o->erased = 1;
+  return RTNORM;
+}
+
+/* Erased entities are removed for good: their names name nothing, and selection sets drop them. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_remdelall(void *api) {
+  (void)api;
+  for (DbObject **at = &objects; *at;) {
+    DbObject *o = *at;
+    if (!o->isEntity || !o->erased) {
+      at = &o->next;
+      continue;
+    }
+    *at = o->next;
+    SelSetsForget(o);
+  }
+  objectsTail = &objects;
+  while (*objectsTail) objectsTail = &(*objectsTail)->next;
+  return RTNORM;
+}
+
 static fdt_resbufA *EntGet(const uintptr_t *ename, unsigned int openErased) {
   DbObject *o = ObjectOf(ename);
   if (!o || (o->erased && !openErased)) return NULL;
@@ -384,6 +412,23 @@ static int EntMod(const fdt_resbufA *rb, int tell) {
   if (type && (!type->resval.rstring || strcasecmp(type->resval.rstring, TypeOf(o)))) return RTREJ;
   ReplaceGroups(o, rb);
   if (tell) Changed(o, kModModified);
+  return RTNORM;
+}
+
+const fdt_resbufA *EntityGroups(const uintptr_t *ename) {
+  DbObject *o = ObjectOf(ename);
+  return o && o->isEntity && !o->erased ? o->data : NULL;
+}
+
+int EntitySetGroups(const uintptr_t *ename, fdt_resbufA *groups) {
+  DbObject *o = ObjectOf(ename);
+  if (!o || !o->isEntity || o->erased) {
+    ResBufFreeA(groups);
+    return RTERROR;
+  }
+  ResBufFreeA(o->data->rbnext);
+  o->data->rbnext = groups;
+  Changed(o, kModModified);
   return RTNORM;
 }
 
@@ -750,6 +795,7 @@ typedef struct SelSet {
   double (*picks)[3]; /* where a picked item was picked */
   long count, capacity;
   struct SelSet *next;
+  int refs; /* raised by fdti_ssinc: each takes one more fdt_ssfree */
 } SelSet;
 
 static SelSet *selSets;
@@ -910,6 +956,13 @@ static int SegmentsCross(const double *a, const double *b, const double *c, cons
 
 /* Inside the window of two corners, in x and y: all the points of the entity's outline (a circle's
    or arc's curve, not its centre); crossing: any of them, or the outline crosses the window. */
+
+int EntityMatches(const uintptr_t *ename, const fdt_resbufA *filter) {
+  DbObject *o = ObjectOf(ename);
+  return o && o->isEntity && !o->erased ? Matches(o, filter) : -1;
+}
+
+/* Inside the window of two corners, in x and y: all of the entity's points (crossing: any). */
 static int InWindow(const DbObject *o, const double *a, const double *b, int crossing) {
   double (*points)[3];
   int n = Outline(o, &points), any = 0, all = 1;
@@ -1041,10 +1094,47 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_ssmemb(void *api, uintptr_t *sname, uintpt
   return ss && o && IndexIn(ss, o) >= 0;
 }
 
+EXPORT int CSharp_RALRETOR_CFxAPI_fdti_ssinc(void *api, uintptr_t *sname) {
+  (void)api;
+  SelSet *ss = SelSetOf(sname);
+  if (!ss) return RTERROR;
+  ss->refs++;
+  return RTNORM;
+}
+
+/* Erases the entities of the set. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_remove(void *api, uintptr_t *ssname) {
+  (void)api;
+  SelSet *ss = SelSetOf(ssname);
+  if (!ss) return RTERROR;
+  for (long i = 0; i < ss->count; i++) ss->items[i]->erased = 1;
+  return RTNORM;
+}
+
+/* An object removed for good leaves every selection set and the previous selection. */
+static void SelSetsForget(const DbObject *o) {
+  for (SelSet *ss = selSets; ss; ss = ss->next) {
+    long i = IndexIn(ss, o);
+    if (i < 0) continue;
+    memmove(ss->items + i, ss->items + i + 1, (ss->count - i - 1) * sizeof *ss->items);
+    ss->count--;
+  }
+  for (int32_t i = 0; i < previous.count; i++)
+    if (previous.ids[i] == o) {
+      memmove(previous.ids + i, previous.ids + i + 1, (size_t)(previous.count - i - 1) * sizeof *previous.ids);
+      previous.count--;
+      break;
+    }
+}
+
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_ssfree(void *api, uintptr_t *sname) {
   (void)api;
   SelSet *ss = SelSetOf(sname);
   if (!ss) return RTERROR;
+  if (ss->refs > 0) {
+    ss->refs--;
+    return RTNORM;
+  }
   for (SelSet **at = &selSets; *at; at = &(*at)->next)
     if (*at == ss) {
       *at = ss->next;

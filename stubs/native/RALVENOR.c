@@ -1,7 +1,7 @@
 /*
  * Stand-in for the native CAD core (libRALVENOR) that 001_RALRETOR's SWIG proxies call.
- * The real core is a whole CAD host program and can't be had here; this plain C99 file exports
- * only the entry points that a job of the proxies uses, and does the plain work each name says.
+ * The real core is a whole CAD host program and can't be had here; this plain C99 file and its
+ * siblings export the entry points that the proxies import, and do the plain work each name says.
  * The other RALVENOR*.c files hold the entry points of further jobs; all build one library.
  *
  * Every object it hands out that the managed side may turn into an RX proxy begins with a pointer
@@ -149,6 +149,8 @@ EXPORT void *CSharp_RALRETOR_fxToolBars(void) { return &theToolBars; }
 EXPORT void *CSharp_RALRETOR_CFxAPI_GetUserIO__SWIG_0(Api *api) { return api->userIO; }
 EXPORT void *CSharp_RALRETOR_CFxAPI_GetFxDocument(Api *api) { (void)api; return &theDocument; }
 EXPORT void *CSharp_RALRETOR_CFxAPI_GetFxDatabase__SWIG_0(Api *api) { (void)api; return theDocument.database; }
+/* The C API is the host's one object: a proxy that claims it never deletes it. */
+EXPORT void CSharp_RALRETOR_delete_CFxAPI(Api *api) { (void)api; }
 
 /* Single inheritance: a derived object's pointer is its base's pointer. */
 EXPORT void *CSharp_RALRETOR_CFxDatabase_SWIGUpcast(void *obj) { return obj; }
