@@ -29,6 +29,11 @@ namespace Tests
         [DllImport("RALVENOR")] static extern string HostModuleLog(IntPtr module);
         [DllImport("RALVENOR")] static extern string HostEditorReactorLog(IntPtr reactor);
         [DllImport("RALVENOR")] static extern string HostDeviceReactorLog(IntPtr reactor);
+        [DllImport("RALVENOR")] static extern string HostLastCommand();
+        [DllImport("RALVENOR")] static extern void HostQueueFileChoice(string names);
+        [DllImport("RALVENOR")] static extern void HostQueueMessageBoxAnswer(int button);
+        [DllImport("RALVENOR")] static extern void HostSetDrawingPassword(string drawing, [MarshalAs(UnmanagedType.LPWStr)] string password);
+        [DllImport("RALVENOR")] static extern uint HostWindowState(out uint ribbon, out uint ui, out uint commandWindow, out uint documentWindows, out int exitCode);
 
         delegate int MouseHook(int message, IntPtr point, IntPtr pickPoint);
         delegate int EntityHook(IntPtr name);
@@ -90,6 +95,9 @@ namespace Tests
             manager.CloseDocument(opened);
             Assert.Null(manager.GetDocumentByFileName(new CFxString(path)));
             manager.RemoveReactor(reactor);
+            CFxDocument named = manager.NewDocument(new CFxString(""), null, null, new CFxString("site.dwg"));
+            Assert.Equal(Handle(named), Handle(manager.GetDocumentByFileName(new CFxString("site.dwg"))));
+            manager.CloseDocument(named);
             manager.CloseDocument(drawing);
             Assert.Equal(before, manager.GetDocumentCount());
             string[] told = HostDocumentManagerReactorLog(reactorPtr).TrimEnd('\n').Split('\n');
@@ -260,6 +268,50 @@ namespace Tests
             Assert.True(services.GetVersion(new SWIGTYPE_p_int(version, false), new SWIGTYPE_p_int(version + 4, false), new SWIGTYPE_p_int(version + 8, false), new SWIGTYPE_p_int(version + 12, false)));
             Assert.Equal($"{Marshal.ReadInt32(version)}.{Marshal.ReadInt32(version, 4)}.{Marshal.ReadInt32(version, 8)}.{Marshal.ReadInt32(version, 12)}", services.GetVersion().c_str());
             Marshal.FreeHGlobal(version);
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void R27_CommandsDialogsAndHostObjects()
+        {
+            CFxSystemServices services = RALVENORGlobals.GetFxSystemServices();
+            // A LISP expression sent to the host comes back as the SDK's result buffer; a command runs.
+            Teigha.TD.OdResBuf value = services.SendStringToExecute(new CFxString("(* 2.5 4)"));
+            fdt_resbufW result = new fdt_resbufW(Marshal.ReadIntPtr(Teigha.TD.OdResBuf.getCPtr(value).Handle, IntPtr.Size), false);
+            Assert.Equal(RALVENORGlobals.RTREAL, result.restype);
+            Assert.Equal(10, result.resval.rreal);
+            Assert.Null(services.SendStringToExecute(new CFxString("LINE 0,0 3,4")));
+            Assert.Equal("LINE 0,0 3,4", HostLastCommand());
+            Assert.Null(services.SendStringToExecute(new CFxString("(* 2 \"x\")")));
+            // What the user picks in the host's dialogs.
+            string dir = Directory.CreateTempSubdirectory().FullName;
+            File.WriteAllText(Path.Combine(dir, "plan.dwg"), "");
+            HostQueueFileChoice("plan");
+            CFxString chosen = new CFxString("");
+            Assert.Equal(RALVENORGlobals.RTNORM, services.FileDialog(null, chosen, null, CFxUserIO.FileNameType.eOpen, new CFxString("Open"), new CFxString("dwg"), new CFxString("Drawings|*.dwg"), new CFxString(dir)));
+            Assert.Equal(Path.Combine(dir, "plan.dwg"), chosen.c_str());
+            HostQueueMessageBoxAnswer(7);
+            Assert.Equal(7, services.MessageBox(new CFxString("Save changes?"), new CFxString("G6"), 4));
+            HostSetDrawingPassword("secret.dwg", "open sesame");
+            string password = null;
+            Assert.True(services.GetPassword(new CFxString("secret.dwg"), false, ref password));
+            Assert.Equal("open sesame", password);
+            Assert.False(services.GetPassword(new CFxString("plain.dwg"), false, ref password));
+            // Fonts are the ones in the shape folder.
+            File.WriteAllText(Path.Combine(dir, "txt.shx"), "");
+            File.WriteAllText(Path.Combine(dir, "arial.ttf"), "");
+            services.SetInitialDirPath(CFxSystemServices.InitialDir.kDirLoadShape, new CFxString(dir));
+            IntPtr fonts = SWIGTYPE_p_OdArrayT_CFxString_OdObjectsAllocatorT_CFxString_t_t.getCPtr(services.GetAvailableFonts(CFxSystemServices.FontType.eFontsSHX)).Handle;
+            Assert.Equal(1, Marshal.ReadInt32(fonts));
+            Assert.Equal("txt.shx", Marshal.PtrToStringUTF8(Marshal.ReadIntPtr(Marshal.ReadIntPtr(fonts, 8))));
+            // The host's window and its own objects.
+            services.DisableUI(true, false);
+            services.ExitApplication(3);
+            Assert.Equal(1u, HostWindowState(out uint ribbon, out uint ui, out uint commandWindow, out uint documentWindows, out int exitCode));
+            Assert.Equal((0u, 1u, 0u, 3), (ui, commandWindow, documentWindows, exitCode));
+            Assert.Equal(CFxMainFrame.getCPtr(services.GetMainFrame()).Handle, CFxMainFrame.getCPtr(services.GetMainFrame()).Handle);
+            Assert.NotNull(services.CreateGeometryClipper());
+            Assert.Equal(IntPtr.Zero, SWIGTYPE_p_OdSmartPtrT_CFxRasterImage_t.getCPtr(services.CreateDrawablePreview(0, 10, null, null, null)).Handle);
             Directory.Delete(dir, true);
         }
 

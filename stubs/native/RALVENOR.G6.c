@@ -2,19 +2,24 @@
  * Stand-in for the native CAD core (libRALVENOR): the document manager and its reactors (R19), the
  * module and editor-reactor directors (R22, R23), mouse/selection/database-modification hooks and
  * the preselection (R24; RALVENOR.G2.c calls the selection and dbmod hooks and reads the
- * preselection), the system services (R27), the preference pages (R29), the vectorize device with
- * its views and device-reactor director, the redraw of an entity and pictures (R30).
+ * preselection), the system services (R27: strings and expressions sent to the host run through
+ * its command line or LISP, its dialogs answer what the user picked, and it hands out its own
+ * objects, one of each), the preference pages (R29), the vectorize device with its views and
+ * device-reactor director, the redraw of an entity and pictures (R30).
  *
  * Where only the host can hand an object in or raise an action, a small Host* function does it, as
  * the host program would: it loads and unloads modules, runs commands, creates devices, views,
- * pictures, reactors and preference pages, and changes a numeric preference. A director's callback
+ * pictures, reactors and preference pages, changes a numeric preference, takes a drawing's password
+ * (HostSetDrawingPassword) and shows the state of its window (HostWindowState). A director's callback
  * that the managed subclass does not override runs the class's own handler, which keeps what it was
  * told (Host*Log reads it). The other files call the Notify* functions when the host saves a drawing,
  * makes or frees a selection set, redraws or regenerates.
  */
 #include "RALVENOR.h"
 
+#include <dirent.h>
 #include <stdio.h>
+#include <strings.h>
 #include <unistd.h>
 
 /* ---- CFxString (RALVENOR.c) --------------------------------------------------------------------- */
@@ -35,21 +40,21 @@ int FxStringMissing(const CFxString *str) {
 
 /* A document begins as RALVENOR.c's does: its class name, then its database. */
 typedef struct { RxObject rx; } DocDatabase;
-typedef struct { RxObject rx; DocDatabase *database; char *fileName; } FxDocument;
+typedef struct { RxObject rx; DocDatabase *database; char *fileName; unsigned short fxNumber; } FxDocument;
 
 /* A reactor handed in by the host; it keeps what it was told, one line a notification. */
 typedef struct { char *log; } DocManagerReactor;
 
-#define MAX_DOCUMENTS 64
 #define MAX_REACTORS 16
 
 typedef struct {
-  FxDocument *documents[MAX_DOCUMENTS];
+  FxDocument **documents;
   int count;
   FxDocument *active;
-  DocManagerReactor *reactors[MAX_REACTORS];
+  DocManagerReactor **reactors;
   int reactorCount;
   unsigned int untitled;
+  unsigned short opened; /* documents opened so far: each gets the next number */
 } DocManager;
 
 static DocManager theDocManager;
@@ -82,12 +87,13 @@ static int IndexOfDocument(DocManager *m, const FxDocument *doc) {
 }
 
 static FxDocument *AddDocument(DocManager *m, const char *fileName) {
-  if (m->count == MAX_DOCUMENTS) return NULL;
   FxDocument *doc = malloc(sizeof *doc);
   doc->rx.className = "CFxDocument";
   doc->database = malloc(sizeof *doc->database);
   doc->database->rx.className = "CFxDatabase";
   doc->fileName = StrDup(fileName);
+  doc->fxNumber = ++m->opened;
+  m->documents = realloc(m->documents, (size_t)(m->count + 1) * sizeof *m->documents);
   m->documents[m->count++] = doc;
   TellReactors(m, "documentCreated", doc);
   Activate(m, doc);
@@ -101,13 +107,28 @@ EXPORT void *CSharp_RALRETOR_CFxSystemServices_GetFxDocumentManager(void *servic
   return &theDocManager;
 }
 
-/* A new drawing is named after the count of untitled ones; a template, when named, must exist. */
-EXPORT void *CSharp_RALRETOR_CFxDocumentManager_NewDocument__SWIG_3(DocManager *m, CFxString *templateName) {
+/* A new drawing is named after the count of untitled ones, unless a name is given; a template, when
+   named, must exist. The flags and password are the host's to keep with the drawing file. */
+EXPORT void *CSharp_RALRETOR_CFxDocumentManager_NewDocument__SWIG_0(DocManager *m, CFxString *templateName, uintptr_t *newFlags,
+                                                                  const char *password, CFxString *documentName) {
+  (void)newFlags;
+  (void)password;
   if (FxStringMissing(templateName)) return NULL;
   if (*templateName->str && !FileExists(templateName->str)) return NULL;
+  if (documentName && *documentName->str) return AddDocument(m, documentName->str);
   char name[32];
   sprintf(name, "Drawing%u.dwg", ++m->untitled);
   return AddDocument(m, name);
+}
+EXPORT void *CSharp_RALRETOR_CFxDocumentManager_NewDocument__SWIG_1(DocManager *m, CFxString *templateName, uintptr_t *newFlags,
+                                                                  const char *password) {
+  return CSharp_RALRETOR_CFxDocumentManager_NewDocument__SWIG_0(m, templateName, newFlags, password, NULL);
+}
+EXPORT void *CSharp_RALRETOR_CFxDocumentManager_NewDocument__SWIG_2(DocManager *m, CFxString *templateName, uintptr_t *newFlags) {
+  return CSharp_RALRETOR_CFxDocumentManager_NewDocument__SWIG_0(m, templateName, newFlags, NULL, NULL);
+}
+EXPORT void *CSharp_RALRETOR_CFxDocumentManager_NewDocument__SWIG_3(DocManager *m, CFxString *templateName) {
+  return CSharp_RALRETOR_CFxDocumentManager_NewDocument__SWIG_0(m, templateName, NULL, NULL, NULL);
 }
 
 /* A drawing already open is made active again; one not on disk opens nothing. */
@@ -121,6 +142,15 @@ EXPORT void *CSharp_RALRETOR_CFxDocumentManager_OpenDocument__SWIG_2(DocManager 
   }
   if (!FileExists(fileName->str)) return NULL;
   return AddDocument(m, fileName->str);
+}
+EXPORT void *CSharp_RALRETOR_CFxDocumentManager_OpenDocument__SWIG_1(DocManager *m, CFxString *fileName, int codepage, uintptr_t *openFlags) {
+  (void)openFlags;
+  return CSharp_RALRETOR_CFxDocumentManager_OpenDocument__SWIG_2(m, fileName, codepage);
+}
+EXPORT void *CSharp_RALRETOR_CFxDocumentManager_OpenDocument__SWIG_0(DocManager *m, CFxString *fileName, int codepage, uintptr_t *openFlags,
+                                                                   const char *password) {
+  (void)password;
+  return CSharp_RALRETOR_CFxDocumentManager_OpenDocument__SWIG_1(m, fileName, codepage, openFlags);
 }
 
 EXPORT void CSharp_RALRETOR_CFxDocumentManager_CloseDocument(DocManager *m, FxDocument *doc) {
@@ -155,10 +185,23 @@ EXPORT void *CSharp_RALRETOR_CFxDocumentManager_GetDocumentByFileName(DocManager
   return FindDocument(m, fileName->str);
 }
 
+/* The document whose number or database is given; NULL when none is open. */
+EXPORT void *CSharp_RALRETOR_CFxDocumentManager_GetDocumentByFxNumber(DocManager *m, unsigned short fxNumber) {
+  for (int i = 0; i < m->count; i++)
+    if (m->documents[i]->fxNumber == fxNumber) return m->documents[i];
+  return NULL;
+}
+EXPORT void *CSharp_RALRETOR_CFxDocumentManager_GetFxDocument(DocManager *m, void *database) {
+  for (int i = 0; database && i < m->count; i++)
+    if (m->documents[i]->database == database) return m->documents[i];
+  return NULL;
+}
+
 EXPORT void CSharp_RALRETOR_CFxDocumentManager_AddReactor(DocManager *m, DocManagerReactor *r) {
-  if (!r || m->reactorCount == MAX_REACTORS) return;
+  if (!r) return;
   for (int i = 0; i < m->reactorCount; i++)
     if (m->reactors[i] == r) return;
+  m->reactors = realloc(m->reactors, (size_t)(m->reactorCount + 1) * sizeof *m->reactors);
   m->reactors[m->reactorCount++] = r;
 }
 
@@ -189,6 +232,12 @@ EXPORT void CSharp_RALRETOR_delete_CFxDocumentIterator(DocIterator *it) {
 }
 
 EXPORT void *HostCreateDocumentManagerReactor(void) { return calloc(1, sizeof(DocManagerReactor)); }
+EXPORT void CSharp_RALRETOR_delete_CFxDocumentManagerReactor(DocManagerReactor *r) {
+  if (!r) return;
+  CSharp_RALRETOR_CFxDocumentManager_RemoveReactor(&theDocManager, r);
+  free(r->log);
+  free(r);
+}
 
 /* What the reactor was told so far, a malloc'd copy. */
 EXPORT char *HostDocumentManagerReactorLog(DocManagerReactor *r) { return StrDup(r->log ? r->log : ""); }
@@ -664,6 +713,8 @@ enum { kVersionMajor = 1, kVersionMinor = 0, kVersionProduct = 0, kVersionBuild 
 static char *initialDirs[INITIAL_DIR_COUNT];
 static int systemCodepage;
 static unsigned int userBreakFlag;
+static char *openDefaultExtension = "dwg";
+static int modeler = 1; /* kOdaModeler: the host's own modeler */
 
 static void CommandLineAppend(const char *text, const char *end) {
   CommandLineWrite(text);
@@ -763,6 +814,420 @@ EXPORT void CSharp_RALRETOR_CFxSystemServices_SetUserBreak__SWIG_0(void *service
 }
 EXPORT void CSharp_RALRETOR_CFxSystemServices_SetUserBreak__SWIG_1(void *services) {
   CSharp_RALRETOR_CFxSystemServices_SetUserBreak__SWIG_0(services, 1);
+}
+
+/* FindFile that may tell the user: a file not found is reported on the command line. The database
+   and the hint don't change where the host looks. */
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_FindFile__SWIG_2(void *services, CFxString *file, unsigned int displayMessage) {
+  CFxString *found = CSharp_RALRETOR_CFxSystemServices_FindFile__SWIG_3(services, file);
+  if (found && !*found->str && displayMessage) {
+    CommandLineWrite("Can't find file: ");
+    CommandLineAppend(file->str, "\n");
+  }
+  return found;
+}
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_FindFile__SWIG_1(void *services, CFxString *file, unsigned int displayMessage, void *db) {
+  (void)db;
+  return CSharp_RALRETOR_CFxSystemServices_FindFile__SWIG_2(services, file, displayMessage);
+}
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_FindFile__SWIG_0(void *services, CFxString *file, unsigned int displayMessage, void *db, int hint) {
+  (void)hint;
+  return CSharp_RALRETOR_CFxSystemServices_FindFile__SWIG_1(services, file, displayMessage, db);
+}
+
+void CSharp_RALRETOR_CFxFileData_SetFilename(void *data, CFxString *name); /* RALVENOR.G7.c */
+
+/* The folder, and the file data's name set to it. */
+EXPORT void CSharp_RALRETOR_CFxSystemServices_GetInitialDirPath__SWIG_0(void *services, int type, CFxString *initialDir, void *info) {
+  CSharp_RALRETOR_CFxSystemServices_GetInitialDirPath__SWIG_1(services, type, initialDir);
+  if (info && initialDir) CSharp_RALRETOR_CFxFileData_SetFilename(info, initialDir);
+}
+
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_GetAppDataVersion(void *services) {
+  (void)services;
+  char text[32];
+  sprintf(text, "%d.%d", kVersionMajor, kVersionMinor);
+  return NewString(text);
+}
+
+/* The host opens drawings of its own format unless told otherwise. */
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_GetOpenDefaultExtension(void *services) {
+  (void)services;
+  return NewString(openDefaultExtension);
+}
+
+EXPORT int CSharp_RALRETOR_CFxSystemServices_GetModelerManufacture(void *services) {
+  (void)services;
+  return modeler;
+}
+
+/* Shape fonts (.shx) and TrueType fonts (.ttf) in the host's folder for shapes (kDirLoadShape),
+   as an array of CFxString: its length, then the strings. */
+enum { kFontsAll, kFontsSHX, kFontsTTF, kDirLoadShape = 3 };
+
+static int HasExtension(const char *name, const char *ext) {
+  size_t n = strlen(name), e = strlen(ext);
+  return n > e && strcasecmp(name + n - e, ext) == 0;
+}
+
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_GetAvailableFonts(void *services, int type) {
+  (void)services;
+  CFxStringArray *fonts = calloc(1, sizeof *fonts);
+  DIR *dir = initialDirs[kDirLoadShape] ? opendir(initialDirs[kDirLoadShape]) : NULL;
+  for (struct dirent *e; dir && (e = readdir(dir));) {
+    if (!((type != kFontsTTF && HasExtension(e->d_name, ".shx")) || (type != kFontsSHX && HasExtension(e->d_name, ".ttf")))) continue;
+    fonts->items = realloc(fonts->items, (size_t)(fonts->length + 1) * sizeof *fonts->items);
+    fonts->items[fonts->length++].str = StrDup(e->d_name);
+  }
+  if (dir) closedir(dir);
+  return fonts;
+}
+
+/* The host's own objects: one of each, the same on every call. */
+typedef struct { RxObject rx; } HostObject;
+
+static HostObject theMainFrame = { { "CFxMainFrame" } }, theHostAppServices = { { "CFxHostAppServices" } },
+                  theRxSystemServices = { { "OdRxSystemServices" } }, theFxIO = { { "CFxIO" } },
+                  theFxUI = { { "CFxUI" } }, theProfileManager = { { "CFxProfileManager" } },
+                  theNetworkAccessManager = { { "CFxNetworkAccessManager" } }, theIApplication = { { "IDispatch" } },
+                  theObjectManager = { { "CFxObjectManager" } }, thePluginModule = { { "CFxPluginModuleInternal" } };
+
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_GetMainFrame(void *services) { (void)services; return &theMainFrame; }
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_GetHostAppServices(void *services) { (void)services; return &theHostAppServices; }
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_GetSystemServices(void *services) { (void)services; return &theRxSystemServices; }
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_GetFxIO(void *services) { (void)services; return &theFxIO; }
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_GetFxUI(void *services) { (void)services; return &theFxUI; }
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_GetFxProfileManager(void *services) { (void)services; return &theProfileManager; }
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_GetFxNetworkAccessManager(void *services) { (void)services; return &theNetworkAccessManager; }
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_GetIApplication(void *services) { (void)services; return &theIApplication; }
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_GetObjectManager(void *services) { (void)services; return &theObjectManager; }
+EXPORT void *CSharp_RALRETOR_GetCFxPluginModuleInternal(void) { return &thePluginModule; }
+
+void *HostCreateVectorizeDevice(void); /* below */
+
+/* The GDI device is the host's one vectorize device, handed out in a new smart pointer. */
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_GetFxGDIDevice(void *services) {
+  (void)services;
+  static void *gdiDevice;
+  if (!gdiDevice) gdiDevice = HostCreateVectorizeDevice();
+  void **smartPtr = malloc(sizeof *smartPtr);
+  *smartPtr = gdiDevice;
+  return smartPtr;
+}
+
+/* The host owns its objects: deleting a proxy's object leaves them. */
+EXPORT void CSharp_RALRETOR_delete_CFxSystemServices(void *obj) { (void)obj; }
+EXPORT void CSharp_RALRETOR_delete_CFxMainFrame(void *obj) { (void)obj; }
+EXPORT void CSharp_RALRETOR_delete_CFxHostAppServices(void *obj) { (void)obj; }
+EXPORT void CSharp_RALRETOR_delete_CFxUI(void *obj) { (void)obj; }
+EXPORT void CSharp_RALRETOR_delete_CFxProfileManager(void *obj) { (void)obj; }
+EXPORT void CSharp_RALRETOR_delete_CFxSettings(void *obj) { (void)obj; }
+EXPORT void CSharp_RALRETOR_delete_CFxPluginModuleInternal(void *obj) { (void)obj; }
+EXPORT void CSharp_RALRETOR_delete_CFxDocumentManager(void *obj) { (void)obj; }
+EXPORT void CSharp_RALRETOR_delete_CFxDocument(void *obj) { (void)obj; }
+EXPORT void CSharp_RALRETOR_delete_CFxDatabase(void *obj) { (void)obj; }
+
+/* A raster image of the given size in pixels, blank; a preview of the drawables is one of them. */
+typedef struct { RxObject rx; unsigned int width, height; unsigned char *pixels; } RasterImage;
+
+static RasterImage *NewRasterImage(unsigned int width, unsigned int height) {
+  RasterImage *image = malloc(sizeof *image);
+  image->rx.className = "OdGiRasterImage";
+  image->width = width;
+  image->height = height;
+  image->pixels = calloc((size_t)width * height + 1, 4);
+  return image;
+}
+
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_CreateRasterImage(void *services) {
+  (void)services;
+  return NewRasterImage(0, 0);
+}
+
+/* An empty preview is refused. */
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_CreateDrawablePreview(void *services, unsigned int width, unsigned int height,
+                                                                    void *database, void *drawables, void *info) {
+  (void)services;
+  (void)database;
+  (void)drawables;
+  (void)info;
+  if (!width || !height) return NULL;
+  RasterImage **smartPtr = malloc(sizeof *smartPtr);
+  *smartPtr = NewRasterImage(width, height);
+  return smartPtr;
+}
+
+void *CSharp_RALRETOR_CFxGeometryClipper_createObject(void); /* RALVENOR.G4.c */
+
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_CreateGeometryClipper(void *services) {
+  (void)services;
+  return CSharp_RALRETOR_CFxGeometryClipper_createObject();
+}
+
+/* ---- the host's window: ribbon, UI, help, exit, clipboard, OLE verbs, audit report ---------------- */
+
+typedef struct {
+  unsigned int ribbon, uiDisabled, commandWindowDisabled, documentWindowsDisabled, exiting;
+  int exitCode;
+  void *clipboardData, *clipboardDatabase;
+  int clipboardWidth, clipboardHeight;
+} HostWindow;
+
+static HostWindow theWindow = { 1 };
+
+EXPORT void CSharp_RALRETOR_CFxSystemServices_ActivateRibbon(void *services, unsigned int enable) {
+  (void)services;
+  theWindow.ribbon = enable != 0;
+}
+
+EXPORT void CSharp_RALRETOR_CFxSystemServices_DisableUI__SWIG_0(void *services, unsigned int disable, unsigned int includeCommandWindow,
+                                                              unsigned int includeDocumentWindows) {
+  (void)services;
+  theWindow.uiDisabled = disable != 0;
+  theWindow.commandWindowDisabled = disable && includeCommandWindow;
+  theWindow.documentWindowsDisabled = disable && includeDocumentWindows;
+}
+EXPORT void CSharp_RALRETOR_CFxSystemServices_DisableUI__SWIG_1(void *services, unsigned int disable, unsigned int includeCommandWindow) {
+  CSharp_RALRETOR_CFxSystemServices_DisableUI__SWIG_0(services, disable, includeCommandWindow, 1);
+}
+EXPORT void CSharp_RALRETOR_CFxSystemServices_DisableUI__SWIG_2(void *services, unsigned int disable) {
+  CSharp_RALRETOR_CFxSystemServices_DisableUI__SWIG_0(services, disable, 1, 1);
+}
+
+/* The host's window as the user sees it: ribbon, then main window, command window and document
+   windows, each 1 when usable; the exit code once the application exits. */
+EXPORT unsigned int HostWindowState(unsigned int *ribbon, unsigned int *ui, unsigned int *commandWindow,
+                                    unsigned int *documentWindows, int *exitCode) {
+  *ribbon = theWindow.ribbon;
+  *ui = !theWindow.uiDisabled;
+  *commandWindow = !theWindow.commandWindowDisabled;
+  *documentWindows = !theWindow.documentWindowsDisabled;
+  *exitCode = theWindow.exitCode;
+  return theWindow.exiting;
+}
+
+/* The host shows the help topic of a command: it says so on the command line. */
+EXPORT void CSharp_RALRETOR_CFxSystemServices_Help(void *services, CFxString *commandName) {
+  (void)services;
+  if (FxStringMissing(commandName)) return;
+  CommandLineWrite("Help: ");
+  CommandLineAppend(*commandName->str ? commandName->str : "contents", "\n");
+}
+
+/* Exiting is only asked for: the host's process goes on, and says it is exiting. */
+EXPORT void CSharp_RALRETOR_CFxSystemServices_ExitApplication__SWIG_0(void *services, int returnCode) {
+  (void)services;
+  theWindow.exiting = 1;
+  theWindow.exitCode = returnCode;
+}
+EXPORT void CSharp_RALRETOR_CFxSystemServices_ExitApplication__SWIG_1(void *services) {
+  CSharp_RALRETOR_CFxSystemServices_ExitApplication__SWIG_0(services, 0);
+}
+EXPORT unsigned int CSharp_RALRETOR_CFxSystemServices_IsApplicationExiting(void *services) {
+  (void)services;
+  return theWindow.exiting;
+}
+
+/* The clipboard takes the data of a drawing shown in a frame of the given size. */
+EXPORT unsigned int CSharp_RALRETOR_CFxSystemServices_AddOleDataToClipboard(void *services, void *clipboardData, void *database,
+                                                                          int frameWidth, int frameHeight) {
+  (void)services;
+  if (!clipboardData || !database || frameWidth <= 0 || frameHeight <= 0) return 0;
+  theWindow.clipboardData = clipboardData;
+  theWindow.clipboardDatabase = database;
+  theWindow.clipboardWidth = frameWidth;
+  theWindow.clipboardHeight = frameHeight;
+  return 1;
+}
+
+/* The OLE object's primary verb runs when the id names an object (an id is the object's pointer). */
+EXPORT unsigned int CSharp_RALRETOR_CFxSystemServices_DoVerb(void *services, void **objectId) {
+  (void)services;
+  return objectId && *objectId;
+}
+
+/* The audit report goes to the command line, one line a call. */
+EXPORT void CSharp_RALRETOR_CFxSystemServices_AuditPrintReport(void *services, void *auditInfo, CFxString *str) {
+  (void)services;
+  (void)auditInfo;
+  if (!FxStringMissing(str)) CommandLineAppend(str->str, "\n");
+}
+
+/* ---- the host's dialogs: what the user picks, queued by the host (RALVENOR.G5.c) ----------------- */
+
+int CSharp_RALRETOR_CFxUserIO_MessageBox(void *io, unsigned int bFILEDIA, const CFxString *prompt, const CFxString *caption,
+                                         unsigned int uType);
+int CSharp_RALRETOR_CFxUserIO_GetFileNameStatic_Obsolete__SWIG_0(int *resultMode, CFxString *resultStr, void *parent, int type,
+    const CFxString *caption, const CFxString *defaultExtension, const CFxString *filter, const CFxString *initialDir,
+    int *filterIndex, const CFxString *templateName, int flags, void *codepage);
+int CSharp_RALRETOR_CFxUserIO_GetFileNamesStatic_Obsolete__SWIG_0(int *resultMode, CFxStringArray *resultStrs, void *parent, int type,
+    const CFxString *caption, const CFxString *defaultExtension, const CFxString *filter, const CFxString *initialDir,
+    int *filterIndex, const CFxString *templateName, int flags, void *codepage);
+
+EXPORT int CSharp_RALRETOR_CFxSystemServices_MessageBox(void *services, CFxString *text, CFxString *caption, unsigned int type) {
+  (void)services;
+  return CSharp_RALRETOR_CFxUserIO_MessageBox(NULL, 1, text, caption, type);
+}
+
+/* The file dialog, as CFxUserIO's static file requests: one name (forms 0-4) or several (5-9), each
+   form dropping the code page, the flags, the template name and the filter index in turn. */
+#define FILE_DIALOGS(A, B, C, D, E, RESULT, CALL)                                                                      \
+  EXPORT int CSharp_RALRETOR_CFxSystemServices_FileDialog__SWIG_##A(void *services, int *resultMode, RESULT result,     \
+      void *parent, int type, const CFxString *caption, const CFxString *extension, const CFxString *filter,             \
+      const CFxString *initialDir, int *filterIndex, const CFxString *templateName, int flags, void *codepage) {         \
+    (void)services;                                                                                                    \
+    return CALL(resultMode, result, parent, type, caption, extension, filter, initialDir, filterIndex, templateName,    \
+                flags, codepage);                                                                                      \
+  }                                                                                                                    \
+  EXPORT int CSharp_RALRETOR_CFxSystemServices_FileDialog__SWIG_##B(void *services, int *resultMode, RESULT result,     \
+      void *parent, int type, const CFxString *caption, const CFxString *extension, const CFxString *filter,             \
+      const CFxString *initialDir, int *filterIndex, const CFxString *templateName, int flags) {                        \
+    return CSharp_RALRETOR_CFxSystemServices_FileDialog__SWIG_##A(services, resultMode, result, parent, type, caption,  \
+        extension, filter, initialDir, filterIndex, templateName, flags, NULL);                                        \
+  }                                                                                                                    \
+  EXPORT int CSharp_RALRETOR_CFxSystemServices_FileDialog__SWIG_##C(void *services, int *resultMode, RESULT result,     \
+      void *parent, int type, const CFxString *caption, const CFxString *extension, const CFxString *filter,             \
+      const CFxString *initialDir, int *filterIndex, const CFxString *templateName) {                                   \
+    return CSharp_RALRETOR_CFxSystemServices_FileDialog__SWIG_##A(services, resultMode, result, parent, type, caption,  \
+        extension, filter, initialDir, filterIndex, templateName, 0, NULL);                                            \
+  }                                                                                                                    \
+  EXPORT int CSharp_RALRETOR_CFxSystemServices_FileDialog__SWIG_##D(void *services, int *resultMode, RESULT result,     \
+      void *parent, int type, const CFxString *caption, const CFxString *extension, const CFxString *filter,             \
+      const CFxString *initialDir, int *filterIndex) {                                                                  \
+    return CSharp_RALRETOR_CFxSystemServices_FileDialog__SWIG_##A(services, resultMode, result, parent, type, caption,  \
+        extension, filter, initialDir, filterIndex, NULL, 0, NULL);                                                    \
+  }                                                                                                                    \
+  EXPORT int CSharp_RALRETOR_CFxSystemServices_FileDialog__SWIG_##E(void *services, int *resultMode, RESULT result,     \
+      void *parent, int type, const CFxString *caption, const CFxString *extension, const CFxString *filter,             \
+      const CFxString *initialDir) {                                                                                    \
+    return CSharp_RALRETOR_CFxSystemServices_FileDialog__SWIG_##A(services, resultMode, result, parent, type, caption,  \
+        extension, filter, initialDir, NULL, NULL, 0, NULL);                                                           \
+  }
+FILE_DIALOGS(0, 1, 2, 3, 4, CFxString *, CSharp_RALRETOR_CFxUserIO_GetFileNameStatic_Obsolete__SWIG_0)
+FILE_DIALOGS(5, 6, 7, 8, 9, CFxStringArray *, CSharp_RALRETOR_CFxUserIO_GetFileNamesStatic_Obsolete__SWIG_0)
+
+/* ---- passwords of drawings: the user types them in the host's dialog --------------------------- */
+
+typedef struct Password { char *drawing; uint16_t *password; struct Password *next; } Password;
+
+static Password *passwords;
+
+/* The user gives the password of a drawing (of an xref too), as the host's dialog would ask. */
+EXPORT void HostSetDrawingPassword(const char *drawing, const uint16_t *password) {
+  Password *p = malloc(sizeof *p);
+  p->drawing = StrDup(drawing);
+  p->password = Utf16Dup(password);
+  p->next = passwords;
+  passwords = p;
+}
+
+/* True, with a copy of the password, when the drawing has one. */
+EXPORT unsigned int CSharp_RALRETOR_CFxSystemServices_GetPassword(void *services, CFxString *dwgName, unsigned int isXref,
+                                                                uint16_t **password) {
+  (void)services;
+  (void)isXref;
+  if (FxStringMissing(dwgName) || !password) return 0;
+  for (Password *p = passwords; p; p = p->next)
+    if (strcmp(p->drawing, dwgName->str) == 0) {
+      *password = Utf16Dup(p->password);
+      return 1;
+    }
+  return 0;
+}
+
+/* ---- strings and expressions sent to the host: run through its command line or LISP ------------- */
+
+/* The words of a command line, each an RTSTR; a LISP expression stays whole. */
+static fdt_resbufA *WordsOf(const char *line) {
+  fdt_resbufA *head = NULL, **tail = &head;
+  while (*line) {
+    while (*line == ' ' || *line == '\n' || *line == '\t') line++;
+    if (!*line) break;
+    size_t n = *line == '(' ? strlen(line) : strcspn(line, " \n\t");
+    fdt_resbufA *rb = ResBufNewA(RTSTR);
+    rb->resval.rstring = strndup(line, n);
+    *tail = rb;
+    tail = &rb->rbnext;
+    line += n;
+  }
+  return head;
+}
+
+/* The value of what ran, as the drawing SDK's result buffer; a command gives none. */
+static void *Execute(const fdt_resbufA *expr) {
+  fdt_resbufA *result = NULL;
+  if (HostExecute(expr, &result) != RTNORM || !result) {
+    ResBufFreeA(result);
+    return NULL;
+  }
+  fdt_resbufW *w = ResBufToW(result);
+  ResBufFreeA(result);
+  return OdResBufNew(w);
+}
+
+static void *ExecuteString(const CFxString *command) {
+  if (FxStringMissing(command)) return NULL;
+  fdt_resbufA *words = WordsOf(command->str);
+  void *value = Execute(words);
+  ResBufFreeA(words);
+  return value;
+}
+
+static void *ExecuteResBuf(const OdResBuf *expr) {
+  if (!expr) return NULL;
+  fdt_resbufA *a = ResBufToA(expr->list);
+  void *value = Execute(a);
+  ResBufFreeA(a);
+  return value;
+}
+
+/* Type codes and their values, as fdt_buildlistA takes them; without a va_list only the type. */
+static void *ExecuteTyped(int rtype, va_list *list) {
+  fdt_resbufA *expr = BuildListA(rtype, list);
+  void *value = Execute(expr);
+  ResBufFreeA(expr);
+  return value;
+}
+
+/* The parser data is the caller's; the host keeps nothing in it. */
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_SendStringToExecute__SWIG_0(void *services, CFxString *command, void *parserData) {
+  (void)services;
+  (void)parserData;
+  return ExecuteString(command);
+}
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_SendStringToExecute__SWIG_1(void *services, CFxString *command) {
+  return CSharp_RALRETOR_CFxSystemServices_SendStringToExecute__SWIG_0(services, command, NULL);
+}
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_SendStringToExecute__SWIG_2(void *services, void *parserData, int rtype) {
+  (void)services;
+  (void)parserData;
+  return ExecuteTyped(rtype, NULL);
+}
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_SendStringToExecute__SWIG_3(void *services, void *parserData, int rtype, va_list *list) {
+  (void)services;
+  (void)parserData;
+  return ExecuteTyped(rtype, list);
+}
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_SendStringToExecute__SWIG_4(void *services, void *parserData, OdResBuf *expr) {
+  (void)services;
+  (void)parserData;
+  return ExecuteResBuf(expr);
+}
+/* Sent to a document: the host makes it active first. */
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_SendStringToExecute__SWIG_5(void *services, FxDocument *doc, void *parserData, OdResBuf *expr) {
+  if (doc) CSharp_RALRETOR_CFxDocumentManager_SetActiveDocument(&theDocManager, doc);
+  return CSharp_RALRETOR_CFxSystemServices_SendStringToExecute__SWIG_4(services, parserData, expr);
+}
+
+/* A queued expression runs once the current command is done: the stand-in host runs no command of
+   its own in between, so it runs now, and its value is dropped. */
+EXPORT void CSharp_RALRETOR_CFxSystemServices_QueueExpr__SWIG_0(void *services, OdResBuf *expr) {
+  (void)services;
+  free(ExecuteResBuf(expr));
+}
+EXPORT void CSharp_RALRETOR_CFxSystemServices_QueueExpr__SWIG_1(void *services, int rtype) {
+  (void)services;
+  free(ExecuteTyped(rtype, NULL));
 }
 
 /* ---- R29: preference pages --------------------------------------------------------------------- */

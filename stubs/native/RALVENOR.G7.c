@@ -320,6 +320,12 @@ EXPORT void *CSharp_RALRETOR_CFxSystemServices_CreateBagFiler__SWIG_1(void *serv
                                                                       const fdt_resbufW *resBuf) {
   return CSharp_RALRETOR_CFxSystemServices_CreateBagFiler__SWIG_0(services, db, version, resBuf, 0);
 }
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_CreateBagFiler__SWIG_2(void *services, void *db, int version) {
+  return CSharp_RALRETOR_CFxSystemServices_CreateBagFiler__SWIG_0(services, db, version, NULL, 0);
+}
+EXPORT void *CSharp_RALRETOR_CFxSystemServices_CreateBagFiler__SWIG_3(void *services, void *db) {
+  return CSharp_RALRETOR_CFxSystemServices_CreateBagFiler__SWIG_0(services, db, 0, NULL, 0);
+}
 
 /* ---- R36: recent files, recently erased objects, ribbon state, script engine ------------------- */
 
