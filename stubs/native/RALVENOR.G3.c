@@ -4,13 +4,18 @@
  * compiling (R7), user input through the C API (R8) and through CFxUserIO (R9), the user's key
  * and mouse events, dragging, cursors and the tablet (R15), and the units formatter (R28).
  *
- * The host's command line is a text log, its keyboard a queue of input lines, its keys and mouse a
- * queue of events. The Host* functions at the end stand for the host's side: they queue what the
- * user types, presses and clicks, hand in what only the host makes (cursors, tablet records,
- * tracker vectors, argument lists, translations) and read back what was shown.
+ * The host's command line is a text log; its keyboard and mouse are one queue of what the user
+ * does, in order: lines typed, keys pressed, mouse moves and clicks. A prompt reads the next typed
+ * line, and the trackers handed to it follow the mouse moves made while it waits; grread, dragging
+ * and the user's break read the keys and the mouse. The Host* functions at the end stand for the
+ * host's side: they queue what the user types, presses, clicks and where the mouse goes, read back
+ * what was shown and what a tracker followed, and hand in what only the host makes (keyword and
+ * tracker arrays, trackers, ranges of reals, cursors, tablet records, argument lists,
+ * translations).
  */
 #include "RALVENOR.h"
 #include <ctype.h>
+#include <inttypes.h>
 #include <limits.h>
 #include <math.h>
 #include <stdarg.h>
@@ -58,9 +63,19 @@ static int ActivateProgressBar(const char *message) {
 
 /* ---- conversions of numbers and text ------------------------------------------------------- */
 
-/* The drawing's units when the caller asks for the current ones: decimal to 4 places, degrees. */
+/* The drawing's units when the caller asks for the current ones: the system variables LUNITS,
+   LUPREC, AUNITS and AUPREC. */
 typedef struct { int lunits, luprec, aunits, auprec; } Units;
-static const Units currentUnits = { 2, 4, 0, 0 };
+static Units CurrentUnits(void) {
+  Units u = { SysVarShort("LUNITS"), SysVarShort("LUPREC"), SysVarShort("AUNITS"), SysVarShort("AUPREC") };
+  return u;
+}
+#define currentUnits (CurrentUnits())
+
+/* Angles are shown from ANGBASE (radians) in ANGDIR (1: clockwise); the stand-in's drawing keeps
+   both at 0, so an angle and an orientation read the same there. */
+typedef struct { double angbase; int angdir; } AngleBase;
+static const AngleBase drawingAngleBase = { 0, 0 };
 
 static char *Format(const char *format, ...) __attribute__((format(printf, 1, 2)));
 static char *Format(const char *format, ...) {
@@ -367,6 +382,10 @@ static int CopyOutW(uint16_t *buffer, unsigned int size, const char *s) {
   free(w);
   return status;
 }
+
+/* The same for the other files (RALVENOR.h). */
+int CopyTextA(char *buffer, unsigned int size, const char *s) { return CopyOutA(buffer, size, s); }
+int CopyTextW(uint16_t *buffer, unsigned int size, const char *s) { return CopyOutW(buffer, size, s); }
 
 static int DistanceFromText(const char *s, int unit, double *value) {
   if (unit == -1) unit = currentUnits.lunits;
@@ -803,17 +822,11 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grtextW__SWIG_0(void *api, const uint16_t 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grtextW__SWIG_1(void *api, const uint16_t *text, const int *box) { (void)api; return GrTextSetW(text, box, NULL); }
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grtextW__SWIG_2(void *api, const uint16_t *text) { (void)api; return GrTextSetW(text, NULL, NULL); }
 
-static const fdt_resbufA *FindCode(const fdt_resbufA *rb, int code) {
-  for (; rb; rb = rb->rbnext)
-    if (rb->restype == code) return rb;
-  return NULL;
-}
-
 /* The box of a text described by its group 1 (the text), 40 (height) and 41 (width factor, 1 if
    left out), in the text's own coordinates from its insertion point: each character is as wide as
    the text is high, times the width factor. */
 static int TextBox(const fdt_resbufA *descr, double *corner1, double *corner2) {
-  const fdt_resbufA *text = FindCode(descr, 1), *height = FindCode(descr, 40), *width = FindCode(descr, 41);
+  const fdt_resbufA *text = FindGroup(descr, 1), *height = FindGroup(descr, 40), *width = FindGroup(descr, 41);
   if (!text || !text->resval.rstring || !height || height->resval.rreal <= 0 || !corner1 || !corner2) return RTERROR;
   size_t length = 0;
   for (const unsigned char *c = (const unsigned char *)text->resval.rstring; *c; c++) length += (*c & 0xC0) != 0x80;
@@ -915,25 +928,89 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_compfontW(void *api, const uint16_t *sourc
 
 /* ---- user input: the keyboard queue and initget -------------------------------------------- */
 
-typedef struct InputLine { struct InputLine *next; char *text; } InputLine;
+/* What the user does, in order: a line typed (text), a key pressed (isKey, value its code), or the
+   mouse moved (value 0) or clicked (value its MCB_ buttons) at point. */
+typedef struct InputLine { struct InputLine *next; char *text; int isKey, value; double point[3]; } InputLine;
 static InputLine *inputFirst, **inputLast = &inputFirst;
+
+static void Enqueue(InputLine *line) {
+  line->next = NULL;
+  *inputLast = line;
+  inputLast = &line->next;
+}
+
+/* Takes the entry at *at out of the queue. */
+static InputLine *Dequeue(InputLine **at) {
+  InputLine *line = *at;
+  *at = line->next;
+  if (!*at) inputLast = at;
+  return line;
+}
 
 /* A keyword of initget: the name typed in the user's language and the global one ("_Name"). */
 typedef struct { char *local, *global; } Keyword;
 static int initgetFlags, keywordCount;
 static Keyword *keywords;
-static char *lastKeywordInput; /* what the last RTKWORD answer stood for, for fdt_getinput */
 
-static void KeepKeywordInput(const char *text) {
-  free(lastKeywordInput);
-  lastKeywordInput = strdup(text);
+/* A tracker that the host hands to a prompt (CFxEdInputTracker, CFxTracker, or one of a
+   TRACKER_VECTOR): it follows the cursor while the prompt waits and keeps each position it was
+   told, one "x,y,z" line each. */
+typedef struct { const char *className; char *seen; } Tracker;
+typedef struct { int count; Tracker **items; } TrackerVector;
+
+/* What an object API prompt adds to the request: its trackers, and the message shown instead of
+   the usual one when its input is refused. */
+static Tracker *promptTracker;
+static const TrackerVector *promptTrackers;
+static const char *errorPrompt;
+
+/* The last prompt shown, the keyword or own input that the last request took (GetUserInput and
+   fdt_getinput give it), and the explanation shown with the next prompt. */
+static CFxString activePrompt, userInput;
+static char *promptExplanation;
+
+static void KeepUserInput(const char *text) {
+  free(userInput.str);
+  userInput.str = strdup(text);
 }
 
+static void Track(Tracker *t, const double *at) {
+  char *line = Format("%g,%g,%g\n", at[0], at[1], at[2]);
+  size_t n = t->seen ? strlen(t->seen) : 0;
+  Append(&t->seen, &n, line, strlen(line));
+  free(line);
+}
+
+static void BeginPrompt(Tracker *tracker, const CFxString *error, const TrackerVector *trackers) {
+  promptTracker = tracker;
+  promptTrackers = trackers;
+  errorPrompt = error && error->str && *error->str ? error->str : NULL;
+}
+
+static void EndPrompt(void) {
+  promptTracker = NULL;
+  promptTrackers = NULL;
+  errorPrompt = NULL;
+}
+
+/* The next typed line. The mouse moves before it go to the trackers of the prompt, if it has any;
+   keys and clicks stay queued for grread. NULL, and nothing taken, when no line waits. */
 static char *NextInput(void) {
-  InputLine *line = inputFirst;
-  if (!line) return NULL;
-  inputFirst = line->next;
-  if (!inputFirst) inputLast = &inputFirst;
+  InputLine **at = &inputFirst;
+  while (*at && !(*at)->text) at = &(*at)->next;
+  if (!*at) return NULL;
+  for (at = &inputFirst; !(*at)->text;) {
+    if ((*at)->isKey || (*at)->value) {
+      at = &(*at)->next;
+      continue;
+    }
+    InputLine *move = Dequeue(at);
+    if (promptTracker) Track(promptTracker, move->point);
+    for (int i = 0; promptTrackers && i < promptTrackers->count; i++)
+      if (promptTrackers->items[i]) Track(promptTrackers->items[i], move->point);
+    free(move);
+  }
+  InputLine *line = Dequeue(at);
   char *text = line->text;
   free(line);
   return text;
@@ -998,6 +1075,14 @@ static const Keyword *FindKeyword(const char *input) {
    RTERROR when an empty line is not allowed. */
 static int ReadInput(const char *prompt, int takeKeywords, char **line) {
   *line = NULL;
+  if (promptExplanation) {
+    Print(promptExplanation);
+    Print("\n");
+    free(promptExplanation);
+    promptExplanation = NULL;
+  }
+  free(activePrompt.str);
+  activePrompt.str = strdup(prompt ? prompt : "");
   if (prompt) Print(prompt);
   char *text = NextInput();
   if (!text) return RTCAN;
@@ -1012,7 +1097,7 @@ static int ReadInput(const char *prompt, int takeKeywords, char **line) {
   if (k) {
     free(text);
     *line = strdup(k->global);
-    KeepKeywordInput(k->global);
+    KeepUserInput(k->global);
     return RTKWORD;
   }
   *line = text;
@@ -1020,16 +1105,16 @@ static int ReadInput(const char *prompt, int takeKeywords, char **line) {
 }
 
 static int Refuse(const char *message) {
-  Print(message);
+  Print(errorPrompt ? errorPrompt : message);
   Print("\n");
   return RTERROR;
 }
 
-/* Text that the request can't read: with RSG_OTHER it is taken as it is (RTKWORD, fdt_getinput
-   gives it back), otherwise refused. */
-static int Unreadable(const char *line, const char *message) {
+/* Text that is no value of the request: with initget's RSG_OTHER it is the user's own input
+   (RTKWORD; GetUserInput and fdt_getinput give it), otherwise it is refused. */
+static int Arbitrary(const char *line, const char *message) {
   if (!(initgetFlags & RSG_OTHER)) return Refuse(message);
-  KeepKeywordInput(line);
+  KeepUserInput(line);
   return RTKWORD;
 }
 
@@ -1044,7 +1129,7 @@ static int GetInt(const char *prompt, int *result) {
   int status = ReadInput(prompt, 1, &line);
   if (status == RTNORM) {
     long v = strtol(line, &end, 10);
-    if (*end || end == line || v < INT_MIN || v > INT_MAX) status = Unreadable(line, "Requires an integer value.");
+    if (*end || end == line || v < INT_MIN || v > INT_MAX) status = Arbitrary(line, "Requires an integer value.");
     else if ((status = CheckNumber((double)v)) == RTNORM && result) *result = (int)v;
   }
   free(line);
@@ -1057,7 +1142,7 @@ static int GetReal(const char *prompt, double *result) {
   int status = ReadInput(prompt, 1, &line);
   if (status == RTNORM) {
     double v = strtod(line, &end);
-    if (*end || end == line) status = Unreadable(line, "Requires a numeric value.");
+    if (*end || end == line) status = Arbitrary(line, "Requires a numeric value.");
     else if ((status = CheckNumber(v)) == RTNORM && result) *result = v;
   }
   free(line);
@@ -1081,12 +1166,15 @@ static int ReadPoint(const char *s, const double *base, double *point) {
   return 1;
 }
 
+int ReadInputLine(const char *prompt, char **line) { return ReadInput(prompt, 1, line); }
+int ReadInputPoint(const char *text, const double *base, double *point) { return ReadPoint(text, base, point); }
+
 static int GetPoint(const double *base, const char *prompt, double *result) {
   char *line;
   double p[3];
   int status = ReadInput(prompt, 1, &line);
   if (status == RTNORM) {
-    if (!ReadPoint(line, base, p)) status = Unreadable(line, "Invalid point.");
+    if (!ReadPoint(line, base, p)) status = Arbitrary(line, "Invalid point.");
     else if (result) memcpy(result, p, sizeof p);
   }
   free(line);
@@ -1094,10 +1182,12 @@ static int GetPoint(const double *base, const char *prompt, double *result) {
   return status;
 }
 
-/* RTNORM with the global name of the keyword typed; other text is refused. */
+/* RTNORM with the global name of the keyword typed; other text is refused, or with RSG_OTHER
+   taken as it is. */
 static int GetKword(const char *prompt, char **result) {
   int status = ReadInput(prompt, 1, result);
   if (status == RTKWORD) status = RTNORM;
+  else if (status == RTNORM && (initgetFlags & RSG_OTHER)) KeepUserInput(*result);
   else if (status == RTNORM) {
     free(*result);
     *result = NULL;
@@ -1119,71 +1209,56 @@ static int GetString(int spaces, const char *prompt, char **result) {
   return status;
 }
 
-/* A point typed for an angle or a distance: the second one after the base point, or without a
-   base point the first of two, the second read next (@ from the first). 0 when the line is not a
-   point; *status tells a second point that was not given. */
-static int ReadTwoPoints(const char *line, const double *base, double *from, double *to, int *status) {
-  double first[3];
-  if (!ReadPoint(line, base, first)) return 0;
-  if (base) {
-    memcpy(from, base, sizeof first);
-    memcpy(to, first, sizeof first);
-    return 1;
+typedef enum { kDistance, kAngle } Measure;
+
+/* A distance typed in the drawing's linear units, or an angle in its angular units (from east,
+   counter-clockwise, 0 to 2 pi); or a point: its distance (in the XY plane with initget's RSG_2D)
+   or direction from the base point, or, with no base point, from this first point to a second one
+   read next (@ from the first). fdt_getdist, fdt_getangle, fdt_getorient and CFxUserIO's GetDist,
+   GetAngle, GetOrient and GetDirection all read it so. */
+static int GetMeasure(const char *prompt, const double *base, Measure kind, double *result) {
+  char *line, *second = NULL;
+  double v = 0, p[3], first[3];
+  int feet = currentUnits.lunits == 3 || currentUnits.lunits == 4;
+  int status = ReadInput(prompt, 1, &line);
+  if (status == RTNORM) {
+    int ok = kind == kDistance ? ReadDistance(line, feet, &v) : ReadAngle(line, currentUnits.aunits, &v);
+    if (!ok && ReadPoint(line, base, p)) {
+      ok = 1;
+      if (!base) {
+        memcpy(first, p, sizeof p);
+        base = first;
+        status = ReadInput("Second point: ", 0, &second);
+        if (status == RTNONE) status = Refuse("Requires a second point.");
+        else if (status == RTNORM && !ReadPoint(second, base, p)) status = Refuse("Invalid point.");
+      }
+      if (status == RTNORM && kind == kAngle) v = atan2(p[1] - base[1], p[0] - base[0]);
+      else if (status == RTNORM)
+        v = sqrt(pow(p[0] - base[0], 2) + pow(p[1] - base[1], 2) + (initgetFlags & RSG_2D ? 0 : pow(p[2] - base[2], 2)));
+    }
+    if (!ok) status = Arbitrary(line, kind == kDistance ? "Requires numeric distance or two points." : "Requires valid numeric angle or second point.");
+    if (status == RTNORM && kind == kAngle && (v = fmod(v, 2 * M_PI)) < 0) v += 2 * M_PI;
+    if (status == RTNORM && (status = CheckNumber(v)) == RTNORM && result) *result = v;
   }
-  char *second;
-  memcpy(from, first, sizeof first);
-  *status = ReadInput("Second point: ", 0, &second);
-  if (*status == RTNONE) *status = Refuse("Requires a second point.");
-  else if (*status == RTNORM && !ReadPoint(second, first, to)) *status = Refuse("Invalid point.");
+  free(line);
   free(second);
-  return 1;
-}
-
-/* An angle in any angular form of the current units, or the direction of two points; radians,
-   counter-clockwise from east, 0 up to 2 pi. The stand-in's angle base is east, so an angle and
-   an orientation are the same number. */
-static int GetAngle(const double *base, const char *prompt, double *result) {
-  char *line;
-  int status = ReadInput(prompt, 1, &line);
-  if (status == RTNORM) {
-    double from[3], to[3], v = 0;
-    if (ReadTwoPoints(line, base, from, to, &status)) v = atan2(to[1] - from[1], to[0] - from[0]);
-    else if (AngleFromText(line, -1, &v) != RTNORM) status = Unreadable(line, "Requires an angle or two points.");
-    v = fmod(v, 2 * M_PI);
-    if (v < 0) v += 2 * M_PI;
-    if (status == RTNORM && (status = CheckNumber(v)) == RTNORM && result) *result = v;
-  }
-  free(line);
   ClearInitget();
   return status;
 }
 
-/* A distance in any linear form of the current units, or the distance of two points (in the XY
-   plane with RSG_2D). */
-static int GetDist(const double *base, const char *prompt, double *result) {
-  char *line;
-  int status = ReadInput(prompt, 1, &line);
-  if (status == RTNORM) {
-    double from[3], to[3], v = 0;
-    if (ReadTwoPoints(line, base, from, to, &status))
-      v = sqrt(pow(to[0] - from[0], 2) + pow(to[1] - from[1], 2) + (initgetFlags & RSG_2D ? 0 : pow(to[2] - from[2], 2)));
-    else if (DistanceFromText(line, -1, &v) != RTNORM) status = Unreadable(line, "Requires a distance or two points.");
-    if (status == RTNORM && (status = CheckNumber(v)) == RTNORM && result) *result = v;
-  }
-  free(line);
-  ClearInitget();
-  return status;
-}
-
-/* The other corner of a rectangle from the base point: a point (@ from the base) in the base's
-   plane. */
-static int GetCorner(const double *base, const char *prompt, double *result) {
+/* The other corner of a rectangle from the base point, which a corner needs: a point (@ from the
+   base) in the base's plane; an empty line gives the default, if there is one. */
+static int GetCorner(const double *base, const char *prompt, const double *defaultValue, double *result) {
   double p[3];
   if (!base) {
     ClearInitget();
     return RTERROR;
   }
   int status = GetPoint(base, prompt, p);
+  if (status == RTNONE && defaultValue) {
+    memcpy(p, defaultValue, sizeof p);
+    status = RTNORM;
+  }
   p[2] = base[2];
   if (status == RTNORM && result) memcpy(result, p, sizeof p);
   return status;
@@ -1228,31 +1303,25 @@ static fdt_resbufA *Input(const char *prompt, int filter) {
 
 /* ---- user input: keys and the pointing device ---------------------------------------------- */
 
-/* What the user does with the keys and the mouse, queued by the host (HostQueueKey,
+/* The keys and the mouse events of the input queue, queued by the host (HostQueueKey,
    HostQueueMouse) and read by fdt_grread, fdt_draggen and fdt_usrbrk. A mouse event is a click
    of the buttons MCB_LBUTTON, MCB_RBUTTON, MCB_MBUTTON (bits) at a point, or a move (button 0). */
 enum { MCB_LBUTTON = 1, kEscape = 27 };
-typedef struct Event { struct Event *next; int isKey, value; double point[3]; } Event;
-static Event *eventFirst, **eventLast = &eventFirst;
 static double mousePosition[3]; /* where the last mouse event left the pointer */
 static int mouseMoved, grreadCaptured;
 
-static Event *NextEvent(void) {
-  Event *e = eventFirst;
-  if (!e) return NULL;
-  eventFirst = e->next;
-  if (!eventFirst) eventLast = &eventFirst;
-  return e;
+/* The next key or mouse event; the lines typed stay for the prompts. */
+static InputLine *NextEvent(void) {
+  InputLine **at = &inputFirst;
+  while (*at && (*at)->text) at = &(*at)->next;
+  return *at ? Dequeue(at) : NULL;
 }
 
 /* The first Escape key waiting, taken out of the queue: the user's break. */
 static int TakeEscape(void) {
-  for (Event **e = &eventFirst; *e; e = &(*e)->next)
+  for (InputLine **e = &inputFirst; *e; e = &(*e)->next)
     if ((*e)->isKey && (*e)->value == kEscape) {
-      Event *hit = *e;
-      *e = hit->next;
-      if (!*e) eventLast = e;
-      free(hit);
+      free(Dequeue(e));
       return 1;
     }
   return 0;
@@ -1348,7 +1417,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getstringW(void *api, int spaces, const ui
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getangleA(void *api, const double *base, const char *prompt, double *result) {
   (void)api;
-  return GetAngle(base, prompt, result);
+  return GetMeasure(prompt, base, kAngle, result);
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getangleW(void *api, const double *base, const uint16_t *prompt, double *result) {
@@ -1360,7 +1429,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getangleW(void *api, const double *base, c
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getorientA(void *api, const double *base, const char *prompt, double *result) {
   (void)api;
-  return GetAngle(base, prompt, result);
+  return GetMeasure(prompt, base, kAngle, result);
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getorientW(void *api, const double *base, const uint16_t *prompt, double *result) {
@@ -1372,7 +1441,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getorientW(void *api, const double *base, 
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getdistA(void *api, const double *base, const char *prompt, double *result) {
   (void)api;
-  return GetDist(base, prompt, result);
+  return GetMeasure(prompt, base, kDistance, result);
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getdistW(void *api, const double *base, const uint16_t *prompt, double *result) {
@@ -1384,7 +1453,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getdistW(void *api, const double *base, co
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getcornerA(void *api, const double *base, const char *prompt, double *result) {
   (void)api;
-  return GetCorner(base, prompt, result);
+  return GetCorner(base, prompt, NULL, result);
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getcornerW(void *api, const double *base, const uint16_t *prompt, double *result) {
@@ -1394,15 +1463,16 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getcornerW(void *api, const double *base, 
   return status;
 }
 
-/* What the last RTKWORD answer stood for: a keyword's global name, or with RSG_OTHER the text. */
+/* What the last RTKWORD answer stood for: a keyword's global name, or with RSG_OTHER the text
+   (the user input that CFxUserIO's GetUserInput gives too). */
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getinputA(void *api, char *result, unsigned int size) {
   (void)api;
-  return lastKeywordInput ? CopyOutA(result, size, lastKeywordInput) : RTERROR;
+  return userInput.str ? CopyOutA(result, size, userInput.str) : RTERROR;
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getinputW(void *api, uint16_t *result, unsigned int size) {
   (void)api;
-  return lastKeywordInput ? CopyOutW(result, size, lastKeywordInput) : RTERROR;
+  return userInput.str ? CopyOutW(result, size, userInput.str) : RTERROR;
 }
 
 /* The buffer stays the stand-in's until the next call. */
@@ -1451,7 +1521,7 @@ static void SetResultA(fdt_resbufA *rb, short restype, int value, const double *
    passed over otherwise. RTCAN when no event waits. */
 static int GrRead(int flag, int track, int *type, fdt_resbufA *result) {
   if (!type || !result) return RTERROR;
-  for (Event *e; (e = NextEvent()); free(e)) {
+  for (InputLine *e; (e = NextEvent()); free(e)) {
     int status = RTNORM;
     if (e->isKey) {
       *type = e->value == kEscape ? GC_USER_BREAK : GC_CHAR;
@@ -1578,7 +1648,7 @@ static int DragGen(const uintptr_t *set, const char *prompt, DragScan scan, doub
   if (!set || !point) return RTERROR;
   if (prompt) Print(prompt);
   int status = RTCAN, done = 0;
-  for (Event *e; !done && (e = NextEvent()); free(e)) {
+  for (InputLine *e; !done && (e = NextEvent()); free(e)) {
     done = e->isKey && e->value == kEscape;
     if (e->isKey || (e->value != 0 && e->value != MCB_LBUTTON)) continue;
     double matrix[4][4] = { { 1, 0, 0, 0 }, { 0, 1, 0, 0 }, { 0, 0, 1, 0 }, { 0, 0, 0, 1 } };
@@ -1663,15 +1733,6 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_tabletinfoW(void *api, TabletRec *rec) { (
 EXPORT void CSharp_RALRETOR_delete_fdt_tablet_recA(TabletRec *rec) { free(rec); }
 EXPORT void CSharp_RALRETOR_delete_fdt_tablet_recW(TabletRec *rec) { free(rec); }
 
-/* The input trackers that a point or selection request runs (the host hands them in); the vector
-   owns its array, not the trackers. */
-typedef struct { int count; void **items; } TrackerVector;
-
-EXPORT void CSharp_RALRETOR_delete_TRACKER_VECTOR(TrackerVector *v) {
-  if (v) free(v->items);
-  free(v);
-}
-
 /* ---- CFxString, KeywordPair, CFxKeywordArray, CFxRangeInt ----------------------------------- */
 
 /* CFxString (RALVENOR.c) holds its text as UTF-8. */
@@ -1738,20 +1799,57 @@ EXPORT int CSharp_RALRETOR_CFxRangeInt_m_Min_get(RangeInt *r) { return r->m_Min;
 EXPORT void CSharp_RALRETOR_CFxRangeInt_m_Max_set(RangeInt *r, int v) { r->m_Max = v; }
 EXPORT int CSharp_RALRETOR_CFxRangeInt_m_Max_get(RangeInt *r) { return r->m_Max; }
 
+/* A CFxRangeDouble has no members on the managed side: the host makes it (HostNewRangeDouble). */
+typedef struct { double m_Min, m_Max; } RangeDouble;
+
+EXPORT void CSharp_RALRETOR_delete_CFxRangeDouble(RangeDouble *r) { free(r); }
+
+/* A value outside the range is refused. */
+static int InRange(double v, const RangeDouble *range) {
+  if (!range || (v >= range->m_Min && v <= range->m_Max)) return RTNORM;
+  char *message = Format("Value must be between %g and %g.", range->m_Min, range->m_Max);
+  int status = Refuse(message);
+  free(message);
+  return status;
+}
+
+/* Trackers are made by the host (HostNewInputTracker, HostNewTracker); a tracker context too, as a
+   plain block. */
+static void DeleteTracker(Tracker *t) {
+  if (t) free(t->seen);
+  free(t);
+}
+
+EXPORT void CSharp_RALRETOR_delete_CFxEdInputTracker(Tracker *t) { DeleteTracker(t); }
+EXPORT void CSharp_RALRETOR_delete_CFxTracker(Tracker *t) { DeleteTracker(t); }
+EXPORT void CSharp_RALRETOR_delete_CFxTrackerContext(void *context) { free(context); }
+
+/* A TRACKER_VECTOR owns its array, not the trackers. */
+EXPORT void CSharp_RALRETOR_delete_TRACKER_VECTOR(TrackerVector *v) {
+  if (v) free(v->items);
+  free(v);
+}
+
 /* ---- R9: user input, object API ------------------------------------------------------------- */
 
-typedef struct { Units units; } UnitsFormatter;
-static UnitsFormatter userIOFormatter = { { 2, 4, 0, 0 } };
+/* A formatter keeps the drawing's units and angle base and the database it was given. */
+typedef struct { Units units; AngleBase angles; void *database; } UnitsFormatter;
+static UnitsFormatter userIOFormatter = { { 2, 4, 0, 0 }, { 0, 0 }, NULL };
 
 EXPORT void CSharp_RALRETOR_CFxUserIO_Write(void *io, const CFxString *text) {
   (void)io;
   if (text) Print(text->str);
 }
 
+/* The one CFxUserIO is the host's: a proxy never frees it. */
+EXPORT void CSharp_RALRETOR_delete_CFxUserIO(void *io) { (void)io; }
+
 /* Whether typed input waits to be read. */
 EXPORT unsigned int CSharp_RALRETOR_CFxUserIO_IsPending(void *io) {
   (void)io;
-  return inputFirst != NULL;
+  for (const InputLine *line = inputFirst; line; line = line->next)
+    if (line->text) return 1;
+  return 0;
 }
 
 EXPORT void CSharp_RALRETOR_CFxUserIO_Initget__SWIG_0(void *io, int flags) {
@@ -1763,6 +1861,89 @@ EXPORT void CSharp_RALRETOR_CFxUserIO_Initget__SWIG_2(void *io, int flags, const
   (void)io;
   Initget(flags, NULL);
   for (int i = 0; list && i < list->count; i++) AddKeyword(list->pairs[i].second.str, list->pairs[i].first.str);
+}
+
+/* The i-th global name goes with the i-th local one; where one array is shorter (or null), the
+   keyword has the same name in both. */
+EXPORT void CSharp_RALRETOR_CFxUserIO_Initget__SWIG_1(void *io, int flags, const CFxStringArray *global, const CFxStringArray *local) {
+  (void)io;
+  Initget(flags, NULL);
+  int globals = global ? global->length : 0, locals = local ? local->length : 0;
+  for (int i = 0; i < globals || i < locals; i++) {
+    const char *g = i < globals ? global->items[i].str : NULL, *l = i < locals ? local->items[i].str : NULL;
+    AddKeyword(l ? l : g, g ? g : l);
+  }
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_InitgetFlags(void *io) {
+  (void)io;
+  return initgetFlags;
+}
+
+/* The keywords of the initget that the next request takes, rebuilt on each call; the arrays stay
+   the stand-in's. */
+static CFxStringArray activeLocals, activeGlobals;
+
+static CFxStringArray *ActiveKeywords(CFxStringArray *a, int global) {
+  for (int i = 0; i < a->length; i++) free(a->items[i].str);
+  a->items = realloc(a->items, (keywordCount ? keywordCount : 1) * sizeof *a->items);
+  for (a->length = 0; a->length < keywordCount; a->length++)
+    a->items[a->length].str = strdup(global ? keywords[a->length].global : keywords[a->length].local);
+  return a;
+}
+
+EXPORT CFxStringArray *CSharp_RALRETOR_CFxUserIO_GetActiveLocalKeywords(void *io) {
+  (void)io;
+  return ActiveKeywords(&activeLocals, 0);
+}
+
+EXPORT CFxStringArray *CSharp_RALRETOR_CFxUserIO_GetActiveGlobalKeywords(void *io) {
+  (void)io;
+  return ActiveKeywords(&activeGlobals, 1);
+}
+
+/* The prompt of the last request, empty before any. */
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetActivePrompt(void *io) {
+  (void)io;
+  if (!activePrompt.str) activePrompt.str = strdup("");
+  return &activePrompt;
+}
+
+/* Shown on its own line before the next prompt, once; null takes it back. */
+EXPORT void CSharp_RALRETOR_CFxUserIO_SetPromptExplanation(void *io, const CFxString *explanation) {
+  (void)io;
+  free(promptExplanation);
+  promptExplanation = explanation && explanation->str && *explanation->str ? strdup(explanation->str) : NULL;
+}
+
+/* The keyword that the last request took (its global name), or the text it took as the user's
+   own input (initget RSG_OTHER); empty before any. */
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetUserInput__SWIG_1(void *io) {
+  (void)io;
+  if (!userInput.str) userInput.str = strdup("");
+  return &userInput;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetUserInput__SWIG_0(void *io, CFxString *input) {
+  if (!input) return RTERROR;
+  SetFxString(input, CSharp_RALRETOR_CFxUserIO_GetUserInput__SWIG_1(io)->str);
+  return RTNORM;
+}
+
+/* A zoom scale as typed: n (of the drawing's limits), nX (of the view's scale) or nXP (of paper
+   space units), n a positive number. The proxy passes the scale by value, so only the answer
+   reaches the caller. */
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetZoomScale(void *io, double scale, const CFxString *input, void *view) {
+  (void)io;
+  (void)view;
+  const char *s = FxText(input);
+  if (!s) return RTERROR;
+  char *end;
+  double n = strtod(s, &end);
+  if (end == s || n <= 0) return RTERROR;
+  if (!strcasecmp(end, "x")) n *= scale;
+  else if (*end && strcasecmp(end, "xp")) return RTERROR;
+  return n > 0 ? RTNORM : RTERROR;
 }
 
 /* An empty line gives the default; text outside the range is refused. */
@@ -1784,6 +1965,22 @@ EXPORT int CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_4(void *io, const CFxString *p
   return CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_3(io, prompt, defaultValue, result, NULL);
 }
 
+/* The tracker follows the cursor while the prompt waits; errorText is shown when input is refused. */
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_0(void *io, const CFxString *prompt, int defaultValue, int *result, const RangeInt *range, Tracker *tracker, const CFxString *errorText, const TrackerVector *trackers) {
+  BeginPrompt(tracker, errorText, trackers);
+  int status = CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_3(io, prompt, defaultValue, result, range);
+  EndPrompt();
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_1(void *io, const CFxString *prompt, int defaultValue, int *result, const RangeInt *range, Tracker *tracker, const CFxString *errorText) {
+  return CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_0(io, prompt, defaultValue, result, range, tracker, errorText, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_2(void *io, const CFxString *prompt, int defaultValue, int *result, const RangeInt *range, Tracker *tracker) {
+  return CSharp_RALRETOR_CFxUserIO_GetInt__SWIG_0(io, prompt, defaultValue, result, range, tracker, NULL, NULL);
+}
+
 EXPORT int CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_4(void *io, const CFxString *prompt, double defaultValue, double *result) {
   (void)io;
   double v = defaultValue;
@@ -1792,6 +1989,89 @@ EXPORT int CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_4(void *io, const CFxString
   *result = v;
   return status;
 }
+
+/* An empty line gives the default; a value outside the range is refused and gives the default. */
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_0(void *io, const CFxString *prompt, double defaultValue, double *result, const RangeDouble *range, Tracker *tracker, const CFxString *errorText, const TrackerVector *trackers) {
+  (void)io;
+  BeginPrompt(tracker, errorText, trackers);
+  double v = defaultValue;
+  int status = GetReal(FxText(prompt), &v);
+  if (status == RTNONE) status = RTNORM;
+  if (status == RTNORM && (status = InRange(v, range)) != RTNORM) v = defaultValue;
+  *result = v;
+  EndPrompt();
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_1(void *io, const CFxString *prompt, double defaultValue, double *result, const RangeDouble *range, Tracker *tracker, const CFxString *errorText) {
+  return CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_0(io, prompt, defaultValue, result, range, tracker, errorText, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_2(void *io, const CFxString *prompt, double defaultValue, double *result, const RangeDouble *range, Tracker *tracker) {
+  return CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_0(io, prompt, defaultValue, result, range, tracker, NULL, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_3(void *io, const CFxString *prompt, double defaultValue, double *result, const RangeDouble *range) {
+  return CSharp_RALRETOR_CFxUserIO_GetDouble__SWIG_0(io, prompt, defaultValue, result, range, NULL, NULL, NULL);
+}
+
+/* A distance or an angle from the base point (points are OdGePoint3d). The drawing's ANGBASE is
+   0, so an angle, an orientation and a direction are all measured from east. The plane and the
+   rubber-band line are only shown on a screen, which the stand-in has not. */
+static int MeasureRequest(Measure kind, const CFxString *prompt, double defaultValue, const double *base, double *result, const RangeDouble *range, Tracker *tracker, const CFxString *errorText, const TrackerVector *trackers) {
+  BeginPrompt(tracker, errorText, trackers);
+  double v = defaultValue;
+  int status = GetMeasure(FxText(prompt), base, kind, &v);
+  if (status == RTNONE) status = RTNORM;
+  if (status == RTNORM && (status = InRange(v, range)) != RTNORM) v = defaultValue;
+  if (result) *result = v;
+  EndPrompt();
+  return status;
+}
+
+#define MEASURE_OVERLOADS(Name, kind)                                                                                                  \
+  EXPORT int CSharp_RALRETOR_CFxUserIO_##Name##__SWIG_0(void *io, const CFxString *prompt, double defaultValue, const double *base,   \
+      double *result, const RangeDouble *range, Tracker *tracker, const CFxString *errorText, unsigned int noLine,                      \
+      const TrackerVector *trackers, const void *plane) {                                                                              \
+    (void)io; (void)noLine; (void)plane;                                                                                               \
+    return MeasureRequest(kind, prompt, defaultValue, base, result, range, tracker, errorText, trackers);                               \
+  }                                                                                                                                    \
+  EXPORT int CSharp_RALRETOR_CFxUserIO_##Name##__SWIG_1(void *io, const CFxString *prompt, double defaultValue, const double *base,   \
+      double *result, const RangeDouble *range, Tracker *tracker, const CFxString *errorText, unsigned int noLine,                      \
+      const TrackerVector *trackers) {                                                                                                 \
+    (void)io; (void)noLine;                                                                                                            \
+    return MeasureRequest(kind, prompt, defaultValue, base, result, range, tracker, errorText, trackers);                               \
+  }                                                                                                                                    \
+  EXPORT int CSharp_RALRETOR_CFxUserIO_##Name##__SWIG_2(void *io, const CFxString *prompt, double defaultValue, const double *base,   \
+      double *result, const RangeDouble *range, Tracker *tracker, const CFxString *errorText, unsigned int noLine) {                    \
+    (void)io; (void)noLine;                                                                                                            \
+    return MeasureRequest(kind, prompt, defaultValue, base, result, range, tracker, errorText, NULL);                                   \
+  }                                                                                                                                    \
+  EXPORT int CSharp_RALRETOR_CFxUserIO_##Name##__SWIG_3(void *io, const CFxString *prompt, double defaultValue, const double *base,   \
+      double *result, const RangeDouble *range, Tracker *tracker, const CFxString *errorText) {                                         \
+    (void)io;                                                                                                                          \
+    return MeasureRequest(kind, prompt, defaultValue, base, result, range, tracker, errorText, NULL);                                   \
+  }                                                                                                                                    \
+  EXPORT int CSharp_RALRETOR_CFxUserIO_##Name##__SWIG_4(void *io, const CFxString *prompt, double defaultValue, const double *base,   \
+      double *result, const RangeDouble *range, Tracker *tracker) {                                                                    \
+    (void)io;                                                                                                                          \
+    return MeasureRequest(kind, prompt, defaultValue, base, result, range, tracker, NULL, NULL);                                        \
+  }                                                                                                                                    \
+  EXPORT int CSharp_RALRETOR_CFxUserIO_##Name##__SWIG_5(void *io, const CFxString *prompt, double defaultValue, const double *base,   \
+      double *result, const RangeDouble *range) {                                                                                      \
+    (void)io;                                                                                                                          \
+    return MeasureRequest(kind, prompt, defaultValue, base, result, range, NULL, NULL, NULL);                                           \
+  }                                                                                                                                    \
+  EXPORT int CSharp_RALRETOR_CFxUserIO_##Name##__SWIG_6(void *io, const CFxString *prompt, double defaultValue, const double *base,   \
+      double *result) {                                                                                                                \
+    (void)io;                                                                                                                          \
+    return MeasureRequest(kind, prompt, defaultValue, base, result, NULL, NULL, NULL, NULL);                                            \
+  }
+
+MEASURE_OVERLOADS(GetDist, kDistance)
+MEASURE_OVERLOADS(GetAngle, kAngle)
+MEASURE_OVERLOADS(GetOrient, kAngle)
+MEASURE_OVERLOADS(GetDirection, kAngle)
 
 /* The points are OdGePoint3d: three doubles. */
 EXPORT int CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_5(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result) {
@@ -1803,6 +2083,59 @@ EXPORT int CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_5(void *io, const CFxString 
     status = RTNORM;
   }
   return status;
+}
+
+/* The plane and the rubber-band line from the base point are only shown on a screen. */
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_0(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker, const CFxString *errorText, unsigned int noLine, const TrackerVector *trackers, const void *plane) {
+  (void)noLine;
+  (void)plane;
+  BeginPrompt(tracker, errorText, trackers);
+  int status = CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_5(io, prompt, defaultValue, base, result);
+  EndPrompt();
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_1(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker, const CFxString *errorText, unsigned int noLine, const TrackerVector *trackers) {
+  return CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_0(io, prompt, defaultValue, base, result, tracker, errorText, noLine, trackers, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_2(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker, const CFxString *errorText, unsigned int noLine) {
+  return CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_0(io, prompt, defaultValue, base, result, tracker, errorText, noLine, NULL, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_3(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker, const CFxString *errorText) {
+  return CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_0(io, prompt, defaultValue, base, result, tracker, errorText, 0, NULL, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_4(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker) {
+  return CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_0(io, prompt, defaultValue, base, result, tracker, NULL, 0, NULL, NULL);
+}
+
+/* The other corner of a rectangle from the base point, read as fdt_getcorner reads it. */
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_0(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker, const CFxString *errorText, const TrackerVector *trackers, const void *plane) {
+  (void)io;
+  (void)plane;
+  if (!result) return RTERROR;
+  BeginPrompt(tracker, errorText, trackers);
+  int status = GetCorner(base, FxText(prompt), defaultValue, result);
+  EndPrompt();
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_1(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker, const CFxString *errorText, const TrackerVector *trackers) {
+  return CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_0(io, prompt, defaultValue, base, result, tracker, errorText, trackers, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_2(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker, const CFxString *errorText) {
+  return CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_0(io, prompt, defaultValue, base, result, tracker, errorText, NULL, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_3(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker) {
+  return CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_0(io, prompt, defaultValue, base, result, tracker, NULL, NULL, NULL);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_4(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result) {
+  return CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_0(io, prompt, defaultValue, base, result, NULL, NULL, NULL, NULL);
 }
 
 /* The global name of the keyword typed goes into result; an empty line gives the default. */
@@ -1821,6 +2154,17 @@ EXPORT int CSharp_RALRETOR_CFxUserIO_GetKeyword__SWIG_2(void *io, const CFxStrin
   return status;
 }
 
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetKeyword__SWIG_0(void *io, const CFxString *prompt, const CFxString *defaultValue, CFxString *result, Tracker *tracker, const TrackerVector *trackers) {
+  BeginPrompt(tracker, NULL, trackers);
+  int status = CSharp_RALRETOR_CFxUserIO_GetKeyword__SWIG_2(io, prompt, defaultValue, result);
+  EndPrompt();
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetKeyword__SWIG_1(void *io, const CFxString *prompt, const CFxString *defaultValue, CFxString *result, Tracker *tracker) {
+  return CSharp_RALRETOR_CFxUserIO_GetKeyword__SWIG_0(io, prompt, defaultValue, result, tracker, NULL);
+}
+
 /* With ignoreSpaces a space does not end the text. An empty line gives the default. */
 EXPORT int CSharp_RALRETOR_CFxUserIO_GetString__SWIG_2(void *io, unsigned int ignoreSpaces, const CFxString *prompt, const CFxString *defaultValue, CFxString *result) {
   (void)io;
@@ -1830,6 +2174,114 @@ EXPORT int CSharp_RALRETOR_CFxUserIO_GetString__SWIG_2(void *io, unsigned int ig
   if (status == RTNORM) SetFxString(result, *text || !defaultValue ? text : defaultValue->str);
   free(text);
   return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetString__SWIG_0(void *io, unsigned int ignoreSpaces, const CFxString *prompt, const CFxString *defaultValue, CFxString *result, Tracker *tracker, const TrackerVector *trackers) {
+  BeginPrompt(tracker, NULL, trackers);
+  int status = CSharp_RALRETOR_CFxUserIO_GetString__SWIG_2(io, ignoreSpaces, prompt, defaultValue, result);
+  EndPrompt();
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUserIO_GetString__SWIG_1(void *io, unsigned int ignoreSpaces, const CFxString *prompt, const CFxString *defaultValue, CFxString *result, Tracker *tracker) {
+  return CSharp_RALRETOR_CFxUserIO_GetString__SWIG_0(io, ignoreSpaces, prompt, defaultValue, result, tracker, NULL);
+}
+
+/* The text a prompt shows: "Prompt [Kw1/Kw2] (range) <default>: ", with the local names of the
+   pending initget's keywords. The caller owns the new string. */
+static CFxString *BuildPrompt(const char *prompt, const char *range, char *defaultText) {
+  const char *p = prompt ? prompt : "";
+  size_t n = strlen(p), size = n + (range ? strlen(range) : 0) + (defaultText ? strlen(defaultText) : 0) + 16;
+  while (n && (p[n - 1] == ' ' || p[n - 1] == ':')) n--;
+  for (int i = 0; i < keywordCount; i++) size += strlen(keywords[i].local) + 1;
+  char *s = malloc(size), *o = s + n;
+  memcpy(s, p, n);
+  for (int i = 0; i < keywordCount; i++) o += sprintf(o, "%s%s", i ? "/" : " [", keywords[i].local);
+  if (keywordCount) o += sprintf(o, "]");
+  if (range && *range) o += sprintf(o, " (%s)", range);
+  if (defaultText) o += sprintf(o, " <%s>", defaultText);
+  sprintf(o, ": ");
+  CFxString *result = NewString(s);
+  free(s);
+  free(defaultText);
+  return result;
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPrompt__SWIG_1(void *io, const CFxString *prompt, const CFxString *range) {
+  (void)io;
+  return BuildPrompt(FxText(prompt), FxText(range), NULL);
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPrompt__SWIG_0(void *io, const CFxString *prompt) {
+  return CSharp_RALRETOR_CFxUserIO_GetPrompt__SWIG_1(io, prompt, NULL);
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptString__SWIG_1(void *io, const CFxString *prompt, const CFxString *defaultValue, const CFxString *range) {
+  (void)io;
+  return BuildPrompt(FxText(prompt), FxText(range), StrDup(FxText(defaultValue)));
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptString__SWIG_0(void *io, const CFxString *prompt, const CFxString *defaultValue) {
+  return CSharp_RALRETOR_CFxUserIO_GetPromptString__SWIG_1(io, prompt, defaultValue, NULL);
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptInt__SWIG_1(void *io, const CFxString *prompt, int defaultValue, const CFxString *range) {
+  (void)io;
+  return BuildPrompt(FxText(prompt), FxText(range), Format("%d", defaultValue));
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptInt__SWIG_0(void *io, const CFxString *prompt, int defaultValue) {
+  return CSharp_RALRETOR_CFxUserIO_GetPromptInt__SWIG_1(io, prompt, defaultValue, NULL);
+}
+
+/* A real in decimals of the drawing's precision without trailing zeros, a distance in its
+   linear units, an angle in its angular units. */
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptReal(void *io, const CFxString *prompt, double defaultValue) {
+  (void)io;
+  return BuildPrompt(FxText(prompt), NULL, FormatDistance(defaultValue, 2, currentUnits.luprec, 8));
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptDist(void *io, const CFxString *prompt, double defaultValue) {
+  (void)io;
+  return BuildPrompt(FxText(prompt), NULL, FormatDistance(defaultValue, -1, -1, 0));
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptAngle__SWIG_0(void *io, const CFxString *prompt, double defaultValue, unsigned int ignoreAngbase) {
+  (void)io;
+  double shown = defaultValue - (ignoreAngbase ? 0 : drawingAngleBase.angbase);
+  return BuildPrompt(FxText(prompt), NULL, FormatAngle(drawingAngleBase.angdir ? -shown : shown, -1, -1));
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptAngle__SWIG_1(void *io, const CFxString *prompt, double defaultValue) {
+  return CSharp_RALRETOR_CFxUserIO_GetPromptAngle__SWIG_0(io, prompt, defaultValue, 0);
+}
+
+static char *FormatPoint(const UnitsFormatter *f, const double *p, int dimension, unsigned int toPolar, int unit, int precision, char separator);
+
+/* Points are OdGePoint2d (two doubles) and OdGePoint3d (three); a null one shows no default. */
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptPoint__SWIG_0(void *io, const CFxString *prompt, const double *defaultValue) {
+  (void)io;
+  return BuildPrompt(FxText(prompt), NULL, defaultValue ? FormatPoint(&userIOFormatter, defaultValue, 2, 0, -1, -1, ',') : NULL);
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptPoint__SWIG_1(void *io, const CFxString *prompt, const double *defaultValue) {
+  (void)io;
+  return BuildPrompt(FxText(prompt), NULL, defaultValue ? FormatPoint(&userIOFormatter, defaultValue, 3, 0, -1, -1, ',') : NULL);
+}
+
+/* The options of the pending initget after the description ("Enter an option" without one). */
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptKeyword__SWIG_0(void *io, const CFxString *defaultValue, const CFxString *description) {
+  (void)io;
+  const char *d = FxText(description);
+  return BuildPrompt(d && *d ? d : "Enter an option", NULL, StrDup(FxText(defaultValue)));
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptKeyword__SWIG_1(void *io, const CFxString *defaultValue) {
+  return CSharp_RALRETOR_CFxUserIO_GetPromptKeyword__SWIG_0(io, defaultValue, NULL);
+}
+
+EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptKeyword__SWIG_2(void *io) {
+  return CSharp_RALRETOR_CFxUserIO_GetPromptKeyword__SWIG_0(io, NULL, NULL);
 }
 
 EXPORT UnitsFormatter *CSharp_RALRETOR_CFxUserIO_GetUnitsFormatter(void *io) {
@@ -1842,12 +2294,21 @@ EXPORT UnitsFormatter *CSharp_RALRETOR_CFxUserIO_GetUnitsFormatter(void *io) {
 EXPORT UnitsFormatter *CSharp_RALRETOR_new_CFxUnitsFormatter(void) {
   UnitsFormatter *f = malloc(sizeof *f);
   f->units = currentUnits;
+  f->angles = drawingAngleBase;
+  f->database = NULL;
   return f;
 }
 
 EXPORT void CSharp_RALRETOR_delete_CFxUnitsFormatter(UnitsFormatter *f) {
   if (f != &userIOFormatter) free(f);
 }
+
+/* The database whose settings the formatter stands for; null until one is set. */
+EXPORT void CSharp_RALRETOR_CFxUnitsFormatter_SetFxDatabase(UnitsFormatter *f, void *database) {
+  if (f) f->database = database;
+}
+
+EXPORT void *CSharp_RALRETOR_CFxUnitsFormatter_GetFxDatabase(UnitsFormatter *f) { return f ? f->database : NULL; }
 
 /* Puts a formatted text into the caller's string; NULL text is a unit or precision out of range. */
 static int Give(CFxString *result, char *text) {
@@ -1909,6 +2370,75 @@ EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToReal__SWIG_2(UnitsFormatter
   return CSharp_RALRETOR_CFxUnitsFormatter_StringToReal__SWIG_0(f, result, text, 0, 1);
 }
 
+/* A plain number, spaces around it allowed. */
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_ReadDouble(UnitsFormatter *f, double *result, const CFxString *text) {
+  (void)f;
+  const char *s = FxText(text);
+  char *end;
+  double v = s ? strtod(s, &end) : 0;
+  int ok = s && end != s;
+  while (ok && *end == ' ') end++;
+  ok = ok && !*end;
+  *result = ok ? v : 0;
+  return ok ? RTNORM : RTERROR;
+}
+
+/* The text of an angle shown from angbase in angdir (1: clockwise). dimzin 8 drops trailing zeros
+   of a decimal angle; unitmode 1 leaves out the spaces of surveyor's units, as they are typed. */
+static char *FormatAngleAs(double radians, int unit, int precision, int dimzin, int unitmode, int angdir, double angbase) {
+  double shown = radians - angbase;
+  char *s = FormatAngle(angdir ? -shown : shown, unit, precision);
+  size_t n = s ? strlen(s) : 0;
+  if (s && unit != 1 && unit != 4) {
+    char suffix = n && (s[n - 1] == 'g' || s[n - 1] == 'r') ? s[n - 1] : 0;
+    if (suffix) s[n - 1] = 0;
+    DropZeros(s, dimzin);
+    if (suffix) { n = strlen(s); s[n] = suffix; s[n + 1] = 0; }
+  }
+  if (s && (unitmode & 1)) {
+    char *o = s;
+    for (char *c = s; *c; c++) if (*c != ' ') *o++ = *c;
+    *o = 0;
+  }
+  return s;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_0(UnitsFormatter *f, CFxString *result, double value, int unit, int precision, int dimzin, unsigned int ignoreAngbase) {
+  if (unit == -1) unit = f->units.aunits;
+  return Give(result, FormatAngleAs(value, unit, precision == -1 ? f->units.auprec : precision, dimzin, 0, f->angles.angdir, ignoreAngbase ? 0 : f->angles.angbase));
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_1(UnitsFormatter *f, CFxString *result, double value, int unit, int precision, int dimzin) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_0(f, result, value, unit, precision, dimzin, 0);
+}
+
+/* Every setting given: the formatter's own are not used. */
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_5(UnitsFormatter *f, CFxString *result, double value, int unitmode, int auprec, int dimzin, int aunits, int angdir, double angbase) {
+  (void)f;
+  return Give(result, FormatAngleAs(value, aunits, auprec, dimzin, unitmode, angdir, angbase));
+}
+
+/* An orientation is an angle from ANGBASE that is never negative (0 to 2 pi). */
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_OrientToString__SWIG_0(UnitsFormatter *f, CFxString *result, double value, int unit, int precision, int dimzin) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_0(f, result, value, unit, precision, dimzin, 0);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_OrientToString__SWIG_1(UnitsFormatter *f, CFxString *result, double value, int unit, int precision) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_OrientToString__SWIG_0(f, result, value, unit, precision, 0);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_OrientToString__SWIG_2(UnitsFormatter *f, CFxString *result, double value, int unit) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_OrientToString__SWIG_0(f, result, value, unit, -1, 0);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_OrientToString__SWIG_3(UnitsFormatter *f, CFxString *result, double value) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_OrientToString__SWIG_0(f, result, value, -1, -1, 0);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_OrientToString__SWIG_4(UnitsFormatter *f, CFxString *result, double value, int unitmode, int auprec, int dimzin, int aunits, int angdir, double angbase) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_5(f, result, value, unitmode, auprec, dimzin, aunits, angdir, angbase);
+}
+
 EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_AngleToString__SWIG_2(UnitsFormatter *f, CFxString *result, double value, int unit, int precision) {
   return Give(result, FormatAngle(value, unit == -1 ? f->units.aunits : unit, precision == -1 ? f->units.auprec : precision));
 }
@@ -1930,6 +2460,42 @@ EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_2(UnitsFormatte
 
 EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_3(UnitsFormatter *f, double *result, const CFxString *text) {
   return CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_2(f, result, text, -1);
+}
+
+/* An angle typed from angbase in angdir, back to radians from east; unless it may be negative it
+   is brought into 0 to 2 pi. */
+static int ReadAngleAs(const CFxString *text, int unit, unsigned int negative, int angdir, double angbase, double *result) {
+  double v = 0;
+  int ok = ReadAngle(FxText(text), unit, &v);
+  v = ok ? angbase + (angdir ? -v : v) : 0;
+  if (ok && !negative && (v = fmod(v, 2 * M_PI)) < 0) v += 2 * M_PI;
+  *result = v;
+  return ok ? RTNORM : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_0(UnitsFormatter *f, double *result, const CFxString *text, int unit, unsigned int negative, unsigned int ignoreAngbase) {
+  return ReadAngleAs(text, unit == -1 ? f->units.aunits : unit, negative, f->angles.angdir, ignoreAngbase ? 0 : f->angles.angbase, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_1(UnitsFormatter *f, double *result, const CFxString *text, int unit, unsigned int negative) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_0(f, result, text, unit, negative, 0);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_4(UnitsFormatter *f, double *result, const CFxString *text, int aunits, unsigned int negative, int angdir, double angbase) {
+  (void)f;
+  return ReadAngleAs(text, aunits, negative, angdir, angbase, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToOrient__SWIG_0(UnitsFormatter *f, double *result, const CFxString *text, int unit) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_0(f, result, text, unit, 0, 0);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToOrient__SWIG_1(UnitsFormatter *f, double *result, const CFxString *text) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_StringToOrient__SWIG_0(f, result, text, -1);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToOrient__SWIG_2(UnitsFormatter *f, double *result, const CFxString *text, int aunits, int angdir, double angbase) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_StringToAngle__SWIG_4(f, result, text, aunits, 0, angdir, angbase);
 }
 
 /* x,y,z (or x,y) in the linear units, or with toPolar distance<angle of the x,y part. */
@@ -1971,12 +2537,36 @@ EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_9(UnitsFormatte
   return point ? Give(result, FormatPoint(f, point, 2, 0, -1, -1, ',')) : RTERROR;
 }
 
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_2(UnitsFormatter *f, CFxString *result, const double *point, unsigned int toPolar, int unit) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_0(f, result, point, toPolar, unit, -1, ',');
+}
+
+/* The OdGePoint2d forms: x,y or distance<angle. */
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_5(UnitsFormatter *f, CFxString *result, const double *point, unsigned int toPolar, int unit, int precision, char separator) {
+  return point ? Give(result, FormatPoint(f, point, 2, toPolar, unit, precision, separator)) : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_6(UnitsFormatter *f, CFxString *result, const double *point, unsigned int toPolar, int unit, int precision) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_5(f, result, point, toPolar, unit, precision, ',');
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_7(UnitsFormatter *f, CFxString *result, const double *point, unsigned int toPolar, int unit) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_5(f, result, point, toPolar, unit, -1, ',');
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_8(UnitsFormatter *f, CFxString *result, const double *point, unsigned int toPolar) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_PointToString__SWIG_5(f, result, point, toPolar, -1, -1, ',');
+}
+
 /* x,y[,z] or distance<angle, each number in any linear (angular) form. No UCS is set in the
    stand-in, so UCS and WCS are the same. */
-EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToPoint__SWIG_2(UnitsFormatter *f, double *result, const CFxString *text) {
-  const char *s = FxText(text);
+/* @ first: from the last point (refused without one); *relative tells whether it was. */
+static int ReadUnitsPoint(const UnitsFormatter *f, const char *s, const double *last, int *relative, double *result) {
   if (!s || !result) return RTERROR;
-  char *copy = strdup(s), *parts[4], *lt = strchr(copy, '<');
+  int from = *s == '@';
+  if (relative) *relative = from;
+  if (from && !last) return RTERROR;
+  char *copy = strdup(s + from), *parts[4], *lt = strchr(copy, '<');
   double p[3] = { 0, 0, 0 }, distance, angle;
   int n = 0, ok;
   if (lt) {
@@ -1993,19 +2583,140 @@ EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToPoint__SWIG_2(UnitsFormatte
     for (int i = 0; ok && i < n; i++) ok = ReadDistance(parts[i], 1, &p[i]);
   }
   free(copy);
+  for (int i = 0; ok && from && i < 3; i++) p[i] += last[i];
   if (ok) memcpy(result, p, sizeof p);
   return ok ? RTNORM : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToPoint__SWIG_2(UnitsFormatter *f, double *result, const CFxString *text) {
+  return ReadUnitsPoint(f, FxText(text), NULL, NULL, result);
+}
+
+/* flags gets eRelativeUnit (1) for a point typed from the last point, else eNone (0). */
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToPoint__SWIG_0(UnitsFormatter *f, double *result, const CFxString *text, int *flags, const double *last) {
+  int relative = 0, status = ReadUnitsPoint(f, FxText(text), last, &relative, result);
+  if (flags) *flags = relative;
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToPoint__SWIG_1(UnitsFormatter *f, double *result, const CFxString *text, int *flags) {
+  return CSharp_RALRETOR_CFxUnitsFormatter_StringToPoint__SWIG_0(f, result, text, flags, NULL);
+}
+
+/* No UCS is set in the stand-in: a point's UCS and WCS coordinates are the same. */
+static int SameInUcs(double *result, const double *value) {
+  if (!result || !value) return RTERROR;
+  memmove(result, value, 3 * sizeof(double));
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointToUCS(UnitsFormatter *f, double *resultUcs, const double *valueWcs) {
+  (void)f;
+  return SameInUcs(resultUcs, valueWcs);
+}
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_PointFromUCS(UnitsFormatter *f, double *resultWcs, const double *valueUcs) {
+  (void)f;
+  return SameInUcs(resultWcs, valueUcs);
+}
+
+/* An entity name (two uintptr_t, the first naming the object) as the host prints it. */
+static char *FormatName(const uintptr_t *name) { return Format("<Entity name: %" PRIxPTR ">", name[0]); }
+
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_NameToString(CFxString *result, const uintptr_t *name) {
+  return name ? Give(result, FormatName(name)) : RTERROR;
+}
+
+/* The text of NameToString, or the bare hexadecimal number; 0 names nothing. */
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToName(uintptr_t *name, const CFxString *text) {
+  const char *s = FxText(text), *prefix = "<Entity name: ";
+  if (!s || !name) return RTERROR;
+  int wrapped = !strncmp(s, prefix, strlen(prefix));
+  if (wrapped) s += strlen(prefix);
+  char *end;
+  unsigned long long v = strtoull(s, &end, 16);
+  if (end == s || !v || (wrapped ? strcmp(end, ">") : *end != 0)) return RTERROR;
+  name[0] = (uintptr_t)v;
+  name[1] = 0;
+  return RTNORM;
+}
+
+/* OdCmColor in the stand-in: one 32-bit value, the colour method in its top byte (0xC0 by layer,
+   0xC1 by block, 0xC2 by red,green,blue in the low three bytes, 0xC3 by the index in the low
+   bytes). The text is ByLayer, ByBlock, an index 1-255, a standard colour name, or r,g,b. */
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_StringToColor(UnitsFormatter *f, uint32_t *color, const CFxString *text) {
+  (void)f;
+  static const char *names[] = { "red", "yellow", "green", "cyan", "blue", "magenta", "white" };
+  const char *s = FxText(text);
+  if (!s || !color) return RTERROR;
+  while (*s == ' ') s++;
+  unsigned int r, g, b, index;
+  int n = -1;
+  if (!strcasecmp(s, "bylayer")) { *color = 0xC0000000u | 256; return RTNORM; }
+  if (!strcasecmp(s, "byblock")) { *color = 0xC1000000u; return RTNORM; }
+  for (unsigned int i = 0; i < sizeof names / sizeof *names; i++)
+    if (!strcasecmp(s, names[i])) { *color = 0xC3000000u | (i + 1); return RTNORM; }
+  if (sscanf(s, "%u,%u,%u%n", &r, &g, &b, &n) == 3 && n == (int)strlen(s) && r < 256 && g < 256 && b < 256) {
+    *color = 0xC2000000u | r << 16 | g << 8 | b;
+    return RTNORM;
+  }
+  n = -1;
+  if (sscanf(s, "%u%n", &index, &n) == 1 && n == (int)strlen(s) && index >= 1 && index <= 255) {
+    *color = 0xC3000000u | index;
+    return RTNORM;
+  }
+  return RTERROR;
+}
+
+/* The values of the list as the host prints them, one after another: reals and points in the
+   formatter's units, angles in its angular units, names as NameToString, lists in parentheses. */
+EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_ResBufToString(UnitsFormatter *f, CFxString *result, const OdResBuf *value) {
+  if (!result || !value) return RTERROR;
+  char *text = strdup("");
+  int ok = 1;
+  fdt_resbufA *list = ResBufToA(value->list);
+  for (const fdt_resbufA *rb = list; rb && ok; rb = rb->rbnext) {
+    char *item = NULL;
+    switch (ResValKindOf(rb->restype)) {
+      case kResString: item = strdup(rb->resval.rstring ? rb->resval.rstring : ""); break;
+      case kResReal:
+        item = rb->restype == RTANG || rb->restype == RTORINT ? FormatAngle(rb->resval.rreal, f->units.aunits, f->units.auprec)
+                                                               : FormatDistance(rb->resval.rreal, 2, f->units.luprec, 0);
+        break;
+      case kResPoint: item = FormatPoint(f, rb->resval.rpoint, rb->restype == RTPOINT ? 2 : 3, 0, -1, -1, ','); break;
+      case kResShort: item = Format("%d", rb->resval.rint); break;
+      case kResLong: item = Format("%d", rb->resval.rlong); break;
+      case kResInt64: item = Format("%lld", (long long)rb->resval.mnInt64); break;
+      case kResName: item = FormatName(rb->resval.rlname); break;
+      case kResBinary: {
+        item = calloc((size_t)(rb->resval.rbinary.clen > 0 ? rb->resval.rbinary.clen : 0) * 2 + 1, 1);
+        for (int i = 0; i < rb->resval.rbinary.clen; i++) sprintf(item + 2 * i, "%02X", (unsigned char)rb->resval.rbinary.buf[i]);
+        break;
+      }
+      default:
+        item = strdup(rb->restype == RTLB ? "(" : rb->restype == RTLE ? ")" : rb->restype == RTDOTE ? "." :
+                      rb->restype == RTT ? "T" : rb->restype == RTNIL ? "nil" : "");
+    }
+    ok = item != NULL;
+    if (!ok) break;
+    size_t n = strlen(text);
+    int space = n && text[n - 1] != '(' && strcmp(item, ")");
+    text = realloc(text, n + strlen(item) + 2);
+    sprintf(text + n, "%s%s", space ? " " : "", item);
+    free(item);
+  }
+  ResBufFreeA(list);
+  if (!ok) free(text);
+  return Give(result, ok ? text : NULL);
 }
 
 /* ---- the host's side, for tests and examples ------------------------------------------------ */
 
 /* The user types a line (UTF-8), as at the keyboard. */
 EXPORT void HostQueueInput(const char *text) {
-  InputLine *line = malloc(sizeof *line);
-  line->next = NULL;
+  InputLine *line = calloc(1, sizeof *line);
   line->text = strdup(text ? text : "");
-  *inputLast = line;
-  inputLast = &line->next;
+  Enqueue(line);
 }
 
 /* The message of the last alert box, NULL before any. */
@@ -2030,26 +2741,25 @@ EXPORT KeywordArray *HostNewKeywordArray(KeywordPair *const *pairs, int count) {
 
 /* The user presses a key (its character code; 27 is Escape). */
 EXPORT void HostQueueKey(int key) {
-  Event *e = calloc(1, sizeof *e);
+  InputLine *e = calloc(1, sizeof *e);
   e->isKey = 1;
   e->value = key;
-  *eventLast = e;
-  eventLast = &e->next;
+  Enqueue(e);
 }
 
 /* The user moves the mouse to a point (button 0) or clicks buttons there (MCB_ bits). The
-   pointer is there now; unless grread holds the mouse, the live mouse hook hears a click of its
-   buttons first, and an event it takes does not wait for grread. 1 when the event waits. */
+   pointer is there now; the trackers of a prompt waiting for the next typed line follow a move;
+   unless grread holds the mouse, the live mouse hook hears a click of its buttons first, and an
+   event it takes does not wait for grread. 1 when the event waits. */
 EXPORT int HostQueueMouse(int button, double x, double y, double z) {
   double point[3] = { x, y, z };
   memcpy(mousePosition, point, sizeof point);
   mouseMoved = 1;
   if (!grreadCaptured && button && MouseHookCall(button, point)) return 0;
-  Event *e = calloc(1, sizeof *e);
+  InputLine *e = calloc(1, sizeof *e);
   e->value = button;
   memcpy(e->point, point, sizeof point);
-  *eventLast = e;
-  eventLast = &e->next;
+  Enqueue(e);
   return 1;
 }
 
@@ -2087,14 +2797,6 @@ EXPORT TabletRec *HostCreateTabletRec(int mode) {
   TabletRec *rec = calloc(1, sizeof *rec);
   rec->mode = mode;
   return rec;
-}
-
-/* A vector of the input trackers given (copies of the pointers). */
-EXPORT TrackerVector *HostCreateTrackerVector(void *const *trackers, int count) {
-  TrackerVector *v = calloc(1, sizeof *v);
-  v->items = calloc(count > 0 ? (size_t)count : 1, sizeof *v->items);
-  for (; trackers && v->count < count; v->count++) v->items[v->count] = trackers[v->count];
-  return v;
 }
 
 /* The host's translation of a text in a context (UTF-8); a second one replaces the first. */
@@ -2136,4 +2838,31 @@ EXPORT va_list *HostNewVaList(const int64_t *values, int count) {
   }
   memcpy(block, &list, sizeof list);
   return (va_list *)block;
+}
+
+/* Trackers as the host hands them to a prompt, and what one of them followed ("x,y,z" lines). */
+static Tracker *NewTracker(const char *className) {
+  Tracker *t = calloc(1, sizeof *t);
+  t->className = className;
+  return t;
+}
+
+EXPORT Tracker *HostNewInputTracker(void) { return NewTracker("CFxEdInputTracker"); }
+EXPORT Tracker *HostNewTracker(void) { return NewTracker("CFxTracker"); }
+EXPORT char *HostTrackerSeen(const Tracker *t) { return StrDup(t ? (t->seen ? t->seen : "") : NULL); }
+
+/* A TRACKER_VECTOR of the trackers given (copies of the pointers: the vector does not own them). */
+EXPORT TrackerVector *HostNewTrackerVector(Tracker *const *trackers, int count) {
+  TrackerVector *v = calloc(1, sizeof *v);
+  v->items = calloc(count > 0 ? (size_t)count : 1, sizeof *v->items);
+  for (; trackers && v->count < count; v->count++) v->items[v->count] = trackers[v->count];
+  return v;
+}
+
+/* A CFxRangeDouble from min to max. */
+EXPORT RangeDouble *HostNewRangeDouble(double min, double max) {
+  RangeDouble *r = malloc(sizeof *r);
+  r->m_Min = min;
+  r->m_Max = max;
+  return r;
 }

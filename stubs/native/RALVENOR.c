@@ -1,7 +1,7 @@
 /*
  * Stand-in for the native CAD core (libRALVENOR) that 001_RALRETOR's SWIG proxies call.
- * The real core is a whole CAD host program and can't be had here; this plain C99 file exports
- * only the entry points that a job of the proxies uses, and does the plain work each name says.
+ * The real core is a whole CAD host program and can't be had here; this plain C99 file and its
+ * siblings export the entry points that the proxies import, and do the plain work each name says.
  * The other RALVENOR*.c files hold the entry points of further jobs; all build one library.
  *
  * Every object it hands out that the managed side may turn into an RX proxy begins with a pointer
@@ -98,6 +98,14 @@ EXPORT void CSharp_RALRETOR_delete_CFxStringArray(CFxStringArray *a) {
   free(a);
 }
 
+/* A CFxStringArray as the host hands it in: copies of the strings given (UTF-8). */
+EXPORT CFxStringArray *HostNewStringArray(const char *const *strings, int count) {
+  CFxStringArray *a = calloc(1, sizeof *a);
+  a->items = calloc(count > 0 ? (size_t)count : 1, sizeof *a->items);
+  for (; a->length < count; a->length++) a->items[a->length].str = strdup(strings[a->length] ? strings[a->length] : "");
+  return a;
+}
+
 /* ---- the command line -------------------------------------------------------------------------- */
 
 static char *commandLine; /* what was written since the host last read it */
@@ -147,6 +155,8 @@ EXPORT void *CSharp_RALRETOR_fxToolBars(void) { return &theToolBars; }
 EXPORT void *CSharp_RALRETOR_CFxAPI_GetUserIO__SWIG_0(Api *api) { return api->userIO; }
 EXPORT void *CSharp_RALRETOR_CFxAPI_GetFxDocument(Api *api) { (void)api; return &theDocument; }
 EXPORT void *CSharp_RALRETOR_CFxAPI_GetFxDatabase__SWIG_0(Api *api) { (void)api; return theDocument.database; }
+/* The C API is the host's one object: a proxy that claims it never deletes it. */
+EXPORT void CSharp_RALRETOR_delete_CFxAPI(Api *api) { (void)api; }
 
 /* Single inheritance: a derived object's pointer is its base's pointer. */
 EXPORT void *CSharp_RALRETOR_CFxDatabase_SWIGUpcast(void *obj) { return obj; }

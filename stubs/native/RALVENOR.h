@@ -20,6 +20,9 @@ enum { RTNORM = 5100, RTMEMERR = -5000, RTERROR = -5001, RTCAN = -5002, RTREJ = 
 /* Every object that the managed side may turn into an RX proxy begins with its class name. */
 typedef struct { const char *className; } RxObject;
 
+/* The host's RX class descriptor of a class name, one a name (RALVENOR.G7.c). */
+void *HostGetClass(const char *name);
+
 /* Leaves an exception pending on the managed side; the proxy rethrows it after the call. */
 void SetPendingApplicationException(const char *message);
 void SetPendingArgumentNullException(const char *message, const char *paramName);
@@ -36,11 +39,28 @@ size_t Utf16Len(const uint16_t *s);
 typedef struct { char *str; } CFxString;
 typedef struct { int length; CFxString *items; } CFxStringArray;
 CFxString *NewString(const char *s);
+/* Sets a CFxString's text (NULL gives ""); the other answers whether a CFxString passed by
+   reference is missing, leaving SWIG's ArgumentNullException pending (RALVENOR.G6.c). */
+void FxStringSet(CFxString *str, const char *s);
+int FxStringMissing(const CFxString *str);
 
 /* Writes text to the host's command line (RALVENOR.c). */
 void CommandLineWrite(const char *text);
 /* Empties it, as when its text window is cleared (RALVENOR.c). */
 void CommandLineClear(void);
+
+/* The host's active document (RALVENOR.c). */
+void *CSharp_RALRETOR_ACTIVE_DOCUMENT(void);
+
+/* Reads a line typed at the command line into result; an empty line gives the default
+   (RALVENOR.G3.c). */
+int CSharp_RALRETOR_CFxUserIO_GetString__SWIG_2(void *io, unsigned int ignoreSpaces, const CFxString *prompt,
+                                                const CFxString *defaultValue, CFxString *result);
+
+/* The user's next choice in a file dialog, queued by HostQueueFileChoice: RTNORM with the names
+   (';'-separated, malloc'd), RTCAN when the user cancelled, RTERROR when nothing is queued
+   (RALVENOR.G5.c). */
+int TakeFileChoice(char **names);
 
 /* ---- result buffers (RALVENOR.ResBuf.c) ----------------------------------------------------------- */
 
@@ -99,16 +119,91 @@ fdt_resbufA *BuildListA(int itype, va_list *ap);
    into *result; any other list runs as a command and gives no value. RTNORM, or the error code. */
 int HostExecute(const fdt_resbufA *expr, fdt_resbufA **result);
 
+/* ---- entities and colours (RALVENOR.G2.c, RALVENOR.G4.c) -------------------------------------------- */
+
+/* The first live entity after ename (the first of all when ename names none; 0 at the end), and a
+   new list of an entity's data. */
+int CSharp_RALRETOR_CFxAPI_fdt_entnext(void *api, uintptr_t *ename, uintptr_t *next);
+fdt_resbufA *CSharp_RALRETOR_CFxAPI_fdt_entgetA__SWIG_1(void *api, uintptr_t *ename);
+
+/* The RGB (0xRRGGBB) of a colour index 1..255. */
+unsigned int CSharp_RALRETOR_CFxAPI_fdt_getrgb(void *api, int aci);
+
+/* ---- system variables (RALVENOR.G1.c) ------------------------------------------------------------ */
+
+/* The value of a system variable of type RTSHORT (0 for another name). */
+short SysVarShort(const char *name);
+
+/* A zeroed block handed to the caller, who releases it with fdt_free or fdt_strfree. */
+void *HostBlock(size_t size);
+
+void SetSysVarShort(const char *name, short value); /* a new value of an RTSHORT system variable */
+
+/* ---- entities (RALVENOR.G2.c) --------------------------------------------------------------------- */
+
+/* 1 if the live entity has every group of the filter with an equal value, 0 if not, -1 if the name
+   names no entity. */
+int EntityMatches(const uintptr_t *ename, const fdt_resbufA *filter);
+
+/* The first group of a list with that code (restype), NULL when it has none. */
+fdt_resbufA *FindGroup(const fdt_resbufA *rb, int code);
+
+/* A live entity's own list: its type (group 0), then the groups it keeps; NULL for no live entity. */
+const fdt_resbufA *EntityGroups(const uintptr_t *ename);
+/* Replaces the groups after its type by groups (taken); RTERROR if the name names no live entity. */
+int EntitySetGroups(const uintptr_t *ename, fdt_resbufA *groups);
+
+/* The C API's entities and selection sets, as the caller sees them. */
+int CSharp_RALRETOR_CFxAPI_fdt_entmakeA(void *api, fdt_resbufA *rb);
+int CSharp_RALRETOR_CFxAPI_fdt_entlast(void *api, uintptr_t *ename);
+int CSharp_RALRETOR_CFxAPI_fdt_sslength(void *api, uintptr_t *sname, long *length);
+int CSharp_RALRETOR_CFxAPI_fdt_ssname(void *api, uintptr_t *sname, int n, uintptr_t *ename);
+
+/* ---- text output (RALVENOR.G3.c) ------------------------------------------------------------------ */
+
+/* Copies text into the caller's buffer of size characters (with the terminator): RTNORM,
+   RTINPUTTRUNCATED when it did not fit, RTERROR without a buffer. */
+int CopyTextA(char *buffer, unsigned int size, const char *s);
+int CopyTextW(uint16_t *buffer, unsigned int size, const char *s);
+
 /* ---- editor reactors (RALVENOR.G6.c) ------------------------------------------------------------- */
 
 /* Tells every live editor reactor that a command will start, then that it ended; RTNORM, or RTERROR
    for an empty name. A command run through the stand-in may call it. */
 int HostRunCommand(const uint16_t *name);
 
-/* ---- hooks (RALVENOR.G6.c) --------------------------------------------------------------------- */
+/* ---- hooks and the preselection (RALVENOR.G6.c) ---------------------------------------------------- */
+
+/* Each live dbmod hook hears of an entity made, modified or erased; each live select hook (and the
+   "ex" one) of a selection set made. */
+void CallDbModHooks(const uintptr_t *ename);
+void CallSelectHooks(const uintptr_t *sname);
+
+/* The preselection set's name that fdt_setpreselect and fdt_sssetfirst keep ({0, 0}: none). */
+uintptr_t *Preselection(void);
 
 /* Calls the live mouse hook for a click of buttons (MCB_ bits) at a point; nonzero when the hook
    took the event, 0 when it left it or no hook listens for those buttons. */
 int MouseHookCall(int button, const double *point);
+
+/* ---- user input (RALVENOR.G3.c) -------------------------------------------------------------------- */
+
+/* The next line from the input queue for a prompt of another file (keywords of initget found), as
+   the C API's input requests read it; and a point read from typed text (1 if it is one). */
+int ReadInputLine(const char *prompt, char **line);
+int ReadInputPoint(const char *text, const double *base, double *point);
+
+/* Tells every live editor reactor that a selection set (a CFxSelectionSet) was made (created 1) or
+   is freed (0); returns the set. */
+void *NotifySelectionSet(void *selectionSet, int created);
+
+/* Tells every live editor reactor that the active drawing begins to be saved under fileName. */
+void NotifyBeginSave(const char *fileName);
+
+/* ---- vectorize devices (RALVENOR.G6.c) ----------------------------------------------------------- */
+
+/* Tells every live device's reactors that the drawing is redrawn or regenerated; returns RTNORM. */
+enum { kDeviceRedraw, kDeviceRegen };
+int NotifyDevices(int action);
 
 #endif
