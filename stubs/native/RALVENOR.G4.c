@@ -1065,12 +1065,14 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_catrom2poly_2d(void *api, const uintptr_t 
 /* ---- R15: temporary vectors, object snaps, redraw ------------------------------------------------ */
 
 typedef struct { double from[3], to[3]; int color; } Vector;
-#define MAX_VECTORS 256
-static Vector vectors[MAX_VECTORS];
-static int vectorCount;
+static Vector *vectors; /* grows */
+static int vectorCount, vectorCapacity;
 
 static int AddVector(const double *from, const double *to, int color) {
-  if (vectorCount == MAX_VECTORS) return RTERROR;
+  if (vectorCount == vectorCapacity) {
+    vectorCapacity = vectorCapacity ? vectorCapacity * 2 : 64;
+    vectors = realloc(vectors, (size_t)vectorCapacity * sizeof *vectors);
+  }
   Vector *v = &vectors[vectorCount++];
   Copy3(v->from, from);
   Copy3(v->to, to);

@@ -707,7 +707,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_filename_mktempA(void *api, const char *lp
   return RTERROR;
 }
 
-static char *supportPaths[64];
+static char **supportPaths;
 static int supportPathCount;
 
 static int FindSupportPath(const char *path) {
@@ -718,7 +718,8 @@ static int FindSupportPath(const char *path) {
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_add_support_pathA(void *api, const char *szSupportPath) {
   (void)api;
-  if (Empty(szSupportPath) || FindSupportPath(szSupportPath) >= 0 || supportPathCount == 64) return RTERROR;
+  if (Empty(szSupportPath) || FindSupportPath(szSupportPath) >= 0) return RTERROR;
+  supportPaths = GrowTable(supportPaths, supportPathCount, sizeof *supportPaths);
   supportPaths[supportPathCount++] = StrDup(szSupportPath);
   return RTNORM;
 }
@@ -758,7 +759,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_findfileA(void *api, const char *lpszFilen
 
 /* The registry: values under a key path ("Software\\Vendor\\App"), names unique per key. */
 typedef struct { char *key, *name, *value; } RegValue;
-static RegValue registry[256];
+static RegValue *registry;
 static int registryCount;
 
 static RegValue *FindRegValue(const char *key, const char *name) {
@@ -772,7 +773,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_registry_writeA(void *api, const char *lpK
   (void)api;
   if (Empty(lpKey) || !lpName || !lpValue) return RTERROR;
   if (!v) {
-    if (registryCount == 256) return RTERROR;
+    registry = GrowTable(registry, registryCount, sizeof *registry);
     v = &registry[registryCount++];
     v->key = StrDup(lpKey);
     v->name = StrDup(lpName);
@@ -806,8 +807,8 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_registry_deleteA(void *api, const char *lp
 
 /* The value names of a key (values != 0), or the names of its direct subkeys. */
 EXPORT fdt_resbufA *CSharp_RALRETOR_CFxAPI_fdt_registry_descendentsA(void *api, const char *lpKey, short values) {
-  const char *names[256];
-  char *subkeys[256];
+  const char **names = malloc((size_t)(registryCount + 1) * sizeof *names);
+  char **subkeys = malloc((size_t)(registryCount + 1) * sizeof *subkeys);
   int n = 0, s = 0;
   size_t len = lpKey ? strlen(lpKey) : 0;
   (void)api;
@@ -827,6 +828,8 @@ EXPORT fdt_resbufA *CSharp_RALRETOR_CFxAPI_fdt_registry_descendentsA(void *api, 
   ResBufFreeA(registryResult);
   registryResult = NameListA(names, n);
   for (int j = 0; j < s; j++) free(subkeys[j]);
+  free(subkeys);
+  free(names);
   return registryResult;
 }
 
@@ -1803,9 +1806,9 @@ static int DclWordChar(char c) {
 
 /* Reads the dialogs of a DCL text: "name : dialog { ... }", each tile block "{ key = "k"; value = "v"; }". */
 static void ParseDcl(DclFile *f, const char *p) {
-  char word[256], prev[256] = "", prev2[256] = "";
-  char *keys[64] = { 0 }, *values[64] = { 0 };
-  Strings attrs[64] = { { 0 } };
+  char *word, *prev = StrDup(""), *prev2 = StrDup(""); /* the last two words are kept whole */
+  char **keys = NULL, **values = NULL; /* each open block's, one more a level */
+  Strings *attrs = NULL;
   int depth = 0, dialogDepth = -1;
   DialogDef *current = NULL;
   while (*p) {
@@ -1819,25 +1822,32 @@ static void ParseDcl(DclFile *f, const char *p) {
       else if (!strcmp(prev2, "value") && !strcmp(prev, "=") && depth > 0) { free(values[depth]); values[depth] = s; }
       else if (!strcmp(prev, "=") && depth > 0) { StringsInsert(&attrs[depth], attrs[depth].count, prev2); StringsInsert(&attrs[depth], attrs[depth].count, s); free(s); }
       else free(s);
-      strcpy(prev2, prev);
-      strcpy(prev, "\"");
+      free(prev2);
+      prev2 = prev;
+      prev = StrDup("\"");
       p = end + 1;
       continue;
     }
     size_t n = 0;
     if (DclWordChar(*p))
-      while (DclWordChar(*p) && n < 255) word[n++] = *p++;
+      while (DclWordChar(p[n])) n++;
     else if (*p == ' ' || *p == '\t' || *p == '\r' || *p == '\n') { p++; continue; }
-    else word[n++] = *p++;
-    word[n] = 0;
+    else n = 1;
+    word = calloc(n + 1, 1);
+    memcpy(word, p, n);
+    p += n;
     if (!strcmp(word, "dialog") && !strcmp(prev, ":")) {
       f->dialogs = realloc(f->dialogs, (size_t)(f->dialogCount + 1) * sizeof *f->dialogs);
       current = memset(&f->dialogs[f->dialogCount++], 0, sizeof *f->dialogs);
       current->name = StrDup(prev2);
       dialogDepth = depth;
-    } else if (!strcmp(word, "{") && depth < 63) {
+    } else if (!strcmp(word, "{")) {
       depth++;
+      keys = GrowTable(keys, depth, sizeof *keys);
+      values = GrowTable(values, depth, sizeof *values);
+      attrs = GrowTable(attrs, depth, sizeof *attrs);
       keys[depth] = values[depth] = NULL;
+      attrs[depth] = (Strings){ 0 };
     } else if (!strcmp(word, "}") && depth > 0) {
       if (keys[depth] && current) AddTile(current, keys[depth], values[depth])->attrs = attrs[depth];
       else StringsFree(&attrs[depth]);
@@ -1849,10 +1859,16 @@ static void ParseDcl(DclFile *f, const char *p) {
       StringsInsert(&attrs[depth], attrs[depth].count, prev2);
       StringsInsert(&attrs[depth], attrs[depth].count, word);
     }
-    strcpy(prev2, prev);
-    strcpy(prev, word);
+    free(prev2);
+    prev2 = prev;
+    prev = word;
   }
   for (; depth > 0; depth--) { free(keys[depth]); free(values[depth]); StringsFree(&attrs[depth]); }
+  free(keys);
+  free(values);
+  free(attrs);
+  free(prev);
+  free(prev2);
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_dcl_load_dialogA(void *api, const char *szFileToLoad, int *nDialogFileID) {
@@ -2743,19 +2759,21 @@ EXPORT int CSharp_RALRETOR_CFxAPI_dlg_ImageLibraryW(void *api, short x1, short y
 
 /* ---- R26: printers, paper sizes, image libraries, paper properties ------------------------------- */
 
-typedef struct { char *name; char *papers[32]; int paperCount; } Printer;
-static Printer printers[16];
+typedef struct { char *name; char **papers; int paperCount; } Printer;
+static Printer *printers;
 static int printerCount;
 
 /* The host's printers: a name and its paper sizes, separated by ';' ("A4;A3"). */
 EXPORT int HostAddPrinter(const char *name, const char *paperSizes) {
-  if (Empty(name) || printerCount == 16) return RTERROR;
+  if (Empty(name)) return RTERROR;
+  printers = GrowTable(printers, printerCount, sizeof *printers);
   Printer *p = &printers[printerCount++];
   memset(p, 0, sizeof *p);
   p->name = StrDup(name);
-  for (const char *s = paperSizes; s && *s && p->paperCount < 32;) {
+  for (const char *s = paperSizes; s && *s;) {
     const char *end = strchr(s, ';');
     size_t n = end ? (size_t)(end - s) : strlen(s);
+    p->papers = GrowTable(p->papers, p->paperCount, sizeof *p->papers);
     p->papers[p->paperCount] = calloc(n + 1, 1);
     memcpy(p->papers[p->paperCount++], s, n);
     s = end ? end + 1 : s + n;
@@ -2764,11 +2782,12 @@ EXPORT int HostAddPrinter(const char *name, const char *paperSizes) {
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getprinterlistA(void *api, fdt_resbufA **printerList) {
-  const char *names[16];
   (void)api;
   if (!printerList) return RTERROR;
+  const char **names = malloc((size_t)(printerCount + 1) * sizeof *names);
   for (int i = 0; i < printerCount; i++) names[i] = printers[i].name;
   *printerList = NameListA(names, printerCount);
+  free(names);
   return RTNORM;
 }
 

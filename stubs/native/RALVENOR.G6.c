@@ -45,8 +45,6 @@ typedef struct { RxObject rx; DocDatabase *database; char *fileName; unsigned sh
 /* A reactor handed in by the host; it keeps what it was told, one line a notification. */
 typedef struct { char *log; } DocManagerReactor;
 
-#define MAX_REACTORS 16
-
 typedef struct {
   FxDocument **documents;
   int count;
