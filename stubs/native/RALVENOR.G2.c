@@ -39,7 +39,7 @@ typedef struct DbObject {
 static DbObject *objects, **objectsTail = &objects;
 static unsigned long nextHandle = 1;
 
-static fdt_resbufA *FindGroup(const fdt_resbufA *rb, int code) {
+fdt_resbufA *FindGroup(const fdt_resbufA *rb, int code) {
   for (; rb; rb = rb->rbnext)
     if (rb->restype == code) return (fdt_resbufA *)rb;
   return NULL;

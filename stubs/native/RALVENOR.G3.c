@@ -1,13 +1,17 @@
 /*
- * Stand-in for the native CAD core (libRALVENOR): string/number conversion (R6), text output and
- * progress (R7), user input through the C API (R8) and through CFxUserIO (R9), and the units
- * formatter (R28).
+ * Stand-in for the native CAD core (libRALVENOR): string/number conversion, characters, symbol
+ * names and translations (R6), text output, the text window, screen boxes, text boxes and font
+ * compiling (R7), user input through the C API (R8) and through CFxUserIO (R9), the user's key
+ * and mouse events, dragging, cursors and the tablet (R15), and the units formatter (R28).
  *
- * The host's command line is a text log, its keyboard and mouse a queue of input lines and cursor
- * moves; the trackers handed to a prompt follow the cursor moves made while it waits. The Host*
- * functions at the end stand for the host's side: they queue what the user types and where the
- * cursor goes, read back what was shown and what a tracker followed, and make what only the host
- * makes (keyword and tracker arrays, trackers, ranges of reals).
+ * The host's command line is a text log; its keyboard and mouse are one queue of what the user
+ * does, in order: lines typed, keys pressed, mouse moves and clicks. A prompt reads the next typed
+ * line, and the trackers handed to it follow the mouse moves made while it waits; grread, dragging
+ * and the user's break read the keys and the mouse. The Host* functions at the end stand for the
+ * host's side: they queue what the user types, presses, clicks and where the mouse goes, read back
+ * what was shown and what a tracker followed, and hand in what only the host makes (keyword and
+ * tracker arrays, trackers, ranges of reals, cursors, tablet records, argument lists,
+ * translations).
  */
 #include "RALVENOR.h"
 #include <ctype.h>
@@ -18,7 +22,7 @@
 #include <stdio.h>
 #include <strings.h>
 
-enum { RSG_NONULL = 0x0001, RSG_NOZERO = 0x0002, RSG_NONEG = 0x0004, RSG_OTHER = 0x0080 };
+enum { RSG_NONULL = 0x0001, RSG_NOZERO = 0x0002, RSG_NONEG = 0x0004, RSG_2D = 0x0040, RSG_OTHER = 0x0080 };
 
 /* ---- the command line, alerts, progress bar ------------------------------------------------ */
 
@@ -75,12 +79,15 @@ static const AngleBase drawingAngleBase = { 0, 0 };
 
 static char *Format(const char *format, ...) __attribute__((format(printf, 1, 2)));
 static char *Format(const char *format, ...) {
-  char buf[512];
   va_list args;
   va_start(args, format);
-  vsnprintf(buf, sizeof buf, format, args);
+  int n = vsnprintf(NULL, 0, format, args);
   va_end(args);
-  return strdup(buf);
+  char *s = malloc(n > 0 ? (size_t)n + 1 : 1);
+  va_start(args, format);
+  vsnprintf(s, n > 0 ? (size_t)n + 1 : 1, format, args);
+  va_end(args);
+  return s;
 }
 
 /* A number, a fraction b/c or a whole number and a fraction a b/c: the whole text, no sign. */
@@ -486,6 +493,86 @@ EXPORT uint16_t *CSharp_RALRETOR_CFxAPI_fdt_strmallocW(void *api, int length) {
   return length < 0 ? NULL : calloc((size_t)length + 1, sizeof(uint16_t));
 }
 
+/* "I" and a distance (read as fdt_distof does), or else an angle (as fdt_angtof), both in the
+   current units. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_atofA(void *api, const char *s, double *value) {
+  (void)api;
+  if (!s) return RTERROR;
+  return s[0] == 'I' ? DistanceFromText(s + 1, -1, value) : AngleFromText(s, -1, value);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_atofW(void *api, const uint16_t *s, double *value) {
+  char *a = Utf8FromUtf16(s);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_atofA(api, a, value);
+  free(a);
+  return status;
+}
+
+/* A symbol table name: not empty, no control character, none of < > / \ " : ; ? * , = `, no
+   space at either end; a vertical bar (an external reference's name) only with flag 1. */
+static int ValidSymbolName(const char *name, int flag) {
+  if (!name || !*name || name[0] == ' ' || name[strlen(name) - 1] == ' ') return RTERROR;
+  for (const unsigned char *c = (const unsigned char *)name; *c; c++)
+    if (*c < 32 || *c == 127 || strchr("<>/\\\":;?*,=`", *c) || (*c == '|' && flag != 1)) return RTERROR;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_snvalidA(void *api, const char *name, int flag) {
+  (void)api;
+  return ValidSymbolName(name, flag);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_snvalidW(void *api, const uint16_t *name, int flag) {
+  char *a = Utf8FromUtf16(name);
+  int status = ValidSymbolName(a, flag);
+  (void)api;
+  free(a);
+  return status;
+}
+
+/* The host's translations of its texts, each for a context (HostAddTranslation). A text without
+   one is its own translation. */
+typedef struct { char *context, *text, *translation; } Translation;
+static Translation *translations;
+static int translationCount;
+
+static const char *Translate(const char *context, const char *text) {
+  for (int i = 0; i < translationCount; i++)
+    if (!strcmp(translations[i].context, context ? context : "") && !strcmp(translations[i].text, text)) return translations[i].translation;
+  return text;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_translateA(void *api, const char *context, const char *text, char *result, unsigned int size) {
+  (void)api;
+  return text ? CopyOutA(result, size, Translate(context, text)) : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_translateW(void *api, const uint16_t *context, const uint16_t *text, uint16_t *result, unsigned int size) {
+  (void)api;
+  char *c = Utf8FromUtf16(context), *t = Utf8FromUtf16(text);
+  int status = t ? CopyOutW(result, size, Translate(c, t)) : RTERROR;
+  free(c);
+  free(t);
+  return status;
+}
+
+/* Characters of the C locale: 1 or 0; a code outside 0-255 is none of them and keeps its case. */
+static int InCharRange(int c) { return c >= 0 && c <= UCHAR_MAX; }
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_isalnum(void *api, int c) { (void)api; return InCharRange(c) && isalnum(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_isalpha(void *api, int c) { (void)api; return InCharRange(c) && isalpha(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_iscntrl(void *api, int c) { (void)api; return InCharRange(c) && iscntrl(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_isdigit(void *api, int c) { (void)api; return InCharRange(c) && isdigit(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_isgraph(void *api, int c) { (void)api; return InCharRange(c) && isgraph(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_islower(void *api, int c) { (void)api; return InCharRange(c) && islower(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_isprint(void *api, int c) { (void)api; return InCharRange(c) && isprint(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_ispunct(void *api, int c) { (void)api; return InCharRange(c) && ispunct(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_isspace(void *api, int c) { (void)api; return InCharRange(c) && isspace(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_isupper(void *api, int c) { (void)api; return InCharRange(c) && isupper(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_isxdigit(void *api, int c) { (void)api; return InCharRange(c) && isxdigit(c); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toupper(void *api, int c) { (void)api; return InCharRange(c) ? toupper(c) : c; }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_tolower(void *api, int c) { (void)api; return InCharRange(c) ? tolower(c) : c; }
+
 /* ---- R7: text output, progress ------------------------------------------------------------- */
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_promptA(void *api, const char *text) {
@@ -522,6 +609,109 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_printfW__SWIG_0(void *api, const uint16_t 
   int n = (int)Utf16Len(w);
   free(a);
   free(w);
+  return n;
+}
+
+static void Append(char **out, size_t *n, const char *s, size_t k) {
+  *out = realloc(*out, *n + k + 1);
+  memcpy(*out + *n, s, k);
+  *n += k;
+  (*out)[*n] = 0;
+}
+
+/* The text that printf makes of the format and the caller's arguments. The W functions' %s and
+   %c (and %ls, %lc in either) take UTF-16 text. NULL for a conversion it doesn't make (%n). */
+static char *FormatArgs(const char *format, va_list *list, int wide) {
+  va_list ap;
+  va_copy(ap, *list);
+  char *out = strdup(""), spec[96], *piece;
+  size_t n = 0;
+  int ok = 1;
+  for (const char *f = format; *f && ok;) {
+    if (*f != '%' || f[1] == '%') {
+      const char *e = *f == '%' ? f + 1 : strchr(f, '%');
+      size_t k = e ? (size_t)(e - f) : strlen(f);
+      Append(&out, &n, f, k);
+      f += k + (*f == '%');
+      continue;
+    }
+    size_t k = 0;
+    spec[k++] = *f++;
+    while (*f && strchr("-+ #0", *f) && k < 16) spec[k++] = *f++;
+    for (int part = 0; part < 2; part++) {
+      if (part == 1 && *f != '.') break;
+      if (part == 1) spec[k++] = *f++;
+      if (*f == '*') {
+        int v = va_arg(ap, int);
+        f++;
+        if (part == 1 && v < 0) k--; /* a negative precision is none */
+        else k += (size_t)sprintf(spec + k, "%d", v);
+      }
+      else while (isdigit((unsigned char)*f) && k < (size_t)(40 + 20 * part)) spec[k++] = *f++;
+    }
+    char length[3] = { 0 };
+    while (*f && strchr("hlLqjzt", *f) && !length[1]) length[length[0] != 0] = *f++;
+    char conv = *f ? *f++ : 0;
+    int w = wide || length[0] == 'l';
+    piece = NULL;
+    spec[k] = 0;
+    if (conv == 's' || conv == 'c') {
+      char *text = NULL;
+      if (conv == 'c' && w) { uint16_t c[2] = { (uint16_t)va_arg(ap, int), 0 }; text = Utf8FromUtf16(c); }
+      else if (conv == 'c') text = Format("%c", va_arg(ap, int));
+      else if (w) { const uint16_t *t = va_arg(ap, const uint16_t *); text = t ? Utf8FromUtf16(t) : strdup("(null)"); }
+      else { const char *t = va_arg(ap, const char *); text = strdup(t ? t : "(null)"); }
+      strcpy(spec + k, "s");
+      piece = Format(spec, text);
+      free(text);
+    } else if (conv && strchr("diouxX", conv)) {
+      strcpy(spec + k, length);
+      strcpy(spec + k + strlen(length), (char[]){ conv, 0 });
+      int isLong = length[0] == 'l' && !length[1], isLongLong = !strcmp(length, "ll") || length[0] == 'q' || length[0] == 'j';
+      if (length[0] == 'q' || length[0] == 'j') strcpy(spec + k, (char[]){ 'l', 'l', conv, 0 });
+      if (length[0] == 'z' || length[0] == 't') piece = Format(spec, va_arg(ap, size_t));
+      else if (isLongLong) piece = Format(spec, va_arg(ap, long long));
+      else if (isLong) piece = Format(spec, va_arg(ap, long));
+      else piece = Format(spec, va_arg(ap, int));
+    } else if (conv && strchr("fFeEgGaA", conv) && length[0] != 'L') {
+      strcpy(spec + k, (char[]){ conv, 0 });
+      piece = Format(spec, va_arg(ap, double));
+    } else if (conv == 'p') {
+      piece = Format("%p", va_arg(ap, void *));
+    }
+    if (piece) Append(&out, &n, piece, strlen(piece));
+    else ok = 0;
+    free(piece);
+  }
+  va_end(ap);
+  if (!ok) {
+    free(out);
+    out = NULL;
+  }
+  return out;
+}
+
+/* Gives the number of characters written, or RTERROR for a conversion it doesn't make. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_printfA__SWIG_1(void *api, const char *format, va_list *list) {
+  (void)api;
+  char *text = format && list ? FormatArgs(format, list, 0) : NULL;
+  if (!text) return RTERROR;
+  Print(text);
+  int n = (int)strlen(text);
+  free(text);
+  return n;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_printfW__SWIG_1(void *api, const uint16_t *format, va_list *list) {
+  (void)api;
+  char *a = Utf8FromUtf16(format), *text = a && list ? FormatArgs(a, list, 1) : NULL;
+  free(a);
+  if (!text) return RTERROR;
+  Print(text);
+  uint16_t *w = Utf16FromUtf8(text);
+  int n = (int)Utf16Len(w);
+  free(w);
+  free(text);
   return n;
 }
 
@@ -567,11 +757,195 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_hide_progress_bar(void *api) {
   return RTNORM;
 }
 
+/* ---- R7, R15: the text window, the screen's text boxes, text sizes, fonts ------------------ */
+
+/* Which screen is in front: the text window (1) or the drawing (0). The text window shows the
+   command line; clearing it empties what the command line showed. */
+static int textScreen, textScreenCleared;
+
+static int ShowTextScreen(int shown, int clear) {
+  textScreen = shown;
+  if (clear) {
+    CommandLineClear();
+    textScreenCleared = 1;
+  }
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_textscr(void *api) { (void)api; return ShowTextScreen(1, 0); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_graphscr(void *api) { (void)api; return ShowTextScreen(0, 0); }
+/* The text window in front, on a new page. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_textpage(void *api) { (void)api; return ShowTextScreen(1, 1); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_cleartextscr(void *api) { (void)api; return ShowTextScreen(textScreen, 1); }
+
+/* The texts of the screen's boxes: -1 the status line, -2 the coordinates, 0 and up the screen
+   menu's boxes; each with its highlight. */
+typedef struct { int box, highlight; char *text; } GrText;
+static GrText *grTexts;
+static int grTextCount;
+
+static GrText *GrTextBox(int box) {
+  for (int i = 0; i < grTextCount; i++)
+    if (grTexts[i].box == box) return &grTexts[i];
+  return NULL;
+}
+
+/* A box left out is the status line; a highlight left out stays as it was. */
+static int GrTextSet(const char *text, const int *box, const int *highlight) {
+  int b = box ? *box : -1;
+  if (!text || b < -2) return RTERROR;
+  GrText *t = GrTextBox(b);
+  if (!t) {
+    grTexts = realloc(grTexts, (grTextCount + 1) * sizeof *grTexts);
+    t = &grTexts[grTextCount++];
+    t->box = b;
+    t->highlight = 0;
+    t->text = NULL;
+  }
+  free(t->text);
+  t->text = strdup(text);
+  if (highlight) t->highlight = *highlight;
+  return RTNORM;
+}
+
+static int GrTextSetW(const uint16_t *text, const int *box, const int *highlight) {
+  char *a = Utf8FromUtf16(text);
+  int status = GrTextSet(a, box, highlight);
+  free(a);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grtextA__SWIG_0(void *api, const char *text, const int *box, const int *highlight) { (void)api; return GrTextSet(text, box, highlight); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grtextA__SWIG_1(void *api, const char *text, const int *box) { (void)api; return GrTextSet(text, box, NULL); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grtextA__SWIG_2(void *api, const char *text) { (void)api; return GrTextSet(text, NULL, NULL); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grtextW__SWIG_0(void *api, const uint16_t *text, const int *box, const int *highlight) { (void)api; return GrTextSetW(text, box, highlight); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grtextW__SWIG_1(void *api, const uint16_t *text, const int *box) { (void)api; return GrTextSetW(text, box, NULL); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grtextW__SWIG_2(void *api, const uint16_t *text) { (void)api; return GrTextSetW(text, NULL, NULL); }
+
+/* The box of a text described by its group 1 (the text), 40 (height) and 41 (width factor, 1 if
+   left out), in the text's own coordinates from its insertion point: each character is as wide as
+   the text is high, times the width factor. */
+static int TextBox(const fdt_resbufA *descr, double *corner1, double *corner2) {
+  const fdt_resbufA *text = FindGroup(descr, 1), *height = FindGroup(descr, 40), *width = FindGroup(descr, 41);
+  if (!text || !text->resval.rstring || !height || height->resval.rreal <= 0 || !corner1 || !corner2) return RTERROR;
+  size_t length = 0;
+  for (const unsigned char *c = (const unsigned char *)text->resval.rstring; *c; c++) length += (*c & 0xC0) != 0x80;
+  double h = height->resval.rreal, factor = width && width->resval.rreal > 0 ? width->resval.rreal : 1;
+  corner1[0] = corner1[1] = corner1[2] = 0;
+  corner2[0] = (double)length * h * factor;
+  corner2[1] = length ? h : 0;
+  corner2[2] = 0;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_textboxA(void *api, const fdt_resbufA *descr, double *corner1, double *corner2) {
+  (void)api;
+  return TextBox(descr, corner1, corner2);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_textboxW(void *api, const fdt_resbufW *descr, double *corner1, double *corner2) {
+  (void)api;
+  fdt_resbufA *a = ResBufToA(descr);
+  int status = TextBox(a, corner1, corner2);
+  ResBufFreeA(a);
+  return status;
+}
+
+static void AppendShort(char **out, size_t *n, int v) {
+  char bytes[2] = { (char)(v & 0xFF), (char)(v >> 8 & 0xFF) };
+  Append(out, n, bytes, 2);
+}
+
+/* Compiles a shape font's source: each shape a line "*number,bytes,name", then its bytes
+   (decimal, or hexadecimal with a leading 0, in brackets or not) separated by commas over as many
+   lines as it takes; ";" starts a comment. The compiled file: a header line and 0x1A, the shape
+   count, then each shape's number and byte count (two bytes each, low first), its name, a 0 and
+   its bytes. RTERROR when the source can't be read or has no shape, a shape's bytes don't match
+   its count, or the target can't be written. */
+static int CompileFont(const char *source, const char *target) {
+  FILE *in = source && target ? fopen(source, "r") : NULL;
+  if (!in) return RTERROR;
+  char *line = NULL, *body = NULL;
+  size_t cap = 0, n = 0;
+  int shapes = 0, expected = 0, have = 0, ok = 1;
+  while (ok && getline(&line, &cap, in) > 0) {
+    char *t = line, *comment = strchr(line, ';');
+    if (comment) *comment = 0;
+    t[strcspn(t, "\r\n")] = 0;
+    while (*t == ' ' || *t == '\t') t++;
+    if (!*t) continue;
+    if (*t == '*') {
+      int number, count, used = 0;
+      ok = have == expected && sscanf(t + 1, "%i,%i,%n", &number, &count, &used) == 2 && used && number >= 0 && number <= 0xFFFF && count > 0 && count <= 0xFFFF;
+      if (!ok) break;
+      AppendShort(&body, &n, number);
+      AppendShort(&body, &n, count);
+      Append(&body, &n, t + 1 + used, strlen(t + 1 + used) + 1);
+      expected = count;
+      have = 0;
+      shapes++;
+      continue;
+    }
+    for (char *item = strtok(t, ","); ok && item; item = strtok(NULL, ",")) {
+      while (*item == ' ' || *item == '(') item++;
+      char *end;
+      int negative = *item == '-';
+      long v = strtol(item + negative, &end, item[negative] == '0' && item[negative + 1] ? 16 : 10);
+      while (*end == ' ' || *end == ')') end++;
+      v = negative ? -v : v;
+      ok = shapes && end != item + negative && !*end && v >= -128 && v <= 255 && have < expected;
+      char byte = (char)v;
+      if (ok) Append(&body, &n, &byte, 1);
+      have++;
+    }
+  }
+  free(line);
+  fclose(in);
+  FILE *out = ok && shapes && have == expected ? fopen(target, "wb") : NULL;
+  ok = out != NULL;
+  if (out) {
+    unsigned char count[2] = { (unsigned char)(shapes & 0xFF), (unsigned char)(shapes >> 8) };
+    ok = fputs("Compiled shapes 1.0\r\n\x1a", out) >= 0 && fwrite(count, 1, 2, out) == 2 && fwrite(body, 1, n, out) == n;
+    ok = fclose(out) == 0 && ok;
+  }
+  free(body);
+  return ok ? RTNORM : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_compfontA(void *api, const char *source, const char *target) {
+  (void)api;
+  return CompileFont(source, target);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_compfontW(void *api, const uint16_t *source, const uint16_t *target) {
+  char *a = Utf8FromUtf16(source), *b = Utf8FromUtf16(target);
+  int status = CompileFont(a, b);
+  (void)api;
+  free(a);
+  free(b);
+  return status;
+}
+
 /* ---- user input: the keyboard queue and initget -------------------------------------------- */
 
-/* A typed line, or a move of the cursor (cursor set, no text). */
-typedef struct InputLine { struct InputLine *next; char *text; double *cursor; } InputLine;
+/* What the user does, in order: a line typed (text), a key pressed (isKey, value its code), or the
+   mouse moved (value 0) or clicked (value its MCB_ buttons) at point. */
+typedef struct InputLine { struct InputLine *next; char *text; int isKey, value; double point[3]; } InputLine;
 static InputLine *inputFirst, **inputLast = &inputFirst;
+
+static void Enqueue(InputLine *line) {
+  line->next = NULL;
+  *inputLast = line;
+  inputLast = &line->next;
+}
+
+/* Takes the entry at *at out of the queue. */
+static InputLine *Dequeue(InputLine **at) {
+  InputLine *line = *at;
+  *at = line->next;
+  if (!*at) inputLast = at;
+  return line;
+}
 
 /* A keyword of initget: the name typed in the user's language and the global one ("_Name"). */
 typedef struct { char *local, *global; } Keyword;
@@ -590,16 +964,20 @@ static Tracker *promptTracker;
 static const TrackerVector *promptTrackers;
 static const char *errorPrompt;
 
-/* The last prompt shown, the keyword or own input that the last request took, and the
-   explanation shown with the next prompt. */
+/* The last prompt shown, the keyword or own input that the last request took (GetUserInput and
+   fdt_getinput give it), and the explanation shown with the next prompt. */
 static CFxString activePrompt, userInput;
 static char *promptExplanation;
+
+static void KeepUserInput(const char *text) {
+  free(userInput.str);
+  userInput.str = strdup(text);
+}
 
 static void Track(Tracker *t, const double *at) {
   char *line = Format("%g,%g,%g\n", at[0], at[1], at[2]);
   size_t n = t->seen ? strlen(t->seen) : 0;
-  t->seen = realloc(t->seen, n + strlen(line) + 1);
-  strcpy(t->seen + n, line);
+  Append(&t->seen, &n, line, strlen(line));
   free(line);
 }
 
@@ -615,21 +993,24 @@ static void EndPrompt(void) {
   errorPrompt = NULL;
 }
 
-/* Cursor moves before the next typed line go to the trackers of the prompt, if it has any. */
+/* The next typed line. The mouse moves before it go to the trackers of the prompt, if it has any;
+   keys and clicks stay queued for grread. NULL, and nothing taken, when no line waits. */
 static char *NextInput(void) {
-  InputLine *line;
-  while ((line = inputFirst) && line->cursor) {
-    if (promptTracker) Track(promptTracker, line->cursor);
+  InputLine **at = &inputFirst;
+  while (*at && !(*at)->text) at = &(*at)->next;
+  if (!*at) return NULL;
+  for (at = &inputFirst; !(*at)->text;) {
+    if ((*at)->isKey || (*at)->value) {
+      at = &(*at)->next;
+      continue;
+    }
+    InputLine *move = Dequeue(at);
+    if (promptTracker) Track(promptTracker, move->point);
     for (int i = 0; promptTrackers && i < promptTrackers->count; i++)
-      if (promptTrackers->items[i]) Track(promptTrackers->items[i], line->cursor);
-    inputFirst = line->next;
-    if (!inputFirst) inputLast = &inputFirst;
-    free(line->cursor);
-    free(line);
+      if (promptTrackers->items[i]) Track(promptTrackers->items[i], move->point);
+    free(move);
   }
-  if (!line) return NULL;
-  inputFirst = line->next;
-  if (!inputFirst) inputLast = &inputFirst;
+  InputLine *line = Dequeue(at);
   char *text = line->text;
   free(line);
   return text;
@@ -716,8 +1097,7 @@ static int ReadInput(const char *prompt, int takeKeywords, char **line) {
   if (k) {
     free(text);
     *line = strdup(k->global);
-    free(userInput.str);
-    userInput.str = strdup(k->global);
+    KeepUserInput(k->global);
     return RTKWORD;
   }
   *line = text;
@@ -731,11 +1111,10 @@ static int Refuse(const char *message) {
 }
 
 /* Text that is no value of the request: with initget's RSG_OTHER it is the user's own input
-   (RTKWORD; GetUserInput gives it), otherwise it is refused. */
+   (RTKWORD; GetUserInput and fdt_getinput give it), otherwise it is refused. */
 static int Arbitrary(const char *line, const char *message) {
   if (!(initgetFlags & RSG_OTHER)) return Refuse(message);
-  free(userInput.str);
-  userInput.str = strdup(line);
+  KeepUserInput(line);
   return RTKWORD;
 }
 
@@ -808,10 +1187,8 @@ static int GetPoint(const double *base, const char *prompt, double *result) {
 static int GetKword(const char *prompt, char **result) {
   int status = ReadInput(prompt, 1, result);
   if (status == RTKWORD) status = RTNORM;
-  else if (status == RTNORM && (initgetFlags & RSG_OTHER)) {
-    free(userInput.str);
-    userInput.str = strdup(*result);
-  } else if (status == RTNORM) {
+  else if (status == RTNORM && (initgetFlags & RSG_OTHER)) KeepUserInput(*result);
+  else if (status == RTNORM) {
     free(*result);
     *result = NULL;
     status = Refuse("Invalid option keyword.");
@@ -835,8 +1212,10 @@ static int GetString(int spaces, const char *prompt, char **result) {
 typedef enum { kDistance, kAngle } Measure;
 
 /* A distance typed in the drawing's linear units, or an angle in its angular units (from east,
-   counter-clockwise, 0 to 2 pi); or a point: its distance or direction from the base point, or,
-   with no base point, from this first point to a second one read next. */
+   counter-clockwise, 0 to 2 pi); or a point: its distance (in the XY plane with initget's RSG_2D)
+   or direction from the base point, or, with no base point, from this first point to a second one
+   read next (@ from the first). fdt_getdist, fdt_getangle, fdt_getorient and CFxUserIO's GetDist,
+   GetAngle, GetOrient and GetDirection all read it so. */
 static int GetMeasure(const char *prompt, const double *base, Measure kind, double *result) {
   char *line, *second = NULL;
   double v = 0, p[3], first[3];
@@ -850,9 +1229,12 @@ static int GetMeasure(const char *prompt, const double *base, Measure kind, doub
         memcpy(first, p, sizeof p);
         base = first;
         status = ReadInput("Second point: ", 0, &second);
-        if (status == RTNONE || (status == RTNORM && !ReadPoint(second, base, p))) status = Refuse("Invalid point.");
+        if (status == RTNONE) status = Refuse("Requires a second point.");
+        else if (status == RTNORM && !ReadPoint(second, base, p)) status = Refuse("Invalid point.");
       }
-      if (status == RTNORM) v = kind == kDistance ? sqrt(pow(p[0] - base[0], 2) + pow(p[1] - base[1], 2) + pow(p[2] - base[2], 2)) : atan2(p[1] - base[1], p[0] - base[0]);
+      if (status == RTNORM && kind == kAngle) v = atan2(p[1] - base[1], p[0] - base[0]);
+      else if (status == RTNORM)
+        v = sqrt(pow(p[0] - base[0], 2) + pow(p[1] - base[1], 2) + (initgetFlags & RSG_2D ? 0 : pow(p[2] - base[2], 2)));
     }
     if (!ok) status = Arbitrary(line, kind == kDistance ? "Requires numeric distance or two points." : "Requires valid numeric angle or second point.");
     if (status == RTNORM && kind == kAngle && (v = fmod(v, 2 * M_PI)) < 0) v += 2 * M_PI;
@@ -862,6 +1244,87 @@ static int GetMeasure(const char *prompt, const double *base, Measure kind, doub
   free(second);
   ClearInitget();
   return status;
+}
+
+/* The other corner of a rectangle from the base point, which a corner needs: a point (@ from the
+   base) in the base's plane; an empty line gives the default, if there is one. */
+static int GetCorner(const double *base, const char *prompt, const double *defaultValue, double *result) {
+  double p[3];
+  if (!base) {
+    ClearInitget();
+    return RTERROR;
+  }
+  int status = GetPoint(base, prompt, p);
+  if (status == RTNONE && defaultValue) {
+    memcpy(p, defaultValue, sizeof p);
+    status = RTNORM;
+  }
+  p[2] = base[2];
+  if (status == RTNORM && result) memcpy(result, p, sizeof p);
+  return status;
+}
+
+/* The kinds of input that fdt_input takes (its filter; 0 takes any). */
+enum { GC_NOTVALID = 0, GC_USER_BREAK = 0x0001, GC_VALUE = 0x0002, GC_3DPOINT = 0x0004, GC_STRING = 0x0008,
+       GC_CURSOR_MOVE = 0x0010, GC_CHAR = 0x0020, GC_KWORD = 0x0200 };
+
+/* The next typed line as a result buffer: a keyword of initget (RTSTR, its global name), a point
+   (RT3DPOINT), a number (RTSHORT when whole and within a short, else RTREAL), one character
+   (RTSHORT, its code) or other text (RTSTR); an empty line is RTNONE. Where the filter takes text
+   but not numbers or characters, those are text too. Nothing typed, or a kind outside the filter,
+   gives NULL. */
+static fdt_resbufA *Input(const char *prompt, int filter) {
+  char *line, *end;
+  int status = ReadInput(prompt, 1, &line), kind = 0;
+  fdt_resbufA *rb = NULL;
+  double p[3], v;
+  if (status == RTNONE) rb = ResBufNewA(RTNONE);
+  else if (status == RTKWORD || status == RTNORM) {
+    if (status == RTKWORD) kind = GC_KWORD;
+    else if (ReadPoint(line, NULL, p)) kind = GC_3DPOINT;
+    else if (v = strtod(line, &end), end != line && !*end) kind = GC_VALUE;
+    else kind = line[1] ? GC_STRING : GC_CHAR;
+    if (filter && !(filter & kind) && (filter & GC_STRING) && (kind == GC_VALUE || kind == GC_CHAR)) kind = GC_STRING;
+    if (kind == GC_3DPOINT) memcpy((rb = ResBufNewA(RT3DPOINT))->resval.rpoint, p, sizeof p);
+    else if (kind == GC_VALUE && v == floor(v) && v >= SHRT_MIN && v <= SHRT_MAX) (rb = ResBufNewA(RTSHORT))->resval.rint = (short)v;
+    else if (kind == GC_VALUE) (rb = ResBufNewA(RTREAL))->resval.rreal = v;
+    else if (kind == GC_CHAR) (rb = ResBufNewA(RTSHORT))->resval.rint = (unsigned char)line[0];
+    else (rb = ResBufNewA(RTSTR))->resval.rstring = strdup(line);
+    if (filter && !(filter & kind)) {
+      ResBufFreeA(rb);
+      rb = NULL;
+      Refuse("Invalid input.");
+    }
+  }
+  free(line);
+  ClearInitget();
+  return rb;
+}
+
+/* ---- user input: keys and the pointing device ---------------------------------------------- */
+
+/* The keys and the mouse events of the input queue, queued by the host (HostQueueKey,
+   HostQueueMouse) and read by fdt_grread, fdt_draggen and fdt_usrbrk. A mouse event is a click
+   of the buttons MCB_LBUTTON, MCB_RBUTTON, MCB_MBUTTON (bits) at a point, or a move (button 0). */
+enum { MCB_LBUTTON = 1, kEscape = 27 };
+static double mousePosition[3]; /* where the last mouse event left the pointer */
+static int mouseMoved, grreadCaptured;
+
+/* The next key or mouse event; the lines typed stay for the prompts. */
+static InputLine *NextEvent(void) {
+  InputLine **at = &inputFirst;
+  while (*at && (*at)->text) at = &(*at)->next;
+  return *at ? Dequeue(at) : NULL;
+}
+
+/* The first Escape key waiting, taken out of the queue: the user's break. */
+static int TakeEscape(void) {
+  for (InputLine **e = &inputFirst; *e; e = &(*e)->next)
+    if ((*e)->isKey && (*e)->value == kEscape) {
+      free(Dequeue(e));
+      return 1;
+    }
+  return 0;
 }
 
 /* ---- R8: user input, C API ------------------------------------------------------------------ */
@@ -951,6 +1414,324 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getstringW(void *api, int spaces, const ui
   free(a);
   return status;
 }
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getangleA(void *api, const double *base, const char *prompt, double *result) {
+  (void)api;
+  return GetMeasure(prompt, base, kAngle, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getangleW(void *api, const double *base, const uint16_t *prompt, double *result) {
+  char *a = Utf8FromUtf16(prompt);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_getangleA(api, base, a, result);
+  free(a);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getorientA(void *api, const double *base, const char *prompt, double *result) {
+  (void)api;
+  return GetMeasure(prompt, base, kAngle, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getorientW(void *api, const double *base, const uint16_t *prompt, double *result) {
+  char *a = Utf8FromUtf16(prompt);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_getorientA(api, base, a, result);
+  free(a);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getdistA(void *api, const double *base, const char *prompt, double *result) {
+  (void)api;
+  return GetMeasure(prompt, base, kDistance, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getdistW(void *api, const double *base, const uint16_t *prompt, double *result) {
+  char *a = Utf8FromUtf16(prompt);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_getdistA(api, base, a, result);
+  free(a);
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getcornerA(void *api, const double *base, const char *prompt, double *result) {
+  (void)api;
+  return GetCorner(base, prompt, NULL, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getcornerW(void *api, const double *base, const uint16_t *prompt, double *result) {
+  char *a = Utf8FromUtf16(prompt);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_getcornerA(api, base, a, result);
+  free(a);
+  return status;
+}
+
+/* What the last RTKWORD answer stood for: a keyword's global name, or with RSG_OTHER the text
+   (the user input that CFxUserIO's GetUserInput gives too). */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getinputA(void *api, char *result, unsigned int size) {
+  (void)api;
+  return userInput.str ? CopyOutA(result, size, userInput.str) : RTERROR;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getinputW(void *api, uint16_t *result, unsigned int size) {
+  (void)api;
+  return userInput.str ? CopyOutW(result, size, userInput.str) : RTERROR;
+}
+
+/* The buffer stays the stand-in's until the next call. */
+static fdt_resbufA *inputResultA;
+static fdt_resbufW *inputResultW;
+
+EXPORT fdt_resbufA *CSharp_RALRETOR_CFxAPI_fdt_inputA(void *api, const char *prompt, int filter) {
+  (void)api;
+  ResBufFreeA(inputResultA);
+  return inputResultA = Input(prompt, filter);
+}
+
+EXPORT fdt_resbufW *CSharp_RALRETOR_CFxAPI_fdt_inputW(void *api, const uint16_t *prompt, int filter) {
+  (void)api;
+  char *a = Utf8FromUtf16(prompt);
+  fdt_resbufA *rb = Input(a, filter);
+  ResBufFreeW(inputResultW);
+  inputResultW = ResBufToW(rb);
+  ResBufFreeA(rb);
+  free(a);
+  return inputResultW;
+}
+
+/* 1 when the user pressed Escape since the last call. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_usrbrk(void *api) {
+  (void)api;
+  return TakeEscape();
+}
+
+/* ---- R15: the user's events, dragging, cursors, the tablet ---------------------------------- */
+
+/* A caller's result buffer takes a short or a point; a string or chunk it held is freed. */
+static void SetResultA(fdt_resbufA *rb, short restype, int value, const double *point) {
+  enum ResValKind kind = ResValKindOf(rb->restype);
+  if (kind == kResString) free(rb->resval.rstring);
+  else if (kind == kResBinary) free(rb->resval.rbinary.buf);
+  memset(&rb->resval, 0, sizeof rb->resval);
+  rb->restype = restype;
+  if (restype == RTSHORT) rb->resval.rint = (short)value;
+  else memcpy(rb->resval.rpoint, point, sizeof rb->resval.rpoint);
+}
+
+/* The next event: a key (GC_CHAR, RTSHORT with its code; Escape is GC_USER_BREAK and RTCAN), a
+   click of the left button (GC_3DPOINT, RT3DPOINT), of other buttons (GC_VALUE, RTSHORT with the
+   buttons), a move (GC_CURSOR_MOVE, RT3DPOINT) when tracking (flag bit 1, or track); a move is
+   passed over otherwise. RTCAN when no event waits. */
+static int GrRead(int flag, int track, int *type, fdt_resbufA *result) {
+  if (!type || !result) return RTERROR;
+  for (InputLine *e; (e = NextEvent()); free(e)) {
+    int status = RTNORM;
+    if (e->isKey) {
+      *type = e->value == kEscape ? GC_USER_BREAK : GC_CHAR;
+      status = e->value == kEscape ? RTCAN : RTNORM;
+      SetResultA(result, RTSHORT, e->value, NULL);
+    } else if (e->value == 0) {
+      if (!(flag & 1) && !track) continue;
+      *type = GC_CURSOR_MOVE;
+      SetResultA(result, RT3DPOINT, 0, e->point);
+    } else if (e->value == MCB_LBUTTON) {
+      *type = GC_3DPOINT;
+      SetResultA(result, RT3DPOINT, 0, e->point);
+    } else {
+      *type = GC_VALUE;
+      SetResultA(result, RTSHORT, e->value, NULL);
+    }
+    free(e);
+    return status;
+  }
+  *type = GC_NOTVALID;
+  return RTCAN;
+}
+
+/* The W buffer takes the same short or point. */
+static int GrReadW(int flag, int track, int *type, fdt_resbufW *result) {
+  if (!result) return RTERROR;
+  fdt_resbufA a = { NULL, RTNONE, { 0 } };
+  int status = GrRead(flag, track, type, &a);
+  if (a.restype != RTNONE) {
+    enum ResValKind kind = ResValKindOf(result->restype);
+    if (kind == kResString) free(result->resval.rstring);
+    else if (kind == kResBinary) free(result->resval.rbinary.buf);
+    result->restype = a.restype;
+    memcpy(&result->resval, &a.resval, sizeof result->resval);
+  }
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grreadA__SWIG_0(void *api, int flag, int *type, fdt_resbufA *result, unsigned int track) {
+  (void)api;
+  return GrRead(flag, (int)track, type, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grreadA__SWIG_1(void *api, int flag, int *type, fdt_resbufA *result) {
+  (void)api;
+  return GrRead(flag, 0, type, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grreadW__SWIG_0(void *api, int flag, int *type, fdt_resbufW *result, unsigned int track) {
+  (void)api;
+  return GrReadW(flag, (int)track, type, result);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grreadW__SWIG_1(void *api, int flag, int *type, fdt_resbufW *result) {
+  (void)api;
+  return GrReadW(flag, 0, type, result);
+}
+
+/* While grread holds the mouse, the mouse hook hears nothing. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_capture_grread(void *api) {
+  (void)api;
+  grreadCaptured = 1;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_release_grread(void *api) {
+  (void)api;
+  if (!grreadCaptured) return RTERROR;
+  grreadCaptured = 0;
+  return RTNORM;
+}
+
+/* RTNONE before the mouse ever moved. */
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getcurr_mousepos(void *api, double *point) {
+  (void)api;
+  if (!point) return RTERROR;
+  if (!mouseMoved) return RTNONE;
+  memcpy(point, mousePosition, sizeof mousePosition);
+  return RTNORM;
+}
+
+/* The rubber band that the host draws while dragging: DRAG_ bits, and its reference points. */
+static int dragMode;
+static fdt_resbufA *dragPoints;
+
+static int InitDragMode(int mode, fdt_resbufA *points) {
+  if (mode <= 0 || (mode & ~0xFF)) {
+    ResBufFreeA(points);
+    return RTERROR;
+  }
+  ResBufFreeA(dragPoints);
+  dragMode = mode;
+  dragPoints = points;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_init_dragmodeA(void *api, int mode, const fdt_resbufA *points) {
+  (void)api;
+  return InitDragMode(mode, ResBufCopyA(points));
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_init_dragmodeW(void *api, int mode, const fdt_resbufW *points) {
+  (void)api;
+  return InitDragMode(mode, ResBufToA(points));
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_exit_dragmode(void *api) {
+  (void)api;
+  if (!dragMode) return RTERROR;
+  ResBufFreeA(dragPoints);
+  dragPoints = NULL;
+  dragMode = 0;
+  return RTNORM;
+}
+
+typedef int (*DragScan)(double point[3], double matrix[4][4]);
+
+/* Drags a selection set: each move of the mouse reaches the scan function with the pointer's point
+   and a matrix, the identity until the function sets the set's transformation there; a left click
+   ends the drag at its point, which the function hears too. RTERROR or RTCAN from the function
+   ends the drag with it; Escape, or no event left, cancels. Keys and other buttons are passed
+   over. */
+static int DragGen(const uintptr_t *set, const char *prompt, DragScan scan, double *point) {
+  if (!set || !point) return RTERROR;
+  if (prompt) Print(prompt);
+  int status = RTCAN, done = 0;
+  for (InputLine *e; !done && (e = NextEvent()); free(e)) {
+    done = e->isKey && e->value == kEscape;
+    if (e->isKey || (e->value != 0 && e->value != MCB_LBUTTON)) continue;
+    double matrix[4][4] = { { 1, 0, 0, 0 }, { 0, 1, 0, 0 }, { 0, 0, 1, 0 }, { 0, 0, 0, 1 } };
+    int answer = scan ? scan(e->point, matrix) : RTNORM;
+    if (answer == RTERROR || answer == RTCAN) status = answer;
+    else if (e->value == MCB_LBUTTON) {
+      memcpy(point, e->point, sizeof e->point);
+      status = RTNORM;
+    }
+    done = status != RTCAN || answer == RTCAN;
+  }
+  return status;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_draggenA(void *api, const uintptr_t *set, const char *prompt, int cursor, DragScan scan, double *point) {
+  (void)api;
+  (void)cursor;
+  return DragGen(set, prompt, scan, point);
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_draggenW(void *api, const uintptr_t *set, const uint16_t *prompt, int cursor, DragScan scan, double *point) {
+  char *a = Utf8FromUtf16(prompt);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_draggenA(api, set, a, cursor, scan, point);
+  free(a);
+  return status;
+}
+
+/* A cursor: its CUR_ shape bits and its size in percent of the screen. Each drawing (by number)
+   keeps one; one never set is all zero, the host's own. */
+typedef struct { int type, size; } CursorDef;
+static CursorDef *cursors;
+static int cursorCount;
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setcursor(void *api, short db, const CursorDef *cursor) {
+  (void)api;
+  if (db < 0 || !cursor) return RTERROR;
+  if ((cursor->type & ~0x1FF) || cursor->size < 0 || cursor->size > 100) return RTREJ;
+  if (db >= cursorCount) {
+    cursors = realloc(cursors, ((size_t)db + 1) * sizeof *cursors);
+    memset(cursors + cursorCount, 0, ((size_t)db + 1 - (size_t)cursorCount) * sizeof *cursors);
+    cursorCount = db + 1;
+  }
+  cursors[db] = *cursor;
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getcursor(void *api, short db, CursorDef *cursor) {
+  (void)api;
+  if (db < 0 || !cursor) return RTERROR;
+  CursorDef none = { 0, 0 };
+  *cursor = db < cursorCount ? cursors[db] : none;
+  return RTNORM;
+}
+
+EXPORT void CSharp_RALRETOR_delete_cursordef(CursorDef *cursor) { free(cursor); }
+
+/* The digitizing tablet's record (the A and W records alike): mode 0 reads the host's tablet into
+   it, 1 sets the host's tablet from it; whether the tablet is calibrated, and its transformation
+   from tablet to drawing points (a 3x3 matrix of 2D homogeneous points). */
+typedef struct { int mode, calibrated; double transform[3][3]; } TabletRec;
+static TabletRec tablet = { 0, 0, { { 1, 0, 0 }, { 0, 1, 0 }, { 0, 0, 1 } } };
+
+/* A calibration that can't be undone (its matrix singular) is refused. */
+static int TabletInfo(TabletRec *rec) {
+  if (!rec || rec->mode < 0 || rec->mode > 1) return RTERROR;
+  if (rec->mode == 0) {
+    rec->calibrated = tablet.calibrated;
+    memcpy(rec->transform, tablet.transform, sizeof tablet.transform);
+    return RTNORM;
+  }
+  const double (*m)[3] = rec->transform;
+  double det = m[0][0] * (m[1][1] * m[2][2] - m[1][2] * m[2][1]) - m[0][1] * (m[1][0] * m[2][2] - m[1][2] * m[2][0]) +
+               m[0][2] * (m[1][0] * m[2][1] - m[1][1] * m[2][0]);
+  if (rec->calibrated && fabs(det) < 1e-12) return RTREJ;
+  tablet.calibrated = rec->calibrated != 0;
+  memcpy(tablet.transform, rec->transform, sizeof tablet.transform);
+  return RTNORM;
+}
+
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_tabletinfoA(void *api, TabletRec *rec) { (void)api; return TabletInfo(rec); }
+EXPORT int CSharp_RALRETOR_CFxAPI_fdt_tabletinfoW(void *api, TabletRec *rec) { (void)api; return TabletInfo(rec); }
+EXPORT void CSharp_RALRETOR_delete_fdt_tablet_recA(TabletRec *rec) { free(rec); }
+EXPORT void CSharp_RALRETOR_delete_fdt_tablet_recW(TabletRec *rec) { free(rec); }
 
 /* ---- CFxString, KeywordPair, CFxKeywordArray, CFxRangeInt ----------------------------------- */
 
@@ -1043,6 +1824,12 @@ EXPORT void CSharp_RALRETOR_delete_CFxEdInputTracker(Tracker *t) { DeleteTracker
 EXPORT void CSharp_RALRETOR_delete_CFxTracker(Tracker *t) { DeleteTracker(t); }
 EXPORT void CSharp_RALRETOR_delete_CFxTrackerContext(void *context) { free(context); }
 
+/* A TRACKER_VECTOR owns its array, not the trackers. */
+EXPORT void CSharp_RALRETOR_delete_TRACKER_VECTOR(TrackerVector *v) {
+  if (v) free(v->items);
+  free(v);
+}
+
 /* ---- R9: user input, object API ------------------------------------------------------------- */
 
 /* A formatter keeps the drawing's units and angle base and the database it was given. */
@@ -1060,7 +1847,9 @@ EXPORT void CSharp_RALRETOR_delete_CFxUserIO(void *io) { (void)io; }
 /* Whether typed input waits to be read. */
 EXPORT unsigned int CSharp_RALRETOR_CFxUserIO_IsPending(void *io) {
   (void)io;
-  return inputFirst != NULL;
+  for (const InputLine *line = inputFirst; line; line = line->next)
+    if (line->text) return 1;
+  return 0;
 }
 
 EXPORT void CSharp_RALRETOR_CFxUserIO_Initget__SWIG_0(void *io, int flags) {
@@ -1322,10 +2111,15 @@ EXPORT int CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_4(void *io, const CFxString 
   return CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_0(io, prompt, defaultValue, base, result, tracker, NULL, 0, NULL, NULL);
 }
 
-/* The other corner of a rectangle from the base point, which a corner needs. */
+/* The other corner of a rectangle from the base point, read as fdt_getcorner reads it. */
 EXPORT int CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_0(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker, const CFxString *errorText, const TrackerVector *trackers, const void *plane) {
-  if (!base) return RTERROR;
-  return CSharp_RALRETOR_CFxUserIO_GetPoint__SWIG_0(io, prompt, defaultValue, base, result, tracker, errorText, 0, trackers, plane);
+  (void)io;
+  (void)plane;
+  if (!result) return RTERROR;
+  BeginPrompt(tracker, errorText, trackers);
+  int status = GetCorner(base, FxText(prompt), defaultValue, result);
+  EndPrompt();
+  return status;
 }
 
 EXPORT int CSharp_RALRETOR_CFxUserIO_GetCorner__SWIG_1(void *io, const CFxString *prompt, const double *defaultValue, const double *base, double *result, Tracker *tracker, const CFxString *errorText, const TrackerVector *trackers) {
@@ -1920,12 +2714,9 @@ EXPORT int CSharp_RALRETOR_CFxUnitsFormatter_ResBufToString(UnitsFormatter *f, C
 
 /* The user types a line (UTF-8), as at the keyboard. */
 EXPORT void HostQueueInput(const char *text) {
-  InputLine *line = malloc(sizeof *line);
-  line->next = NULL;
-  line->cursor = NULL;
+  InputLine *line = calloc(1, sizeof *line);
   line->text = strdup(text ? text : "");
-  *inputLast = line;
-  inputLast = &line->next;
+  Enqueue(line);
 }
 
 /* The message of the last alert box, NULL before any. */
@@ -1948,18 +2739,105 @@ EXPORT KeywordArray *HostNewKeywordArray(KeywordPair *const *pairs, int count) {
   return a;
 }
 
-/* The user moves the cursor to x,y,z, between the lines typed: the trackers of the prompt then
-   waiting follow it. */
-EXPORT void HostQueueCursor(double x, double y, double z) {
-  InputLine *line = malloc(sizeof *line);
-  line->next = NULL;
-  line->text = NULL;
-  line->cursor = malloc(3 * sizeof(double));
-  line->cursor[0] = x;
-  line->cursor[1] = y;
-  line->cursor[2] = z;
-  *inputLast = line;
-  inputLast = &line->next;
+/* The user presses a key (its character code; 27 is Escape). */
+EXPORT void HostQueueKey(int key) {
+  InputLine *e = calloc(1, sizeof *e);
+  e->isKey = 1;
+  e->value = key;
+  Enqueue(e);
+}
+
+/* The user moves the mouse to a point (button 0) or clicks buttons there (MCB_ bits). The
+   pointer is there now; the trackers of a prompt waiting for the next typed line follow a move;
+   unless grread holds the mouse, the live mouse hook hears a click of its buttons first, and an
+   event it takes does not wait for grread. 1 when the event waits. */
+EXPORT int HostQueueMouse(int button, double x, double y, double z) {
+  double point[3] = { x, y, z };
+  memcpy(mousePosition, point, sizeof point);
+  mouseMoved = 1;
+  if (!grreadCaptured && button && MouseHookCall(button, point)) return 0;
+  InputLine *e = calloc(1, sizeof *e);
+  e->value = button;
+  memcpy(e->point, point, sizeof point);
+  Enqueue(e);
+  return 1;
+}
+
+/* The screen in front (1 the text window, 0 the drawing); *cleared whether the text window was
+   cleared since the host last asked. */
+EXPORT int HostTextScreen(int *cleared) {
+  if (cleared) *cleared = textScreenCleared;
+  textScreenCleared = 0;
+  return textScreen;
+}
+
+/* The text of a screen box and its highlight; NULL for a box never written. */
+EXPORT char *HostGrText(int box, int *highlight) {
+  GrText *t = GrTextBox(box);
+  if (t && highlight) *highlight = t->highlight;
+  return t ? strdup(t->text) : NULL;
+}
+
+/* The drag mode (0 when none) and its first reference point, if it has one. */
+EXPORT int HostDragMode(double *point) {
+  if (point && dragPoints && ResValKindOf(dragPoints->restype) == kResPoint) memcpy(point, dragPoints->resval.rpoint, sizeof dragPoints->resval.rpoint);
+  return dragMode;
+}
+
+/* A cursor as the host hands it in (fdt_getcursor/fdt_setcursor); delete_cursordef frees it. */
+EXPORT CursorDef *HostCreateCursorDef(int type, int size) {
+  CursorDef *c = malloc(sizeof *c);
+  c->type = type;
+  c->size = size;
+  return c;
+}
+
+/* A tablet record for fdt_tabletinfoA/W, reading (mode 0) or setting (mode 1). */
+EXPORT TabletRec *HostCreateTabletRec(int mode) {
+  TabletRec *rec = calloc(1, sizeof *rec);
+  rec->mode = mode;
+  return rec;
+}
+
+/* The host's translation of a text in a context (UTF-8); a second one replaces the first. */
+EXPORT int HostAddTranslation(const char *context, const char *text, const char *translation) {
+  if (!text || !translation) return RTERROR;
+  for (int i = 0; i < translationCount; i++)
+    if (!strcmp(translations[i].context, context ? context : "") && !strcmp(translations[i].text, text)) {
+      free(translations[i].translation);
+      translations[i].translation = strdup(translation);
+      return RTNORM;
+    }
+  translations = realloc(translations, (translationCount + 1) * sizeof *translations);
+  translations[translationCount].context = strdup(context ? context : "");
+  translations[translationCount].text = strdup(text);
+  translations[translationCount++].translation = strdup(translation);
+  return RTNORM;
+}
+
+/* The argument list that a variadic call hands to fdt_printf: count values of 8 bytes each, in
+   order (whole numbers and pointers as they are, a double by its bits), laid out as this machine's
+   va_list reads arguments past its registers. One malloc'd block, which free releases; NULL on a
+   machine whose va_list the stand-in doesn't know. */
+EXPORT va_list *HostNewVaList(const int64_t *values, int count) {
+  size_t n = count > 0 ? (size_t)count : 0, head = (sizeof(va_list) + 15) / 16 * 16;
+  char *block = calloc(1, head + n * 8 + 8);
+  if (n && values) memcpy(block + head, values, n * 8);
+#if defined(__x86_64__) && !defined(_WIN32)
+  /* All six general and eight vector registers used up: every argument comes from the area. */
+  struct { unsigned int gpOffset, fpOffset; void *overflowArea, *registerArea; } list = { 48, 176, block + head, NULL };
+#elif defined(__aarch64__) && !defined(__APPLE__)
+  /* No register offsets left (0): every argument comes from the stack area. */
+  struct { void *stack, *grTop, *vrTop; int grOffset, vrOffset; } list = { block + head, NULL, NULL, 0, 0 };
+#else
+  struct { char unknown; } list = { 0 };
+#endif
+  if (sizeof list != sizeof(va_list)) {
+    free(block);
+    return NULL;
+  }
+  memcpy(block, &list, sizeof list);
+  return (va_list *)block;
 }
 
 /* Trackers as the host hands them to a prompt, and what one of them followed ("x,y,z" lines). */
@@ -1973,11 +2851,11 @@ EXPORT Tracker *HostNewInputTracker(void) { return NewTracker("CFxEdInputTracker
 EXPORT Tracker *HostNewTracker(void) { return NewTracker("CFxTracker"); }
 EXPORT char *HostTrackerSeen(const Tracker *t) { return StrDup(t ? (t->seen ? t->seen : "") : NULL); }
 
-/* A TRACKER_VECTOR of the trackers given (the vector does not own them). */
+/* A TRACKER_VECTOR of the trackers given (copies of the pointers: the vector does not own them). */
 EXPORT TrackerVector *HostNewTrackerVector(Tracker *const *trackers, int count) {
   TrackerVector *v = calloc(1, sizeof *v);
   v->items = calloc(count > 0 ? (size_t)count : 1, sizeof *v->items);
-  for (; v->count < count; v->count++) v->items[v->count] = trackers[v->count];
+  for (; trackers && v->count < count; v->count++) v->items[v->count] = trackers[v->count];
   return v;
 }
 

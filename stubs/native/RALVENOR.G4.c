@@ -603,12 +603,6 @@ static const char *TypeOfGroups(const fdt_resbufA *groups) {
   return groups && groups->restype == 0 && groups->resval.rstring ? groups->resval.rstring : "";
 }
 
-static const fdt_resbufA *GroupOf(const fdt_resbufA *rb, int code) {
-  for (; rb; rb = rb->rbnext)
-    if (rb->restype == code) return rb;
-  return NULL;
-}
-
 static void Widen(double *lo, double *hi, const double *p, int *any) {
   for (int k = 0; k < 3; k++) {
     lo[k] = *any ? fmin(lo[k], p[k]) : p[k];
@@ -643,12 +637,12 @@ static int BoundingBox(const uintptr_t *name, double *lo, double *hi) {
     CurveExtents(c, lo, hi);
     return RTNORM;
   }
-  const fdt_resbufA *groups = EntityGroups(name), *center = GroupOf(groups, 10), *radius = GroupOf(groups, 40);
+  const fdt_resbufA *groups = EntityGroups(name), *center = FindGroup(groups, 10), *radius = FindGroup(groups, 40);
   if (!groups) return RTERROR;
   int any = 0;
   const char *type = TypeOfGroups(groups);
   if (center && radius && (!strcasecmp(type, "CIRCLE") || !strcasecmp(type, "ARC"))) {
-    const fdt_resbufA *from = GroupOf(groups, 50), *to = GroupOf(groups, 51);
+    const fdt_resbufA *from = FindGroup(groups, 50), *to = FindGroup(groups, 51);
     int arc = !strcasecmp(type, "ARC") && from && to;
     ArcBox(center->resval.rpoint, radius->resval.rreal, arc ? from->resval.rreal : 0, arc ? to->resval.rreal : 360, lo, hi, &any);
   } else
@@ -671,11 +665,11 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_boundingbox(void *api, const uintptr_t *na
 typedef struct { double (*p)[3]; double *bulge; int n; } Outline;
 
 static int OutlineOf(const uintptr_t *name, Outline *o) {
-  const fdt_resbufA *groups = EntityGroups(name), *flags = GroupOf(groups, 70);
+  const fdt_resbufA *groups = EntityGroups(name), *flags = FindGroup(groups, 70);
   const char *type = TypeOfGroups(groups);
   memset(o, 0, sizeof *o);
   if (!strcasecmp(type, "CIRCLE")) {
-    const fdt_resbufA *c = GroupOf(groups, 10), *r = GroupOf(groups, 40);
+    const fdt_resbufA *c = FindGroup(groups, 10), *r = FindGroup(groups, 40);
     if (!c || !r) return 0;
     o->p = malloc(2 * sizeof *o->p);
     o->bulge = malloc(2 * sizeof *o->bulge);
@@ -944,7 +938,7 @@ static int Frame(const uintptr_t *name, double (**p)[3], int *n, int *closed, co
   *groups = EntityGroups(name);
   if (!*groups) return RTERROR;
   if (f) *groups = f->groups;
-  const fdt_resbufA *flags = GroupOf(*groups, 70);
+  const fdt_resbufA *flags = FindGroup(*groups, 70);
   if (strcasecmp(TypeOfGroups(*groups), "LWPOLYLINE")) return RTREJ;
   *closed = flags && (flags->resval.rint & 1);
   *n = 0;

@@ -46,6 +46,8 @@ int FxStringMissing(const CFxString *str);
 
 /* Writes text to the host's command line (RALVENOR.c). */
 void CommandLineWrite(const char *text);
+/* Empties it, as when its text window is cleared (RALVENOR.c). */
+void CommandLineClear(void);
 
 /* The host's active document (RALVENOR.c). */
 void *CSharp_RALRETOR_ACTIVE_DOCUMENT(void);
@@ -143,6 +145,9 @@ void SetSysVarShort(const char *name, short value); /* a new value of an RTSHORT
    names no entity. */
 int EntityMatches(const uintptr_t *ename, const fdt_resbufA *filter);
 
+/* The first group of a list with that code (restype), NULL when it has none. */
+fdt_resbufA *FindGroup(const fdt_resbufA *rb, int code);
+
 /* A live entity's own list: its type (group 0), then the groups it keeps; NULL for no live entity. */
 const fdt_resbufA *EntityGroups(const uintptr_t *ename);
 /* Replaces the groups after its type by groups (taken); RTERROR if the name names no live entity. */
@@ -176,6 +181,10 @@ void CallSelectHooks(const uintptr_t *sname);
 
 /* The preselection set's name that fdt_setpreselect and fdt_sssetfirst keep ({0, 0}: none). */
 uintptr_t *Preselection(void);
+
+/* Calls the live mouse hook for a click of buttons (MCB_ bits) at a point; nonzero when the hook
+   took the event, 0 when it left it or no hook listens for those buttons. */
+int MouseHookCall(int button, const double *point);
 
 /* ---- user input (RALVENOR.G3.c) -------------------------------------------------------------------- */
 
