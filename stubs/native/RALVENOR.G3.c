@@ -1038,9 +1038,9 @@ static int Initget(int flags, const char *list) {
   ClearInitget();
   initgetFlags = flags;
   if (!list) return RTNORM;
-  char *text = strdup(list), *words[64];
+  char *text = strdup(list), **words = malloc((strlen(list) / 2 + 1) * sizeof *words); /* at most one word in two characters */
   int n = 0, split = -1;
-  for (char *w = strtok(text, " "); w && n < 64; w = strtok(NULL, " ")) {
+  for (char *w = strtok(text, " "); w; w = strtok(NULL, " ")) {
     if (!strcmp(w, "_")) split = n;
     else words[n++] = w;
   }
@@ -1048,6 +1048,7 @@ static int Initget(int flags, const char *list) {
   if (split >= 0 && n - split != locals) status = RTERROR;
   else for (int i = 0; i < locals; i++) AddKeyword(words[i], words[split < 0 ? i : split + i]);
   if (status != RTNORM) ClearInitget();
+  free(words);
   free(text);
   return status;
 }
@@ -1060,12 +1061,14 @@ static const Keyword *FindKeyword(const char *input) {
       if (!strcasecmp(input + 1, k->global)) return k;
       continue;
     }
-    char caps[64];
+    char *caps = malloc(strlen(k->local) + 1);
     size_t n = 0;
-    for (const char *c = k->local; *c && n < sizeof caps - 1; c++)
+    for (const char *c = k->local; *c; c++)
       if (isupper((unsigned char)*c)) caps[n++] = *c;
     caps[n] = 0;
-    if (!strcasecmp(input, k->local) || (n && !strcasecmp(input, caps))) return k;
+    int found = !strcasecmp(input, k->local) || (n && !strcasecmp(input, caps));
+    free(caps);
+    if (found) return k;
   }
   return NULL;
 }
