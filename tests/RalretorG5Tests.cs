@@ -139,6 +139,9 @@ namespace Tests
             string dir = TempDir(), first = Path.Combine(dir, "new.flx"), saved = Path.Combine(dir, "plan.flx");
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxnewW(first, null));
             Assert.Contains(first, Names(l => api.fdt_flxnamesA(l)));
+            // One list of open drawings: the document manager finds it, as the active document.
+            CFxDocument found = RALVENORGlobals.GetFxSystemServices().GetFxDocumentManager().GetDocumentByFileName(new CFxString(first));
+            Assert.Equal(CFxDocument.getCPtr(RALVENORGlobals.ACTIVE_DOCUMENT()).Handle, CFxDocument.getCPtr(found).Handle);
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_flxsaveasA(saved));
             using (FDT_FLX_INFOA info = new FDT_FLX_INFOA())
             {

@@ -7,9 +7,10 @@
  * its A twin. Lists handed back through a result buffer pointer are the caller's to release; lists
  * returned as a value belong to the host and stay valid until the next call of the same function.
  *
- * Beside them: the toolbar matrix, the active drawing replaced or saved, a real folder's files,
- * application records (their settings kept in the registry), drawing previews, metafiles written
- * from the entities, and the print under way. What only the user does in a file dialog or a
+ * Beside them: the toolbar matrix, the active drawing replaced or saved (the drawings are the host's
+ * open documents, the one list that the document manager of RALVENOR.G6.c keeps), a real folder's
+ * files, application records (their settings kept in the registry), drawing previews, metafiles
+ * written from the entities, and the print under way. What only the user does in a file dialog or a
  * message box (for fdt_getfiled and CFxUserIO alike) the host queues through HostQueueFileChoice
  * and HostQueueMessageBoxAnswer; the print is the host's own (HostBeginPrint). Tables grow as
  * items are added.
@@ -359,11 +360,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_toolbarstateW(void *api, const uint16_t *t
 
 /* ---- R18: drawing files and their title-block info ----------------------------------------------- */
 
-typedef struct {
-  time_t First_Date, Save_Date;
-  char *szProjName, *szDrNumber, *szDrName, *szDraftsman, *szBem1, *szBem2, *szBem3;
-} FlxInfoA;
-
+/* FlxInfoA is in RALVENOR.h: each open document keeps one. */
 typedef struct {
   time_t First_Date, Save_Date;
   uint16_t *szProjName, *szDrNumber, *szDrName, *szDraftsman, *szBem1, *szBem2, *szBem3;
@@ -390,34 +387,21 @@ FLX_DATES(A)
 FLX_DATES(W)
 
 #define FLX_FREE(f) free(i->f);
-static void FlxInfoClearA(FlxInfoA *i) { FLX_FIELDS(FLX_FREE) memset(i, 0, sizeof *i); }
+void FlxInfoClearA(FlxInfoA *i) { FLX_FIELDS(FLX_FREE) memset(i, 0, sizeof *i); }
 EXPORT void CSharp_RALRETOR_delete_FDT_FLX_INFOA(FlxInfoA *i) { if (i) { FlxInfoClearA(i); free(i); } }
 EXPORT void CSharp_RALRETOR_delete_FDT_FLX_INFOW(FlxInfoW *i) { if (i) { FLX_FIELDS(FLX_FREE) free(i); } }
 
-typedef struct { char *name; int readOnly; FlxInfoA info; } Drawing;
-static Drawing *drawings;
-static int drawingCount; /* the last one is active */
-
-static Drawing *FindDrawing(const char *name) {
-  for (int i = 0; name && i < drawingCount; i++)
-    if (!strcmp(drawings[i].name, name)) return &drawings[i];
-  return NULL;
-}
-
+/* The drawings are the host's open documents (RALVENOR.G6.c): one opened here is the document
+   manager's too, made active. */
 static int OpenDrawing(const char *filename, int readOnly) {
-  if (Empty(filename) || FindDrawing(filename)) return RTERROR;
-  drawings = GrowTable(drawings, drawingCount, sizeof *drawings);
-  Drawing *d = &drawings[drawingCount++];
-  memset(d, 0, sizeof *d);
-  d->name = StrDup(filename);
-  d->readOnly = readOnly;
-  d->info.First_Date = time(NULL);
+  if (Empty(filename) || FindOpenDocument(filename)) return RTERROR;
+  AddOpenDocument(filename)->readOnly = readOnly;
   return RTNORM;
 }
 
 /* Writes the drawing to disk: a header line and its title-block info. */
 #define FLX_WRITE(f) fprintf(out, #f "=%s\n", d->info.f ? d->info.f : "");
-static int SaveDrawing(Drawing *d, const char *filename) {
+static int SaveDrawing(FxDocument *d, const char *filename) {
   NotifyBeginSave(filename);
   FILE *out = fopen(filename, "w");
   if (!out) return RTERROR;
@@ -432,7 +416,7 @@ static int SaveDrawing(Drawing *d, const char *filename) {
 #define FLX_READ(f) \
   if (!strncmp(line, #f "=", sizeof #f)) { free(d->info.f); d->info.f = StrDup(line + sizeof #f); }
 static void LoadDrawingInfo(const char *filename) {
-  Drawing *d = &drawings[drawingCount - 1];
+  FxDocument *d = ActiveDocument();
   char line[1024];
   FILE *in = fopen(filename, "r");
   if (!in) return;
@@ -463,12 +447,12 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxopenA(void *api, const char *filename, 
 /* Saves the active drawing under a new name, which it keeps. */
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxsaveasA(void *api, const char *filename) {
   (void)api;
-  if (!drawingCount || Empty(filename)) return RTERROR;
-  Drawing *d = &drawings[drawingCount - 1], *other = FindDrawing(filename);
+  FxDocument *d = ActiveDocument(), *other = FindOpenDocument(filename);
+  if (!d || Empty(filename)) return RTERROR;
   if (other && other != d) return RTERROR;
   if (SaveDrawing(d, filename) != RTNORM) return RTERROR;
-  free(d->name);
-  d->name = StrDup(filename);
+  free(d->fileName);
+  d->fileName = StrDup(filename);
   d->readOnly = 0;
   return RTNORM;
 }
@@ -476,21 +460,21 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxsaveasA(void *api, const char *filename
 /* Closes the active drawing, saving it first when save_mode asks and it is not read-only. */
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxclose(void *api, int save_mode) {
   (void)api;
-  if (!drawingCount) return RTERROR;
-  Drawing *d = &drawings[drawingCount - 1];
-  if (save_mode && !d->readOnly && SaveDrawing(d, d->name) != RTNORM) return RTERROR;
-  free(d->name);
-  FlxInfoClearA(&d->info);
-  drawingCount--;
+  FxDocument *d = ActiveDocument();
+  if (!d) return RTERROR;
+  if (save_mode && !d->readOnly && SaveDrawing(d, d->fileName) != RTNORM) return RTERROR;
+  CloseOpenDocument(d);
   return RTNORM;
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxnamesA(void *api, fdt_resbufA **names) {
   (void)api;
   if (!names) return RTERROR;
-  const char **list = malloc((size_t)(drawingCount + 1) * sizeof *list);
-  for (int i = 0; i < drawingCount; i++) list[i] = drawings[i].name;
-  *names = NameListA(list, drawingCount);
+  int count = 0;
+  while (OpenDocumentAt(count)) count++;
+  const char **list = malloc((size_t)(count + 1) * sizeof *list);
+  for (int i = 0; i < count; i++) list[i] = OpenDocumentAt(i)->fileName;
+  *names = NameListA(list, count);
   free(list);
   return RTNORM;
 }
@@ -498,22 +482,21 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxnamesA(void *api, fdt_resbufA **names) 
 /* Saves the active drawing under its own name; a read-only one is refused. */
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxsave(void *api) {
   (void)api;
-  if (!drawingCount || drawings[drawingCount - 1].readOnly) return RTERROR;
-  return SaveDrawing(&drawings[drawingCount - 1], drawings[drawingCount - 1].name);
+  FxDocument *d = ActiveDocument();
+  if (!d || d->readOnly) return RTERROR;
+  return SaveDrawing(d, d->fileName);
 }
 
 /* The r forms replace the active drawing: it is closed unsaved, and the new or opened one takes
-   its place (reopening its own file discards its changes). A name that can't be opened leaves the
-   active drawing as it was. */
+   its place (reopening its own file discards its changes). A name that can't be opened (as
+   fdt_flxnew and fdt_flxopen check it) leaves the active drawing as it was. */
 static int ReplaceActive(void *api, const char *filename, const char *template_filename, int ro_flag, int isNew) {
-  int kept = drawingCount > 0;
-  Drawing old;
-  if (kept) old = drawings[--drawingCount]; /* out of the list while the other one opens */
-  int r = isNew ? CSharp_RALRETOR_CFxAPI_fdt_flxnewA(api, filename, template_filename)
-                : CSharp_RALRETOR_CFxAPI_fdt_flxopenA(api, filename, ro_flag);
-  if (kept && r != RTNORM) drawings[drawingCount++] = old;
-  else if (kept) { free(old.name); FlxInfoClearA(&old.info); }
-  return r;
+  FxDocument *old = ActiveDocument(), *other = FindOpenDocument(filename);
+  if (Empty(filename) || (other && other != old)) return RTERROR;
+  if (isNew ? !Empty(template_filename) && !FileExists(template_filename) : !FileExists(filename)) return RTERROR;
+  if (old) CloseOpenDocument(old);
+  return isNew ? CSharp_RALRETOR_CFxAPI_fdt_flxnewA(api, filename, template_filename)
+               : CSharp_RALRETOR_CFxAPI_fdt_flxopenA(api, filename, ro_flag);
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_flxrnewA(void *api, const char *filename, const char *template_filename) {
@@ -530,9 +513,9 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getactivedocumentA(void *api, fdt_resbufA 
   (void)api;
   if (!data) return RTERROR;
   *data = NULL;
-  if (!drawingCount) return RTERROR;
-  Drawing *d = &drawings[drawingCount - 1];
-  *data = NameListA((const char **)&d->name, 1);
+  FxDocument *d = ActiveDocument();
+  if (!d) return RTERROR;
+  *data = NameListA((const char **)&d->fileName, 1);
   fdt_resbufA **tail = &(*data)->rbnext;
   *tail = ResBufNewA(RTSHORT);
   (*tail)->resval.rint = (short)d->readOnly;
@@ -550,7 +533,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getactivedocumentA(void *api, fdt_resbufA 
 /* Gives an open drawing its title-block info; it is written with the drawing. */
 #define FLX_COPY(f) free(d->info.f); d->info.f = StrDup(FileInfo->f);
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setflxinfoA(void *api, const char *FileName, const FlxInfoA *FileInfo) {
-  Drawing *d = FindDrawing(FileName);
+  FxDocument *d = FindOpenDocument(FileName);
   (void)api;
   if (!d || !FileInfo || d->readOnly) return RTERROR;
   FLX_FIELDS(FLX_COPY)

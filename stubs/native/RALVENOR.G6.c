@@ -1,5 +1,7 @@
 /*
- * Stand-in for the native CAD core (libRALVENOR): the document manager and its reactors (R19), the
+ * Stand-in for the native CAD core (libRALVENOR): the document manager and its reactors (R19; the
+ * manager keeps the host's one list of open drawings, which starts with one untitled drawing: the C
+ * API's drawing files of RALVENOR.G5.c and the active document of RALVENOR.c are its documents), the
  * module and editor-reactor directors (R22, R23), mouse/selection/database-modification hooks and
  * the preselection (R24; RALVENOR.G2.c calls the selection and dbmod hooks and reads the
  * preselection), the system services (R27: strings and expressions sent to the host run through
@@ -38,9 +40,7 @@ int FxStringMissing(const CFxString *str) {
 
 /* ---- R19: document manager --------------------------------------------------------------------- */
 
-/* A document begins as RALVENOR.c's does: its class name, then its database. */
-typedef struct { RxObject rx; } DocDatabase;
-typedef struct { RxObject rx; DocDatabase *database; char *fileName; unsigned short fxNumber; } FxDocument;
+/* The manager's documents are the host's one list of open drawings (FxDocument, RALVENOR.h). */
 
 /* A reactor handed in by the host; it keeps what it was told, one line a notification. */
 typedef struct { char *log; } DocManagerReactor;
@@ -85,12 +85,13 @@ static int IndexOfDocument(DocManager *m, const FxDocument *doc) {
 }
 
 static FxDocument *AddDocument(DocManager *m, const char *fileName) {
-  FxDocument *doc = malloc(sizeof *doc);
+  FxDocument *doc = calloc(1, sizeof *doc);
   doc->rx.className = "CFxDocument";
   doc->database = malloc(sizeof *doc->database);
   doc->database->rx.className = "CFxDatabase";
   doc->fileName = StrDup(fileName);
   doc->fxNumber = ++m->opened;
+  doc->info.First_Date = time(NULL);
   m->documents = realloc(m->documents, (size_t)(m->count + 1) * sizeof *m->documents);
   m->documents[m->count++] = doc;
   TellReactors(m, "documentCreated", doc);
@@ -98,11 +99,23 @@ static FxDocument *AddDocument(DocManager *m, const char *fileName) {
   return doc;
 }
 
+static FxDocument *AddUntitled(DocManager *m) {
+  char name[32];
+  sprintf(name, "Drawing%u.dwg", ++m->untitled);
+  return AddDocument(m, name);
+}
+
+/* The host starts with one open untitled drawing, as a CAD host does. */
+static DocManager *Documents(void) {
+  if (!theDocManager.opened) AddUntitled(&theDocManager);
+  return &theDocManager;
+}
+
 static int FileExists(const char *path) { return path && *path && access(path, F_OK) == 0; }
 
 EXPORT void *CSharp_RALRETOR_CFxSystemServices_GetFxDocumentManager(void *services) {
   (void)services;
-  return &theDocManager;
+  return Documents();
 }
 
 /* A new drawing is named after the count of untitled ones, unless a name is given; a template, when
@@ -114,9 +127,7 @@ EXPORT void *CSharp_RALRETOR_CFxDocumentManager_NewDocument__SWIG_0(DocManager *
   if (FxStringMissing(templateName)) return NULL;
   if (*templateName->str && !FileExists(templateName->str)) return NULL;
   if (documentName && *documentName->str) return AddDocument(m, documentName->str);
-  char name[32];
-  sprintf(name, "Drawing%u.dwg", ++m->untitled);
-  return AddDocument(m, name);
+  return AddUntitled(m);
 }
 EXPORT void *CSharp_RALRETOR_CFxDocumentManager_NewDocument__SWIG_1(DocManager *m, CFxString *templateName, uintptr_t *newFlags,
                                                                   const char *password) {
@@ -163,6 +174,7 @@ EXPORT void CSharp_RALRETOR_CFxDocumentManager_CloseDocument(DocManager *m, FxDo
   }
   free(doc->fileName);
   free(doc->database);
+  FlxInfoClearA(&doc->info);
   free(doc);
 }
 
@@ -239,6 +251,13 @@ EXPORT void CSharp_RALRETOR_delete_CFxDocumentManagerReactor(DocManagerReactor *
 
 /* What the reactor was told so far, a malloc'd copy. */
 EXPORT char *HostDocumentManagerReactorLog(DocManagerReactor *r) { return StrDup(r->log ? r->log : ""); }
+
+/* The one list as the other files see it (RALVENOR.h). */
+FxDocument *ActiveDocument(void) { return Documents()->active; }
+FxDocument *FindOpenDocument(const char *fileName) { return fileName ? FindDocument(Documents(), fileName) : NULL; }
+FxDocument *OpenDocumentAt(int index) { return index >= 0 && index < Documents()->count ? theDocManager.documents[index] : NULL; }
+FxDocument *AddOpenDocument(const char *fileName) { return AddDocument(Documents(), fileName); }
+void CloseOpenDocument(FxDocument *doc) { CSharp_RALRETOR_CFxDocumentManager_CloseDocument(Documents(), doc); }
 
 /* ---- R22: module director ---------------------------------------------------------------------- */
 

@@ -131,15 +131,11 @@ EXPORT char *HostTakeCommandLine(void) {
 
 /* ---- the host's objects ------------------------------------------------------------------------ */
 
-typedef struct { RxObject rx; } Database;
-typedef struct { RxObject rx; Database *database; } Document;
 typedef struct { RxObject rx; } UserIO;
 typedef struct { RxObject rx; } ToolBars;
 typedef struct { RxObject rx; } SystemServices;
 typedef struct { RxObject rx; UserIO *userIO; } Api;
 
-static Database theDatabase = { { "CFxDatabase" } };
-static Document theDocument = { { "CFxDocument" }, &theDatabase };
 static UserIO theUserIO = { { "CFxUserIO" } };
 static ToolBars theToolBars = { { "CFxToolBars" } };
 static SystemServices theSystemServices = { { "CFxSystemServices" } };
@@ -149,12 +145,18 @@ static Api theApi = { { "CFxAPI" }, &theUserIO };
 
 EXPORT void *CSharp_RALRETOR_FXAPI(void) { return &theApi; }
 EXPORT void *CSharp_RALRETOR_GetFxSystemServices(void) { return &theSystemServices; }
-EXPORT void *CSharp_RALRETOR_ACTIVE_DOCUMENT(void) { return &theDocument; }
+/* The active document of the host's one list of open drawings (RALVENOR.G6.c), as CFxAPI's document
+   and database below give it. */
+EXPORT void *CSharp_RALRETOR_ACTIVE_DOCUMENT(void) { return ActiveDocument(); }
 EXPORT void *CSharp_RALRETOR_fxToolBars(void) { return &theToolBars; }
 
 EXPORT void *CSharp_RALRETOR_CFxAPI_GetUserIO__SWIG_0(Api *api) { return api->userIO; }
-EXPORT void *CSharp_RALRETOR_CFxAPI_GetFxDocument(Api *api) { (void)api; return &theDocument; }
-EXPORT void *CSharp_RALRETOR_CFxAPI_GetFxDatabase__SWIG_0(Api *api) { (void)api; return theDocument.database; }
+EXPORT void *CSharp_RALRETOR_CFxAPI_GetFxDocument(Api *api) { (void)api; return ActiveDocument(); }
+EXPORT void *CSharp_RALRETOR_CFxAPI_GetFxDatabase__SWIG_0(Api *api) {
+  FxDocument *doc = ActiveDocument();
+  (void)api;
+  return doc ? doc->database : NULL;
+}
 /* The C API is the host's one object: a proxy that claims it never deletes it. */
 EXPORT void CSharp_RALRETOR_delete_CFxAPI(Api *api) { (void)api; }
 

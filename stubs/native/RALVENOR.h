@@ -8,6 +8,7 @@
 #include <stdint.h>
 #include <stdlib.h>
 #include <string.h>
+#include <time.h>
 
 #define EXPORT __attribute__((visibility("default")))
 
@@ -51,6 +52,40 @@ void CommandLineClear(void);
 
 /* The host's active document (RALVENOR.c). */
 void *CSharp_RALRETOR_ACTIVE_DOCUMENT(void);
+
+/* ---- open documents (RALVENOR.G6.c) ------------------------------------------------------------- */
+
+/* A drawing's title-block info, FDT_FLX_INFOA's layout; FlxInfoClearA frees its strings and zeroes
+   it (RALVENOR.G5.c). */
+typedef struct {
+  time_t First_Date, Save_Date;
+  char *szProjName, *szDrNumber, *szDrName, *szDraftsman, *szBem1, *szBem2, *szBem3;
+} FlxInfoA;
+void FlxInfoClearA(FlxInfoA *i);
+
+/* The host's open drawings are one list, shared by the document manager (R19), the C API's drawing
+   files (R18) and the active document (R1); the host starts with one untitled drawing. A document
+   begins with its class name, then its database (other files read it there), and keeps its file
+   name, number, read-only flag and title-block info with its dates. */
+typedef struct { RxObject rx; } DocDatabase;
+typedef struct {
+  RxObject rx;
+  DocDatabase *database;
+  char *fileName;
+  unsigned short fxNumber;
+  int readOnly;
+  FlxInfoA info;
+} FxDocument;
+
+/* The active document (NULL when none is open), the one open under a file name, the one at an index
+   in the order of opening (NULL past the end). AddOpenDocument opens one more under that name and
+   makes it active, CloseOpenDocument closes and frees one (the last one left becomes active when it
+   was): the document manager's reactors hear of both. */
+FxDocument *ActiveDocument(void);
+FxDocument *FindOpenDocument(const char *fileName);
+FxDocument *OpenDocumentAt(int index);
+FxDocument *AddOpenDocument(const char *fileName);
+void CloseOpenDocument(FxDocument *doc);
 
 /* Reads a line typed at the command line into result; an empty line gives the default
    (RALVENOR.G3.c). */
