@@ -1334,7 +1334,7 @@ typedef struct {
   CFxString appName, fileName, appDesc;
   int type, status, loadReasons;
   unsigned int managed;
-  void *document;
+  unsigned short document; /* its number: a closed document's memory may serve another */
   CFxStringArray globalCommands, localCommands, groups;
 } AppInfo;
 static AppInfo **apps; /* the loaded ones, in load order */
@@ -1378,7 +1378,7 @@ static AppInfo *LoadApp(const char *name, int type) {
   a->type = type;
   a->status = eLoaded;
   a->loadReasons = eOnLoadRequest;
-  a->document = CSharp_RALRETOR_ACTIVE_DOCUMENT();
+  a->document = ActiveDocument() ? ActiveDocument()->fxNumber : 0;
   apps = GrowTable(apps, appCount, sizeof *apps);
   apps[appCount++] = a;
   return a;
@@ -1509,7 +1509,7 @@ EXPORT AppInfo *CSharp_RALRETOR_CFxApplications_LoadApplication(Applications *a,
   if (!lpApplication) return NULL;
   int format = FormatOf(lpApplication->str);
   AppInfo *app = LoadApp(lpApplication->str, format < 0 ? eARX : appFormats[format].type);
-  if (app && pDoc) app->document = pDoc;
+  if (app && pDoc) app->document = ((FxDocument *)pDoc)->fxNumber;
   return app;
 }
 
@@ -1566,7 +1566,7 @@ static void ListApps(AppVector *v, int (*wanted)(const AppInfo *, const void *),
 }
 
 static int LoadsAtStartup(const AppInfo *a, const void *arg) { (void)arg; return (a->loadReasons & eOnDWGDirectStartup) != 0; }
-static int OfDocument(const AppInfo *a, const void *doc) { return a->document == doc; }
+static int OfDocument(const AppInfo *a, const void *doc) { return doc && a->document == ((const FxDocument *)doc)->fxNumber; }
 static int ExtendsApi(const AppInfo *a, const void *arg) { (void)arg; return (a->type & (eARX | eDRX)) && !a->managed; }
 
 /* The applications that load when the host starts (eOnDWGDirectStartup). */
