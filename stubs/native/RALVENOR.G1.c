@@ -528,8 +528,14 @@ EXPORT void CSharp_RALRETOR_CFxAPI_ConvertToA__SWIG_2(void *api, const fdt_resbu
 }
 
 /* The comparison runs on the native strings (CFxString, RALVENOR.c). */
-EXPORT unsigned int CSharp_RALRETOR_IsEqual(const CFxString *s1, const CFxString *s2) { return strcmp(s1->str, s2->str) == 0; }
-EXPORT unsigned int CSharp_RALRETOR_IsNotEqual(const CFxString *s1, const CFxString *s2) { return strcmp(s1->str, s2->str) != 0; }
+EXPORT unsigned int CSharp_RALRETOR_IsEqual(const CFxString *s1, const CFxString *s2) {
+  if (FxStringMissing(s1) || FxStringMissing(s2)) return 0;
+  return strcmp(s1->str, s2->str) == 0;
+}
+EXPORT unsigned int CSharp_RALRETOR_IsNotEqual(const CFxString *s1, const CFxString *s2) {
+  if (FxStringMissing(s1) || FxStringMissing(s2)) return 0;
+  return strcmp(s1->str, s2->str) != 0;
+}
 
 /* A copy of the whole list into *target, released by the caller. */
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_copyresbufA(void *api, const fdt_resbufA *source, fdt_resbufA **target) {

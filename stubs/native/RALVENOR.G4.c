@@ -2552,6 +2552,8 @@ EXPORT void CSharp_RALRETOR_delete_CFxGeomUtils(void *utils) { (void)utils; }
    origin + x u + (ySize - y) v. */
 EXPORT double *CSharp_RALRETOR_CFxGeomUtils_GetPixelToModelTransform(const double *origin, const double *u, const double *v,
                                                                      double ySize) {
+  if (!origin) { SetPendingArgumentNullException("OdGePoint3d const & type is null", "origin"); return NULL; }
+  if (!u || !v) { SetPendingArgumentNullException("OdGeVector3d const & type is null", !u ? "u" : "v"); return NULL; }
   double *m = calloc(16, sizeof(double));
   for (int i = 0; i < 3; i++) {
     m[i * 4] = u[i];
@@ -2787,6 +2789,7 @@ EXPORT void *CSharp_RALRETOR_CFxOsnapPoint_GetModeName(OsnapPoint *o) {
 }
 
 EXPORT unsigned int CSharp_RALRETOR_CFxOsnapPoint_IsEqualTo(OsnapPoint *o, const OsnapPoint *other, double tol) {
+  if (!o || !other) { SetPendingArgumentNullException("CFxOsnapPoint const & type is null", "osnapPoint"); return 0; }
   return o->mode == other->mode && Dist(o->point, other->point) <= tol;
 }
 
@@ -2827,11 +2830,16 @@ EXPORT unsigned int CSharp_RALRETOR_CFxOtrackPoint_GetOtrackLinesCrossColor(unsi
 }
 
 EXPORT void CSharp_RALRETOR_CFxOtrackPoint_Set__SWIG_1(OtrackPoint *o, int type, const double *point) {
+  if (!o || !point) { SetPendingArgumentNullException("OdGePoint3d const & type is null", "point"); return; }
   o->type = type;
   Copy3(o->point, point);
 }
-EXPORT void CSharp_RALRETOR_CFxOtrackPoint_Set__SWIG_0(OtrackPoint *o, const OtrackPoint *from) { *o = *from; }
-EXPORT OtrackPoint *CSharp_RALRETOR_CFxOtrackPoint_Assign(OtrackPoint *o, const OtrackPoint *from) { *o = *from; return o; }
+static void CopyOtrackPoint(OtrackPoint *o, const OtrackPoint *from) {
+  if (!o || !from) { SetPendingArgumentNullException("CFxOtrackPoint const & type is null", "otrackPoint"); return; }
+  *o = *from;
+}
+EXPORT void CSharp_RALRETOR_CFxOtrackPoint_Set__SWIG_0(OtrackPoint *o, const OtrackPoint *from) { CopyOtrackPoint(o, from); }
+EXPORT OtrackPoint *CSharp_RALRETOR_CFxOtrackPoint_Assign(OtrackPoint *o, const OtrackPoint *from) { CopyOtrackPoint(o, from); return o; }
 EXPORT int CSharp_RALRETOR_CFxOtrackPoint_GetOtrackType(OtrackPoint *o) { return o->type; }
 EXPORT double *CSharp_RALRETOR_CFxOtrackPoint_GetPoint(OtrackPoint *o) { return o->point; }
 

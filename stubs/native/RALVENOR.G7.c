@@ -101,6 +101,11 @@ EXPORT void *CSharp_RALRETOR_CFxFileData_GetAutoName(void) {
 }
 
 EXPORT void *CSharp_RALRETOR_CFxFileData_Assign(FileData *d, FileData *source) {
+  if (!source) {
+    SetPendingArgumentNullException("CFxFileData const & reference is null", "source");
+    return d;
+  }
+  if (d == source) return d;
   SetFileName(d, source->filename);
   d->type = source->type;
   d->dwgVersion = source->dwgVersion;

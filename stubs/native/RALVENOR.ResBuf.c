@@ -116,6 +116,10 @@ OdResBuf *OdResBufNew(fdt_resbufW *list) {
 
 /* ---- field access of the proxies ------------------------------------------------------------- */
 
+/* A null value is refused with SWIG's ArgumentNullException where the proxy rethrows it; rpoint's
+   proxy does not, so a null point leaves the value as it was. rbnext refuses a link that would close
+   the list into a loop (every walk of the list would never end). */
+
 #define VALUE_FIELDS(V, S, DUP)                                                                              \
   EXPORT void *CSharp_RALRETOR_new_fdt_u_val##V(void) { return calloc(1, sizeof(fdt_u_val##V)); }          \
   EXPORT void CSharp_RALRETOR_delete_fdt_u_val##V(fdt_u_val##V *v) { free(v); }                            \
@@ -123,7 +127,7 @@ OdResBuf *OdResBufNew(fdt_resbufW *list) {
   EXPORT void CSharp_RALRETOR_fdt_u_val##V##_rreal_set(fdt_u_val##V *v, double x) { v->rreal = x; }        \
   EXPORT double *CSharp_RALRETOR_fdt_u_val##V##_rpoint_get(fdt_u_val##V *v) { return v->rpoint; }          \
   EXPORT void CSharp_RALRETOR_fdt_u_val##V##_rpoint_set(fdt_u_val##V *v, const double *p) {                \
-    memcpy(v->rpoint, p, sizeof v->rpoint);                                                                \
+    if (p) memcpy(v->rpoint, p, sizeof v->rpoint);                                                         \
   }                                                                                                        \
   EXPORT short CSharp_RALRETOR_fdt_u_val##V##_rint_get(fdt_u_val##V *v) { return v->rint; }                \
   EXPORT void CSharp_RALRETOR_fdt_u_val##V##_rint_set(fdt_u_val##V *v, short x) { v->rint = x; }           \
@@ -137,10 +141,12 @@ OdResBuf *OdResBufNew(fdt_resbufW *list) {
   }                                                                                                        \
   EXPORT uintptr_t *CSharp_RALRETOR_fdt_u_val##V##_rlname_get(fdt_u_val##V *v) { return v->rlname; }       \
   EXPORT void CSharp_RALRETOR_fdt_u_val##V##_rlname_set(fdt_u_val##V *v, const uintptr_t *x) {             \
+    if (!x) { SetPendingArgumentNullException("uintptr_t [2] is null", "value"); return; }                 \
     memcpy(v->rlname, x, sizeof v->rlname);                                                                \
   }                                                                                                        \
   EXPORT fdt_binary##V *CSharp_RALRETOR_fdt_u_val##V##_rbinary_get(fdt_u_val##V *v) { return &v->rbinary; } \
   EXPORT void CSharp_RALRETOR_fdt_u_val##V##_rbinary_set(fdt_u_val##V *v, const fdt_binary##V *x) {        \
+    if (!x) { SetPendingArgumentNullException("fdt_binary" #V " is null", "value"); return; }              \
     v->rbinary = *x;                                                                                       \
   }                                                                                                        \
   EXPORT void *CSharp_RALRETOR_new_fdt_binary##V(void) { return calloc(1, sizeof(fdt_binary##V)); }        \
@@ -153,9 +159,14 @@ OdResBuf *OdResBufNew(fdt_resbufW *list) {
   EXPORT short CSharp_RALRETOR_fdt_resbuf##V##_restype_get(fdt_resbuf##V *rb) { return rb->restype; }      \
   EXPORT void CSharp_RALRETOR_fdt_resbuf##V##_restype_set(fdt_resbuf##V *rb, short x) { rb->restype = x; } \
   EXPORT fdt_resbuf##V *CSharp_RALRETOR_fdt_resbuf##V##_rbnext_get(fdt_resbuf##V *rb) { return rb->rbnext; } \
-  EXPORT void CSharp_RALRETOR_fdt_resbuf##V##_rbnext_set(fdt_resbuf##V *rb, fdt_resbuf##V *x) { rb->rbnext = x; } \
+  EXPORT void CSharp_RALRETOR_fdt_resbuf##V##_rbnext_set(fdt_resbuf##V *rb, fdt_resbuf##V *x) {            \
+    for (const fdt_resbuf##V *n = x; n; n = n->rbnext)                                                     \
+      if (n == rb) { SetPendingApplicationException("rbnext would close the list into a loop"); return; }  \
+    rb->rbnext = x;                                                                                        \
+  }                                                                                                        \
   EXPORT fdt_u_val##V *CSharp_RALRETOR_fdt_resbuf##V##_resval_get(fdt_resbuf##V *rb) { return &rb->resval; } \
   EXPORT void CSharp_RALRETOR_fdt_resbuf##V##_resval_set(fdt_resbuf##V *rb, const fdt_u_val##V *x) {        \
+    if (!x) { SetPendingArgumentNullException("fdt_u_val" #V " is null", "value"); return; }               \
     rb->resval = *x;                                                                                       \
   }
 
