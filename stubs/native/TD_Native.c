@@ -88,6 +88,14 @@ static int arena_holds(const void *p, size_t size)
     return (unsigned long)(uintptr_t)p >= arena_lowest && (unsigned long)(uintptr_t)p + size <= arena_highest;
 }
 
+/* Whether p lies in the first page, where the fields of a null block would be: the address that
+ * TD_Mgd computes for a field of a disposed wrapper's block. Such a slot reads as zero and takes
+ * nothing. */
+static int null_field(const void *p)
+{
+    return (uintptr_t)p < 4096;
+}
+
 void *Allocate(uint32_t size)
 {
     return arena_alloc(size);
@@ -161,22 +169,22 @@ static void u16_copy(uint16_t *dst, const uint16_t *src)
     dst[i] = 0;
 }
 
-/* The entry under key, or NULL; a null key has none. */
+/* The entry under key, or NULL; a null key, and a null dictionary, have none. */
 static RxDictionaryEntry *dictionary_find(RxDictionary *dict, const uint16_t *key)
 {
     int32_t i;
     RxDictionaryEntry *e;
-    for (i = 0; key && (e = od_at(&dict->entries, i, sizeof *e)); i++)
+    for (i = 0; dict && key && (e = od_at(&dict->entries, i, sizeof *e)); i++)
         if (u16_equal(e->key, key))
             return e;
     return NULL;
 }
 
-/* Puts value under key; a null key is refused. */
+/* Puts value under key; a null key, or a null dictionary, is refused. */
 static void dictionary_put(RxDictionary *dict, const uint16_t *key, RxObject *value)
 {
     RxDictionaryEntry *e = dictionary_find(dict, key);
-    if (!key)
+    if (!dict || !key)
         return;
     if (!e) {
         e = od_insert_record(&dict->entries, od_length(&dict->entries), sizeof *e);
@@ -255,19 +263,19 @@ RxObject *RxDictionaryRemove(RxDictionary *dict, const uint16_t *key)
 
 int32_t RxDictionaryNumEntries(RxDictionary *dict)
 {
-    return od_length(&dict->entries);
+    return dict ? od_length(&dict->entries) : 0;
 }
 
-/* The key and the value of the entry at index; NULL past the end. */
+/* The key and the value of the entry at index; NULL past the end, and for a null dictionary. */
 const uint16_t *RxDictionaryKeyAt(RxDictionary *dict, int32_t index)
 {
-    RxDictionaryEntry *e = od_at(&dict->entries, index, sizeof *e);
+    RxDictionaryEntry *e = dict ? od_at(&dict->entries, index, sizeof *e) : NULL;
     return e ? e->key : NULL;
 }
 
 RxObject *RxDictionaryValueAt(RxDictionary *dict, int32_t index)
 {
-    RxDictionaryEntry *e = od_at(&dict->entries, index, sizeof *e);
+    RxDictionaryEntry *e = dict ? od_at(&dict->entries, index, sizeof *e) : NULL;
     return e ? e->value : NULL;
 }
 
@@ -347,12 +355,12 @@ uint32_t HostDeleteCount(void *p)
 /* ---- strings and arrays inside the SDK's parameter blocks ------------------------------ */
 
 /* An OdString is a 4-byte slot holding the address of its UTF-16 characters; a zero slot is the
- * empty string. */
+ * empty string, and so is the slot of a null block. */
 static const uint16_t empty_chars[1];
 
 const uint16_t *GetStringChars(const uint32_t *str)
 {
-    return *str ? (const uint16_t *)(uintptr_t)*str : empty_chars;
+    return !null_field(str) && *str ? (const uint16_t *)(uintptr_t)*str : empty_chars;
 }
 
 static uint32_t string_new(const uint16_t *chars)
@@ -368,15 +376,18 @@ static uint32_t string_new(const uint16_t *chars)
 
 void AssignString(uint32_t *destination, const uint32_t *source)
 {
-    *destination = string_new(GetStringChars(source));
+    if (!null_field(destination))
+        *destination = string_new(GetStringChars(source));
 }
 
 void AssignStreamBuf(uint32_t *destination, void *streamBuf)
 {
-    *destination = (uint32_t)(uintptr_t)streamBuf;
+    if (!null_field(destination))
+        *destination = (uint32_t)(uintptr_t)streamBuf;
 }
 
-/* An array is a 4-byte slot holding the address of its buffer: a count, then the records. */
+/* An array is a 4-byte slot holding the address of its buffer: a count, then the records. The
+ * slot of a null block is an empty array. */
 typedef struct ArrayBuffer {
     int32_t count;
     int32_t recordSize;
@@ -385,12 +396,12 @@ typedef struct ArrayBuffer {
 
 static void *array_begin(const uint32_t *array)
 {
-    return *array ? ((ArrayBuffer *)(uintptr_t)*array)->records : NULL;
+    return !null_field(array) && *array ? ((ArrayBuffer *)(uintptr_t)*array)->records : NULL;
 }
 
 static void *array_end(const uint32_t *array)
 {
-    ArrayBuffer *b = (ArrayBuffer *)(uintptr_t)*array;
+    ArrayBuffer *b = null_field(array) ? NULL : (ArrayBuffer *)(uintptr_t)*array;
     return b ? b->records + (size_t)b->count * (size_t)b->recordSize : NULL;
 }
 
@@ -430,8 +441,9 @@ typedef struct Table {
     int32_t columns;
 } Table;
 
-int32_t TableNumRows(Table *table) { return table->rows; }
-int32_t TableNumColumns(Table *table) { return table->columns; }
+/* A null table (a disposed wrapper's) has no rows or columns. */
+int32_t TableNumRows(Table *table) { return table ? table->rows : 0; }
+int32_t TableNumColumns(Table *table) { return table ? table->columns : 0; }
 
 /* A table of the given size, as the host's drawing holds it. */
 Table *HostCreateTable(int32_t rows, int32_t columns)
@@ -446,7 +458,8 @@ Table *HostCreateTable(int32_t rows, int32_t columns)
 
 /* The array object is a 4-byte slot holding the address of its data; a 16-byte header sits
  * right before the data. The host's empty array points at an empty buffer; a zero slot is read
- * as empty too. Arrays that share a buffer (refs above 1) copy it before they change it. */
+ * as empty too, and so is a null array (a disposed wrapper's), which takes no records. Arrays
+ * that share a buffer (refs above 1) copy it before they change it. */
 typedef struct OdArrayHeader {
     int32_t refs;
     int32_t growBy;
@@ -456,7 +469,7 @@ typedef struct OdArrayHeader {
 
 static OdArrayHeader *od_header(const uint32_t *array)
 {
-    return *array ? (OdArrayHeader *)(uintptr_t)*array - 1 : NULL;
+    return array && *array ? (OdArrayHeader *)(uintptr_t)*array - 1 : NULL;
 }
 
 static int32_t od_length(const uint32_t *array)
@@ -503,12 +516,12 @@ static void *od_at(const uint32_t *array, int32_t index, size_t recordSize)
     return (unsigned char *)od_data(array) + (size_t)index * recordSize;
 }
 
-/* A new zeroed record at index (0 to the length), or NULL for another index. */
+/* A new zeroed record at index (0 to the length), or NULL for another index or a null array. */
 static void *od_insert_record(uint32_t *array, int32_t index, size_t recordSize)
 {
     int32_t n = od_length(array);
     unsigned char *data;
-    if (index < 0 || index > n)
+    if (!array || index < 0 || index > n)
         return NULL;
     data = od_own(array, recordSize, 1);
     memmove(data + (size_t)(index + 1) * recordSize, data + (size_t)index * recordSize, (size_t)(n - index) * recordSize);
@@ -571,7 +584,7 @@ void *GraphNodeArrayAt(const uint32_t *array, int32_t index) { return od_get(arr
 void GraphNodeArraySetAt(uint32_t *array, int32_t index, void *node) { uint32_t *slot = od_at(array, index, sizeof *slot); if (slot) *slot = (uint32_t)(uintptr_t)node; }
 void GraphNodeArrayInsertAt(uint32_t *array, int32_t index, void *node) { od_insert(array, index, (uint32_t)(uintptr_t)node); }
 void GraphNodeArrayRemoveAt(uint32_t *array, int32_t index) { od_remove(array, index); }
-void GraphNodeArrayClear(uint32_t *array) { if (*array) od_header(array)->logicalLength = 0; }
+void GraphNodeArrayClear(uint32_t *array) { if (od_header(array)) od_header(array)->logicalLength = 0; }
 
 int32_t DynBlockReferencePropertyArrayLength(const uint32_t *array) { return od_length(array); }
 void *DynBlockReferencePropertyArrayAt(const uint32_t *array, int32_t index) { return od_get(array, index); }
