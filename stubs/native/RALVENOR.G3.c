@@ -2311,7 +2311,12 @@ EXPORT void CSharp_RALRETOR_CFxUnitsFormatter_SetFxDatabase(UnitsFormatter *f, v
   if (f) f->database = database;
 }
 
-EXPORT void *CSharp_RALRETOR_CFxUnitsFormatter_GetFxDatabase(UnitsFormatter *f) { return f ? f->database : NULL; }
+/* The database given, while its document is open: a closed document's database is gone. */
+EXPORT void *CSharp_RALRETOR_CFxUnitsFormatter_GetFxDatabase(UnitsFormatter *f) {
+  for (int i = 0; f && f->database && OpenDocumentAt(i); i++)
+    if ((void *)OpenDocumentAt(i)->database == f->database) return f->database;
+  return NULL;
+}
 
 /* Puts a formatted text into the caller's string; NULL text is a unit or precision out of range. */
 static int Give(CFxString *result, char *text) {
