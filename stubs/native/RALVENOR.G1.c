@@ -484,6 +484,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_AddResBuf(void *api, fdt_resbufW *rb, int rest
 
 /* The first buffer of the list with the given type, or RTERROR and NULL. */
 EXPORT int CSharp_RALRETOR_CFxAPI_GetResBuf(fdt_resbufW *rb, int restype, fdt_resbufW **found) {
+  if (!found) return RTERROR;
   for (; rb; rb = rb->rbnext)
     if (rb->restype == restype) break;
   *found = rb;
@@ -836,7 +837,7 @@ static int PutSym(const char *name, const fdt_resbufA *value) {
 
 /* The value of an unbound symbol is nil: no list. */
 static int GetSym(const char *name, fdt_resbufA **value) {
-  if (!IsSymbolName(name)) return RTERROR;
+  if (!IsSymbolName(name) || !value) return RTERROR;
   Entry *e = Find(symbols, name);
   *value = e ? ResBufCopyA(e->value) : NULL;
   return RTNORM;
@@ -863,9 +864,9 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getsymW(void *api, const uint16_t *name, f
   (void)api;
   fdt_resbufA *v = NULL;
   char *a = Utf8FromUtf16(name);
-  int r = GetSym(a, &v);
+  int r = value ? GetSym(a, &v) : RTERROR;
   free(a);
-  *value = ToW(v);
+  if (value) *value = ToW(v);
   return r;
 }
 

@@ -1058,6 +1058,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_ssadd(void *api, uintptr_t *ename, uintptr
   (void)api;
   DbObject *o = NULL;
   SelSet *ss = NULL;
+  if (!sresult) return RTERROR;
   if (ename && ename[0] && !(o = ObjectOf(ename))) return RTERROR;
   if (selset && selset[0] && !(ss = SelSetOf(selset))) return RTERROR;
   if (!ss) ss = NewSelSet();
@@ -1984,6 +1985,7 @@ static DbObject *namedObjects;
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_namedobjdict(void *api, uintptr_t *dict) {
   (void)api;
+  if (!dict) return RTERROR;
   if (!namedObjects) {
     fdt_resbufA type = { NULL, 0, { .rstring = "DICTIONARY" } };
     namedObjects = NewObject(&type, 0);

@@ -372,17 +372,20 @@ static void CurveExtents(const Curve *c, double *lo, double *hi) {
 
 EXPORT double CSharp_RALRETOR_CFxAPI_fdt_angle(void *api, const double *p1, const double *p2) {
   (void)api;
+  if (!p1 || !p2) { SetPendingArgumentNullException("double const * is null", p1 ? "point2" : "point1"); return 0; }
   double a = atan2(p2[1] - p1[1], p2[0] - p1[0]);
   return a < 0 ? a + 2 * PI : a;
 }
 
 EXPORT double CSharp_RALRETOR_CFxAPI_fdt_distance(void *api, const double *p1, const double *p2) {
   (void)api;
+  if (!p1 || !p2) { SetPendingArgumentNullException("double const * is null", p1 ? "point2" : "point1"); return 0; }
   return Dist(p1, p2);
 }
 
 EXPORT void CSharp_RALRETOR_CFxAPI_fdt_polar(void *api, const double *p, double angle, double dist, double *out) {
   (void)api;
+  if (!p || !out) { SetPendingArgumentNullException("double * is null", p ? "point_rslt" : "point"); return; }
   out[0] = p[0] + dist * cos(angle);
   out[1] = p[1] + dist * sin(angle);
   out[2] = p[2];
@@ -393,6 +396,7 @@ EXPORT void CSharp_RALRETOR_CFxAPI_fdt_polar(void *api, const double *p, double 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_inters(void *api, const double *f1, const double *t1, const double *f2,
                                              const double *t2, int flag, double *out) {
   (void)api;
+  if (!f1 || !t1 || !f2 || !t2 || !out) return RTERROR;
   double d1[3] = { t1[0] - f1[0], t1[1] - f1[1], t1[2] - f1[2] };
   double d2[3] = { t2[0] - f2[0], t2[1] - f2[1], t2[2] - f2[2] };
   double w[3] = { f2[0] - f1[0], f2[1] - f1[1], f2[2] - f1[2] }, n[3], wn[3];
@@ -1091,6 +1095,7 @@ EXPORT int HostDrawMode(const void *curve) {
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grdraw(void *api, const double *p1, const double *p2, int color, int flag) {
   (void)api; (void)flag;
+  if (!p1 || !p2) return RTERROR;
   return AddVector(p1, p2, color);
 }
 
@@ -1358,12 +1363,14 @@ static fdt_resbufA *VportsA(void) {
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_vportsA(void *api, fdt_resbufA **list) {
   (void)api;
+  if (!list) return RTERROR;
   *list = VportsA();
   return *list ? RTNORM : RTERROR;
 }
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_vportsW(void *api, fdt_resbufW **list) {
   (void)api;
+  if (!list) return RTERROR;
   fdt_resbufA *a = VportsA();
   *list = ResBufToW(a);
   ResBufFreeA(a);
@@ -1629,7 +1636,7 @@ static short desktopColors[DESKTOP_ELEMENTS];
 
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_getdesktopcolor(void *api, short element, short *color) {
   (void)api;
-  if (element < 0 || element >= DESKTOP_ELEMENTS) return RTERROR;
+  if (element < 0 || element >= DESKTOP_ELEMENTS || !color) return RTERROR;
   *color = desktopColors[element];
   return RTNORM;
 }
