@@ -1739,11 +1739,6 @@ EXPORT void CSharp_RALRETOR_delete_fdt_tablet_recW(TabletRec *rec) { free(rec); 
 /* ---- CFxString, KeywordPair, CFxKeywordArray, CFxRangeInt ----------------------------------- */
 
 /* CFxString (RALVENOR.c) holds its text as UTF-8. */
-static void SetFxString(CFxString *s, const char *text) {
-  free(s->str);
-  s->str = strdup(text ? text : "");
-}
-
 static const char *FxText(const CFxString *s) { return s ? s->str : NULL; }
 
 /* first: the global keyword, second: the local one (the order of the two-array Initget). */
@@ -1751,15 +1746,15 @@ typedef struct { CFxString first, second; } KeywordPair;
 
 EXPORT KeywordPair *CSharp_RALRETOR_new_KeywordPair__SWIG_0(void) {
   KeywordPair *p = calloc(1, sizeof *p);
-  SetFxString(&p->first, "");
-  SetFxString(&p->second, "");
+  FxStringSet(&p->first, "");
+  FxStringSet(&p->second, "");
   return p;
 }
 
 EXPORT KeywordPair *CSharp_RALRETOR_new_KeywordPair__SWIG_1(const CFxString *first, const CFxString *second) {
   KeywordPair *p = CSharp_RALRETOR_new_KeywordPair__SWIG_0();
-  SetFxString(&p->first, FxText(first));
-  SetFxString(&p->second, FxText(second));
+  FxStringSet(&p->first, FxText(first));
+  FxStringSet(&p->second, FxText(second));
   return p;
 }
 
@@ -1774,8 +1769,8 @@ EXPORT void CSharp_RALRETOR_delete_KeywordPair(KeywordPair *p) {
 
 EXPORT CFxString *CSharp_RALRETOR_KeywordPair_first_get(KeywordPair *p) { return &p->first; }
 EXPORT CFxString *CSharp_RALRETOR_KeywordPair_second_get(KeywordPair *p) { return &p->second; }
-EXPORT void CSharp_RALRETOR_KeywordPair_first_set(KeywordPair *p, const CFxString *s) { SetFxString(&p->first, FxText(s)); }
-EXPORT void CSharp_RALRETOR_KeywordPair_second_set(KeywordPair *p, const CFxString *s) { SetFxString(&p->second, FxText(s)); }
+EXPORT void CSharp_RALRETOR_KeywordPair_first_set(KeywordPair *p, const CFxString *s) { FxStringSet(&p->first, FxText(s)); }
+EXPORT void CSharp_RALRETOR_KeywordPair_second_set(KeywordPair *p, const CFxString *s) { FxStringSet(&p->second, FxText(s)); }
 
 typedef struct { int count; KeywordPair *pairs; } KeywordArray;
 
@@ -1929,7 +1924,7 @@ EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetUserInput__SWIG_1(void *io) {
 
 EXPORT int CSharp_RALRETOR_CFxUserIO_GetUserInput__SWIG_0(void *io, CFxString *input) {
   if (!input) return RTERROR;
-  SetFxString(input, CSharp_RALRETOR_CFxUserIO_GetUserInput__SWIG_1(io)->str);
+  FxStringSet(input, CSharp_RALRETOR_CFxUserIO_GetUserInput__SWIG_1(io)->str);
   return RTNORM;
 }
 
@@ -2148,10 +2143,10 @@ EXPORT int CSharp_RALRETOR_CFxUserIO_GetKeyword__SWIG_2(void *io, const CFxStrin
   char *keyword;
   int status = GetKword(FxText(prompt), &keyword);
   if (status == RTNONE && defaultValue) {
-    SetFxString(result, defaultValue->str);
+    FxStringSet(result, defaultValue->str);
     status = RTNORM;
   } else if (status == RTNORM) {
-    SetFxString(result, keyword);
+    FxStringSet(result, keyword);
   }
   free(keyword);
   return status;
@@ -2174,7 +2169,7 @@ EXPORT int CSharp_RALRETOR_CFxUserIO_GetString__SWIG_2(void *io, unsigned int ig
   if (!result) return RTERROR;
   char *text;
   int status = GetString((int)ignoreSpaces, FxText(prompt), &text);
-  if (status == RTNORM) SetFxString(result, *text || !defaultValue ? text : defaultValue->str);
+  if (status == RTNORM) FxStringSet(result, *text || !defaultValue ? text : defaultValue->str);
   free(text);
   return status;
 }
@@ -2321,7 +2316,7 @@ EXPORT void *CSharp_RALRETOR_CFxUnitsFormatter_GetFxDatabase(UnitsFormatter *f) 
 /* Puts a formatted text into the caller's string; NULL text is a unit or precision out of range. */
 static int Give(CFxString *result, char *text) {
   int status = result && text ? RTNORM : RTERROR;
-  if (status == RTNORM) SetFxString(result, text);
+  if (status == RTNORM) FxStringSet(result, text);
   free(text);
   return status;
 }
@@ -2741,8 +2736,8 @@ EXPORT KeywordArray *HostNewKeywordArray(KeywordPair *const *pairs, int count) {
   KeywordArray *a = calloc(1, sizeof *a);
   a->pairs = calloc(count > 0 ? (size_t)count : 1, sizeof *a->pairs);
   for (; a->count < count; a->count++) {
-    SetFxString(&a->pairs[a->count].first, pairs[a->count]->first.str);
-    SetFxString(&a->pairs[a->count].second, pairs[a->count]->second.str);
+    FxStringSet(&a->pairs[a->count].first, pairs[a->count]->first.str);
+    FxStringSet(&a->pairs[a->count].second, pairs[a->count]->second.str);
   }
   return a;
 }
