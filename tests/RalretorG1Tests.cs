@@ -34,6 +34,7 @@ namespace Tests
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_regappW("G1_APP"));
             Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_regappA("g1_app"));
             Assert.Equal(RALVENORGlobals.RTERROR, api.fdt_regappA("G1 APP"));
+            Assert.NotNull(api.fdt_tblsearchW("APPID", "G1_APP", 0));
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_registerA("c:g1sum", "G1Sum"));
 
             fdt_resbufA args = api.fdt_newrbA(RALVENORGlobals.RTREAL);

@@ -122,6 +122,17 @@ namespace Tests
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_sssetfirst(null, null));
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_ssgetfirstA(new SWIGTYPE_p_p_fdt_resbufA(grips, false), new SWIGTYPE_p_p_fdt_resbufA(picks, false)));
             Assert.Equal(IntPtr.Zero, Marshal.ReadIntPtr(picks));
+
+            // The picked line removed for good takes its pick along; the point added after it is not picked.
+            Assert.Equal(1, api.fdt_ssgetA(null, point, null, null, ss));
+            Make(0, "POINT", 10, new double[] { 650, 650, 0 });
+            SWIGTYPE_p_uintptr_t added = Name();
+            api.fdt_entlast(added);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_ssadd(added, ss, ss));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_entdel(e));
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_remdelall());
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_ssnamexA(new SWIGTYPE_p_p_fdt_resbufA(picks, false), ss, 0));
+            Assert.Equal((short)CFxSelectionData.SelectionMethod.eNonGraphical, new fdt_resbufA(Marshal.ReadIntPtr(picks), false).rbnext.resval.rint);
         }
 
         [Fact]
@@ -181,7 +192,7 @@ namespace Tests
             Assert.NotEqual(0, data.GetWindowId());
             Assert.Equal(CFxSelectionSet.getCPtr(set).Handle, CFxSelectionSet.getCPtr(io.GetFxCurrentSelectionSet()).Handle);
             foreach (string line in new[] { "F", "830,780", "830,820", "", "" }) HostQueueInput(line);
-            Assert.Equal(RALVENORGlobals.RTNORM, io.DoSSGet(CFxUserIO.SelectMode.eNormal, set, 0, null, null));
+            Assert.Equal(RALVENORGlobals.RTNORM, io.DoSSGet(CFxUserIO.SelectMode.eNormal, set, (int)CFxUserIO.Keywords.eKwFence, null, null));
             Assert.Equal(CFxSelectionData.SelectionMethod.eFence, data.GetMethod());
             Assert.Equal(RALVENORGlobals.RTNORM, CFxAPI.GetSSName(set, sname));
             Assert.Equal(2, Length(sname));

@@ -510,6 +510,14 @@ namespace Tests
             Assert.Equal(RALVENORGlobals.RTERROR, f.StringToReal(out real, new CFxString("12.5.3")));
             Assert.Equal(RALVENORGlobals.RTERROR, f.StringToInt(out i, new CFxString("4 2")));
             Assert.Equal(RALVENORGlobals.RTERROR, current.StringToPoint(point, new CFxString("1,2,3,4")));
+            // The user IO's formatter follows the drawing's LUPREC.
+            fdt_resbufA precision = RALVENORGlobals.FXAPI().fdt_newrbA(RALVENORGlobals.RTSHORT);
+            precision.resval.rint = 2;
+            Assert.Equal(RALVENORGlobals.RTNORM, RALVENORGlobals.FXAPI().fdt_setvarA("LUPREC", precision));
+            RALVENORGlobals.FXAPI().GetUserIO().GetUnitsFormatter().RealToString(text, 1.23456);
+            precision.resval.rint = 4;
+            RALVENORGlobals.FXAPI().fdt_setvarA("LUPREC", precision);
+            Assert.Equal("1.23", text.c_str());
         }
 
         [Fact]

@@ -86,6 +86,8 @@ namespace Tests
             SWIGTYPE_p_uintptr_t line = EntityName(HostCreateLine(a, b));
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_curve_getpointatdist(line, 2.5, p));
             Assert.Equal(new double[] { 1.5, 2, 0 }, p);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_curve_getpointatdist(MakeEntity(api, 0, "LINE", 10, a, 11, b), 2.5, p));
+            Assert.Equal(new double[] { 1.5, 2, 0 }, p);
             SWIGTYPE_p_double value = new SWIGTYPE_p_double(Marshal.AllocHGlobal(sizeof(double)), false);
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_curve_getparamatpoint(line, new double[] { 0.6, 0.8, 0 }, value));
             Assert.Equal(1.0, ReadDouble(value), 12);
@@ -159,10 +161,10 @@ namespace Tests
             Assert.Equal(RALVENORGlobals.RTREJ, api.fdt_poly2bspline(circle, 4));
 
             HostNewDrawing();
-            HostCreateLine(new double[] { 0, 0, 0 }, new double[] { 4, 0, 2 });
-            HostCreateCircle(new double[] { 10, 0, 1 }, 3);
-            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_appinters(new double[] { 2, 0, 0 }, new double[] { 10, 3, 0 }, p));
-            Assert.Equal(new double[] { 7, 0, 3.5 }, p);
+            MakeEntity(api, 0, "LINE", 10, new double[] { 0, -4000, 0 }, 11, new double[] { 4, -4000, 2 });
+            HostCreateCircle(new double[] { 10, -4000, 1 }, 3);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_appinters(new double[] { 2, -4000, 0 }, new double[] { 10, -3997, 0 }, p));
+            Assert.Equal(new double[] { 7, -4000, 3.5 }, p);
         }
 
         [Fact]

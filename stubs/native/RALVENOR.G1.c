@@ -110,13 +110,21 @@ static void AssignW(fdt_resbufW *dst, const fdt_resbufA *src) {
 
 /* ---- R2: application registration, external functions, return values -------------------------- */
 
-static Entry *apps, *externals;
+static Entry *externals;
 static fdt_resbufA *callArgs, *callResult;
 
+/* A registered application is a record of the APPID table (RALVENOR.G2.c). */
+int CSharp_RALRETOR_CFxAPI_fdt_tblmakeA(void *api, fdt_resbufA *rb);
+
 static int RegApp(const char *name) {
-  if (!IsTableName(name) || Find(apps, name)) return RTERROR;
-  Put(&apps, name);
-  return RTNORM;
+  if (!IsTableName(name)) return RTERROR;
+  fdt_resbufA *record = ResBufNewA(0);
+  record->resval.rstring = StrDup("APPID");
+  record->rbnext = ResBufNewA(2);
+  record->rbnext->resval.rstring = StrDup(name);
+  int status = CSharp_RALRETOR_CFxAPI_fdt_tblmakeA(NULL, record);
+  ResBufFreeA(record);
+  return status == RTNORM ? RTNORM : RTERROR;
 }
 
 static int Register(const char *extfunc, const char *cfunc) {

@@ -264,7 +264,10 @@ static void SelSetsForget(const DbObject *o);
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_removeall(void *api) {
   (void)api;
   for (DbObject *o = objects; o; o = o->next)
-    if (o->isEntity) o->erased = 1;
+    if (o->isEntity && !o->erased) {
+      o->erased = 1;
+      Changed(o, kModErased);
+    }
   return RTNORM;
 }
 
@@ -1061,7 +1064,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_ssadd(void *api, uintptr_t *ename, uintptr
   if (!sresult) return RTERROR;
   if (ename && ename[0] && !(o = ObjectOf(ename))) return RTERROR;
   if (selset && selset[0] && !(ss = SelSetOf(selset))) return RTERROR;
-  if (!ss) ss = NewSelSet();
+  if (!ss) ss = NotifySelectionSet(NewSelSet(), 1);
   if (o) AddTo(ss, o);
   SetName(sresult, ss);
   return RTNORM;
@@ -1108,7 +1111,11 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_remove(void *api, uintptr_t *ssname) {
   (void)api;
   SelSet *ss = SelSetOf(ssname);
   if (!ss) return RTERROR;
-  for (long i = 0; i < ss->count; i++) ss->items[i]->erased = 1;
+  for (long i = 0; i < ss->count; i++)
+    if (!ss->items[i]->erased) {
+      ss->items[i]->erased = 1;
+      Changed(ss->items[i], kModErased);
+    }
   return RTNORM;
 }
 
@@ -1116,9 +1123,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_remove(void *api, uintptr_t *ssname) {
 static void SelSetsForget(const DbObject *o) {
   for (SelSet *ss = selSets; ss; ss = ss->next) {
     long i = IndexIn(ss, o);
-    if (i < 0) continue;
-    memmove(ss->items + i, ss->items + i + 1, (ss->count - i - 1) * sizeof *ss->items);
-    ss->count--;
+    if (i >= 0) RemoveAt(ss, i);
   }
   for (int32_t i = 0; i < previous.count; i++)
     if (previous.ids[i] == o) {
@@ -1406,12 +1411,14 @@ static Way BoxWay(const PointArray *corners) { return corners->points[1][0] < co
 
 /* The user selects, line by line: a point picks; "W", "C" or "BOX" and two corners; "WP", "CP" or
    "F" and points up to an empty line; "L", "P" or "ALL"; "R" removes from then on (with the remove
-   prompt), "A" adds again. An empty line ends (RTCAN when the input ends with nothing chosen). */
+   prompt), "A" adds again. A word whose CFxUserIO::Keywords bit is not in keywords is refused. An
+   empty line ends (RTCAN when the input ends with nothing chosen). */
 static int Interactive(SelSet *ss, const char *prompt, const char *removePrompt, const fdt_resbufA *filter, int single,
-                       PointArray *used, int *method, long *changed) {
-  static const struct { const char *word; Way way; int min, max; } words[] = {
-    { "W", kByWindow, 2, 2 }, { "C", kByCrossing, 2, 2 }, { "BOX", kByWindow, 2, 2 }, { "WP", kByWPolygon, 3, 0 },
-    { "CP", kByCPolygon, 3, 0 }, { "F", kByFence, 2, 0 }, { "L", kByLast, 0, 0 }, { "P", kByPrevious, 0, 0 }, { "ALL", kByAll, 0, 0 } };
+                       int keywords, PointArray *used, int *method, long *changed) {
+  static const struct { const char *word; Way way; int min, max, keyword; } words[] = {
+    { "W", kByWindow, 2, 2, 0x1 }, { "C", kByCrossing, 2, 2, 0x4 }, { "BOX", kByWindow, 2, 2, 0x10 }, { "WP", kByWPolygon, 3, 0, 0x40 },
+    { "CP", kByCPolygon, 3, 0, 0x80 }, { "F", kByFence, 2, 0, 0x20 }, { "L", kByLast, 0, 0, 0x2 }, { "P", kByPrevious, 0, 0, 0 },
+    { "ALL", kByAll, 0, 0, 0x8 } };
   int removing = 0;
   for (;;) {
     double p[3];
@@ -1428,7 +1435,7 @@ static int Interactive(SelSet *ss, const char *prompt, const char *removePrompt,
     else if (!strcasecmp(word, "R") || !strcasecmp(word, "A")) removing = !strcasecmp(word, "R");
     else {
       for (size_t i = 0; i < sizeof words / sizeof *words; i++)
-        if (!strcasecmp(word, words[i].word)) w = (int)i;
+        if (!strcasecmp(word, words[i].word) && (!words[i].keyword || (keywords & words[i].keyword))) w = (int)i;
       if (w < 0) CommandLineWrite("Invalid selection.\n");
       else if (words[w].min && (status = ReadPoints(NULL, &points, words[w].min, words[w].max)) != RTNORM) {
         free(word);
@@ -1449,11 +1456,13 @@ static int Interactive(SelSet *ss, const char *prompt, const char *removePrompt,
 
 /* The modes: the last entity, the previous selection, all entities, the preselection, a window,
    crossing or box of two corners, a window or crossing polygon or a fence, points, or the user's
-   choice (eNormal); the corners and points are the ones given, else they are read from the input
-   queue. The entities chosen that pass the filter join the set. RTERROR when none did. */
-static int DoSSGet(int mode, SelSet *ss, const CFxString *prompt, const CFxString *removePrompt, const fdt_resbufW *filterW,
-                   const PointArray *given, int single) {
+   choice (eNormal, of the keywords given); the corners and points are the ones given, else they are
+   read from the input queue, and the mouse moves before them go to the trackers. The entities chosen
+   that pass the filter join the set. RTERROR when none did. */
+static int DoSSGet(int mode, SelSet *ss, int keywords, const CFxString *prompt, const CFxString *removePrompt, const fdt_resbufW *filterW,
+                   const PointArray *given, int single, const void *trackers) {
   if (!ss) return RTERROR;
+  BeginSelectionPrompt(trackers);
   fdt_resbufA *filter = ResBufToA(filterW);
   const char *text = prompt ? prompt->str : NULL;
   long from = ss->count, changed = 0;
@@ -1483,7 +1492,7 @@ static int DoSSGet(int mode, SelSet *ss, const CFxString *prompt, const CFxStrin
       break;
     case eNormal:
       ways = 0;
-      status = Interactive(ss, text, removePrompt ? removePrompt->str : NULL, filter, single, &points, &method, &changed);
+      status = Interactive(ss, text, removePrompt ? removePrompt->str : NULL, filter, single, keywords, &points, &method, &changed);
       break;
     default:
       status = RTREJ;
@@ -1494,6 +1503,7 @@ static int DoSSGet(int mode, SelSet *ss, const CFxString *prompt, const CFxStrin
   }
   if (status == RTNORM && !changed) status = RTERROR;
   if (status == RTNORM) SelectionDone(ss, from, method, &points, 0, filter);
+  EndPrompt();
   free(points.points);
   ResBufFreeA(filter);
   return status;
@@ -1502,70 +1512,74 @@ static int DoSSGet(int mode, SelSet *ss, const CFxString *prompt, const CFxStrin
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoSSGet__SWIG_0(void *userIO, int mode, SelSet *ss, int keywords, CFxString *selectPrompt,
                                                      CFxString *removePrompt, fdt_resbufW *filter, PointArray *pickPoints,
                                                      unsigned int single, void *flags, void *trackers) {
-  (void)userIO, (void)keywords, (void)flags, (void)trackers;
-  return DoSSGet(mode, ss, selectPrompt, removePrompt, filter, pickPoints, (int)single);
+  (void)userIO, (void)flags;
+  return DoSSGet(mode, ss, keywords, selectPrompt, removePrompt, filter, pickPoints, (int)single, trackers);
 }
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoSSGet__SWIG_1(void *userIO, int mode, SelSet *ss, int keywords, CFxString *selectPrompt,
                                                      CFxString *removePrompt, fdt_resbufW *filter, PointArray *pickPoints,
                                                      unsigned int single, void *flags) {
-  (void)userIO, (void)keywords, (void)flags;
-  return DoSSGet(mode, ss, selectPrompt, removePrompt, filter, pickPoints, (int)single);
+  (void)userIO, (void)flags;
+  return DoSSGet(mode, ss, keywords, selectPrompt, removePrompt, filter, pickPoints, (int)single, NULL);
 }
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoSSGet__SWIG_2(void *userIO, int mode, SelSet *ss, int keywords, CFxString *selectPrompt,
                                                      CFxString *removePrompt, fdt_resbufW *filter, PointArray *pickPoints,
                                                      unsigned int single) {
-  (void)userIO, (void)keywords;
-  return DoSSGet(mode, ss, selectPrompt, removePrompt, filter, pickPoints, (int)single);
+  (void)userIO;
+  return DoSSGet(mode, ss, keywords, selectPrompt, removePrompt, filter, pickPoints, (int)single, NULL);
 }
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoSSGet__SWIG_3(void *userIO, int mode, SelSet *ss, int keywords, CFxString *selectPrompt,
                                                      CFxString *removePrompt, fdt_resbufW *filter, PointArray *pickPoints) {
-  (void)userIO, (void)keywords;
-  return DoSSGet(mode, ss, selectPrompt, removePrompt, filter, pickPoints, 0);
+  (void)userIO;
+  return DoSSGet(mode, ss, keywords, selectPrompt, removePrompt, filter, pickPoints, 0, NULL);
 }
 
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoSSGet__SWIG_4(void *userIO, int mode, SelSet *ss, int keywords, CFxString *selectPrompt,
                                                      CFxString *removePrompt, fdt_resbufW *filter) {
-  (void)userIO, (void)keywords;
-  return DoSSGet(mode, ss, selectPrompt, removePrompt, filter, NULL, 0);
+  (void)userIO;
+  return DoSSGet(mode, ss, keywords, selectPrompt, removePrompt, filter, NULL, 0, NULL);
 }
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoSSGet__SWIG_5(void *userIO, int mode, SelSet *ss, int keywords, CFxString *selectPrompt,
                                                      CFxString *removePrompt) {
-  (void)userIO, (void)keywords;
-  return DoSSGet(mode, ss, selectPrompt, removePrompt, NULL, NULL, 0);
+  (void)userIO;
+  return DoSSGet(mode, ss, keywords, selectPrompt, removePrompt, NULL, NULL, 0, NULL);
 }
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoSSGet__SWIG_6(void *userIO, int mode, SelSet *ss, int keywords, CFxString *selectPrompt) {
-  (void)userIO, (void)keywords;
-  return DoSSGet(mode, ss, selectPrompt, NULL, NULL, NULL, 0);
+  (void)userIO;
+  return DoSSGet(mode, ss, keywords, selectPrompt, NULL, NULL, NULL, 0, NULL);
 }
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoSSGet__SWIG_7(void *userIO, int mode, SelSet *ss, int keywords) {
-  (void)userIO, (void)keywords;
-  return DoSSGet(mode, ss, NULL, NULL, NULL, NULL, 0);
+  (void)userIO;
+  return DoSSGet(mode, ss, keywords, NULL, NULL, NULL, NULL, 0, NULL);
 }
 
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoSSGet__SWIG_8(void *userIO, int mode, SelSet *ss) {
   (void)userIO;
-  return DoSSGet(mode, ss, NULL, NULL, NULL, NULL, 0);
+  return DoSSGet(mode, ss, 0, NULL, NULL, NULL, NULL, 0, NULL);
 }
 
 /* One entity by one point: a pick the host queued or a point typed (with pickAt, the point given).
    The entity there that passes the filter joins the set and the point goes back; a point that hits
    none gives RTERROR with pointInput set. A nested pick finds the entity itself: the stand-in's
    blocks hold no entities, so the transform to the world is the identity and no container is
-   listed. */
+   listed. With eKwEntSel (eKwLast) in keywords, "L" takes the last entity. The mouse moves before
+   the input go to the trackers. */
 static int DoEntSel(const CFxString *prompt, SelSet *ss, const fdt_resbufW *filterW, double *pickPoint, int *pointInput,
-                    int nested, int pickAt, double (*modelToWorld)[4], ObjectIdArray *containers) {
-  double p[3];
+                    int nested, int pickAt, double (*modelToWorld)[4], ObjectIdArray *containers, int keywords, const void *trackers) {
+  double p[3] = { 0, 0, 0 };
   char *word = NULL;
-  int status = RTNORM;
+  int status = RTNORM, last = 0;
   if (pointInput) *pointInput = 0;
+  BeginSelectionPrompt(trackers);
   if (pickAt && pickPoint) memcpy(p, pickPoint, sizeof p);
   else status = NextPoint(prompt ? prompt->str : NULL, p, &word);
+  EndPrompt();
+  if (status == RTSTR && (keywords & 0x2) && !strcasecmp(word, "L")) status = RTNORM, last = 1;
   free(word);
   if (status == RTSTR) status = RTERROR;
   if (status != RTNORM) return status;
-  if (pickPoint) memcpy(pickPoint, p, sizeof p);
+  if (pickPoint && !last) memcpy(pickPoint, p, sizeof p);
   fdt_resbufA *filter = ResBufToA(filterW);
-  DbObject *o = EntityAt(p);
+  DbObject *o = last ? LastEntity() : EntityAt(p);
   if (o && !Matches(o, filter)) o = NULL;
   if (!o) {
     if (pointInput) *pointInput = 1;
@@ -1586,47 +1600,47 @@ static int DoEntSel(const CFxString *prompt, SelSet *ss, const fdt_resbufW *filt
 
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoEntsel__SWIG_0(void *userIO, CFxString *prompt, SelSet *ss, fdt_resbufW *filter, double *pickPoint,
                                                       int *pointInput, int keywords, void *flags, void *trackers) {
-  (void)userIO, (void)keywords, (void)flags, (void)trackers;
-  return DoEntSel(prompt, ss, filter, pickPoint, pointInput, 0, 0, NULL, NULL);
+  (void)userIO, (void)flags;
+  return DoEntSel(prompt, ss, filter, pickPoint, pointInput, 0, 0, NULL, NULL, keywords, trackers);
 }
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoEntsel__SWIG_1(void *userIO, CFxString *prompt, SelSet *ss, fdt_resbufW *filter, double *pickPoint,
                                                       int *pointInput, int keywords, void *flags) {
-  (void)userIO, (void)keywords, (void)flags;
-  return DoEntSel(prompt, ss, filter, pickPoint, pointInput, 0, 0, NULL, NULL);
+  (void)userIO, (void)flags;
+  return DoEntSel(prompt, ss, filter, pickPoint, pointInput, 0, 0, NULL, NULL, keywords, NULL);
 }
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoEntsel__SWIG_2(void *userIO, CFxString *prompt, SelSet *ss, fdt_resbufW *filter, double *pickPoint,
                                                       int *pointInput, int keywords) {
-  (void)userIO, (void)keywords;
-  return DoEntSel(prompt, ss, filter, pickPoint, pointInput, 0, 0, NULL, NULL);
+  (void)userIO;
+  return DoEntSel(prompt, ss, filter, pickPoint, pointInput, 0, 0, NULL, NULL, keywords, NULL);
 }
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoEntsel__SWIG_3(void *userIO, CFxString *prompt, SelSet *ss, fdt_resbufW *filter, double *pickPoint,
                                                       int *pointInput) {
   (void)userIO;
-  return DoEntSel(prompt, ss, filter, pickPoint, pointInput, 0, 0, NULL, NULL);
+  return DoEntSel(prompt, ss, filter, pickPoint, pointInput, 0, 0, NULL, NULL, 0, NULL);
 }
 
 /* pickflag set: the pick is at pickPointWCS as given. */
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoNentsel__SWIG_0(void *userIO, CFxString *prompt, SelSet *ss, fdt_resbufW *filter, double *pickPoint,
                                                        int pickflag, double (*modelToWorld)[4], ObjectIdArray *containers, int keywords,
                                                        void *flags, void *trackers) {
-  (void)userIO, (void)keywords, (void)flags, (void)trackers;
-  return DoEntSel(prompt, ss, filter, pickPoint, NULL, 1, pickflag, modelToWorld, containers);
+  (void)userIO, (void)flags;
+  return DoEntSel(prompt, ss, filter, pickPoint, NULL, 1, pickflag, modelToWorld, containers, keywords, trackers);
 }
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoNentsel__SWIG_1(void *userIO, CFxString *prompt, SelSet *ss, fdt_resbufW *filter, double *pickPoint,
                                                        int pickflag, double (*modelToWorld)[4], ObjectIdArray *containers, int keywords,
                                                        void *flags) {
-  (void)userIO, (void)keywords, (void)flags;
-  return DoEntSel(prompt, ss, filter, pickPoint, NULL, 1, pickflag, modelToWorld, containers);
+  (void)userIO, (void)flags;
+  return DoEntSel(prompt, ss, filter, pickPoint, NULL, 1, pickflag, modelToWorld, containers, keywords, NULL);
 }
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoNentsel__SWIG_2(void *userIO, CFxString *prompt, SelSet *ss, fdt_resbufW *filter, double *pickPoint,
                                                        int pickflag, double (*modelToWorld)[4], ObjectIdArray *containers, int keywords) {
-  (void)userIO, (void)keywords;
-  return DoEntSel(prompt, ss, filter, pickPoint, NULL, 1, pickflag, modelToWorld, containers);
+  (void)userIO;
+  return DoEntSel(prompt, ss, filter, pickPoint, NULL, 1, pickflag, modelToWorld, containers, keywords, NULL);
 }
 EXPORT int CSharp_RALRETOR_CFxUserIO_DoNentsel__SWIG_3(void *userIO, CFxString *prompt, SelSet *ss, fdt_resbufW *filter, double *pickPoint,
                                                        int pickflag, double (*modelToWorld)[4], ObjectIdArray *containers) {
   (void)userIO;
-  return DoEntSel(prompt, ss, filter, pickPoint, NULL, 1, pickflag, modelToWorld, containers);
+  return DoEntSel(prompt, ss, filter, pickPoint, NULL, 1, pickflag, modelToWorld, containers, 0, NULL);
 }
 
 /* The set that the last selection filled; NULL when none (or it was freed). */

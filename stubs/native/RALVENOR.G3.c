@@ -987,7 +987,10 @@ static void BeginPrompt(Tracker *tracker, const CFxString *error, const TrackerV
   errorPrompt = error && error->str && *error->str ? error->str : NULL;
 }
 
-static void EndPrompt(void) {
+/* A selection prompt (RALVENOR.G2.c) hands its TRACKER_VECTOR on the same way. */
+void BeginSelectionPrompt(const void *trackers) { BeginPrompt(NULL, NULL, trackers); }
+
+void EndPrompt(void) {
   promptTracker = NULL;
   promptTrackers = NULL;
   errorPrompt = NULL;
@@ -1834,6 +1837,13 @@ EXPORT void CSharp_RALRETOR_delete_TRACKER_VECTOR(TrackerVector *v) {
 typedef struct { Units units; AngleBase angles; void *database; } UnitsFormatter;
 static UnitsFormatter userIOFormatter = { { 2, 4, 0, 0 }, { 0, 0 }, NULL };
 
+/* The user IO's one formatter reads the drawing's units each time it is handed out. */
+static UnitsFormatter *UserIOFormatter(void) {
+  userIOFormatter.units = currentUnits;
+  userIOFormatter.angles = drawingAngleBase;
+  return &userIOFormatter;
+}
+
 EXPORT void CSharp_RALRETOR_CFxUserIO_Write(void *io, const CFxString *text) {
   (void)io;
   if (text) Print(text->str);
@@ -2259,12 +2269,12 @@ static char *FormatPoint(const UnitsFormatter *f, const double *p, int dimension
 /* Points are OdGePoint2d (two doubles) and OdGePoint3d (three); a null one shows no default. */
 EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptPoint__SWIG_0(void *io, const CFxString *prompt, const double *defaultValue) {
   (void)io;
-  return BuildPrompt(FxText(prompt), NULL, defaultValue ? FormatPoint(&userIOFormatter, defaultValue, 2, 0, -1, -1, ',') : NULL);
+  return BuildPrompt(FxText(prompt), NULL, defaultValue ? FormatPoint(UserIOFormatter(), defaultValue, 2, 0, -1, -1, ',') : NULL);
 }
 
 EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptPoint__SWIG_1(void *io, const CFxString *prompt, const double *defaultValue) {
   (void)io;
-  return BuildPrompt(FxText(prompt), NULL, defaultValue ? FormatPoint(&userIOFormatter, defaultValue, 3, 0, -1, -1, ',') : NULL);
+  return BuildPrompt(FxText(prompt), NULL, defaultValue ? FormatPoint(UserIOFormatter(), defaultValue, 3, 0, -1, -1, ',') : NULL);
 }
 
 /* The options of the pending initget after the description ("Enter an option" without one). */
@@ -2284,7 +2294,7 @@ EXPORT CFxString *CSharp_RALRETOR_CFxUserIO_GetPromptKeyword__SWIG_2(void *io) {
 
 EXPORT UnitsFormatter *CSharp_RALRETOR_CFxUserIO_GetUnitsFormatter(void *io) {
   (void)io;
-  return &userIOFormatter;
+  return UserIOFormatter();
 }
 
 /* ---- R28: units formatter ------------------------------------------------------------------- */

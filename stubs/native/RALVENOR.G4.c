@@ -12,7 +12,8 @@
  * id is its view. The host's display settings (marker sizes and colours, pick box) change through
  * HostSetDisplaySetting; its vectorizer draws through a conveyor node with HostDrawThrough, and
  * HostScreenGeometry is the node that shows what reaches it as temporary vectors.
- * Boxes, hatches, contours and fitted polylines work on the drawing's entities too (RALVENOR.G2.c).
+ * Boxes, hatches, contours and fitted polylines work on the drawing's entities too (RALVENOR.G2.c),
+ * and the curve functions and apparent intersections on its lines, circles, arcs and polylines.
  * The host's palette gives the colour of each index; the colour dialog answers the user's choices
  * queued by HostQueueColorChoice.
  */
@@ -97,9 +98,7 @@ EXPORT void *HostCreateCircle(const double *center, double radius) {
 /* A polyline of count vertices (x y z each; all at the first one's elevation) and the bulge of the
    segment after each (tan of a quarter of its arc's angle, counterclockwise positive; NULL: all
    straight). Fewer than two vertices make none. */
-static Curve *NewPolyline(const double *points, const double *bulges, int count, int closed) {
-  if (!points || count < 2) return NULL;
-  Curve *c = NewCurve(kPolyline);
+static void SetPolyline(Curve *c, const double *points, const double *bulges, int count, int closed) {
   c->vertices = malloc((size_t)count * 3 * sizeof(double));
   c->bulges = calloc((size_t)count, sizeof(double));
   for (int i = 0; i < count; i++) {
@@ -110,6 +109,12 @@ static Curve *NewPolyline(const double *points, const double *bulges, int count,
   c->vertexCount = count;
   c->closed = closed != 0;
   Copy3(c->a, c->vertices);
+}
+
+static Curve *NewPolyline(const double *points, const double *bulges, int count, int closed) {
+  if (!points || count < 2) return NULL;
+  Curve *c = NewCurve(kPolyline);
+  SetPolyline(c, points, bulges, count, closed);
   return c;
 }
 
@@ -157,7 +162,76 @@ static Curve *CurveOf(const void *p) {
     if (curves[i] == p) return curves[i];
   return NULL;
 }
-static Curve *CurveOfName(const uintptr_t *ename) { return ename ? CurveOf((const void *)ename[0]) : NULL; }
+
+static const char *TypeOfGroups(const fdt_resbufA *groups);
+
+/* A drawing entity (RALVENOR.G2.c) is the curve its groups describe: a LINE from 10 to 11, a CIRCLE
+   about 10 of radius 40, an ARC (50 to 51, in degrees) as a polyline of one bulged segment, an
+   LWPOLYLINE through each 10 (42 the bulge after it; bit 1 of 70 closed). Each entity keeps one curve
+   of its own, apart from the host's, read again from its groups at each use; NULL for any other. */
+static struct { const void *entity; Curve *curve; } *entityCurves;
+static int entityCurveCount;
+
+static Curve *EntityCurve(const uintptr_t *ename) {
+  const fdt_resbufA *groups = ename ? EntityGroups(ename) : NULL, *p = FindGroup(groups, 10), *end = FindGroup(groups, 11);
+  const fdt_resbufA *r = FindGroup(groups, 40), *from = FindGroup(groups, 50), *to = FindGroup(groups, 51), *flags = FindGroup(groups, 70);
+  const char *type = TypeOfGroups(groups);
+  Curve c = { { "OdDbCurve" }, kLine, { 0 }, { 0 }, 0, 1, NULL, NULL, 0, 0 };
+  if (!strcasecmp(type, "LINE") && p && end) {
+    Copy3(c.a, p->resval.rpoint);
+    Copy3(c.b, end->resval.rpoint);
+  } else if (!strcasecmp(type, "CIRCLE") && p && r) {
+    c.kind = kCircle;
+    Copy3(c.a, p->resval.rpoint);
+    c.radius = r->resval.rreal;
+  } else if (!strcasecmp(type, "ARC") && p && r && from && to) {
+    double sweep = fmod(to->resval.rreal - from->resval.rreal + 360, 360), ends[6], bulge = tan(sweep * PI / 720);
+    for (int i = 0; i < 2; i++) {
+      double angle = (i ? to : from)->resval.rreal * PI / 180;
+      ends[i * 3] = p->resval.rpoint[0] + r->resval.rreal * cos(angle);
+      ends[i * 3 + 1] = p->resval.rpoint[1] + r->resval.rreal * sin(angle);
+      ends[i * 3 + 2] = p->resval.rpoint[2];
+    }
+    SetPolyline(&c, ends, (double[2]){ bulge, 0 }, 2, 0);
+  } else if (!strcasecmp(type, "LWPOLYLINE")) {
+    double *points = NULL, *bulges = NULL;
+    int n = 0;
+    for (const fdt_resbufA *rb = groups; rb; rb = rb->rbnext) {
+      if (rb->restype == 42 && n) bulges[n - 1] = rb->resval.rreal;
+      if (rb->restype != 10) continue;
+      points = realloc(points, (size_t)(n + 1) * 3 * sizeof(double));
+      bulges = realloc(bulges, (size_t)(n + 1) * sizeof(double));
+      Copy3(points + n * 3, rb->resval.rpoint);
+      bulges[n++] = 0;
+    }
+    if (n >= 2) SetPolyline(&c, points, bulges, n, flags && (flags->resval.rint & 1));
+    free(points);
+    free(bulges);
+    if (n < 2) return NULL;
+  } else
+    return NULL;
+  if (c.vertices) c.kind = kPolyline, c.rx.className = "OdDbPolyline";
+  int i = 0;
+  while (i < entityCurveCount && entityCurves[i].entity != (const void *)ename[0]) i++;
+  if (i == entityCurveCount) {
+    entityCurves = realloc(entityCurves, (size_t)(i + 1) * sizeof *entityCurves);
+    entityCurves[i].entity = (const void *)ename[0];
+    entityCurves[i].curve = calloc(1, sizeof(Curve));
+    entityCurveCount++;
+  } else {
+    c.drawMode = entityCurves[i].curve->drawMode;
+    free(entityCurves[i].curve->vertices);
+    free(entityCurves[i].curve->bulges);
+  }
+  *entityCurves[i].curve = c;
+  return entityCurves[i].curve;
+}
+
+/* The host's curve, or the drawing entity's, that an entity name names; NULL for neither. */
+static Curve *CurveOfName(const uintptr_t *ename) {
+  Curve *c = ename ? CurveOf((const void *)ename[0]) : NULL;
+  return c ? c : EntityCurve(ename);
+}
 
 /* One piece of a curve: a line from a to b, or an arc about center from angle start through sweep
    (counterclockwise when positive), in the plane z = a[2]. A line or circle is one piece; a
@@ -817,14 +891,16 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_pcontour(void *api, uintptr_t *ssname, int
   return MakeEntity(list, resname);
 }
 
-/* The host's curve nearest to a point. */
+/* The host's curve or the drawing entity's nearest to a point: the host's first, then each entity. */
 static Curve *NearestCurve(const double *p) {
-  Curve *found = NULL;
+  Curve *found = NULL, *c;
   double best = 0;
-  for (int i = 0; i < curveCount; i++) {
+  uintptr_t name[2] = { 0, 0 };
+  for (int i = 0; i < curveCount || CSharp_RALRETOR_CFxAPI_fdt_entnext(NULL, name, name) == RTNORM; i++) {
+    if (!(c = i < curveCount ? curves[i] : EntityCurve(name))) continue;
     double on[3];
-    ClosestPoint(curves[i], p, 0, on);
-    if (!found || Dist(on, p) < best) { found = curves[i]; best = Dist(on, p); }
+    ClosestPoint(c, p, 0, on);
+    if (!found || Dist(on, p) < best) { found = c; best = Dist(on, p); }
   }
   return found;
 }
@@ -2860,6 +2936,7 @@ EXPORT int CSharp_RALRETOR_CFxGripPointsPE_getOsnapPoints(void *entity, int mode
   (void)gsMark; (void)last; (void)worldToEye; (void)abortAllowed;
   Curve *c = CurveOf(entity);
   if (!c) { SetPendingApplicationException("getOsnapPoints: not a curve of the host"); return 0; }
+  if (!snapPoints) return kOdInvalidInput;
   double pts[4][3];
   int n = SnapPoints(c, mode, pick, pts);
   for (int i = 0; i < n; i++) AppendPoint(snapPoints, pts[i]);

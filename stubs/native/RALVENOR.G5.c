@@ -2255,14 +2255,21 @@ static int RoundUp(const char *number) {
   return n < v ? n + 1 : n;
 }
 
+/* The characters of a UTF-8 text: its bytes but those that go on a character. */
+static size_t Characters(const char *s) {
+  size_t n = 0;
+  for (const unsigned char *c = (const unsigned char *)s; *c; c++) n += (*c & 0xC0) != 0x80;
+  return n;
+}
+
 /* A tile's size in character cells: its DCL width and height rounded up, else as wide as its label
    or value (one at least) and one high. */
 static int TileSize(DialogRun *run, const char *key, int *width, int *height) {
   Tile *t = FindTile(run, key);
   if (!t || !width || !height) return RTERROR;
   const char *w = TileAttr(t, "width"), *h = TileAttr(t, "height"), *label = TileAttr(t, "label");
-  size_t text = strlen(t->value);
-  if (label && strlen(label) > text) text = strlen(label);
+  size_t text = Characters(t->value);
+  if (label && Characters(label) > text) text = Characters(label);
   *width = w ? RoundUp(w) : text ? (int)text : 1;
   *height = h ? RoundUp(h) : 1;
   return RTNORM;
@@ -3029,11 +3036,10 @@ static void DrawCurve(void *arg, int isCircle, const double *a, const double *b,
   Record(v->m, 0x0213, 2, to);   /* META_LINETO */
 }
 
-/* COLORREF (0x00BBGGRR) of a colour index 1..255. */
+/* COLORREF (0x00BBGGRR) of a colour index 1..255: fdt_getrgb gives it so already. */
 static int ColorRef(int aci, uint32_t *ref) {
   if (aci < 1 || aci > 255) return 0;
-  uint32_t rgb = CSharp_RALRETOR_CFxAPI_fdt_getrgb(NULL, aci);
-  *ref = (rgb >> 16 & 0xFF) | (rgb & 0xFF00) | (rgb & 0xFF) << 16;
+  *ref = CSharp_RALRETOR_CFxAPI_fdt_getrgb(NULL, aci);
   return 1;
 }
 

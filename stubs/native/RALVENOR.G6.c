@@ -720,9 +720,12 @@ int MouseHookCall(int button, const double *point) {
 
 uintptr_t *Preselection(void) { return preselection; }
 
-/* The selection set name that the next selection starts with; a null name clears it. */
+/* The selection set name that the next selection starts with; a null name clears it, a name of no
+   set is refused. */
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setpreselect(void *api, const uintptr_t *selset) {
   (void)api;
+  long length;
+  if (selset && selset[0] && CSharp_RALRETOR_CFxAPI_fdt_sslength(NULL, (uintptr_t *)selset, &length) != RTNORM) return RTERROR;
   preselection[0] = selset ? selset[0] : 0;
   preselection[1] = selset ? selset[1] : 0;
   return RTNORM;

@@ -18,6 +18,7 @@ enum ResValKind ResValKindOf(int t) {
     case RTNONE: case RTVOID: case RTLB: case RTLE: case RTDOTE: case RTNIL: case RTDXF0: case RTT:
     case RTFUNC: case RTORINT: return kResNone;
   }
+  if (t == 1004 || (t >= 310 && t <= 319)) return kResBinary;
   if ((t >= 0 && t <= 9) || (t >= 100 && t <= 109) || (t >= 300 && t <= 319) || (t >= 390 && t <= 399) ||
       (t >= 410 && t <= 419) || (t >= 430 && t <= 439) || (t >= 470 && t <= 481) || t == 999 ||
       (t >= 1000 && t <= 1003) || (t >= 1005 && t <= 1009)) return kResString;
@@ -28,7 +29,6 @@ enum ResValKind ResValKindOf(int t) {
       (t >= 400 && t <= 409) || (t >= 1060 && t <= 1070) || t == 62) return kResShort;
   if ((t >= 90 && t <= 99) || (t >= 420 && t <= 429) || (t >= 440 && t <= 459) || t == 1071) return kResLong;
   if (t >= 160 && t <= 169) return kResInt64;
-  if (t == 1004 || (t >= 310 && t <= 319)) return kResBinary;
   return kResNone;
 }
 

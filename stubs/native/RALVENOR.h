@@ -228,6 +228,10 @@ int MouseHookCall(int button, const double *point);
 int ReadInputLine(const char *prompt, char **line);
 int ReadInputPoint(const char *text, const double *base, double *point);
 
+/* A selection prompt's trackers (a TRACKER_VECTOR, or NULL) follow the mouse moves read until EndPrompt. */
+void BeginSelectionPrompt(const void *trackers);
+void EndPrompt(void);
+
 /* Tells every live editor reactor that a selection set (a CFxSelectionSet) was made (created 1) or
    is freed (0); returns the set. */
 void *NotifySelectionSet(void *selectionSet, int created);
