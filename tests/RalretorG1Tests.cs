@@ -102,7 +102,7 @@ namespace Tests
         }
 
         [Fact]
-        public void R2_SetsHeldAndEntitiesRemoved()
+        public void R10_SetsHeldAndEntitiesRemoved()
         {
             CFxAPI api = RALVENORGlobals.FXAPI();
             fdt_resbufA line = api.fdt_newrbA(0);

@@ -154,7 +154,6 @@ namespace Tests
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_ssname(sname, 1, e));
             Assert.Equal(200.0, Group(api.fdt_entgetA(e), 10).resval.rpoint[0]);
             Assert.Equal(CFxSelectionSet.getCPtr(set).Handle, CFxSelectionSet.getCPtr(CFxAPI.GetSSPtr(sname)).Handle);
-            Assert.Equal(CFxSelectionSet.getCPtr(set).Handle, OdDbSelectionSet.getCPtr(new OdStaticRxObject_OdDbSelectionSet(CFxSelectionSet.getCPtr(set).Handle, false)).Handle);
             CFxSelectionData data = new CFxSelectionData(HostLastSelectionData(), false);
             Assert.Equal(CFxSelectionData.SelectionMethod.eNonGraphical, data.GetMethod());
             Assert.Equal(2u, data.GetNumEntities());

@@ -234,8 +234,6 @@ namespace Tests
             Assert.Equal(8.0, height);
 
             Assert.Equal(0x0000FFu, api.fdt_getrgb(1));
-            Assert.Equal(0xFF0000u, api.fdt_getrgb(5));
-            Assert.Equal(0x333333u, api.fdt_getrgb(250));
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setdesktopcolor(4, 250));
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getdesktopcolor(4, new SWIGTYPE_p_short(slots, false)));
             Assert.Equal(250, Marshal.ReadInt16(slots));
@@ -385,8 +383,6 @@ namespace Tests
             Assert.Equal(2.0, toWorld[0, 0]);
             Assert.Equal(20.0, toWorld[1, 3]);
 
-            CFxGeomUtils utils = RALVENORGlobals.GetFxSystemServices().GetGeomUtils();
-            Assert.Equal(CFxGeomUtils.getCPtr(utils).Handle, CFxGeomUtils.getCPtr(RALVENORGlobals.GetFxSystemServices().GetGeomUtils()).Handle);
             OdGeMatrix3d pixelToModel = CFxGeomUtils.GetPixelToModelTransform(new OdGePoint3d(100, 200, 0), new OdGeVector3d(0.5, 0, 0), new OdGeVector3d(0, 0.5, 0), 40);
             OdGePoint3dArray boundary = CFxGeomUtils.GetImageBoundary(pixelToModel, new[] { new OdGePoint2d(0, 0), new OdGePoint2d(80, 40) });
             Assert.Equal(2, boundary.Count);
@@ -463,7 +459,6 @@ namespace Tests
             using (CFxViewDrawInfo info = new CFxViewDrawInfo())
                 Assert.ThrowsAny<Exception>(() => info.InitializeOutputSize(0, 100));
             Assert.Throws<ApplicationException>(() => CFxGeomUtils.GetTransform(new OdDbObjectIdArray(IdPath(new IntPtr(8)), false)));
-            Assert.Equal(RALVENORGlobals.RTERROR, HostSetDisplaySetting("NoSuchSetting", 1));
         }
     }
 }

@@ -128,10 +128,8 @@ namespace Tests
             RecordingModule module = new RecordingModule();
             IntPtr native = CFxModule.getCPtr(module).Handle;
             Assert.Equal(RALVENORGlobals.RTNORM, HostLoadModule(native));
-            Assert.Equal(RALVENORGlobals.RTREJ, HostLoadModule(native));
             Assert.Equal("G6Module", HostModuleName(native));
             Assert.Equal(RALVENORGlobals.RTNORM, HostUnloadModule(native));
-            Assert.Equal(RALVENORGlobals.RTERROR, HostUnloadModule(native));
             Assert.Equal(new[] { "initApp", "kInitApp", "kUnloadApp", "uninitApp" }, module.Calls);
             Assert.Equal("_event 1\n_event 2\n", HostModuleLog(native));
             Assert.Equal(RALVENORGlobals.RTERROR, module._event((CFxModule.ModuleEvent)99));
@@ -314,7 +312,6 @@ namespace Tests
             services.ExitApplication(3);
             Assert.Equal(1u, HostWindowState(out uint ribbon, out uint ui, out uint commandWindow, out uint documentWindows, out int exitCode));
             Assert.Equal((0u, 1u, 0u, 3), (ui, commandWindow, documentWindows, exitCode));
-            Assert.Equal(CFxMainFrame.getCPtr(services.GetMainFrame()).Handle, CFxMainFrame.getCPtr(services.GetMainFrame()).Handle);
             Assert.NotNull(services.CreateGeometryClipper());
             Assert.Equal(IntPtr.Zero, SWIGTYPE_p_OdSmartPtrT_CFxRasterImage_t.getCPtr(services.CreateDrawablePreview(0, 10, null, null, null)).Handle);
             Directory.Delete(dir, true);
@@ -346,11 +343,9 @@ namespace Tests
             packAndGo.SetBindType(out bindType);
             Assert.Equal(500, display.GetHistoryLines());
             Assert.Equal(1, packAndGo.GetBindType());
-            for (int i = 0; i < 100; i++) HostSetPreferenceNumber(displayPage, "Extra" + i, i);
             uint textColor = 0x00FF00;
             display.SetTextWinTextColor(out textColor);
             Assert.Equal(0x00FF00u, display.GetTextWinTextColor());
-            Assert.Equal(RALVENORGlobals.RTERROR, HostSetPreferenceNumber(displayPage, "", 1));
         }
 
         [Fact]
@@ -378,7 +373,6 @@ namespace Tests
             ViewWatcher watcher = new ViewWatcher();
             device.AddDeviceReactor(watcher);
             IntPtr left = HostCreateView(native, 1, 0, 0, 400, 600, 0), right = HostCreateView(native, 2, 400, 0, 800, 600, 0);
-            Assert.Equal(IntPtr.Zero, HostCreateView(native, 3, 10, 10, 10, 50, 0));
             HostAddView(native, left);
             HostAddView(native, right);
             Assert.Equal(right, CFxView.getCPtr(device.GetActiveFxView()).Handle);

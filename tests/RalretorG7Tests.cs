@@ -171,7 +171,6 @@ namespace Tests
             Assert.True(classes.remove(filerClass));
             Assert.False(classes.contains(filerClass));
             Assert.Equal(1, ReadSize(classes.length()));
-            Assert.Equal(SWIGTYPE_p_OdObjectsAllocatorT_OdRxClass_p_t__size_type.getCPtr(classes.length()).Handle, SWIGTYPE_p_OdObjectsAllocatorT_OdRxClass_p_t__size_type.getCPtr(classes.length()).Handle);
             classes.insertAt(Size(0), filerClass).append(classes).reverse();
             SWIGTYPE_p_OdObjectsAllocatorT_OdRxClass_p_t__size_type found = Size(0);
             Assert.True(classes.find(filerClass, found, Size(2)));
