@@ -1582,13 +1582,14 @@ static int DoEntSel(const CFxString *prompt, SelSet *ss, const fdt_resbufW *filt
   DbObject *o = last ? LastEntity() : EntityAt(p);
   if (o && !Matches(o, filter)) o = NULL;
   if (!o) {
-    if (pointInput) *pointInput = 1;
+    if (pointInput && !last) *pointInput = 1;
     status = RTERROR;
   } else if (ss) {
     long from = ss->count;
-    PointArray at = { &p, 1 };
-    AddHow(ss, o, ePickPointSelection, p);
-    SelectionDone(ss, from, ePickPointSelection, &at, nested, filter);
+    int method = last ? wayMethods[kByLast] : ePickPointSelection;
+    PointArray at = { &p, !last };
+    AddHow(ss, o, method, last ? NULL : p);
+    SelectionDone(ss, from, method, &at, nested, filter);
   }
   if (o && nested) {
     Identity(modelToWorld);
