@@ -260,14 +260,18 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_entdel(void *api, uintptr_t *ename) {
 
 static void SelSetsForget(const DbObject *o);
 
+/* Erases an entity not erased yet, and tells the hooks. */
+static void Erase(DbObject *o) {
+  if (o->erased) return;
+  o->erased = 1;
+  Changed(o, kModErased);
+}
+
 /* Erases every entity of the drawing (fdt_remove those of a selection set). */
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_removeall(void *api) {
   (void)api;
   for (DbObject *o = objects; o; o = o->next)
-    if (o->isEntity && !o->erased) {
-      o->erased = 1;
-      Changed(o, kModErased);
-    }
+    if (o->isEntity) Erase(o);
   return RTNORM;
 }
 
@@ -1111,11 +1115,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_remove(void *api, uintptr_t *ssname) {
   (void)api;
   SelSet *ss = SelSetOf(ssname);
   if (!ss) return RTERROR;
-  for (long i = 0; i < ss->count; i++)
-    if (!ss->items[i]->erased) {
-      ss->items[i]->erased = 1;
-      Changed(ss->items[i], kModErased);
-    }
+  for (long i = 0; i < ss->count; i++) Erase(ss->items[i]);
   return RTNORM;
 }
 

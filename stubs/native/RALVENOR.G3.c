@@ -828,8 +828,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_grtextW__SWIG_2(void *api, const uint16_t 
 static int TextBox(const fdt_resbufA *descr, double *corner1, double *corner2) {
   const fdt_resbufA *text = FindGroup(descr, 1), *height = FindGroup(descr, 40), *width = FindGroup(descr, 41);
   if (!text || !text->resval.rstring || !height || height->resval.rreal <= 0 || !corner1 || !corner2) return RTERROR;
-  size_t length = 0;
-  for (const unsigned char *c = (const unsigned char *)text->resval.rstring; *c; c++) length += (*c & 0xC0) != 0x80;
+  size_t length = Utf8Characters(text->resval.rstring);
   double h = height->resval.rreal, factor = width && width->resval.rreal > 0 ? width->resval.rreal : 1;
   corner1[0] = corner1[1] = corner1[2] = 0;
   corner2[0] = (double)length * h * factor;

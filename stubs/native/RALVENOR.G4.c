@@ -163,69 +163,7 @@ static Curve *CurveOf(const void *p) {
   return NULL;
 }
 
-static const char *TypeOfGroups(const fdt_resbufA *groups);
-
-/* A drawing entity (RALVENOR.G2.c) is the curve its groups describe: a LINE from 10 to 11, a CIRCLE
-   about 10 of radius 40, an ARC (50 to 51, in degrees) as a polyline of one bulged segment, an
-   LWPOLYLINE through each 10 (42 the bulge after it; bit 1 of 70 closed). Each entity keeps one curve
-   of its own, apart from the host's, read again from its groups at each use; NULL for any other. */
-static struct { const void *entity; Curve *curve; } *entityCurves;
-static int entityCurveCount;
-
-static Curve *EntityCurve(const uintptr_t *ename) {
-  const fdt_resbufA *groups = ename ? EntityGroups(ename) : NULL, *p = FindGroup(groups, 10), *end = FindGroup(groups, 11);
-  const fdt_resbufA *r = FindGroup(groups, 40), *from = FindGroup(groups, 50), *to = FindGroup(groups, 51), *flags = FindGroup(groups, 70);
-  const char *type = TypeOfGroups(groups);
-  Curve c = { { "OdDbCurve" }, kLine, { 0 }, { 0 }, 0, 1, NULL, NULL, 0, 0 };
-  if (!strcasecmp(type, "LINE") && p && end) {
-    Copy3(c.a, p->resval.rpoint);
-    Copy3(c.b, end->resval.rpoint);
-  } else if (!strcasecmp(type, "CIRCLE") && p && r) {
-    c.kind = kCircle;
-    Copy3(c.a, p->resval.rpoint);
-    c.radius = r->resval.rreal;
-  } else if (!strcasecmp(type, "ARC") && p && r && from && to) {
-    double sweep = fmod(to->resval.rreal - from->resval.rreal + 360, 360), ends[6], bulge = tan(sweep * PI / 720);
-    for (int i = 0; i < 2; i++) {
-      double angle = (i ? to : from)->resval.rreal * PI / 180;
-      ends[i * 3] = p->resval.rpoint[0] + r->resval.rreal * cos(angle);
-      ends[i * 3 + 1] = p->resval.rpoint[1] + r->resval.rreal * sin(angle);
-      ends[i * 3 + 2] = p->resval.rpoint[2];
-    }
-    SetPolyline(&c, ends, (double[2]){ bulge, 0 }, 2, 0);
-  } else if (!strcasecmp(type, "LWPOLYLINE")) {
-    double *points = NULL, *bulges = NULL;
-    int n = 0;
-    for (const fdt_resbufA *rb = groups; rb; rb = rb->rbnext) {
-      if (rb->restype == 42 && n) bulges[n - 1] = rb->resval.rreal;
-      if (rb->restype != 10) continue;
-      points = realloc(points, (size_t)(n + 1) * 3 * sizeof(double));
-      bulges = realloc(bulges, (size_t)(n + 1) * sizeof(double));
-      Copy3(points + n * 3, rb->resval.rpoint);
-      bulges[n++] = 0;
-    }
-    if (n >= 2) SetPolyline(&c, points, bulges, n, flags && (flags->resval.rint & 1));
-    free(points);
-    free(bulges);
-    if (n < 2) return NULL;
-  } else
-    return NULL;
-  if (c.vertices) c.kind = kPolyline, c.rx.className = "OdDbPolyline";
-  int i = 0;
-  while (i < entityCurveCount && entityCurves[i].entity != (const void *)ename[0]) i++;
-  if (i == entityCurveCount) {
-    entityCurves = realloc(entityCurves, (size_t)(i + 1) * sizeof *entityCurves);
-    entityCurves[i].entity = (const void *)ename[0];
-    entityCurves[i].curve = calloc(1, sizeof(Curve));
-    entityCurveCount++;
-  } else {
-    c.drawMode = entityCurves[i].curve->drawMode;
-    free(entityCurves[i].curve->vertices);
-    free(entityCurves[i].curve->bulges);
-  }
-  *entityCurves[i].curve = c;
-  return entityCurves[i].curve;
-}
+static Curve *EntityCurve(const uintptr_t *ename);
 
 /* The host's curve, or the drawing entity's, that an entity name names; NULL for neither. */
 static Curve *CurveOfName(const uintptr_t *ename) {
@@ -742,6 +680,18 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_boundingbox(void *api, const uintptr_t *na
    half-circle arcs (bulge 1); 0 for any other entity. */
 typedef struct { double (*p)[3]; double *bulge; int n; } Outline;
 
+/* An LWPOLYLINE's vertices (each group 10, 42 the bulge after it), added to the outline. */
+static void PolylineVertices(const fdt_resbufA *groups, Outline *o) {
+  for (const fdt_resbufA *rb = groups; rb; rb = rb->rbnext) {
+    if (rb->restype == 42 && o->n) o->bulge[o->n - 1] = rb->resval.rreal;
+    if (rb->restype != 10) continue;
+    o->p = realloc(o->p, (size_t)(o->n + 1) * sizeof *o->p);
+    o->bulge = realloc(o->bulge, (size_t)(o->n + 1) * sizeof *o->bulge);
+    Copy3(o->p[o->n], rb->resval.rpoint);
+    o->bulge[o->n++] = 0;
+  }
+}
+
 static int OutlineOf(const uintptr_t *name, Outline *o) {
   const fdt_resbufA *groups = EntityGroups(name), *flags = FindGroup(groups, 70);
   const char *type = TypeOfGroups(groups);
@@ -760,14 +710,7 @@ static int OutlineOf(const uintptr_t *name, Outline *o) {
     return 1;
   }
   if (strcasecmp(type, "LWPOLYLINE") || !flags || !(flags->resval.rint & 1)) return 0;
-  for (const fdt_resbufA *rb = groups; rb; rb = rb->rbnext) {
-    if (rb->restype == 42 && o->n) o->bulge[o->n - 1] = rb->resval.rreal;
-    if (rb->restype != 10) continue;
-    o->p = realloc(o->p, (size_t)(o->n + 1) * sizeof *o->p);
-    o->bulge = realloc(o->bulge, (size_t)(o->n + 1) * sizeof *o->bulge);
-    Copy3(o->p[o->n], rb->resval.rpoint);
-    o->bulge[o->n++] = 0;
-  }
+  PolylineVertices(groups, o);
   return o->n >= 3;
 }
 
@@ -799,6 +742,59 @@ static int OutlineHolds(const Outline *o, const double *pt) {
 static void OutlineFree(Outline *o) {
   free(o->p);
   free(o->bulge);
+}
+
+/* A drawing entity (RALVENOR.G2.c) is the curve its groups describe: a LINE from 10 to 11, a CIRCLE
+   about 10 of radius 40, an ARC (50 to 51, in degrees) as a polyline of one bulged segment, an
+   LWPOLYLINE through each 10 (42 the bulge after it; bit 1 of 70 closed). Each entity keeps one curve
+   of its own, apart from the host's, read again from its groups at each use; NULL for any other. */
+static struct { const void *entity; Curve *curve; } *entityCurves;
+static int entityCurveCount;
+
+static Curve *EntityCurve(const uintptr_t *ename) {
+  const fdt_resbufA *groups = ename ? EntityGroups(ename) : NULL, *p = FindGroup(groups, 10), *end = FindGroup(groups, 11);
+  const fdt_resbufA *r = FindGroup(groups, 40), *from = FindGroup(groups, 50), *to = FindGroup(groups, 51), *flags = FindGroup(groups, 70);
+  const char *type = TypeOfGroups(groups);
+  Curve c = { { "OdDbCurve" }, kLine, { 0 }, { 0 }, 0, 1, NULL, NULL, 0, 0 };
+  if (!strcasecmp(type, "LINE") && p && end) {
+    Copy3(c.a, p->resval.rpoint);
+    Copy3(c.b, end->resval.rpoint);
+  } else if (!strcasecmp(type, "CIRCLE") && p && r) {
+    c.kind = kCircle;
+    Copy3(c.a, p->resval.rpoint);
+    c.radius = r->resval.rreal;
+  } else if (!strcasecmp(type, "ARC") && p && r && from && to) {
+    double sweep = fmod(to->resval.rreal - from->resval.rreal + 360, 360), ends[6], bulge = tan(sweep * PI / 720);
+    for (int i = 0; i < 2; i++) {
+      double angle = (i ? to : from)->resval.rreal * PI / 180;
+      ends[i * 3] = p->resval.rpoint[0] + r->resval.rreal * cos(angle);
+      ends[i * 3 + 1] = p->resval.rpoint[1] + r->resval.rreal * sin(angle);
+      ends[i * 3 + 2] = p->resval.rpoint[2];
+    }
+    SetPolyline(&c, ends, (double[2]){ bulge, 0 }, 2, 0);
+  } else if (!strcasecmp(type, "LWPOLYLINE")) {
+    Outline vertices = { NULL, NULL, 0 };
+    PolylineVertices(groups, &vertices);
+    if (vertices.n >= 2) SetPolyline(&c, vertices.p[0], vertices.bulge, vertices.n, flags && (flags->resval.rint & 1));
+    OutlineFree(&vertices);
+    if (!c.vertices) return NULL;
+  } else
+    return NULL;
+  if (c.vertices) c.kind = kPolyline, c.rx.className = "OdDbPolyline";
+  int i = 0;
+  while (i < entityCurveCount && entityCurves[i].entity != (const void *)ename[0]) i++;
+  if (i == entityCurveCount) {
+    entityCurves = realloc(entityCurves, (size_t)(i + 1) * sizeof *entityCurves);
+    entityCurves[i].entity = (const void *)ename[0];
+    entityCurves[i].curve = calloc(1, sizeof(Curve));
+    entityCurveCount++;
+  } else {
+    c.drawMode = entityCurves[i].curve->drawMode;
+    free(entityCurves[i].curve->vertices);
+    free(entityCurves[i].curve->bulges);
+  }
+  *entityCurves[i].curve = c;
+  return entityCurves[i].curve;
 }
 
 static fdt_resbufA **Append(fdt_resbufA **tail, short code) {

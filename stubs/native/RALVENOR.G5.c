@@ -2255,21 +2255,14 @@ static int RoundUp(const char *number) {
   return n < v ? n + 1 : n;
 }
 
-/* The characters of a UTF-8 text: its bytes but those that go on a character. */
-static size_t Characters(const char *s) {
-  size_t n = 0;
-  for (const unsigned char *c = (const unsigned char *)s; *c; c++) n += (*c & 0xC0) != 0x80;
-  return n;
-}
-
 /* A tile's size in character cells: its DCL width and height rounded up, else as wide as its label
    or value (one at least) and one high. */
 static int TileSize(DialogRun *run, const char *key, int *width, int *height) {
   Tile *t = FindTile(run, key);
   if (!t || !width || !height) return RTERROR;
   const char *w = TileAttr(t, "width"), *h = TileAttr(t, "height"), *label = TileAttr(t, "label");
-  size_t text = Characters(t->value);
-  if (label && Characters(label) > text) text = Characters(label);
+  size_t text = Utf8Characters(t->value);
+  if (label && Utf8Characters(label) > text) text = Utf8Characters(label);
   *width = w ? RoundUp(w) : text ? (int)text : 1;
   *height = h ? RoundUp(h) : 1;
   return RTNORM;

@@ -36,6 +36,12 @@ size_t Utf16Len(const uint16_t *s) {
   return n;
 }
 
+size_t Utf8Characters(const char *s) {
+  size_t n = 0;
+  for (const unsigned char *c = (const unsigned char *)s; *c; c++) n += (*c & 0xC0) != 0x80;
+  return n;
+}
+
 char *StrDup(const char *s) { return s ? strdup(s) : NULL; }
 
 uint16_t *Utf16Dup(const uint16_t *s) {

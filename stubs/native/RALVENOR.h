@@ -35,6 +35,8 @@ char *StrDup(const char *s);
 uint16_t *Utf16FromUtf8(const char *s);
 uint16_t *Utf16Dup(const uint16_t *s);
 size_t Utf16Len(const uint16_t *s);
+/* The characters of a UTF-8 text (continuation bytes not counted). */
+size_t Utf8Characters(const char *s);
 
 /* A CFxString holds UTF-8 text; a CFxStringArray its length, then the strings one after another. */
 typedef struct { char *str; } CFxString;
