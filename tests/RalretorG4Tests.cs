@@ -172,6 +172,7 @@ namespace Tests
         {
             CFxAPI api = RALVENORGlobals.FXAPI();
             HostNewDrawing();
+            api.fdt_removeall();
             api.fdt_grclear();
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_grdraw(new double[] { 0, 0, 0 }, new double[] { 1, 0, 0 }, 1, 0));
             fdt_resbufA color = ResBuf(RALVENORGlobals.RTSHORT), from = ResBuf(RALVENORGlobals.RT3DPOINT), to = ResBuf(RALVENORGlobals.RT3DPOINT);
@@ -195,6 +196,9 @@ namespace Tests
             Assert.Equal(new double[] { 4, 2, 0 }, snapped);
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_osnapW(new double[] { 3.5, 2.5, 0 }, "_mid", snapped));
             Assert.Equal(new double[] { 2, 1, 0 }, snapped);
+            MakeEntity(api, 0, "LINE", 10, new double[] { 100, 100, 0 }, 11, new double[] { 110, 100, 0 });
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_osnapA(new double[] { 109, 101, 0 }, "end", snapped));
+            Assert.Equal(new double[] { 110, 100, 0 }, snapped);
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_redraw(EntityName(line), 3));
             Assert.Equal(3, HostDrawMode(line));
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_regen());
@@ -214,6 +218,7 @@ namespace Tests
         {
             CFxAPI api = RALVENORGlobals.FXAPI();
             HostNewDrawing();
+            api.fdt_removeall();
             HostCreateLine(new double[] { 0, 0, 0 }, new double[] { 4, 2, 0 });
             HostAddViewport(0, 2, 0, 0, 0.5, 1);
             HostAddViewport(0, 3, 0.5, 0, 1, 1);
@@ -234,6 +239,11 @@ namespace Tests
             HostGetViewportView(0, 3, center, out double height);
             Assert.Equal(new double[] { 2, 1 }, center);
             Assert.Equal(8.0, height);
+            MakeEntity(api, 0, "CIRCLE", 10, new double[] { 60, 0, 0 }, 40, 5.0);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_zoomext(0, 3));
+            HostGetViewportView(0, 3, center, out height);
+            Assert.Equal(new double[] { 32.5, 0 }, center);
+            Assert.Equal(130.0, height);
 
             Assert.Equal(0x0000FFu, api.fdt_getrgb(1));
             Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setdesktopcolor(4, 250));
@@ -444,6 +454,7 @@ namespace Tests
             CFxAPI api = RALVENORGlobals.FXAPI();
             double[] p = new double[3];
             HostNewDrawing();
+            api.fdt_removeall();
             fdt_resbufA wcs = ResBuf(RALVENORGlobals.RTSHORT), bad = ResBuf(RALVENORGlobals.RTSHORT);
             bad.resval.rint = 7;
             Assert.Equal(RALVENORGlobals.RTREJ, api.fdt_transA(p, wcs, bad, 0, p));

@@ -13,7 +13,8 @@
  * HostSetDisplaySetting; its vectorizer draws through a conveyor node with HostDrawThrough, and
  * HostScreenGeometry is the node that shows what reaches it as temporary vectors.
  * Boxes, hatches, contours and fitted polylines work on the drawing's entities too (RALVENOR.G2.c),
- * and the curve functions and apparent intersections on its lines, circles, arcs and polylines.
+ * and the curve functions, apparent intersections, object snaps and zoom extents on its lines,
+ * circles, arcs and polylines.
  * The host's palette gives the colour of each index; the colour dialog answers the user's choices
  * queued by HostQueueColorChoice.
  */
@@ -1271,18 +1272,22 @@ static int SnapModeOfKey(const char *key, size_t len) {
   return 0;
 }
 
-/* The snap point of mode on the host's curves nearest to the point, if nearer than best (< 0: none
-   yet). */
+/* The snap point of mode on the host's curves and the drawing's entities nearest to the point, if
+   nearer than best (< 0: none yet). */
 static void NearestSnap(const double *point, int mode, double *best, double *out) {
-  for (int i = 0; i < curveCount; i++) {
+  uintptr_t name[2] = { 0, 0 };
+  Curve *c;
+  for (int i = 0; i < curveCount || CSharp_RALRETOR_CFxAPI_fdt_entnext(NULL, name, name) == RTNORM; i++) {
+    if (!(c = i < curveCount ? curves[i] : EntityCurve(name))) continue;
     double pts[4][3];
-    int n = SnapPoints(curves[i], mode, point, pts);
+    int n = SnapPoints(c, mode, point, pts);
     for (int j = 0; j < n; j++)
       if (*best < 0 || Dist(point, pts[j]) < *best) { *best = Dist(point, pts[j]); Copy3(out, pts[j]); }
   }
 }
 
-/* The snap point of any of the key's modes on the host's curves nearest to the point. */
+/* The snap point of any of the key's modes on the host's curves and the drawing's entities nearest
+   to the point. */
 static int OsnapA(const double *point, const char *key, double *out) {
   double best = -1;
   if (!key || !*key) return RTERROR;
@@ -1465,21 +1470,26 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_setactvport(void *api, short db, short id)
   return RTNORM;
 }
 
-/* Fits the viewport's view to the extents of the host's curves. */
+/* Fits the viewport's view to the extents of the host's curves and the drawing's entities. */
 EXPORT int CSharp_RALRETOR_CFxAPI_fdt_zoomext(void *api, short db, short id) {
   (void)api;
   Viewport *v = ViewportOf(db, id);
   if (!v) return RTERROR;
-  if (!curveCount) return RTNORM;
   double lo[3], hi[3];
-  for (int i = 0; i < curveCount; i++) {
+  int found = 0;
+  uintptr_t name[2] = { 0, 0 };
+  Curve *c;
+  for (int i = 0; i < curveCount || CSharp_RALRETOR_CFxAPI_fdt_entnext(NULL, name, name) == RTNORM; i++) {
+    if (!(c = i < curveCount ? curves[i] : EntityCurve(name))) continue;
     double clo[3], chi[3];
-    CurveExtents(curves[i], clo, chi);
+    CurveExtents(c, clo, chi);
     for (int k = 0; k < 2; k++) {
-      lo[k] = i ? fmin(lo[k], clo[k]) : clo[k];
-      hi[k] = i ? fmax(hi[k], chi[k]) : chi[k];
+      lo[k] = found ? fmin(lo[k], clo[k]) : clo[k];
+      hi[k] = found ? fmax(hi[k], chi[k]) : chi[k];
     }
+    found = 1;
   }
+  if (!found) return RTNORM;
   double aspect = (v->ur[0] - v->ll[0]) / (v->ur[1] - v->ll[1]);
   v->center[0] = (lo[0] + hi[0]) / 2;
   v->center[1] = (lo[1] + hi[1]) / 2;
