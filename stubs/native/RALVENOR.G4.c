@@ -888,13 +888,20 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_pcontour(void *api, uintptr_t *ssname, int
   return MakeEntity(list, resname);
 }
 
+/* The next curve: the host's from *at (counted up), then each drawing entity after name that is one
+   (name { 0, 0 } before the first); NULL after the last. */
+static Curve *NextCurve(int *at, uintptr_t *name) {
+  for (Curve *c; *at < curveCount || CSharp_RALRETOR_CFxAPI_fdt_entnext(NULL, name, name) == RTNORM;)
+    if ((c = *at < curveCount ? curves[(*at)++] : EntityCurve(name))) return c;
+  return NULL;
+}
+
 /* The host's curve or the drawing entity's nearest to a point: the host's first, then each entity. */
 static Curve *NearestCurve(const double *p) {
   Curve *found = NULL, *c;
   double best = 0;
   uintptr_t name[2] = { 0, 0 };
-  for (int i = 0; i < curveCount || CSharp_RALRETOR_CFxAPI_fdt_entnext(NULL, name, name) == RTNORM; i++) {
-    if (!(c = i < curveCount ? curves[i] : EntityCurve(name))) continue;
+  for (int at = 0; (c = NextCurve(&at, name));) {
     double on[3];
     ClosestPoint(c, p, 0, on);
     if (!found || Dist(on, p) < best) { found = c; best = Dist(on, p); }
@@ -1277,8 +1284,7 @@ static int SnapModeOfKey(const char *key, size_t len) {
 static void NearestSnap(const double *point, int mode, double *best, double *out) {
   uintptr_t name[2] = { 0, 0 };
   Curve *c;
-  for (int i = 0; i < curveCount || CSharp_RALRETOR_CFxAPI_fdt_entnext(NULL, name, name) == RTNORM; i++) {
-    if (!(c = i < curveCount ? curves[i] : EntityCurve(name))) continue;
+  for (int at = 0; (c = NextCurve(&at, name));) {
     double pts[4][3];
     int n = SnapPoints(c, mode, point, pts);
     for (int j = 0; j < n; j++)
@@ -1479,8 +1485,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_zoomext(void *api, short db, short id) {
   int found = 0;
   uintptr_t name[2] = { 0, 0 };
   Curve *c;
-  for (int i = 0; i < curveCount || CSharp_RALRETOR_CFxAPI_fdt_entnext(NULL, name, name) == RTNORM; i++) {
-    if (!(c = i < curveCount ? curves[i] : EntityCurve(name))) continue;
+  for (int at = 0; (c = NextCurve(&at, name));) {
     double clo[3], chi[3];
     CurveExtents(c, clo, chi);
     for (int k = 0; k < 2; k++) {
