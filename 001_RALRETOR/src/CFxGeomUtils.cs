@@ -76,9 +76,9 @@ public class CFxGeomUtils : IDisposable {
       // The managed points are copied into unmanaged memory that this method must free.
       IntPtr uvBoundaryPtr = Teigha.Core.Helpers.MarshalPoint2dArray(uvBoundary);
       try {
-          // This array result is non-owning (false), unlike the matrices returned by the other
+          // This array result is owning (true), like the matrices returned by the other
           // helpers in this class.
-          Teigha.Core.OdGePoint3dArray ret = new Teigha.Core.OdGePoint3dArray(RALVENORGlobalsPINVOKE.CFxGeomUtils_GetImageBoundary(Teigha.Core.OdGeMatrix3d.getCPtr(mPixelToModel), uvBoundaryPtr), false);
+          Teigha.Core.OdGePoint3dArray ret = new Teigha.Core.OdGePoint3dArray(RALVENORGlobalsPINVOKE.CFxGeomUtils_GetImageBoundary(Teigha.Core.OdGeMatrix3d.getCPtr(mPixelToModel), uvBoundaryPtr), true);
           if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
           return ret;
       } 

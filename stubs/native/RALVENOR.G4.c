@@ -2659,21 +2659,18 @@ EXPORT double *CSharp_RALRETOR_CFxGeomUtils_GetPixelToModelTransform(const doubl
   return m;
 }
 
-/* The boundary points (u, v) of an image through the pixel-to-model matrix. The array stays the
-   host's: it is rebuilt on the next call. */
-static Point3dArray imageBoundary;
+/* The boundary points (u, v) of an image through the pixel-to-model matrix, in a new array that the
+   caller frees. */
 EXPORT Point3dArray *CSharp_RALRETOR_CFxGeomUtils_GetImageBoundary(const double *pixelToModel, const void *uv) {
   int count = *(const int32_t *)uv;
   const double *xy = (const double *)((const char *)uv + 8);
-  free(imageBoundary.points);
-  imageBoundary.points = NULL;
-  imageBoundary.count = 0;
+  Point3dArray *boundary = calloc(1, sizeof *boundary);
   for (int i = 0; i < count; i++) {
     double p[3] = { xy[i * 2], xy[i * 2 + 1], 0 }, q[3];
     Transform(pixelToModel, p, q);
-    AppendPoint(&imageBoundary, q);
+    AppendPoint(boundary, q);
   }
-  return &imageBoundary;
+  return boundary;
 }
 
 static int IsGeomUtils(const void *utils) {
