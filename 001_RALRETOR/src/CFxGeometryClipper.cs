@@ -96,8 +96,8 @@ public class CFxGeometryClipper : Teigha.Core.OdRxObject {
 
   public virtual Teigha.Core.OdGiConveyorGeometry GetClipper(Teigha.Core.OdGiConveyorGeometry geometry) {
     // geometry is dereferenced in managed code, so passing null throws NullReferenceException
-    // before any native call. The returned conveyor wrapper owns its pointer.
-    Teigha.Core.OdGiConveyorGeometry_Internal ret = new Teigha.Core.OdGiConveyorGeometry_Internal(RALVENORGlobalsPINVOKE.CFxGeometryClipper_GetClipper(swigCPtr, geometry.GetCPtr()), true);
+    // before any native call. The returned conveyor wrapper does not own its pointer.
+    Teigha.Core.OdGiConveyorGeometry_Internal ret = new Teigha.Core.OdGiConveyorGeometry_Internal(RALVENORGlobalsPINVOKE.CFxGeometryClipper_GetClipper(swigCPtr, geometry.GetCPtr()), false);
     if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

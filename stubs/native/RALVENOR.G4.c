@@ -2195,13 +2195,14 @@ EXPORT int32_t *CSharp_RALRETOR_CFxViewDrawInfo_GetVisibleScreenRect(ViewDrawInf
 
 /* The clipper maps what is drawn through it by the input transform into the space of its boundary
    (2D points in x, y; with front and back planes in z), keeps the parts inside, and hands them on
-   through the output transform. Live clippers are listed: a conveyor node of a freed one refuses. */
+   through the output transform. Live clippers are listed. */
 typedef struct GeometryClipper {
   RxObject rx;
   double input[16], output[16];
   double *boundary; /* x y of each point */
   int boundaryCount, clipFront, clipBack, refs;
   double frontZ, backZ;
+  struct ConveyorNode *node; /* its own conveyor node, from the first GetClipper */
   struct GeometryClipper *next;
 } GeometryClipper;
 
@@ -2229,6 +2230,7 @@ EXPORT void CSharp_RALRETOR_delete_CFxGeometryClipper(GeometryClipper *g) {
   for (GeometryClipper **p = &liveClippers; *p; p = &(*p)->next)
     if (*p == g) { *p = g->next; break; }
   free(g->boundary);
+  free(g->node);
   free(g);
 }
 
@@ -2282,7 +2284,8 @@ EXPORT void CSharp_RALRETOR_CFxGeometryClipper_SetClipBoundary__SWIG_1(GeometryC
 }
 
 /* A conveyor node: a clipper's, handing on to the next node, or the host's screen, which shows what
-   reaches it as temporary vectors. A clipper's node is one block: the caller frees it. */
+   reaches it as temporary vectors. A clipper's node is its own: it hands on to the geometry last
+   given, and goes with the clipper. */
 enum { kScreenNode = 0x53435245, kClipNode = 0x434C4950 };
 typedef struct ConveyorNode { int32_t kind; GeometryClipper *clipper; struct ConveyorNode *next; } ConveyorNode;
 static ConveyorNode screenNode = { kScreenNode, NULL, NULL };
@@ -2291,11 +2294,11 @@ EXPORT void *HostScreenGeometry(void) { return &screenNode; }
 
 EXPORT void *CSharp_RALRETOR_CFxGeometryClipper_GetClipper(GeometryClipper *g, ConveyorNode *geometry) {
   if (!g || !geometry) { SetPendingArgumentNullException("OdGiConveyorGeometry & type is null", "geometry"); return NULL; }
-  ConveyorNode *n = malloc(sizeof *n);
-  n->kind = kClipNode;
-  n->clipper = g;
-  n->next = geometry;
-  return n;
+  if (!g->node) g->node = malloc(sizeof *g->node);
+  g->node->kind = kClipNode;
+  g->node->clipper = g;
+  g->node->next = geometry;
+  return g->node;
 }
 
 static int InsideBoundary(const GeometryClipper *g, const double *p) {
@@ -2355,8 +2358,7 @@ static int DrawThrough(ConveyorNode *node, const double *from, const double *to)
   return Clip(node->clipper, node->next, from, to);
 }
 
-/* The host's vectorizer draws a line through a conveyor node: RTERROR for a node it doesn't know or
-   whose clipper is gone. */
+/* The host's vectorizer draws a line through a conveyor node: RTERROR for a node it doesn't know. */
 EXPORT int HostDrawThrough(void *geometry, const double *from, const double *to) {
   if (!from || !to) return RTERROR;
   return DrawThrough(geometry, from, to);
