@@ -101,7 +101,7 @@ internal partial class Module1
                         {
                             // When the larger request fails, a smaller growth is tried. A second
                             // failure is caught by the outer handler and the call returns -1.
-                            __onexitbegin_local = (delegate *<void> *)(long)Marshal.ReAllocHGlobal(new IntPtr(__onexitbegin_local), new IntPtr(*__pexit_list_size * 4 + 8)).ToPointer();
+                            __onexitbegin_local = (delegate *<void> *)(long)Marshal.ReAllocHGlobal(new IntPtr(__onexitbegin_local), new IntPtr(*__pexit_list_size * 4 + 16)).ToPointer();
                             __onexitend_local = (delegate *<void> *)((long)__onexitbegin_local + lastIndex);
 
                             *__pexit_list_size += 4;
