@@ -350,7 +350,7 @@ unsafe internal partial class Module1 {
         Teigha.DatabaseServices.DBObject dBObject;
         Teigha.DatabaseServices.ObjectEventArgs args;
         dBObject = (Teigha.DatabaseServices.DBObject)Teigha.Runtime.RXObject.Create((OdRxObject*)pObject);
-        args = new Teigha.DatabaseServices.ObjectEventArgs(dBObject);
+        args = new Teigha.DatabaseServices.ObjectEventArgs((Teigha.DatabaseServices.DBObject)Teigha.Runtime.RXObject.Create((OdRxObject*)pNewObject));
         wuw((cvk*)((int)a + 4)).raise_Copied(dBObject, args);
     }
     internal static void wuk(Teigha.DatabaseServices.OdMgObjectReactor* a, OdDbObject* pObject, [MarshalAs(UnmanagedType.U1)] bool erasing) {
