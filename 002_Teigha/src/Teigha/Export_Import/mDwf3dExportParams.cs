@@ -48,7 +48,7 @@ namespace Teigha.Export_Import
       {
         // Offset 0 holds the database pointer; each read wraps it in a new Database.
         IntPtr p = new IntPtr( *(int*)GetImpObj() );
-        return new Database( p, true );
+        return new Database( p, false );
       }
       set
       {
