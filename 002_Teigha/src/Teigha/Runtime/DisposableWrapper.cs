@@ -33,6 +33,11 @@ namespace Teigha.Runtime
       this.m_bAutoDelete = true;
       this.Attach(unmanagedPointer, autoDelete);
     }
+
+    ~DisposableWrapper()
+    {
+      this.Dispose(false);
+    }
     #endregion //Конструкторы и финализатор
 
     #region Переопределенные методы
@@ -60,7 +65,7 @@ namespace Teigha.Runtime
     public override int GetHashCode()
     {
       GC.KeepAlive(this);
-      return ((IntPtr)this.m_imp).ToInt32();
+      return ((IntPtr)this.m_imp).GetHashCode();
     }
 
     public static bool operator == (DisposableWrapper a, DisposableWrapper b)
