@@ -104,7 +104,7 @@ namespace Teigha.Export_Import
       {
         // Offset 0 holds the database pointer; each read wraps it anew.
         IntPtr p = new IntPtr( *(int*)GetImpObj() );
-        return new Database( p, true );
+        return new Database( p, false );
       }
       set
       {
