@@ -355,6 +355,10 @@ namespace Tests
                 HostGetVector(0, from, to);
                 Assert.Equal(new double[] { 9, 0, 0 }, from);
                 Assert.Equal(new double[] { 11, 0, 0 }, to);
+                // The conveyor stays the clipper's: disposing its wrapper leaves it to the clipper.
+                clip.Dispose();
+                clip = clipper.GetClipper(new OdGiConveyorGeometry(HostScreenGeometry(), false));
+                Assert.Equal(RALVENORGlobals.RTNORM, HostDrawThrough(OdGiConveyorGeometry.getCPtr(clip).Handle, new double[] { -3, 0, 0 }, new double[] { 3, 0, 0 }));
             }
         }
 

@@ -98,6 +98,12 @@ namespace Tests
                 Assert.IsType<DWFImport>(borrowed);
             }
             Assert.Equal(0u, HostDeleteCount(q));
+            // An owned wrapper dropped without Dispose deletes its object when finalized.
+            IntPtr dropped = HostCreateObject("AcDbMText");
+            ((Action)(() => RXObject.Create(dropped, true)))();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.Equal(1u, HostDeleteCount(dropped));
             Assert.Equal("ImpRXObject", RXObject.Create(HostCreateObject("OdRxObject"), false).GetType().Name);
 
             IntPtr r = HostCreateObject("AcDbTableStyle");
@@ -168,6 +174,8 @@ namespace Tests
                 p.OutputStream = sb;
 
                 Assert.Equal(db.UnmanagedObject, p.Database.UnmanagedObject);
+                p.Database.Dispose();
+                Assert.Equal(0u, HostDeleteCount(db.UnmanagedObject));
                 Assert.Equal((PDFExportVersions)2, p.Versions);
                 Assert.True(p.FlateCompression && p.UseHLR && !p.ASCIIHEXEncodeStream);
                 Assert.Equal(300u, p.imageDPI);
@@ -212,6 +220,8 @@ namespace Tests
                 Assert.True(p.ExportInvisibleLayers && !p.ForceInitialViewToExtents);
                 Assert.Equal(5000u, p.MaxPointsInPolygon);
                 Assert.Equal((ushort)400, p.MaxRasterResolution);
+                p.Database.Dispose();
+                Assert.Equal(0u, HostDeleteCount(p.Database.UnmanagedObject));
 
                 byte* page1 = HostArrayAppend((uint*)(b + 64), 76);
                 HostArrayAppend((uint*)(page1 + 72), 24);
@@ -243,6 +253,8 @@ namespace Tests
                 Assert.Equal(1024, p.Xsize);
                 Assert.Equal(768, p.Ysize);
                 Assert.Equal(db.UnmanagedObject, p.Database.UnmanagedObject);
+                p.Database.Dispose();
+                Assert.Equal(0u, HostDeleteCount(db.UnmanagedObject));
                 Assert.Equal(System.Drawing.Color.FromArgb(1, 2, 3, 4).ToArgb(), p.BackgroundColor.ToArgb());
             }
         }
