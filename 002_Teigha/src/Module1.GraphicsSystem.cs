@@ -308,7 +308,7 @@ internal partial class Module1
         return reactor;
     }
 
-#if false // duplicate of Module1.7.cs FreeReactorMemory
+#if false // duplicate of Module1.DbObjectPointersAndDwgFiler.cs FreeReactorMemory
     internal static unsafe void FreeReactorMemory(void* p)
     {
         odrxFree(p);

@@ -383,7 +383,7 @@ internal partial class Module1
     return ptr;
   }
 
-#if false // duplicate of Module1.7.cs GetDictionary, which reads the 4-byte slot
+#if false // duplicate of Module1.DbObjectPointersAndDwgFiler.cs GetDictionary, which reads the 4-byte slot
   internal static unsafe OdDbDictionary* GetDictionary(DictionaryPtr* ptr)
   {
     return *(OdDbDictionary**)ptr;

@@ -449,7 +449,7 @@ internal partial class Module1
 		Module1.abqq((OdRefCounter*)pThis);
 	}
 
-#if false // duplicate of Module1.2.cs AlwaysTrue
+#if false // duplicate of Module1.GiDrawablesAndTraits.cs AlwaysTrue
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool AlwaysTrue()
 	{

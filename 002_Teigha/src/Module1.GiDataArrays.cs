@@ -431,7 +431,7 @@ internal partial class Module1
         return false;
     }
 
-#if false // duplicate of Module1.12.cs CopyBytes, which also copies overlapping ranges right
+#if false // duplicate of Module1.PointRefs.cs CopyBytes, which also copies overlapping ranges right
     internal unsafe static void CopyBytes(byte* pDestination, byte* pSource, uint numObjects)
     {
         if (numObjects == 0u)

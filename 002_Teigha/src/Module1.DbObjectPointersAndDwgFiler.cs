@@ -729,7 +729,7 @@ internal partial class Module1
         *(int*)holder = 0;
     }
 
-#if false // duplicate of Module1.3.cs FreeMemory
+#if false // duplicate of Module1.GiDataArrays.cs FreeMemory
     internal unsafe static void FreeMemory(void* p)
     {
         odrxFree(p);
