@@ -151,8 +151,8 @@ static Api theApi = { { "CFxAPI" }, &theUserIO };
 
 EXPORT void *CSharp_RALRETOR_FXAPI(void) { return &theApi; }
 EXPORT void *CSharp_RALRETOR_GetFxSystemServices(void) { return &theSystemServices; }
-/* The active document of the host's one list of open drawings (RALVENOR.G6.c), as CFxAPI's document
-   and database below give it. */
+/* The active document of the host's one list of open drawings (RALVENOR.DocumentsAndReactors.c), as
+   CFxAPI's document and database below give it. */
 EXPORT void *CSharp_RALRETOR_ACTIVE_DOCUMENT(void) { return ActiveDocument(); }
 EXPORT void *CSharp_RALRETOR_fxToolBars(void) { return &theToolBars; }
 

@@ -21,7 +21,7 @@ enum { RTNORM = 5100, RTMEMERR = -5000, RTERROR = -5001, RTCAN = -5002, RTREJ = 
 /* Every object that the managed side may turn into an RX proxy begins with its class name. */
 typedef struct { const char *className; } RxObject;
 
-/* The host's RX class descriptor of a class name, one a name (RALVENOR.G7.c). */
+/* The host's RX class descriptor of a class name, one a name (RALVENOR.RecordsAndArrays.c). */
 void *HostGetClass(const char *name);
 
 /* Leaves an exception pending on the managed side; the proxy rethrows it after the call. */
@@ -43,7 +43,8 @@ typedef struct { char *str; } CFxString;
 typedef struct { int length; CFxString *items; } CFxStringArray;
 CFxString *NewString(const char *s);
 /* Sets a CFxString's text (NULL gives ""); the other answers whether a CFxString passed by
-   reference is missing, leaving SWIG's ArgumentNullException pending (RALVENOR.G6.c). */
+   reference is missing, leaving SWIG's ArgumentNullException pending
+   (RALVENOR.DocumentsAndReactors.c). */
 void FxStringSet(CFxString *str, const char *s);
 int FxStringMissing(const CFxString *str);
 
@@ -55,10 +56,10 @@ void CommandLineClear(void);
 /* The host's active document (RALVENOR.c). */
 void *CSharp_RALRETOR_ACTIVE_DOCUMENT(void);
 
-/* ---- open documents (RALVENOR.G6.c) ------------------------------------------------------------- */
+/* ---- open documents (RALVENOR.DocumentsAndReactors.c) ------------------------------------------- */
 
 /* A drawing's title-block info, FDT_FLX_INFOA's layout; FlxInfoClearA frees its strings and zeroes
-   it (RALVENOR.G5.c). */
+   it (RALVENOR.FilesAndDialogs.c). */
 typedef struct {
   time_t First_Date, Save_Date;
   char *szProjName, *szDrNumber, *szDrName, *szDraftsman, *szBem1, *szBem2, *szBem3;
@@ -90,13 +91,13 @@ FxDocument *AddOpenDocument(const char *fileName);
 void CloseOpenDocument(FxDocument *doc);
 
 /* Reads a line typed at the command line into result; an empty line gives the default
-   (RALVENOR.G3.c). */
+   (RALVENOR.InputOutput.c). */
 int CSharp_RALRETOR_CFxUserIO_GetString__SWIG_2(void *io, unsigned int ignoreSpaces, const CFxString *prompt,
                                                 const CFxString *defaultValue, CFxString *result);
 
 /* The user's next choice in a file dialog, queued by HostQueueFileChoice: RTNORM with the names
    (';'-separated, malloc'd), RTCAN when the user cancelled, RTERROR when nothing is queued
-   (RALVENOR.G5.c). */
+   (RALVENOR.FilesAndDialogs.c). */
 int TakeFileChoice(char **names);
 
 /* ---- result buffers (RALVENOR.ResBuf.c) ----------------------------------------------------------- */
@@ -147,7 +148,7 @@ fdt_resbufA *ResBufCopyA(const fdt_resbufA *rb);
 typedef struct { RxObject rx; fdt_resbufW *list; } OdResBuf;
 OdResBuf *OdResBufNew(fdt_resbufW *list); /* takes the list; NULL gives NULL */
 
-/* ---- commands and LISP (RALVENOR.G1.c) ---------------------------------------------------------- */
+/* ---- commands and LISP (RALVENOR.RegistrationAndSettings.c) ------------------------------------- */
 
 /* Type codes each followed by its value, up to a 0, as fdt_buildlistA takes them (RTSTR as UTF-8). */
 fdt_resbufA *BuildListA(int itype, va_list *ap);
@@ -156,7 +157,7 @@ fdt_resbufA *BuildListA(int itype, va_list *ap);
    into *result; any other list runs as a command and gives no value. RTNORM, or the error code. */
 int HostExecute(const fdt_resbufA *expr, fdt_resbufA **result);
 
-/* ---- entities and colours (RALVENOR.G2.c, RALVENOR.G4.c) -------------------------------------------- */
+/* ---- entities and colours (RALVENOR.EntitiesAndSelection.c, RALVENOR.GeometryAndDisplay.c) ---------- */
 
 /* The first live entity after ename (the first of all when ename names none; 0 at the end), and a
    new list of an entity's data. */
@@ -166,7 +167,7 @@ fdt_resbufA *CSharp_RALRETOR_CFxAPI_fdt_entgetA__SWIG_1(void *api, uintptr_t *en
 /* The RGB (0xRRGGBB) of a colour index 1..255. */
 unsigned int CSharp_RALRETOR_CFxAPI_fdt_getrgb(void *api, int aci);
 
-/* ---- system variables (RALVENOR.G1.c) ------------------------------------------------------------ */
+/* ---- system variables (RALVENOR.RegistrationAndSettings.c) --------------------------------------- */
 
 /* The value of a system variable of type RTSHORT (0 for another name). */
 short SysVarShort(const char *name);
@@ -176,7 +177,7 @@ void *HostBlock(size_t size);
 
 void SetSysVarShort(const char *name, short value); /* a new value of an RTSHORT system variable */
 
-/* ---- entities (RALVENOR.G2.c) --------------------------------------------------------------------- */
+/* ---- entities (RALVENOR.EntitiesAndSelection.c) --------------------------------------------------- */
 
 /* 1 if the live entity has every group of the filter with an equal value, 0 if not, -1 if the name
    names no entity. */
@@ -196,20 +197,20 @@ int CSharp_RALRETOR_CFxAPI_fdt_entlast(void *api, uintptr_t *ename);
 int CSharp_RALRETOR_CFxAPI_fdt_sslength(void *api, uintptr_t *sname, long *length);
 int CSharp_RALRETOR_CFxAPI_fdt_ssname(void *api, uintptr_t *sname, int n, uintptr_t *ename);
 
-/* ---- text output (RALVENOR.G3.c) ------------------------------------------------------------------ */
+/* ---- text output (RALVENOR.InputOutput.c) --------------------------------------------------------- */
 
 /* Copies text into the caller's buffer of size characters (with the terminator): RTNORM,
    RTINPUTTRUNCATED when it did not fit, RTERROR without a buffer. */
 int CopyTextA(char *buffer, unsigned int size, const char *s);
 int CopyTextW(uint16_t *buffer, unsigned int size, const char *s);
 
-/* ---- editor reactors (RALVENOR.G6.c) ------------------------------------------------------------- */
+/* ---- editor reactors (RALVENOR.DocumentsAndReactors.c) ------------------------------------------- */
 
 /* Tells every live editor reactor that a command will start, then that it ended; RTNORM, or RTERROR
    for an empty name. A command run through the stand-in may call it. */
 int HostRunCommand(const uint16_t *name);
 
-/* ---- hooks and the preselection (RALVENOR.G6.c) ---------------------------------------------------- */
+/* ---- hooks and the preselection (RALVENOR.DocumentsAndReactors.c) ---------------------------------- */
 
 /* Each live dbmod hook hears of an entity made, modified or erased; each live select hook (and the
    "ex" one) of a selection set made. */
@@ -223,7 +224,7 @@ uintptr_t *Preselection(void);
    took the event, 0 when it left it or no hook listens for those buttons. */
 int MouseHookCall(int button, const double *point);
 
-/* ---- user input (RALVENOR.G3.c) -------------------------------------------------------------------- */
+/* ---- user input (RALVENOR.InputOutput.c) ----------------------------------------------------------- */
 
 /* The next line from the input queue for a prompt of another file (keywords of initget found), as
    the C API's input requests read it; and a point read from typed text (1 if it is one). */
@@ -241,7 +242,7 @@ void *NotifySelectionSet(void *selectionSet, int created);
 /* Tells every live editor reactor that the active drawing begins to be saved under fileName. */
 void NotifyBeginSave(const char *fileName);
 
-/* ---- vectorize devices (RALVENOR.G6.c) ----------------------------------------------------------- */
+/* ---- vectorize devices (RALVENOR.DocumentsAndReactors.c) ----------------------------------------- */
 
 /* Tells every live device's reactors that the drawing is redrawn or regenerated; returns RTNORM. */
 enum { kDeviceRedraw, kDeviceRegen };

@@ -113,7 +113,7 @@ static void AssignW(fdt_resbufW *dst, const fdt_resbufA *src) {
 static Entry *externals;
 static fdt_resbufA *callArgs, *callResult;
 
-/* A registered application is a record of the APPID table (RALVENOR.G2.c). */
+/* A registered application is a record of the APPID table (RALVENOR.EntitiesAndSelection.c). */
 int CSharp_RALRETOR_CFxAPI_fdt_tblmakeA(void *api, fdt_resbufA *rb);
 
 static int RegApp(const char *name) {

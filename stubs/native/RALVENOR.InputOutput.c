@@ -986,7 +986,7 @@ static void BeginPrompt(Tracker *tracker, const CFxString *error, const TrackerV
   errorPrompt = error && error->str && *error->str ? error->str : NULL;
 }
 
-/* A selection prompt (RALVENOR.G2.c) hands its TRACKER_VECTOR on the same way. */
+/* A selection prompt (RALVENOR.EntitiesAndSelection.c) hands its TRACKER_VECTOR on the same way. */
 void BeginSelectionPrompt(const void *trackers) { BeginPrompt(NULL, NULL, trackers); }
 
 void EndPrompt(void) {

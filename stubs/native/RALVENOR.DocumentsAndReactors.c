@@ -1,13 +1,13 @@
 /*
  * Stand-in for the native CAD core (libRALVENOR): the document manager and its reactors (R19; the
  * manager keeps the host's one list of open drawings, which starts with one untitled drawing: the C
- * API's drawing files of RALVENOR.G5.c and the active document of RALVENOR.c are its documents), the
- * module and editor-reactor directors (R22, R23), mouse/selection/database-modification hooks and
- * the preselection (R24; RALVENOR.G2.c calls the selection and dbmod hooks and reads the
- * preselection), the system services (R27: strings and expressions sent to the host run through
- * its command line or LISP, its dialogs answer what the user picked, and it hands out its own
- * objects, one of each), the preference pages (R29), the vectorize device with its views and
- * device-reactor director, the redraw of an entity and pictures (R30).
+ * API's drawing files of RALVENOR.FilesAndDialogs.c and the active document of RALVENOR.c are its
+ * documents), the module and editor-reactor directors (R22, R23), mouse/selection/database-modification
+ * hooks and the preselection (R24; RALVENOR.EntitiesAndSelection.c calls the selection and dbmod
+ * hooks and reads the preselection), the system services (R27: strings and expressions sent to the
+ * host run through its command line or LISP, its dialogs answer what the user picked, and it hands
+ * out its own objects, one of each), the preference pages (R29), the vectorize device with its views
+ * and device-reactor director, the redraw of an entity and pictures (R30).
  *
  * Where only the host can hand an object in or raise an action, a small Host* function does it, as
  * the host program would: it loads and unloads modules, runs commands, creates devices, views,
@@ -667,8 +667,8 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_isdbmodhook(void *api) {
   return dbModHooks.count > 0;
 }
 
-/* The host tells each live hook of its event (RALVENOR.G2.c calls these): a hook may delete itself
-   or others while it is called, so each goes through a copy of the list. */
+/* The host tells each live hook of its event (RALVENOR.EntitiesAndSelection.c calls these): a hook
+   may delete itself or others while it is called, so each goes through a copy of the list. */
 typedef int (*NameHook)(uintptr_t *name);
 
 static void CallHooks(const HookList *list, uintptr_t *name) {
@@ -863,7 +863,7 @@ EXPORT void *CSharp_RALRETOR_CFxSystemServices_FindFile__SWIG_0(void *services, 
   return CSharp_RALRETOR_CFxSystemServices_FindFile__SWIG_1(services, file, displayMessage, db);
 }
 
-void CSharp_RALRETOR_CFxFileData_SetFilename(void *data, CFxString *name); /* RALVENOR.G7.c */
+void CSharp_RALRETOR_CFxFileData_SetFilename(void *data, CFxString *name); /* RALVENOR.RecordsAndArrays.c */
 
 /* The folder, and the file data's name set to it. */
 EXPORT void CSharp_RALRETOR_CFxSystemServices_GetInitialDirPath__SWIG_0(void *services, int type, CFxString *initialDir, void *info) {
@@ -985,7 +985,7 @@ EXPORT void *CSharp_RALRETOR_CFxSystemServices_CreateDrawablePreview(void *servi
   return smartPtr;
 }
 
-void *CSharp_RALRETOR_CFxGeometryClipper_createObject(void); /* RALVENOR.G4.c */
+void *CSharp_RALRETOR_CFxGeometryClipper_createObject(void); /* RALVENOR.GeometryAndDisplay.c */
 
 EXPORT void *CSharp_RALRETOR_CFxSystemServices_CreateGeometryClipper(void *services) {
   (void)services;
@@ -1081,7 +1081,7 @@ EXPORT void CSharp_RALRETOR_CFxSystemServices_AuditPrintReport(void *services, v
   if (!FxStringMissing(str)) CommandLineAppend(str->str, "\n");
 }
 
-/* ---- the host's dialogs: what the user picks, queued by the host (RALVENOR.G5.c) ----------------- */
+/* ---- the host's dialogs: what the user picks, queued by the host (RALVENOR.FilesAndDialogs.c) ---- */
 
 int CSharp_RALRETOR_CFxUserIO_MessageBox(void *io, unsigned int bFILEDIA, const CFxString *prompt, const CFxString *caption,
                                          unsigned int uType);

@@ -10,9 +10,9 @@
  *
  * Entities keep their applications' extended data (after group -3) apart from their groups. Each
  * change of an entity is told to the live dbmod hooks, each selection to the live select hooks
- * (RALVENOR.G6.c keeps both, and the preselection). The user's picks are queued by the host
- * (HostQueuePick); the object API's selections also read points and options typed on the input
- * queue of RALVENOR.G3.c.
+ * (RALVENOR.DocumentsAndReactors.c keeps both, and the preselection). The user's picks are queued
+ * by the host (HostQueuePick); the object API's selections also read points and options typed on
+ * the input queue of RALVENOR.InputOutput.c.
  */
 #include "RALVENOR.h"
 #include <math.h>

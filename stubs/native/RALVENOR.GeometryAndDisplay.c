@@ -12,9 +12,9 @@
  * id is its view. The host's display settings (marker sizes and colours, pick box) change through
  * HostSetDisplaySetting; its vectorizer draws through a conveyor node with HostDrawThrough, and
  * HostScreenGeometry is the node that shows what reaches it as temporary vectors.
- * Boxes, hatches, contours and fitted polylines work on the drawing's entities too (RALVENOR.G2.c),
- * and the curve functions, apparent intersections, object snaps and zoom extents on its lines,
- * circles, arcs and polylines.
+ * Boxes, hatches, contours and fitted polylines work on the drawing's entities too
+ * (RALVENOR.EntitiesAndSelection.c), and the curve functions, apparent intersections, object snaps
+ * and zoom extents on its lines, circles, arcs and polylines.
  * The host's palette gives the colour of each index; the colour dialog answers the user's choices
  * queued by HostQueueColorChoice.
  */
@@ -615,7 +615,7 @@ EXPORT int CSharp_RALRETOR_CFxAPI_fdt_curve_isplanar(void *api, const uintptr_t 
 
 /* ---- R14: boxes, hatches, contours, apparent intersections, fitted polylines ---------------------- */
 
-/* A drawing entity's list (RALVENOR.G2.c), group 0 first. */
+/* A drawing entity's list (RALVENOR.EntitiesAndSelection.c), group 0 first. */
 static const char *TypeOfGroups(const fdt_resbufA *groups) {
   return groups && groups->restype == 0 && groups->resval.rstring ? groups->resval.rstring : "";
 }
@@ -745,10 +745,11 @@ static void OutlineFree(Outline *o) {
   free(o->bulge);
 }
 
-/* A drawing entity (RALVENOR.G2.c) is the curve its groups describe: a LINE from 10 to 11, a CIRCLE
-   about 10 of radius 40, an ARC (50 to 51, in degrees) as a polyline of one bulged segment, an
-   LWPOLYLINE through each 10 (42 the bulge after it; bit 1 of 70 closed). Each entity keeps one curve
-   of its own, apart from the host's, read again from its groups at each use; NULL for any other. */
+/* A drawing entity (RALVENOR.EntitiesAndSelection.c) is the curve its groups describe: a LINE from
+   10 to 11, a CIRCLE about 10 of radius 40, an ARC (50 to 51, in degrees) as a polyline of one
+   bulged segment, an LWPOLYLINE through each 10 (42 the bulge after it; bit 1 of 70 closed). Each
+   entity keeps one curve of its own, apart from the host's, read again from its groups at each
+   use; NULL for any other. */
 static struct { const void *entity; Curve *curve; } *entityCurves;
 static int entityCurveCount;
 
@@ -1774,8 +1775,9 @@ static void CopyIds(ObjectIdArray *to, const ObjectIdArray *from) {
   to->ids = to->count ? memcpy(malloc((size_t)to->count * sizeof *to->ids), from->ids, (size_t)to->count * sizeof *to->ids) : NULL;
 }
 
-/* What the host draws with besides the view: its system variables (SysVarShort, RALVENOR.G1.c) and
-   its display settings, which the host changes through HostSetDisplaySetting. */
+/* What the host draws with besides the view: its system variables (SysVarShort,
+   RALVENOR.RegistrationAndSettings.c) and its display settings, which the host changes through
+   HostSetDisplaySetting. */
 typedef struct { const char *name; unsigned int value; } DisplaySetting;
 static DisplaySetting displaySettings[] = {
   { "OsnapSize", 5 }, { "OsnapDistance", 10 }, { "OsnapColor", 0x0000FFFF }, { "CenterSize", 3 },

@@ -8,12 +8,12 @@
  * returned as a value belong to the host and stay valid until the next call of the same function.
  *
  * Beside them: the toolbar matrix, the active drawing replaced or saved (the drawings are the host's
- * open documents, the one list that the document manager of RALVENOR.G6.c keeps), a real folder's
- * files, application records (their settings kept in the registry), drawing previews, metafiles
- * written from the entities, and the print under way. What only the user does in a file dialog or a
- * message box (for fdt_getfiled and CFxUserIO alike) the host queues through HostQueueFileChoice
- * and HostQueueMessageBoxAnswer; the print is the host's own (HostBeginPrint). Tables grow as
- * items are added.
+ * open documents, the one list that the document manager of RALVENOR.DocumentsAndReactors.c keeps),
+ * a real folder's files, application records (their settings kept in the registry), drawing
+ * previews, metafiles written from the entities, and the print under way. What only the user does
+ * in a file dialog or a message box (for fdt_getfiled and CFxUserIO alike) the host queues through
+ * HostQueueFileChoice and HostQueueMessageBoxAnswer; the print is the host's own (HostBeginPrint).
+ * Tables grow as items are added.
  */
 #include "RALVENOR.h"
 #include <ctype.h>
@@ -391,8 +391,8 @@ void FlxInfoClearA(FlxInfoA *i) { FLX_FIELDS(FLX_FREE) memset(i, 0, sizeof *i); 
 EXPORT void CSharp_RALRETOR_delete_FDT_FLX_INFOA(FlxInfoA *i) { if (i) { FlxInfoClearA(i); free(i); } }
 EXPORT void CSharp_RALRETOR_delete_FDT_FLX_INFOW(FlxInfoW *i) { if (i) { FLX_FIELDS(FLX_FREE) free(i); } }
 
-/* The drawings are the host's open documents (RALVENOR.G6.c): one opened here is the document
-   manager's too, made active. */
+/* The drawings are the host's open documents (RALVENOR.DocumentsAndReactors.c): one opened here is
+   the document manager's too, made active. */
 static int OpenDrawing(const char *filename, int readOnly) {
   if (Empty(filename) || FindOpenDocument(filename)) return RTERROR;
   AddOpenDocument(filename)->readOnly = readOnly;
