@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    public class RalretorG2Tests
+    public class RalretorEntitiesAndSelectionTests
     {
         // The host's own hand: the user's next pick, and what it knows of its last selection.
         [DllImport("RALVENOR")]

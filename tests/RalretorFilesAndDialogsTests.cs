@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    public class RalretorG5Tests
+    public class RalretorFilesAndDialogsTests
     {
         [DllImport("RALVENOR")]
         static extern int HostAddToolBar(string name);

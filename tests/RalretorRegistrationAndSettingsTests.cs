@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    public class RalretorG1Tests
+    public class RalretorRegistrationAndSettingsTests
     {
         // The host's side: its LISP calls an external function and takes the value it returned; it
         // echoes the last command line it ran.

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    public class RalretorG7Tests
+    public class RalretorRecordsAndArraysTests
     {
         // What only the host hands in: the stand-in's host functions.
         [DllImport("RALVENOR")] static extern IntPtr HostGetClass(string name);

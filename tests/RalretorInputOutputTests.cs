@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    public class RalretorG3Tests
+    public class RalretorInputOutputTests
     {
         // The host's side of the stand-in: what the user types, what the host shows.
         [DllImport("RALVENOR")] static extern void HostQueueInput(string text);

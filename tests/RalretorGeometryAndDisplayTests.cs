@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    public class RalretorG4Tests
+    public class RalretorGeometryAndDisplayTests
     {
         // What only the host can do: its user draws curves, splits the window, tracks the cursor;
         // its screen shows the temporary vectors.

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    public class RalretorG6Tests
+    public class RalretorDocumentsAndReactorsTests
     {
         // What the host does on its own: hand objects in, load modules, run commands, change options.
         [DllImport("RALVENOR")] static extern IntPtr HostCreateDocumentManagerReactor();
