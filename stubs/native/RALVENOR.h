@@ -12,7 +12,7 @@
 
 #define EXPORT __attribute__((visibility("default")))
 
-/* The host's result types and codes (RALVENORGlobals.4.cs). */
+/* The host's result types and codes (RALVENORGlobals.cs). */
 enum { RTNONE = 5000, RTREAL, RTPOINT, RTSHORT, RTANG, RTSTR, RTENAME, RTPICKS, RTORINT, RT3DPOINT,
        RTLONG, RTCOLOR, RTVOID = 5014, RTLB = 5016, RTLE, RTDOTE, RTNIL, RTDXF0, RTT, RTBINARY, RTFUNC };
 enum { RTNORM = 5100, RTMEMERR = -5000, RTERROR = -5001, RTCAN = -5002, RTREJ = -5003, RTFAIL = -5004,
