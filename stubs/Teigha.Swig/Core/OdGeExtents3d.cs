@@ -53,7 +53,7 @@ public class OdGeExtents3d : IDisposable {
   }
 
   private OdGePoint3d Read(int offset) {
-    return new OdGePoint3d(Double(offset), Double(offset + 8), Double(offset + 16));
+    return new OdGePoint3d(ReadDouble(offset), ReadDouble(offset + 8), ReadDouble(offset + 16));
   }
 
   private void Write(int offset, OdGePoint3d point) {
@@ -62,7 +62,7 @@ public class OdGeExtents3d : IDisposable {
     Marshal.WriteInt64(swigCPtr.Handle, offset + 16, BitConverter.DoubleToInt64Bits(point.z));
   }
 
-  private double Double(int offset) {
+  private double ReadDouble(int offset) {
     return BitConverter.Int64BitsToDouble(Marshal.ReadInt64(swigCPtr.Handle, offset));
   }
 

@@ -59,11 +59,11 @@ public class OdGePoint3dArray : IDisposable {
   public OdGePoint3d this[int index] {
     get {
       IntPtr point = Marshal.ReadIntPtr(swigCPtr.Handle, 0) + index * 3 * sizeof(double);
-      return new OdGePoint3d(Double(point, 0), Double(point, 8), Double(point, 16));
+      return new OdGePoint3d(ReadDouble(point, 0), ReadDouble(point, 8), ReadDouble(point, 16));
     }
   }
 
-  private static double Double(IntPtr block, int offset) {
+  private static double ReadDouble(IntPtr block, int offset) {
     return BitConverter.Int64BitsToDouble(Marshal.ReadInt64(block, offset));
   }
 

@@ -40,14 +40,14 @@ public class OdGsDCRectDouble : IDisposable {
   }
 
   public OdGePoint2d m_min {
-    get { return new OdGePoint2d(Double(0), Double(8)); }
+    get { return new OdGePoint2d(ReadDouble(0), ReadDouble(8)); }
   }
 
   public OdGePoint2d m_max {
-    get { return new OdGePoint2d(Double(16), Double(24)); }
+    get { return new OdGePoint2d(ReadDouble(16), ReadDouble(24)); }
   }
 
-  private double Double(int offset) {
+  private double ReadDouble(int offset) {
     return BitConverter.Int64BitsToDouble(Marshal.ReadInt64(swigCPtr.Handle, offset));
   }
 
