@@ -763,7 +763,7 @@ internal partial class Module1
 
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	internal unsafe static cif* swa(cif* a)
+	internal unsafe static cif* InitDatabaseEventImplRoot(cif* a)
 	{
 		IntPtr value = (IntPtr)GCHandle.Alloc(null);
 		*(int *)a = GCHandleSlots.Put((GCHandle)value);
@@ -782,7 +782,7 @@ internal partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal unsafe static cif* swc(cif* a, CMgdDatabaseEventImpl t)
+	internal unsafe static cif* SetDatabaseEventImplTarget(cif* a, CMgdDatabaseEventImpl t)
 	{
 		IntPtr value = new IntPtr(*(int *)a);
 		GCHandle handle = GCHandleSlots.Get((int)value);
