@@ -772,7 +772,7 @@ internal partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal unsafe static void swb(cif* a)
+	internal unsafe static void FreeDatabaseEventImplRoot(cif* a)
 	{
 		// The same rules as soq apply: once zeroed, the slot must not be read or freed again.
 		IntPtr value = new IntPtr(*(int *)a);
@@ -791,7 +791,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static CMgdDatabaseEventImpl swd(cif* a)
+	internal unsafe static CMgdDatabaseEventImpl GetDatabaseEventImpl(cif* a)
 	{
 		IntPtr value = new IntPtr(*(int *)a);
 		// This returns null when no target is set and throws if the target is of another type.

@@ -12,9 +12,9 @@ using Teigha.Runtime;
 internal unsafe partial class Module1
 {
     [SecuritySafeCritical]
-    internal static CMgdDatabaseEventImpl teq(cif* a)
+    internal static CMgdDatabaseEventImpl GetDatabaseEventImplTarget(cif* a)
     {
-        // Same slot as swd: a GCHandleSlots key.
+        // Same slot as GetDatabaseEventImpl: a GCHandleSlots key.
         return (CMgdDatabaseEventImpl)GCHandleSlots.Get(*(int*)a).Target;
     }
 

@@ -95,58 +95,58 @@ using System.Security;
 		/// Begin and Cancel wrappers check first.
 		/// </summary>
 		public static unsafe void AbortLayoutCopied(LayoutManagerReactorImpl* a, LayoutEventArgs e) {
-			wly((doy*) ((Byte*) a + 4)).m_pAbortLayoutCopied.Invoke((object) null, e);
+			GetLayoutManagerTarget((doy*) ((Byte*) a + 4)).m_pAbortLayoutCopied.Invoke((object) null, e);
 		}
 
 		public static unsafe void AbortLayoutRemoved(LayoutManagerReactorImpl* a, LayoutEventArgs e) {
-			wly((doy*) ((Byte*) a + 4)).m_pAbortLayoutRemoved.Invoke((object) null, e);
+			GetLayoutManagerTarget((doy*) ((Byte*) a + 4)).m_pAbortLayoutRemoved.Invoke((object) null, e);
 		}
 
 		public static unsafe void AbortLayoutRename(LayoutManagerReactorImpl* a, LayoutRenamedEventArgs e) {
-			wly((doy*) ((Byte*) a + 4)).m_pAbortLayoutRename.Invoke((object) null, e);
+			GetLayoutManagerTarget((doy*) ((Byte*) a + 4)).m_pAbortLayoutRename.Invoke((object) null, e);
 		}
 
 		public static unsafe void LayoutCopied(LayoutManagerReactorImpl* a, LayoutCopiedEventArgs e) {
-			wly((doy*) ((Byte*) a + 4)).m_pLayoutCopied.Invoke((object) null, e);
+			GetLayoutManagerTarget((doy*) ((Byte*) a + 4)).m_pLayoutCopied.Invoke((object) null, e);
 		}
 
 		public static unsafe void LayoutCreated(LayoutManagerReactorImpl* a, LayoutEventArgs e) {
-			// LayoutCreated is the only one that passes a sender, the object wlx gives for the
+			// LayoutCreated is the only one that passes a sender, the object GetManagedLayoutManager gives for the
 			// same root; the other events send null.
 			LayoutManagerReactorImpl* self = (LayoutManagerReactorImpl*) ((Byte*) a + 4);
-			wly((doy*) self).m_pLayoutCreated.Invoke(wlx((doy*) self), e);
+			GetLayoutManagerTarget((doy*) self).m_pLayoutCreated.Invoke(GetManagedLayoutManager((doy*) self), e);
 		}
 
 		public static unsafe void InvokeLayoutToBeRemoved(LayoutManagerReactorImpl* a, LayoutEventArgs e) {
-			wly((doy*) ((Byte*) a + 4)).m_pLayoutToBeRemoved.Invoke((object) null, e);
+			GetLayoutManagerTarget((doy*) ((Byte*) a + 4)).m_pLayoutToBeRemoved.Invoke((object) null, e);
 		}
 
 		public static unsafe void LayoutRenamed(LayoutManagerReactorImpl* a, LayoutRenamedEventArgs e) {
-			wly((doy*) ((Byte*) a + 4)).m_pLayoutRenamed.Invoke((object) null, e);
+			GetLayoutManagerTarget((doy*) ((Byte*) a + 4)).m_pLayoutRenamed.Invoke((object) null, e);
 		}
 
 		public static unsafe void LayoutsReordered(LayoutManagerReactorImpl* a, EventArgs e) {
-			wly((doy*) ((Byte*) a + 4)).m_pLayoutsReordered.Invoke((object) null, e);
+			GetLayoutManagerTarget((doy*) ((Byte*) a + 4)).m_pLayoutsReordered.Invoke((object) null, e);
 		}
 
 		public static unsafe void LayoutSwitched(LayoutManagerReactorImpl* a, LayoutEventArgs e) {
-			wly((doy*) ((Byte*) a + 4)).m_pLayoutSwitched.Invoke((object) null, e);
+			GetLayoutManagerTarget((doy*) ((Byte*) a + 4)).m_pLayoutSwitched.Invoke((object) null, e);
 		}
 
 		public static unsafe void LayoutToBeCopied(LayoutManagerReactorImpl* a, LayoutEventArgs e) {
-			wly((doy*) ((Byte*) a + 4)).m_pLayoutToBeCopied.Invoke((object) null, e);
+			GetLayoutManagerTarget((doy*) ((Byte*) a + 4)).m_pLayoutToBeCopied.Invoke((object) null, e);
 		}
 
 		public static unsafe void LayoutToBeRemoved(LayoutManagerReactorImpl* a, LayoutEventArgs e) {
-			wly((doy*) ((Byte*) a + 4)).m_pLayoutToBeRemoved.Invoke((object) null, e);
+			GetLayoutManagerTarget((doy*) ((Byte*) a + 4)).m_pLayoutToBeRemoved.Invoke((object) null, e);
 		}
 
 		public static unsafe void LayoutToBeRenamed(LayoutManagerReactorImpl* a, LayoutRenamedEventArgs e) {
-			wly((doy*) ((Byte*) a + 4)).m_pLayoutToBeRenamed.Invoke((object) null, e);
+			GetLayoutManagerTarget((doy*) ((Byte*) a + 4)).m_pLayoutToBeRenamed.Invoke((object) null, e);
 		}
 
 		public static unsafe void PlotStyleTableChanged(LayoutManagerReactorImpl* a, PlotStyleTableChangedEventArgs e) {
-			wly((doy*) ((Byte*) a + 4)).m_pPlotStyleTableChanged.Invoke((object) null, e);
+			GetLayoutManagerTarget((doy*) ((Byte*) a + 4)).m_pPlotStyleTableChanged.Invoke((object) null, e);
 		}
 
 		/// <summary>
@@ -154,7 +154,7 @@ using System.Security;
 		/// strings when there are no listeners.
 		/// </summary>
 		public static unsafe void AfterLayoutCreated(LayoutManagerReactorImpl* a, OdString* layoutName, OdDbObjectId* layoutId) {
-			if (wly((doy*) ((Byte*) a + 4)).m_pLayoutCreated != null) {
+			if (GetLayoutManagerTarget((doy*) ((Byte*) a + 4)).m_pLayoutCreated != null) {
 				Char* p;
 				ObjectId layoutId1 = new ObjectId(layoutId);
 				p = (Char*) mec(layoutName);
@@ -169,45 +169,45 @@ using System.Security;
 		/// </summary>
 		public static unsafe void BeginLayoutRemoved(LayoutManagerReactorImpl* a, OdString* layoutName, OdDbObjectId* layoutId) {
 			LayoutManagerReactorImpl* self = (LayoutManagerReactorImpl*) ((Byte*) a + 4);
-		   if (wly((doy*) self).m_pLayoutToBeRemoved != null) {
+		   if (GetLayoutManagerTarget((doy*) self).m_pLayoutToBeRemoved != null) {
 				Char* p;
 				ObjectId layoutId1 = new ObjectId(layoutId);
 				p = (Char*) mec(layoutName);
 				LayoutEventArgs layoutId11 = new LayoutEventArgs(layoutId1, new System.String(p));
-				wly((doy*) self).m_pLayoutToBeRemoved.Invoke((object) null, layoutId11);
+				GetLayoutManagerTarget((doy*) self).m_pLayoutToBeRemoved.Invoke((object) null, layoutId11);
 			}
 		}
 
 		public static unsafe void AfterLayoutRemoved(LayoutManagerReactorImpl* a, OdString* layoutName, OdDbObjectId* layoutId) {
 			LayoutManagerReactorImpl* self = (LayoutManagerReactorImpl*) ((Byte*) a + 4);
-			if (wly((doy*) self).m_pLayoutRemoved != null) {
+			if (GetLayoutManagerTarget((doy*) self).m_pLayoutRemoved != null) {
 				Char* p;
 				ObjectId layoutId1 = new ObjectId(layoutId);
 				p = (Char*) mec(layoutName);
 				LayoutEventArgs layoutId11 = new LayoutEventArgs(layoutId1, new System.String(p));
-				wly((doy*) self).m_pLayoutRemoved.Invoke((object) null, layoutId11);
+				GetLayoutManagerTarget((doy*) self).m_pLayoutRemoved.Invoke((object) null, layoutId11);
 			}
 		}
 
 		public static unsafe void CancelLayoutRemoved(LayoutManagerReactorImpl* a, OdString* layoutName, OdDbObjectId* layoutId) {
 			LayoutManagerReactorImpl* self = (LayoutManagerReactorImpl*) ((Byte*) a + 4);
-			if (wly((doy*) self).m_pAbortLayoutRemoved != null) {
+			if (GetLayoutManagerTarget((doy*) self).m_pAbortLayoutRemoved != null) {
 				Char* p;
 				ObjectId layoutId1 = new ObjectId(layoutId);
 				p = (Char*) mec(layoutName);
 				LayoutEventArgs layoutId11 = new LayoutEventArgs(layoutId1, new System.String(p));
-				wly((doy*) self).m_pAbortLayoutRemoved.Invoke((object) null, layoutId11);
+				GetLayoutManagerTarget((doy*) self).m_pAbortLayoutRemoved.Invoke((object) null, layoutId11);
 			}
 		}
 
 		public static unsafe void BeginLayoutCopied(LayoutManagerReactorImpl* a, OdString* layoutName, OdDbObjectId* layoutId) {
 			LayoutManagerReactorImpl* self = (LayoutManagerReactorImpl*) ((Byte*) a + 4);
-			if (wly((doy*) self).m_pLayoutToBeCopied != null) {
+			if (GetLayoutManagerTarget((doy*) self).m_pLayoutToBeCopied != null) {
 				Char* p;
 				ObjectId layoutId1 = new ObjectId(layoutId);
 				p = (Char*) mec(layoutName);
 				LayoutEventArgs layoutId11 = new LayoutEventArgs(layoutId1, new System.String(p));
-				wly((doy*) self).m_pLayoutToBeCopied.Invoke((object) null, layoutId11);
+				GetLayoutManagerTarget((doy*) self).m_pLayoutToBeCopied.Invoke((object) null, layoutId11);
 			}
 		}
 
@@ -216,7 +216,7 @@ using System.Security;
 		/// ids first and then both names, so the arguments are regrouped here.
 		/// </summary>
 		public static unsafe void LayoutCopied(LayoutManagerReactorImpl* a, OdString* oldLayoutName, OdDbObjectId* oldLayoutId, OdString* newLayoutName, OdDbObjectId* newLayoutId) {
-			if (wly((doy*) ((Byte*) a + 4)).m_pLayoutCopied != null) {
+			if (GetLayoutManagerTarget((doy*) ((Byte*) a + 4)).m_pLayoutCopied != null) {
 				Char* newLayoutName1;
 				Char* oldLayoutName1;
 				ObjectId layoutId1;
@@ -225,7 +225,7 @@ using System.Security;
 				newLayoutName1 = (Char*) mec(newLayoutName);
 				oldLayoutName1 = (Char*) mec(oldLayoutName);
 				LayoutCopiedEventArgs layoutCopiedEventArgs = new LayoutCopiedEventArgs(layoutId1, newLayoutId1, new System.String(oldLayoutName1), new System.String(newLayoutName1));
-				wly((doy*) ((Byte*) a + 4)).m_pLayoutCopied.Invoke((object) null, layoutCopiedEventArgs);
+				GetLayoutManagerTarget((doy*) ((Byte*) a + 4)).m_pLayoutCopied.Invoke((object) null, layoutCopiedEventArgs);
 			}
 		}
 
@@ -234,12 +234,12 @@ using System.Security;
 		/// </summary>
 		public static unsafe void CancelLayoutCopied(LayoutManagerReactorImpl* a, OdString* layoutName, OdDbObjectId* layoutId) {
 			LayoutManagerReactorImpl* self = (LayoutManagerReactorImpl*) ((Byte*) a + 4);
-			if (wly((doy*) self).m_pAbortLayoutCopied != null) {
+			if (GetLayoutManagerTarget((doy*) self).m_pAbortLayoutCopied != null) {
 				Char* p;
 				ObjectId layoutId1 = new ObjectId(layoutId);
 				p = (Char*) mec(layoutName);
 				LayoutEventArgs layoutId11 = new LayoutEventArgs(layoutId1, new System.String(p));
-				wly((doy*) self).m_pAbortLayoutCopied.Invoke((object) null, layoutId11);
+				GetLayoutManagerTarget((doy*) self).m_pAbortLayoutCopied.Invoke((object) null, layoutId11);
 			}
 		}
 	}
