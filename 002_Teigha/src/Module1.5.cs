@@ -763,7 +763,7 @@ internal partial class Module1
 
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	internal unsafe static cif* InitDatabaseEventImplRoot(cif* a)
+	internal unsafe static DatabaseEventImplRoot* InitDatabaseEventImplRoot(DatabaseEventImplRoot* a)
 	{
 		IntPtr value = (IntPtr)GCHandle.Alloc(null);
 		*(int *)a = GCHandleSlots.Put((GCHandle)value);
@@ -772,7 +772,7 @@ internal partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal unsafe static void FreeDatabaseEventImplRoot(cif* a)
+	internal unsafe static void FreeDatabaseEventImplRoot(DatabaseEventImplRoot* a)
 	{
 		// The same rules as soq apply: once zeroed, the slot must not be read or freed again.
 		IntPtr value = new IntPtr(*(int *)a);
@@ -782,7 +782,7 @@ internal partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal unsafe static cif* SetDatabaseEventImplTarget(cif* a, CMgdDatabaseEventImpl t)
+	internal unsafe static DatabaseEventImplRoot* SetDatabaseEventImplTarget(DatabaseEventImplRoot* a, CMgdDatabaseEventImpl t)
 	{
 		IntPtr value = new IntPtr(*(int *)a);
 		GCHandle handle = GCHandleSlots.Get((int)value);
@@ -791,7 +791,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static CMgdDatabaseEventImpl GetDatabaseEventImpl(cif* a)
+	internal unsafe static CMgdDatabaseEventImpl GetDatabaseEventImpl(DatabaseEventImplRoot* a)
 	{
 		IntPtr value = new IntPtr(*(int *)a);
 		// This returns null when no target is set and throws if the target is of another type.

@@ -709,7 +709,7 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal unsafe static cvk* AllocateHandle(cvk* holder)
+    internal unsafe static EventExtenderRoot* AllocateHandle(EventExtenderRoot* holder)
     {
         // The handle starts with no target and is stored as a 4-byte value in the holder.
         // FreeHandle must release it, or it is never freed.
@@ -720,7 +720,7 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal unsafe static void FreeHandle(cvk* holder)
+    internal unsafe static void FreeHandle(EventExtenderRoot* holder)
     {
         IntPtr handle = new IntPtr(*(int*)holder);
         GCHandle typedHandle = (GCHandle)handle;

@@ -11,7 +11,7 @@ unsafe internal partial class Module1 {
         Teigha.DatabaseServices.LayoutManagerReactorImpl* @this = (Teigha.DatabaseServices.LayoutManagerReactorImpl*)((int)a + 4);
         // Nothing is built when no handler is attached. The event is raised with a null sender,
         // and the layout id travels in the args.
-        if (GetLayoutManagerTarget((doy*)@this).m_pLayoutToBeRenamed
+        if (GetLayoutManagerTarget((LayoutManagerRoot*)@this).m_pLayoutToBeRenamed
          != ((System.MulticastDelegate)null)) {
             Teigha.DatabaseServices.LayoutRenamedEventArgs e;
             char* s1;
@@ -22,12 +22,12 @@ unsafe internal partial class Module1 {
             // The native strings are read into managed String objects before the handlers run, so
             // handlers never hold the native character pointers.
             e = new Teigha.DatabaseServices.LayoutRenamedEventArgs(d, new String(s1), new String(s2));
-            GetLayoutManagerTarget((doy*)@this).m_pLayoutToBeRenamed(null, e);
+            GetLayoutManagerTarget((LayoutManagerRoot*)@this).m_pLayoutToBeRenamed(null, e);
         }
     }
     internal static void AfterLayoutRenamed(Teigha.DatabaseServices.LayoutManagerReactorImpl* a, OdString* oldLayoutName, OdString* newLayoutName, OdDbObjectId* layoutId) {
         Teigha.DatabaseServices.LayoutManagerReactorImpl* @this = (Teigha.DatabaseServices.LayoutManagerReactorImpl*)((int)a + 4);
-        if (GetLayoutManagerTarget((doy*)@this).m_pLayoutRenamed
+        if (GetLayoutManagerTarget((LayoutManagerRoot*)@this).m_pLayoutRenamed
          != ((System.MulticastDelegate)null)) {
             Teigha.DatabaseServices.LayoutRenamedEventArgs e;
             char* s1;
@@ -36,12 +36,12 @@ unsafe internal partial class Module1 {
             s2 = (char*)mec(newLayoutName);
             s1 = (char*)mec(oldLayoutName);
             e = new Teigha.DatabaseServices.LayoutRenamedEventArgs(d, new String(s1), new String(s2));
-            GetLayoutManagerTarget((doy*)@this).m_pLayoutRenamed(null, e);
+            GetLayoutManagerTarget((LayoutManagerRoot*)@this).m_pLayoutRenamed(null, e);
         }
     }
     internal static void CancelLayoutRenamed(Teigha.DatabaseServices.LayoutManagerReactorImpl* a, OdString* oldLayoutName, OdString* newLayoutName, OdDbObjectId* layoutId) {
         Teigha.DatabaseServices.LayoutManagerReactorImpl* @this = (Teigha.DatabaseServices.LayoutManagerReactorImpl*)((int)a + 4);
-        if (GetLayoutManagerTarget((doy*)@this).m_pAbortLayoutRename
+        if (GetLayoutManagerTarget((LayoutManagerRoot*)@this).m_pAbortLayoutRename
          != ((System.MulticastDelegate)null)) {
             Teigha.DatabaseServices.LayoutRenamedEventArgs e;
             char* s1;
@@ -50,42 +50,42 @@ unsafe internal partial class Module1 {
             s2 = (char*)mec(newLayoutName);
             s1 = (char*)mec(oldLayoutName);
             e = new Teigha.DatabaseServices.LayoutRenamedEventArgs(d, new String(s1), new String(s2));
-            GetLayoutManagerTarget((doy*)@this).m_pAbortLayoutRename(null, e);
+            GetLayoutManagerTarget((LayoutManagerRoot*)@this).m_pAbortLayoutRename(null, e);
         }
     }
     internal static void AfterLayoutSwitched(Teigha.DatabaseServices.LayoutManagerReactorImpl* a, OdString* newLayoutName, OdDbObjectId* newLayoutId) {
         Teigha.DatabaseServices.LayoutManagerReactorImpl* @this = (Teigha.DatabaseServices.LayoutManagerReactorImpl*)((int)a + 4);
-        if (GetLayoutManagerTarget((doy*)@this).m_pLayoutSwitched
+        if (GetLayoutManagerTarget((LayoutManagerRoot*)@this).m_pLayoutSwitched
          != ((System.MulticastDelegate)null)) {
             Teigha.DatabaseServices.LayoutEventArgs e;
             char* s2;
             Teigha.DatabaseServices.ObjectId d = new Teigha.DatabaseServices.ObjectId(newLayoutId);
             s2 = (char*)mec(newLayoutName);
             e = new Teigha.DatabaseServices.LayoutEventArgs(d, new String(s2));
-            GetLayoutManagerTarget((doy*)@this).m_pLayoutSwitched(null, e);
+            GetLayoutManagerTarget((LayoutManagerRoot*)@this).m_pLayoutSwitched(null, e);
         }
     }
     internal static void AfterPlotStyleTableChanged(Teigha.DatabaseServices.LayoutManagerReactorImpl* a, OdString* newTableName, OdDbObjectId* layoutId) {
         Teigha.DatabaseServices.LayoutManagerReactorImpl* @this = (Teigha.DatabaseServices.LayoutManagerReactorImpl*)((int)a + 4);
-        if (GetLayoutManagerTarget((doy*)@this).m_pPlotStyleTableChanged
+        if (GetLayoutManagerTarget((LayoutManagerRoot*)@this).m_pPlotStyleTableChanged
          != ((System.MulticastDelegate)null)) {
             Teigha.DatabaseServices.PlotStyleTableChangedEventArgs e;
             char* s2;
             Teigha.DatabaseServices.ObjectId d = new Teigha.DatabaseServices.ObjectId(layoutId);
             s2 = (char*)mec(newTableName);
             e = new Teigha.DatabaseServices.PlotStyleTableChangedEventArgs(d, new String(s2));
-            GetLayoutManagerTarget((doy*)@this).m_pPlotStyleTableChanged(null, e);
+            GetLayoutManagerTarget((LayoutManagerRoot*)@this).m_pPlotStyleTableChanged(null, e);
         }
     }
   [SecuritySafeCritical]
-  internal static LayoutManager GetManagedLayoutManager(doy* i) {
+  internal static LayoutManager GetManagedLayoutManager(LayoutManagerRoot* i) {
     // The first 32-bit word of i is the GCHandle value. Target is cast to LayoutManager, so a
     // handle aimed at any other type throws InvalidCastException.
     GCHandle g = (GCHandle)new IntPtr((void*)(*(int*)i));
     return (LayoutManager)g.Target;
   }
   [SecuritySafeCritical]
-  internal static LayoutManager GetLayoutManagerTarget(doy* i) {
+  internal static LayoutManager GetLayoutManagerTarget(LayoutManagerRoot* i) {
     GCHandle g = (GCHandle)new IntPtr((void*)(*(int*)i));
     return (LayoutManager)g.Target;
   }
@@ -338,74 +338,74 @@ unsafe internal partial class Module1 {
     internal static void InitObjectReactor(Teigha.DatabaseServices.OdMgObjectReactor* a, Teigha.DatabaseServices.DBObjectEventExtender eventExt) {
         // The DBObjectEventExtender is stored through the GCHandle at offset 4, and the 8-byte
         // field at offset 8 is cleared.
-        SetEventExtenderTarget((cvk*)((int)a + 4), eventExt);
+        SetEventExtenderTarget((EventExtenderRoot*)((int)a + 4), eventExt);
         *(long*)((uint)a + 8) = 0;
     }
     internal static void ObjectReactorCancelled(Teigha.DatabaseServices.OdMgObjectReactor* a, OdDbObject* pObject) {
         // Each object callback wraps the native object with RXObject.Create and raises the
         // matching event on the extender held at offset 4.
-        GetEventExtenderTarget((cvk*)((int)a + 4)).raise_Cancelled(Teigha.Runtime.RXObject.Create((OdRxObject*)pObject), new System.EventArgs());
+        GetEventExtenderTarget((EventExtenderRoot*)((int)a + 4)).raise_Cancelled(Teigha.Runtime.RXObject.Create((OdRxObject*)pObject), new System.EventArgs());
     }
     internal static void ObjectReactorCopied(Teigha.DatabaseServices.OdMgObjectReactor* a, OdDbObject* pObject, OdDbObject* pNewObject) {
         Teigha.DatabaseServices.DBObject dBObject;
         Teigha.DatabaseServices.ObjectEventArgs args;
         dBObject = (Teigha.DatabaseServices.DBObject)Teigha.Runtime.RXObject.Create((OdRxObject*)pObject);
         args = new Teigha.DatabaseServices.ObjectEventArgs((Teigha.DatabaseServices.DBObject)Teigha.Runtime.RXObject.Create((OdRxObject*)pNewObject));
-        GetEventExtenderTarget((cvk*)((int)a + 4)).raise_Copied(dBObject, args);
+        GetEventExtenderTarget((EventExtenderRoot*)((int)a + 4)).raise_Copied(dBObject, args);
     }
     internal static void ObjectReactorErased(Teigha.DatabaseServices.OdMgObjectReactor* a, OdDbObject* pObject, [MarshalAs(UnmanagedType.U1)] bool erasing) {
         Teigha.DatabaseServices.DBObject dBObject;
         Teigha.DatabaseServices.ObjectErasedEventArgs args;
         dBObject = (Teigha.DatabaseServices.DBObject)Teigha.Runtime.RXObject.Create((OdRxObject*)pObject);
         args = new Teigha.DatabaseServices.ObjectErasedEventArgs(dBObject, erasing);
-        GetEventExtenderTarget((cvk*)((int)a + 4)).raise_Erased(dBObject, args);
+        GetEventExtenderTarget((EventExtenderRoot*)((int)a + 4)).raise_Erased(dBObject, args);
     }
     internal static void ObjectReactorGoodbye(Teigha.DatabaseServices.OdMgObjectReactor* a, OdDbObject* pObject) {
-        GetEventExtenderTarget((cvk*)((int)a + 4)).raise_Goodbye(Teigha.Runtime.RXObject.Create((OdRxObject*)pObject), new System.EventArgs());
+        GetEventExtenderTarget((EventExtenderRoot*)((int)a + 4)).raise_Goodbye(Teigha.Runtime.RXObject.Create((OdRxObject*)pObject), new System.EventArgs());
     }
     internal static void ObjectReactorOpenedForModify(Teigha.DatabaseServices.OdMgObjectReactor* a, OdDbObject* pObject) {
-        GetEventExtenderTarget((cvk*)((int)a + 4)).raise_OpenedForModify(Teigha.Runtime.RXObject.Create((OdRxObject*)pObject), new System.EventArgs());
+        GetEventExtenderTarget((EventExtenderRoot*)((int)a + 4)).raise_OpenedForModify(Teigha.Runtime.RXObject.Create((OdRxObject*)pObject), new System.EventArgs());
     }
     internal static void ObjectReactorModified(Teigha.DatabaseServices.OdMgObjectReactor* a, OdDbObject* pObject) {
-        GetEventExtenderTarget((cvk*)((int)a + 4)).raise_Modified(Teigha.Runtime.RXObject.Create((OdRxObject*)pObject), new System.EventArgs());
+        GetEventExtenderTarget((EventExtenderRoot*)((int)a + 4)).raise_Modified(Teigha.Runtime.RXObject.Create((OdRxObject*)pObject), new System.EventArgs());
     }
     internal static void wuo(Teigha.DatabaseServices.OdMgObjectReactor* a, OdDbObject* pObject) {
-        GetEventExtenderTarget((cvk*)((int)a + 4)).raise_Modified(Teigha.Runtime.RXObject.Create((OdRxObject*)pObject), new System.EventArgs());
+        GetEventExtenderTarget((EventExtenderRoot*)((int)a + 4)).raise_Modified(Teigha.Runtime.RXObject.Create((OdRxObject*)pObject), new System.EventArgs());
     }
     internal static void ObjectReactorSubObjectModified(Teigha.DatabaseServices.OdMgObjectReactor* a, OdDbObject* pObject, OdDbObject* pSubObj) {
         Teigha.Runtime.RXObject rxObject;
         Teigha.DatabaseServices.ObjectEventArgs e;
         rxObject = Teigha.Runtime.RXObject.Create((OdRxObject*)pObject);
         e = new Teigha.DatabaseServices.ObjectEventArgs(((Teigha.DatabaseServices.DBObject)Teigha.Runtime.RXObject.Create((OdRxObject*)pSubObj)));
-        GetEventExtenderTarget((cvk*)((int)a + 4)).raise_SubObjectModified(rxObject, e);
+        GetEventExtenderTarget((EventExtenderRoot*)((int)a + 4)).raise_SubObjectModified(rxObject, e);
     }
     internal static void ObjectReactorModifyUndone(Teigha.DatabaseServices.OdMgObjectReactor* a, OdDbObject* pObject) {
-        GetEventExtenderTarget((cvk*)((int)a + 4)).raise_ModifyUndone(Teigha.Runtime.RXObject.Create((OdRxObject*)pObject), new System.EventArgs());
+        GetEventExtenderTarget((EventExtenderRoot*)((int)a + 4)).raise_ModifyUndone(Teigha.Runtime.RXObject.Create((OdRxObject*)pObject), new System.EventArgs());
     }
     internal static void ObjectReactorModifiedXData(Teigha.DatabaseServices.OdMgObjectReactor* a, OdDbObject* pObject) {
-        GetEventExtenderTarget((cvk*)((int)a + 4)).raise_ModifiedXData(Teigha.Runtime.RXObject.Create((OdRxObject*)pObject), new System.EventArgs());
+        GetEventExtenderTarget((EventExtenderRoot*)((int)a + 4)).raise_ModifiedXData(Teigha.Runtime.RXObject.Create((OdRxObject*)pObject), new System.EventArgs());
     }
     internal static void ObjectReactorUnappended(Teigha.DatabaseServices.OdMgObjectReactor* a, OdDbObject* pObject) {
-        GetEventExtenderTarget((cvk*)((int)a + 4)).raise_Unappended(Teigha.Runtime.RXObject.Create((OdRxObject*)pObject), new System.EventArgs());
+        GetEventExtenderTarget((EventExtenderRoot*)((int)a + 4)).raise_Unappended(Teigha.Runtime.RXObject.Create((OdRxObject*)pObject), new System.EventArgs());
     }
     internal static void ObjectReactorReappended(Teigha.DatabaseServices.OdMgObjectReactor* a, OdDbObject* pObject) {
-        GetEventExtenderTarget((cvk*)((int)a + 4)).raise_Reappended(Teigha.Runtime.RXObject.Create((OdRxObject*)pObject), new System.EventArgs());
+        GetEventExtenderTarget((EventExtenderRoot*)((int)a + 4)).raise_Reappended(Teigha.Runtime.RXObject.Create((OdRxObject*)pObject), new System.EventArgs());
     }
     internal static void ObjectReactorClosed(Teigha.DatabaseServices.OdMgObjectReactor* a, OdDbObjectId* objectId) {
         Teigha.DatabaseServices.ObjectId id;
         id = new Teigha.DatabaseServices.ObjectId(objectId);
         // Only the id is passed, and the sender is null.
-        GetEventExtenderTarget((cvk*)((int)a + 4)).raise_ObjectClosed(null, new Teigha.DatabaseServices.ObjectClosedEventArgs(id));
+        GetEventExtenderTarget((EventExtenderRoot*)((int)a + 4)).raise_ObjectClosed(null, new Teigha.DatabaseServices.ObjectClosedEventArgs(id));
     }
   [DebuggerStepThrough]
   [SecurityCritical]
-  internal static cvk* SetEventExtenderTarget(cvk* a, DBObjectEventExtender t) {
+  internal static EventExtenderRoot* SetEventExtenderTarget(EventExtenderRoot* a, DBObjectEventExtender t) {
     GCHandle g = (GCHandle)new IntPtr((void*)(*(int*)a));
     g.Target = t;
     return a;
   }
   [SecuritySafeCritical]
-  internal static DBObjectEventExtender GetEventExtenderTarget(cvk* a) {
+  internal static DBObjectEventExtender GetEventExtenderTarget(EventExtenderRoot* a) {
     GCHandle g = (GCHandle)new IntPtr((void*)(*(int*)a));
     // The cast throws InvalidCastException when the handle targets another type.
     return (DBObjectEventExtender)g.Target;

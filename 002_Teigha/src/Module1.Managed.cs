@@ -12,7 +12,7 @@ using Teigha.Runtime;
 internal unsafe partial class Module1
 {
     [SecuritySafeCritical]
-    internal static CMgdDatabaseEventImpl GetDatabaseEventImplTarget(cif* a)
+    internal static CMgdDatabaseEventImpl GetDatabaseEventImplTarget(DatabaseEventImplRoot* a)
     {
         // Same slot as GetDatabaseEventImpl: a GCHandleSlots key.
         return (CMgdDatabaseEventImpl)GCHandleSlots.Get(*(int*)a).Target;

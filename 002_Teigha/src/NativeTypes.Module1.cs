@@ -629,7 +629,7 @@ internal struct cfl
     internal struct reallocator { }
 }
 internal struct cic { }
-internal struct cif { }
+internal struct DatabaseEventImplRoot { }
 internal struct cih { }
 internal struct cii { }
 internal struct cij { }
@@ -642,7 +642,7 @@ internal struct cuh
 }
 internal struct cvi { }
 internal struct cvj { }
-internal struct cvk { }
+internal struct EventExtenderRoot { }
 internal struct cvs
 {
     internal struct Buffer { }
@@ -680,17 +680,17 @@ internal struct dfq { }
 internal struct dfr { }
 internal struct dfs { }
 internal struct dft { }
-internal struct dnf { }
-internal struct dng { }
-internal struct dnh { }
-internal struct dni { }
-internal struct dnj { }
+internal struct LayerStateHandlerRoot { }
+internal struct LayerStateRenameHandlerRoot { }
+internal struct LayerStateDeletedHandlerRoot { }
+internal struct RefCountedLayerStateReactor { }
+internal struct LayerStateReactorPtr { }
 internal struct doo { }
 internal struct dop { }
 internal struct doq { }
-internal struct doy { }
-internal struct doz { }
-internal struct dpa { }
+internal struct LayoutManagerRoot { }
+internal struct RefCountedLayoutManagerReactor { }
+internal struct LayoutManagerReactorPtr { }
 internal struct dyc { }
 internal struct dyd { }
 internal struct dye { }
@@ -819,7 +819,7 @@ internal struct nk
 internal struct ob { }
 internal struct oc { }
 internal struct od { }
-internal struct ok { }
+internal struct LayoutPtr { }
 internal struct oq { }
 internal struct os { }
 internal struct ou { }
@@ -933,7 +933,7 @@ internal struct ym { }
 internal struct yn { }
 internal struct yo { }
 internal struct yr { }
-internal struct yu { }
+internal struct LayoutManagerPtr { }
 internal struct yw { }
 internal struct za { }
 internal struct zh { }

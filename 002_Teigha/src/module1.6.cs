@@ -519,7 +519,7 @@ internal partial class Module1
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
         // Nothing is wrapped or allocated unless someone has subscribed, which keeps unobserved
         // notifications cheap.
-        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pObjectAppendedEvent != (global::System.MulticastDelegate)null)
+        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pObjectAppendedEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -533,14 +533,14 @@ internal partial class Module1
             // managed DBObject type that fits the pointer.
             global::Teigha.DatabaseServices.DBObject _temp6 = (global::Teigha.DatabaseServices.DBObject)(global::Teigha.DatabaseServices.DBObject)Teigha.Runtime.RXObject.Create((global::OdRxObject *)(global::OdDbObject *)pObject_3);
             global::Teigha.DatabaseServices.ObjectEventArgs _temp7 = (global::Teigha.DatabaseServices.ObjectEventArgs)new global::Teigha.DatabaseServices.ObjectEventArgs(_temp6);
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pObjectAppendedEvent((global::Teigha.DatabaseServices.Database)_temp3, (global::Teigha.DatabaseServices.ObjectEventArgs)_temp7);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pObjectAppendedEvent((global::Teigha.DatabaseServices.Database)_temp3, (global::Teigha.DatabaseServices.ObjectEventArgs)_temp7);
         }
     }
 
     internal unsafe static void tcw(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdDbObject *pObject)
     {
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
-        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pObjectUnappendedEvent != (global::System.MulticastDelegate)null)
+        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pObjectUnappendedEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -550,14 +550,14 @@ internal partial class Module1
             global::OdDbObject *pObject_3 = (global::OdDbObject *)pObject;
             global::Teigha.DatabaseServices.DBObject _temp6 = (global::Teigha.DatabaseServices.DBObject)(global::Teigha.DatabaseServices.DBObject)Teigha.Runtime.RXObject.Create((global::OdRxObject *)(global::OdDbObject *)pObject_3);
             global::Teigha.DatabaseServices.ObjectEventArgs _temp7 = (global::Teigha.DatabaseServices.ObjectEventArgs)new global::Teigha.DatabaseServices.ObjectEventArgs(_temp6);
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pObjectUnappendedEvent((global::Teigha.DatabaseServices.Database)_temp3, (global::Teigha.DatabaseServices.ObjectEventArgs)_temp7);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pObjectUnappendedEvent((global::Teigha.DatabaseServices.Database)_temp3, (global::Teigha.DatabaseServices.ObjectEventArgs)_temp7);
         }
     }
 
     internal unsafe static void tcx(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdDbObject *pObject)
     {
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
-        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pObjectReappendedEvent != (global::System.MulticastDelegate)null)
+        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pObjectReappendedEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -567,14 +567,14 @@ internal partial class Module1
             global::OdDbObject *pObject_3 = (global::OdDbObject *)pObject;
             global::Teigha.DatabaseServices.DBObject _temp6 = (global::Teigha.DatabaseServices.DBObject)(global::Teigha.DatabaseServices.DBObject)Teigha.Runtime.RXObject.Create((global::OdRxObject *)(global::OdDbObject *)pObject_3);
             global::Teigha.DatabaseServices.ObjectEventArgs _temp7 = (global::Teigha.DatabaseServices.ObjectEventArgs)new global::Teigha.DatabaseServices.ObjectEventArgs(_temp6);
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pObjectReappendedEvent((global::Teigha.DatabaseServices.Database)_temp3, (global::Teigha.DatabaseServices.ObjectEventArgs)_temp7);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pObjectReappendedEvent((global::Teigha.DatabaseServices.Database)_temp3, (global::Teigha.DatabaseServices.ObjectEventArgs)_temp7);
         }
     }
 
     internal unsafe static void tcy(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdDbObject *pObject)
     {
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
-        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pObjectOpenedForModifyEvent != (global::System.MulticastDelegate)null)
+        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pObjectOpenedForModifyEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -584,14 +584,14 @@ internal partial class Module1
             global::OdDbObject *pObject_3 = (global::OdDbObject *)pObject;
             global::Teigha.DatabaseServices.DBObject _temp6 = (global::Teigha.DatabaseServices.DBObject)(global::Teigha.DatabaseServices.DBObject)Teigha.Runtime.RXObject.Create((global::OdRxObject *)(global::OdDbObject *)pObject_3);
             global::Teigha.DatabaseServices.ObjectEventArgs _temp7 = (global::Teigha.DatabaseServices.ObjectEventArgs)new global::Teigha.DatabaseServices.ObjectEventArgs(_temp6);
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pObjectOpenedForModifyEvent((global::Teigha.DatabaseServices.Database)_temp3, (global::Teigha.DatabaseServices.ObjectEventArgs)_temp7);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pObjectOpenedForModifyEvent((global::Teigha.DatabaseServices.Database)_temp3, (global::Teigha.DatabaseServices.ObjectEventArgs)_temp7);
         }
     }
 
     internal unsafe static void tcz(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdDbObject *pObject)
     {
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
-        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pObjectModifiedEvent != (global::System.MulticastDelegate)null)
+        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pObjectModifiedEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -601,7 +601,7 @@ internal partial class Module1
             global::OdDbObject *pObject_3 = (global::OdDbObject *)pObject;
             global::Teigha.DatabaseServices.DBObject _temp6 = (global::Teigha.DatabaseServices.DBObject)(global::Teigha.DatabaseServices.DBObject)Teigha.Runtime.RXObject.Create((global::OdRxObject *)(global::OdDbObject *)pObject_3);
             global::Teigha.DatabaseServices.ObjectEventArgs _temp7 = (global::Teigha.DatabaseServices.ObjectEventArgs)new global::Teigha.DatabaseServices.ObjectEventArgs(_temp6);
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pObjectModifiedEvent((global::Teigha.DatabaseServices.Database)_temp3, (global::Teigha.DatabaseServices.ObjectEventArgs)_temp7);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pObjectModifiedEvent((global::Teigha.DatabaseServices.Database)_temp3, (global::Teigha.DatabaseServices.ObjectEventArgs)_temp7);
         }
     }
 
@@ -611,7 +611,7 @@ internal partial class Module1
     internal unsafe static void tda(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdDbObject *pObject, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool erased)
     {
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
-        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pObjectErasedEvent != (global::System.MulticastDelegate)null)
+        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pObjectErasedEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -621,14 +621,14 @@ internal partial class Module1
             global::OdDbObject *pObject_3 = (global::OdDbObject *)pObject;
             global::Teigha.DatabaseServices.DBObject _temp6 = (global::Teigha.DatabaseServices.DBObject)(global::Teigha.DatabaseServices.DBObject)Teigha.Runtime.RXObject.Create((global::OdRxObject *)(global::OdDbObject *)pObject_3);
             global::Teigha.DatabaseServices.ObjectErasedEventArgs _temp7 = (global::Teigha.DatabaseServices.ObjectErasedEventArgs)new global::Teigha.DatabaseServices.ObjectErasedEventArgs(_temp6, erased);
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pObjectErasedEvent((global::Teigha.DatabaseServices.Database)_temp3, (global::Teigha.DatabaseServices.ObjectErasedEventArgs)_temp7);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pObjectErasedEvent((global::Teigha.DatabaseServices.Database)_temp3, (global::Teigha.DatabaseServices.ObjectErasedEventArgs)_temp7);
         }
     }
 
     internal unsafe static void tdb(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdString *name)
     {
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
-        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pSystemVariableWillChangeEvent != (global::System.MulticastDelegate)null)
+        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pSystemVariableWillChangeEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -639,14 +639,14 @@ internal partial class Module1
             char* nameChars = (char*)mec(name);
             global::Teigha.DatabaseServices.Database _temp3 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pDb_2, false);
             global::Teigha.DatabaseServices.SystemVariableChangingEventArgs _temp4 = (global::Teigha.DatabaseServices.SystemVariableChangingEventArgs)new global::Teigha.DatabaseServices.SystemVariableChangingEventArgs(new global::System.String(nameChars));
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pSystemVariableWillChangeEvent((global::Teigha.DatabaseServices.Database)_temp3, (global::Teigha.DatabaseServices.SystemVariableChangingEventArgs)_temp4);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pSystemVariableWillChangeEvent((global::Teigha.DatabaseServices.Database)_temp3, (global::Teigha.DatabaseServices.SystemVariableChangingEventArgs)_temp4);
         }
     }
 
     internal unsafe static void tdc(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdString *name)
     {
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
-        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pSystemVariableChangedEvent != (global::System.MulticastDelegate)null)
+        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pSystemVariableChangedEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -657,7 +657,7 @@ internal partial class Module1
             // The first argument is always true here, because the native notification provides
             // only the database and the variable name.
             global::Teigha.DatabaseServices.SystemVariableChangedEventArgs _temp4 = (global::Teigha.DatabaseServices.SystemVariableChangedEventArgs)new global::Teigha.DatabaseServices.SystemVariableChangedEventArgs(true, new global::System.String(nameChars));
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pSystemVariableChangedEvent((global::Teigha.DatabaseServices.Database)_temp3, (global::Teigha.DatabaseServices.SystemVariableChangedEventArgs)_temp4);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pSystemVariableChangedEvent((global::Teigha.DatabaseServices.Database)_temp3, (global::Teigha.DatabaseServices.SystemVariableChangedEventArgs)_temp4);
         }
     }
 
@@ -668,7 +668,7 @@ internal partial class Module1
     internal unsafe static void tdd(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdString *appname, global::mo *objectIds)
     {
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
-        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pProxyResurrectionCompletedEvent != (global::System.MulticastDelegate)null)
+        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pProxyResurrectionCompletedEvent != (global::System.MulticastDelegate)null)
         {
             global::mo* newIds = null;
             global::mo* ids = null;
@@ -721,7 +721,7 @@ internal partial class Module1
             global::Teigha.DatabaseServices.ObjectIdCollection _temp8 = (global::Teigha.DatabaseServices.ObjectIdCollection)new global::Teigha.DatabaseServices.ObjectIdCollection((IntPtr)objectIds_6, true);
             global::Teigha.DatabaseServices.Database _temp12 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pDb_10, false);
             global::Teigha.DatabaseServices.ProxyResurrectionCompletedEventArgs _temp13 = (global::Teigha.DatabaseServices.ProxyResurrectionCompletedEventArgs)new global::Teigha.DatabaseServices.ProxyResurrectionCompletedEventArgs(_temp8, new global::System.String(appnameChars));
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pProxyResurrectionCompletedEvent((global::Teigha.DatabaseServices.Database)_temp12, (global::Teigha.DatabaseServices.ProxyResurrectionCompletedEventArgs)_temp13);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pProxyResurrectionCompletedEvent((global::Teigha.DatabaseServices.Database)_temp12, (global::Teigha.DatabaseServices.ProxyResurrectionCompletedEventArgs)_temp13);
         }
     }
 
@@ -731,7 +731,7 @@ internal partial class Module1
     internal unsafe static void tde(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb)
     {
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
-        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_goodByeHandler != (global::System.MulticastDelegate)null)
+        if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_goodByeHandler != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -739,7 +739,7 @@ internal partial class Module1
             pDb_2 = _input;
             global::Teigha.DatabaseServices.Database _temp3 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pDb_2, false);
             global::System.EventArgs _temp4 = (global::System.EventArgs)new global::System.EventArgs();
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_goodByeHandler((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_goodByeHandler((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
         }
     }
 
@@ -748,9 +748,9 @@ internal partial class Module1
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         // Only the database recorded in m_db is reported; a notification for any other database is
         // ignored here. The later handlers apply the same test joined with && rather than nested.
-        if ((GetDatabaseEventImplTarget((global::cif*)pThis_0).m_db == (global::OdDbDatabase *)pDb))
+        if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb))
         {
-            if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pDwgFileOpenedEvent != (global::System.MulticastDelegate)null)
+            if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pDwgFileOpenedEvent != (global::System.MulticastDelegate)null)
             {
                 global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
                 IntPtr pDb_2;
@@ -759,7 +759,7 @@ internal partial class Module1
                 char* filenameChars = (char*)mec(filename);
                 global::Teigha.DatabaseServices.Database _temp4 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pDb_2, false);
                 global::Teigha.DatabaseServices.DatabaseIOEventArgs _temp5 = (global::Teigha.DatabaseServices.DatabaseIOEventArgs)new global::Teigha.DatabaseServices.DatabaseIOEventArgs(new global::System.String(filenameChars));
-                GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pDwgFileOpenedEvent((global::Teigha.DatabaseServices.Database)_temp4, (global::Teigha.DatabaseServices.DatabaseIOEventArgs)_temp5);
+                GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pDwgFileOpenedEvent((global::Teigha.DatabaseServices.Database)_temp4, (global::Teigha.DatabaseServices.DatabaseIOEventArgs)_temp5);
             }
         }
     }
@@ -771,7 +771,7 @@ internal partial class Module1
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         // m_db is compared first, so when the database differs the delegate field is never read.
-        if ((GetDatabaseEventImplTarget((global::cif*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pInitialDwgFileOpenCompleteEvent != (global::System.MulticastDelegate)null)
+        if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pInitialDwgFileOpenCompleteEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -779,7 +779,7 @@ internal partial class Module1
             pDb_2 = _input;
             global::Teigha.DatabaseServices.Database _temp3 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pDb_2, false);
             global::System.EventArgs _temp4 = (global::System.EventArgs)new global::System.EventArgs();
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pInitialDwgFileOpenCompleteEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pInitialDwgFileOpenCompleteEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
         }
     }
 
@@ -808,7 +808,7 @@ internal partial class Module1
     internal unsafe static void tdi(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
-        if ((GetDatabaseEventImplTarget((global::cif*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pDatabaseToBeDestroyedEvent != (global::System.MulticastDelegate)null)
+        if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pDatabaseToBeDestroyedEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -816,7 +816,7 @@ internal partial class Module1
             pDb_2 = _input;
             global::Teigha.DatabaseServices.Database _temp3 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pDb_2, false);
             global::System.EventArgs _temp4 = (global::System.EventArgs)new global::System.EventArgs();
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pDatabaseToBeDestroyedEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pDatabaseToBeDestroyedEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
         }
     }
 
@@ -827,7 +827,7 @@ internal partial class Module1
     internal unsafe static void tdj(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb, global::OdString *intendedName)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
-        if ((GetDatabaseEventImplTarget((global::cif*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pBeginSaveEvent != (global::System.MulticastDelegate)null)
+        if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pBeginSaveEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -836,7 +836,7 @@ internal partial class Module1
             char* nameChars = (char*)mec(intendedName);
             global::Teigha.DatabaseServices.Database _temp4 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pDb_2, false);
             global::Teigha.DatabaseServices.DatabaseIOEventArgs _temp5 = (global::Teigha.DatabaseServices.DatabaseIOEventArgs)new global::Teigha.DatabaseServices.DatabaseIOEventArgs(new global::System.String(nameChars));
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pBeginSaveEvent((global::Teigha.DatabaseServices.Database)_temp4, (global::Teigha.DatabaseServices.DatabaseIOEventArgs)_temp5);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pBeginSaveEvent((global::Teigha.DatabaseServices.Database)_temp4, (global::Teigha.DatabaseServices.DatabaseIOEventArgs)_temp5);
         }
     }
 
@@ -846,7 +846,7 @@ internal partial class Module1
     internal unsafe static void tdk(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb, global::OdString *actualName)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
-        if ((GetDatabaseEventImplTarget((global::cif*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pSaveCompleteEvent != (global::System.MulticastDelegate)null)
+        if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pSaveCompleteEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -855,14 +855,14 @@ internal partial class Module1
             char* nameChars = (char*)mec(actualName);
             global::Teigha.DatabaseServices.Database _temp4 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pDb_2, false);
             global::Teigha.DatabaseServices.DatabaseIOEventArgs _temp5 = (global::Teigha.DatabaseServices.DatabaseIOEventArgs)new global::Teigha.DatabaseServices.DatabaseIOEventArgs(new global::System.String(nameChars));
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pSaveCompleteEvent((global::Teigha.DatabaseServices.Database)_temp4, (global::Teigha.DatabaseServices.DatabaseIOEventArgs)_temp5);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pSaveCompleteEvent((global::Teigha.DatabaseServices.Database)_temp4, (global::Teigha.DatabaseServices.DatabaseIOEventArgs)_temp5);
         }
     }
 
     internal unsafe static void tdl(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
-        if ((GetDatabaseEventImplTarget((global::cif*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pAbortSaveEvent != (global::System.MulticastDelegate)null)
+        if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pAbortSaveEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -870,14 +870,14 @@ internal partial class Module1
             pDb_2 = _input;
             global::Teigha.DatabaseServices.Database _temp3 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pDb_2, false);
             global::System.EventArgs _temp4 = (global::System.EventArgs)new global::System.EventArgs();
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pAbortSaveEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pAbortSaveEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
         }
     }
 
     internal unsafe static void tdm(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
-        if ((GetDatabaseEventImplTarget((global::cif*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pBeginDxfInEvent != (global::System.MulticastDelegate)null)
+        if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pBeginDxfInEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -885,14 +885,14 @@ internal partial class Module1
             pDb_2 = _input;
             global::Teigha.DatabaseServices.Database _temp3 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pDb_2, false);
             global::System.EventArgs _temp4 = (global::System.EventArgs)new global::System.EventArgs();
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pBeginDxfInEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pBeginDxfInEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
         }
     }
 
     internal unsafe static void tdn(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
-        if ((GetDatabaseEventImplTarget((global::cif*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pAbortDxfInEvent != (global::System.MulticastDelegate)null)
+        if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pAbortDxfInEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -900,14 +900,14 @@ internal partial class Module1
             pDb_2 = _input;
             global::Teigha.DatabaseServices.Database _temp3 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pDb_2, false);
             global::System.EventArgs _temp4 = (global::System.EventArgs)new global::System.EventArgs();
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pAbortDxfInEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pAbortDxfInEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
         }
     }
 
     internal unsafe static void tdo(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
-        if ((GetDatabaseEventImplTarget((global::cif*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pDxfInCompleteEvent != (global::System.MulticastDelegate)null)
+        if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pDxfInCompleteEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -915,14 +915,14 @@ internal partial class Module1
             pDb_2 = _input;
             global::Teigha.DatabaseServices.Database _temp3 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pDb_2, false);
             global::System.EventArgs _temp4 = (global::System.EventArgs)new global::System.EventArgs();
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pDxfInCompleteEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pDxfInCompleteEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
         }
     }
 
     internal unsafe static void tdp(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
-        if ((GetDatabaseEventImplTarget((global::cif*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pBeginDxfOutEvent != (global::System.MulticastDelegate)null)
+        if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pBeginDxfOutEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -930,14 +930,14 @@ internal partial class Module1
             pDb_2 = _input;
             global::Teigha.DatabaseServices.Database _temp3 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pDb_2, false);
             global::System.EventArgs _temp4 = (global::System.EventArgs)new global::System.EventArgs();
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pBeginDxfOutEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pBeginDxfOutEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
         }
     }
 
     internal unsafe static void tdq(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
-        if ((GetDatabaseEventImplTarget((global::cif*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pAbortDxfOutEvent != (global::System.MulticastDelegate)null)
+        if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pAbortDxfOutEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -945,14 +945,14 @@ internal partial class Module1
             pDb_2 = _input;
             global::Teigha.DatabaseServices.Database _temp3 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pDb_2, false);
             global::System.EventArgs _temp4 = (global::System.EventArgs)new global::System.EventArgs();
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pAbortDxfOutEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pAbortDxfOutEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
         }
     }
 
     internal unsafe static void tdr(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
-        if ((GetDatabaseEventImplTarget((global::cif*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pDxfOutCompleteEvent != (global::System.MulticastDelegate)null)
+        if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pDxfOutCompleteEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pDb_1 = (global::OdDbDatabase *)pDb;
             IntPtr pDb_2;
@@ -960,7 +960,7 @@ internal partial class Module1
             pDb_2 = _input;
             global::Teigha.DatabaseServices.Database _temp3 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pDb_2, false);
             global::System.EventArgs _temp4 = (global::System.EventArgs)new global::System.EventArgs();
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pDxfOutCompleteEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pDxfOutCompleteEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
         }
     }
 
@@ -971,7 +971,7 @@ internal partial class Module1
     internal unsafe static void tds(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pToDb, global::OdString *blockName, global::OdDbDatabase *pFromDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
-        if ((GetDatabaseEventImplTarget((global::cif*)pThis_0).m_db == (global::OdDbDatabase *)pToDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pBeginInsertEvent != (global::System.MulticastDelegate)null)
+        if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pToDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pBeginInsertEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pFromDb_1 = (global::OdDbDatabase *)pFromDb;
             IntPtr pFromDb_2;
@@ -986,7 +986,7 @@ internal partial class Module1
             global::Teigha.DatabaseServices.Database _temp8 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pToDb_6, false);
             global::Teigha.DatabaseServices.Database _temp4 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pFromDb_2, false);
             global::Teigha.DatabaseServices.BeginInsertEventArgs _temp9 = (global::Teigha.DatabaseServices.BeginInsertEventArgs)new global::Teigha.DatabaseServices.BeginInsertEventArgs((global::Teigha.DatabaseServices.Database)_temp4);
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pBeginInsertEvent((global::Teigha.DatabaseServices.Database)_temp8, (global::Teigha.DatabaseServices.BeginInsertEventArgs)_temp9);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pBeginInsertEvent((global::Teigha.DatabaseServices.Database)_temp8, (global::Teigha.DatabaseServices.BeginInsertEventArgs)_temp9);
         }
     }
 
@@ -997,7 +997,7 @@ internal partial class Module1
     internal unsafe static void tds(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pToDb, global::OdGeMatrix3d *xfm, global::OdDbDatabase *pFromDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
-        if ((GetDatabaseEventImplTarget((global::cif*)pThis_0).m_db == (global::OdDbDatabase *)pToDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pBeginInsertEvent != (global::System.MulticastDelegate)null)
+        if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pToDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pBeginInsertEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pFromDb_1 = (global::OdDbDatabase *)pFromDb;
             IntPtr pFromDb_2;
@@ -1010,7 +1010,7 @@ internal partial class Module1
             global::Teigha.DatabaseServices.Database _temp8 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pToDb_6, false);
             global::Teigha.DatabaseServices.Database _temp4 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pFromDb_2, false);
             global::Teigha.DatabaseServices.BeginInsertEventArgs _temp9 = (global::Teigha.DatabaseServices.BeginInsertEventArgs)new global::Teigha.DatabaseServices.BeginInsertEventArgs((global::Teigha.DatabaseServices.Database)_temp4);
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pBeginInsertEvent((global::Teigha.DatabaseServices.Database)_temp8, (global::Teigha.DatabaseServices.BeginInsertEventArgs)_temp9);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pBeginInsertEvent((global::Teigha.DatabaseServices.Database)_temp8, (global::Teigha.DatabaseServices.BeginInsertEventArgs)_temp9);
         }
     }
 
@@ -1020,7 +1020,7 @@ internal partial class Module1
     internal unsafe static void tdt(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pToDb, global::OdDbIdMapping *idMap, global::OdDbDatabase *pFromDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
-        if ((GetDatabaseEventImplTarget((global::cif*)pThis_0).m_db == (global::OdDbDatabase *)pToDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pInsertMappingAvailableEvent != (global::System.MulticastDelegate)null)
+        if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pToDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pInsertMappingAvailableEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbIdMapping *idMap_1 = (global::OdDbIdMapping *)idMap;
             IntPtr idMap_2;
@@ -1036,14 +1036,14 @@ internal partial class Module1
             object _temp4 = global::Teigha.Runtime.RXObject.Create((IntPtr)idMap_2, false);
             global::Teigha.DatabaseServices.IdMapping _temp5 = (global::Teigha.DatabaseServices.IdMapping)_temp4;
             global::Teigha.DatabaseServices.IdMappingEventArgs _temp10 = (global::Teigha.DatabaseServices.IdMappingEventArgs)new global::Teigha.DatabaseServices.IdMappingEventArgs(_temp5);
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pInsertMappingAvailableEvent((global::Teigha.DatabaseServices.Database)_temp9, (global::Teigha.DatabaseServices.IdMappingEventArgs)_temp10);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pInsertMappingAvailableEvent((global::Teigha.DatabaseServices.Database)_temp9, (global::Teigha.DatabaseServices.IdMappingEventArgs)_temp10);
         }
     }
 
     internal unsafe static void tdu(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pToDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
-        if ((GetDatabaseEventImplTarget((global::cif*)pThis_0).m_db == (global::OdDbDatabase *)pToDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pInsertAbortedEvent != (global::System.MulticastDelegate)null)
+        if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pToDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pInsertAbortedEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pToDb_1 = (global::OdDbDatabase *)pToDb;
             IntPtr pToDb_2;
@@ -1051,14 +1051,14 @@ internal partial class Module1
             pToDb_2 = _input;
             global::Teigha.DatabaseServices.Database _temp3 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pToDb_2, false);
             global::System.EventArgs _temp4 = (global::System.EventArgs)new global::System.EventArgs();
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pInsertAbortedEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pInsertAbortedEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
         }
     }
 
     internal unsafe static void tdv(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pToDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
-        if ((GetDatabaseEventImplTarget((global::cif*)pThis_0).m_db == (global::OdDbDatabase *)pToDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pInsertEndedEvent != (global::System.MulticastDelegate)null)
+        if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pToDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pInsertEndedEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pToDb_1 = (global::OdDbDatabase *)pToDb;
             IntPtr pToDb_2;
@@ -1066,7 +1066,7 @@ internal partial class Module1
             pToDb_2 = _input;
             global::Teigha.DatabaseServices.Database _temp3 = (global::Teigha.DatabaseServices.Database)new global::Teigha.DatabaseServices.Database((IntPtr)pToDb_2, false);
             global::System.EventArgs _temp4 = (global::System.EventArgs)new global::System.EventArgs();
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pInsertEndedEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pInsertEndedEvent((global::System.Object)_temp3, (global::System.EventArgs)_temp4);
         }
     }
 
@@ -1077,7 +1077,7 @@ internal partial class Module1
     internal unsafe static void tdw(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pFromDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
-        if ((GetDatabaseEventImplTarget((global::cif*)pThis_0).m_db == (global::OdDbDatabase *)pFromDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pWblockNoticeEvent != (global::System.MulticastDelegate)null)
+        if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pFromDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pWblockNoticeEvent != (global::System.MulticastDelegate)null)
         {
             global::OdDbDatabase *pFromDb_1 = (global::OdDbDatabase *)pFromDb;
             IntPtr pFromDb_2;
@@ -1089,7 +1089,7 @@ internal partial class Module1
             global::Teigha.DatabaseServices.Database _temp4 = (global::Teigha.DatabaseServices.Database)_temp3;
             global::Teigha.DatabaseServices.Database _temp5 = (global::Teigha.DatabaseServices.Database)_temp4;
             global::Teigha.DatabaseServices.WblockNoticeEventArgs _temp6 = (global::Teigha.DatabaseServices.WblockNoticeEventArgs)new global::Teigha.DatabaseServices.WblockNoticeEventArgs((global::Teigha.DatabaseServices.Database)_temp5);
-            GetDatabaseEventImplTarget((global::cif*)pThis_0).m_pWblockNoticeEvent((global::Teigha.DatabaseServices.Database)_temp4, (global::Teigha.DatabaseServices.WblockNoticeEventArgs)_temp6);
+            GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pWblockNoticeEvent((global::Teigha.DatabaseServices.Database)_temp4, (global::Teigha.DatabaseServices.WblockNoticeEventArgs)_temp6);
         }
     }
 }

@@ -23,7 +23,7 @@ using System.Security;
       // The handler comes from a GCHandle that starts holding null; if no delegate was ever
       // stored, Invoke throws a NullReferenceException back into native code. Unlike the layout
       // events further down, nothing checks for null here.
-      GetLayerStateHandlerTarget((dnf*) ((Byte*) a + 20)).Invoke(null, b);
+      GetLayerStateHandlerTarget((LayerStateHandlerRoot*) ((Byte*) a + 20)).Invoke(null, b);
 }
 
     public static unsafe void RaiseLayerStateSlot4(LayerStateManagerReactorImpl* a, OdString* layerStateName, OdDbObjectId* layerStateId) {
@@ -32,7 +32,7 @@ using System.Security;
       ObjectId d = new ObjectId(layerStateId);
       c = (Char*) mec(layerStateName);
       b = new LayerStateEventArgs(d, new String(c));
-      GetLayerStateHandlerTarget((dnf*) ((Byte*) a + 16)).Invoke(null, b);
+      GetLayerStateHandlerTarget((LayerStateHandlerRoot*) ((Byte*) a + 16)).Invoke(null, b);
 }
 
     public static unsafe void RaiseLayerStateSlot11(LayerStateManagerReactorImpl* a, OdString* layerStateName, OdDbObjectId* layerStateId) {
@@ -41,7 +41,7 @@ using System.Security;
       ObjectId d = new ObjectId(layerStateId);
       c = (Char*) mec(layerStateName);
       b = new LayerStateEventArgs(d, new String(c));
-      GetLayerStateHandlerTarget((dnf*) ((Byte*) a + 44)).Invoke(null, b);
+      GetLayerStateHandlerTarget((LayerStateHandlerRoot*) ((Byte*) a + 44)).Invoke(null, b);
 }
 
     public static unsafe void RaiseLayerStateSlot8(LayerStateManagerReactorImpl* a, OdString* layerStateName, OdDbObjectId* layerStateId) {
@@ -50,7 +50,7 @@ using System.Security;
       ObjectId d = new ObjectId(layerStateId);
       c = (Char*) mec(layerStateName);
       b = new LayerStateEventArgs(d, new String(c));
-      GetLayerStateHandlerTarget((dnf*) ((Byte*) a + 32)).Invoke(null, b);
+      GetLayerStateHandlerTarget((LayerStateHandlerRoot*) ((Byte*) a + 32)).Invoke(null, b);
 }
 
     public static unsafe void RaiseLayerStateSlot3(LayerStateManagerReactorImpl* a, OdString* layerStateName, OdDbObjectId* layerStateId) {
@@ -59,7 +59,7 @@ using System.Security;
       ObjectId d = new ObjectId(layerStateId);
       c = (Char*) mec(layerStateName);
       b = new LayerStateEventArgs(d, new String(c));
-      GetLayerStateHandlerTarget((dnf*) ((Byte*) a + 12)).Invoke(null, b);
+      GetLayerStateHandlerTarget((LayerStateHandlerRoot*) ((Byte*) a + 12)).Invoke(null, b);
 }
 
     public static unsafe void RaiseLayerStateSlot9(LayerStateManagerReactorImpl* a, OdString* layerStateName, OdDbObjectId* layerStateId) {
@@ -68,7 +68,7 @@ using System.Security;
       ObjectId d = new ObjectId(layerStateId);
       c = (Char*) mec(layerStateName);
       b = new LayerStateEventArgs(d, new String(c));
-      GetLayerStateHandlerTarget((dnf*) ((Byte*) a + 36)).Invoke(null, b);
+      GetLayerStateHandlerTarget((LayerStateHandlerRoot*) ((Byte*) a + 36)).Invoke(null, b);
 }
 
     /// <summary>
@@ -77,7 +77,7 @@ using System.Security;
     /// </summary>
     public static unsafe void RaiseLayerStateDeletedSlot6(LayerStateManagerReactorImpl* a, OdString* layerStateName) {
         LayerStateDeletedEventArgs b = new LayerStateDeletedEventArgs(new String((Char*) mec(layerStateName)));
-      GetLayerStateDeletedHandlerTarget((dnh*) ((Byte*) a + 24)).Invoke(null, b);
+      GetLayerStateDeletedHandlerTarget((LayerStateDeletedHandlerRoot*) ((Byte*) a + 24)).Invoke(null, b);
 }
 
     public static unsafe void RaiseLayerStateSlot1(LayerStateManagerReactorImpl* a, OdString* layerStateName, OdDbObjectId* layerStateId) {
@@ -86,7 +86,7 @@ using System.Security;
       ObjectId d = new ObjectId(layerStateId);
       c = (Char*) mec(layerStateName);
       b = new LayerStateEventArgs(d, new String(c));
-      GetLayerStateHandlerTarget((dnf*) ((Byte*) a + 4)).Invoke(null, b);
+      GetLayerStateHandlerTarget((LayerStateHandlerRoot*) ((Byte*) a + 4)).Invoke(null, b);
 }
 
     /// <summary>
@@ -97,25 +97,25 @@ using System.Security;
         LayerStateRenameEventArgs b;
         Char* c = (Char*) mec(newLayerStateName);
       b = new LayerStateRenameEventArgs(new String((Char*) mec(oldLayerStateName)), new String(c));
-      GetLayerStateRenameHandlerTarget((dng*) ((Byte*) a + 40)).Invoke(null, b);
+      GetLayerStateRenameHandlerTarget((LayerStateRenameHandlerRoot*) ((Byte*) a + 40)).Invoke(null, b);
 }
 
     public static unsafe void RaiseLayerStateRenameSlot7(LayerStateManagerReactorImpl* a, OdString* oldLayerStateName, OdString* newLayerStateName) {
         LayerStateRenameEventArgs b;
         Char* c = (Char*) mec(newLayerStateName);
       b = new LayerStateRenameEventArgs(new String((Char*) mec(oldLayerStateName)), new String(c));
-      GetLayerStateRenameHandlerTarget((dng*) ((Byte*) a + 28)).Invoke(null, b);
+      GetLayerStateRenameHandlerTarget((LayerStateRenameHandlerRoot*) ((Byte*) a + 28)).Invoke(null, b);
 }
 
     public static unsafe void RaiseLayerStateRenameSlot2(LayerStateManagerReactorImpl* a, OdString* oldLayerStateName, OdString* newLayerStateName) {
         LayerStateRenameEventArgs b;
         Char* c = (Char*) mec(newLayerStateName);
       b = new LayerStateRenameEventArgs(new String((Char*) mec(oldLayerStateName)), new String(c));
-      GetLayerStateRenameHandlerTarget((dng*) ((Byte*) a + 8)).Invoke(null, b);
+      GetLayerStateRenameHandlerTarget((LayerStateRenameHandlerRoot*) ((Byte*) a + 8)).Invoke(null, b);
 }
 
     [SecuritySafeCritical]
-    public static unsafe LayerStateEventHandler GetLayerStateHandler(dnf* a) {
+    public static unsafe LayerStateEventHandler GetLayerStateHandler(LayerStateHandlerRoot* a) {
         // The root holds the GCHandleSlots key of its handle.
         IntPtr ptr = new IntPtr(*(Int32*) a);
         GCHandle value = Teigha.Runtime.GCHandleSlots.Get((Int32) ptr);
@@ -123,35 +123,35 @@ using System.Security;
     }
 
     [SecuritySafeCritical]
-    public static unsafe LayerStateEventHandler GetLayerStateHandlerTarget(dnf* a) {
+    public static unsafe LayerStateEventHandler GetLayerStateHandlerTarget(LayerStateHandlerRoot* a) {
         IntPtr ptr = new IntPtr(*(Int32*) a);
         GCHandle value = Teigha.Runtime.GCHandleSlots.Get((Int32) ptr);
         return (LayerStateEventHandler) value.Target;
     }
 
     [SecuritySafeCritical]
-    public static unsafe LayerStateRenameEventHandler GetLayerStateRenameHandler(dng* a) {
+    public static unsafe LayerStateRenameEventHandler GetLayerStateRenameHandler(LayerStateRenameHandlerRoot* a) {
         IntPtr ptr = new IntPtr(*(Int32*) a);
         GCHandle value = Teigha.Runtime.GCHandleSlots.Get((Int32) ptr);
         return (LayerStateRenameEventHandler) value.Target;
     }
 
     [SecuritySafeCritical]
-    public static unsafe LayerStateRenameEventHandler GetLayerStateRenameHandlerTarget(dng* a) {
+    public static unsafe LayerStateRenameEventHandler GetLayerStateRenameHandlerTarget(LayerStateRenameHandlerRoot* a) {
         IntPtr ptr = new IntPtr(*(Int32*) a);
         GCHandle value = Teigha.Runtime.GCHandleSlots.Get((Int32) ptr);
         return (LayerStateRenameEventHandler) value.Target;
     }
 
     [SecuritySafeCritical]
-    public static unsafe LayerStateDeletedEventHandler GetLayerStateDeletedHandler(dnh* a) {
+    public static unsafe LayerStateDeletedEventHandler GetLayerStateDeletedHandler(LayerStateDeletedHandlerRoot* a) {
         IntPtr ptr = new IntPtr(*(Int32*) a);
         GCHandle value = Teigha.Runtime.GCHandleSlots.Get((Int32) ptr);
         return (LayerStateDeletedEventHandler) value.Target;
     }
 
     [SecuritySafeCritical]
-    public static unsafe LayerStateDeletedEventHandler GetLayerStateDeletedHandlerTarget(dnh* a) {
+    public static unsafe LayerStateDeletedEventHandler GetLayerStateDeletedHandlerTarget(LayerStateDeletedHandlerRoot* a) {
         IntPtr ptr = new IntPtr(*(Int32*) a);
         GCHandle value = Teigha.Runtime.GCHandleSlots.Get((Int32) ptr);
         return (LayerStateDeletedEventHandler) value.Target;
@@ -160,7 +160,7 @@ using System.Security;
     /// <summary>
     /// The ref counter lives at byte 48, after the eleven handler slots at 4 through 44.
     /// </summary>
-    public static unsafe void AddRefLayerStateReactor(dni* a) {
+    public static unsafe void AddRefLayerStateReactor(RefCountedLayerStateReactor* a) {
       abqq((OdRefCounter*) ((Byte*) a + 48));
 }
 
@@ -168,11 +168,11 @@ using System.Security;
     /// Returns the count after the release; when that count reaches zero the caller must free the
     /// object.
     /// </summary>
-    public static unsafe Int32 ReleaseLayerStateReactor(dni* a) {
+    public static unsafe Int32 ReleaseLayerStateReactor(RefCountedLayerStateReactor* a) {
       return abqp((OdRefCounter*) ((Byte*) a + 48));
     }
 
-    public static unsafe LayerStateManagerReactorImpl* GetLayerStateReactorImpl(dnj* a) {
+    public static unsafe LayerStateManagerReactorImpl* GetLayerStateReactorImpl(LayerStateReactorPtr* a) {
       return *(LayerStateManagerReactorImpl**) a;
 }
 
@@ -184,16 +184,16 @@ using System.Security;
     /// The pointer is stored without AddRef, so the wrapper takes over the reference the caller
     /// already holds. The OdRxObjMod argument is ignored.
     /// </summary>
-    public static unsafe dnj* ConstructLayerStateReactorPtr(dnj* a, LayerStateManagerReactorImpl* pObject, OdRxObjMod __unnamed001_) {
+    public static unsafe LayerStateReactorPtr* ConstructLayerStateReactorPtr(LayerStateReactorPtr* a, LayerStateManagerReactorImpl* pObject, OdRxObjMod __unnamed001_) {
       *(Int32*) a = (Int32) pObject;
       return a;
     }
 
     /// <summary>
-    /// The reactor pointer is passed straight to wfy with no offset, so a dni and its impl have to
+    /// The reactor pointer is passed straight to wfy with no offset, so a RefCountedLayerStateReactor and its impl have to
     /// start at the same address.
     /// </summary>
-    public static unsafe void DestroyLayerStateReactor(dni* a) {
+    public static unsafe void DestroyLayerStateReactor(RefCountedLayerStateReactor* a) {
       wfy((LayerStateManagerReactorImpl*) a);
 }
 
@@ -203,7 +203,7 @@ using System.Security;
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    public static unsafe dnf* AllocLayerStateHandlerRoot(dnf* a) {
+    public static unsafe LayerStateHandlerRoot* AllocLayerStateHandlerRoot(LayerStateHandlerRoot* a) {
         // A handle to null is allocated so that the root always holds a valid GCHandle; the
         // delegate is put in later through its Target, and the handle itself never changes.
         System.IntPtr ptr = (IntPtr) GCHandle.Alloc((LayerStateEventHandler) null);
@@ -213,7 +213,7 @@ using System.Security;
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    public static unsafe void FreeLayerStateHandlerRoot(dnf* a) {
+    public static unsafe void FreeLayerStateHandlerRoot(LayerStateHandlerRoot* a) {
         // Every Alloc needs exactly one Free. The word is then zeroed so a later read fails on a
         // zero handle rather than using a freed one; a second Free on that zero value throws.
         IntPtr ptr = new IntPtr(*(Int32*) a);
@@ -224,7 +224,7 @@ using System.Security;
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    public static unsafe dng* AllocLayerStateRenameHandlerRoot(dng* a) {
+    public static unsafe LayerStateRenameHandlerRoot* AllocLayerStateRenameHandlerRoot(LayerStateRenameHandlerRoot* a) {
         System.IntPtr ptr = (IntPtr) GCHandle.Alloc((LayerStateRenameEventHandler) null);
       *(Int32*) a = Teigha.Runtime.GCHandleSlots.Put((GCHandle) ptr);
       return a;
@@ -232,7 +232,7 @@ using System.Security;
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    public static unsafe void FreeLayerStateRenameHandlerRoot(dng* a) {
+    public static unsafe void FreeLayerStateRenameHandlerRoot(LayerStateRenameHandlerRoot* a) {
         IntPtr ptr = new IntPtr(*(Int32*) a);
         GCHandle value = Teigha.Runtime.GCHandleSlots.Get((Int32) ptr);
         value.Free();
@@ -241,7 +241,7 @@ using System.Security;
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    public static unsafe dnh* AllocLayerStateDeletedHandlerRoot(dnh* a) {
+    public static unsafe LayerStateDeletedHandlerRoot* AllocLayerStateDeletedHandlerRoot(LayerStateDeletedHandlerRoot* a) {
         System.IntPtr ptr = (IntPtr) GCHandle.Alloc((LayerStateDeletedEventHandler) null);
       *(Int32*) a = Teigha.Runtime.GCHandleSlots.Put((GCHandle) ptr);
       return a;
@@ -249,7 +249,7 @@ using System.Security;
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    public static unsafe void FreeLayerStateDeletedHandlerRoot(dnh* a) {
+    public static unsafe void FreeLayerStateDeletedHandlerRoot(LayerStateDeletedHandlerRoot* a) {
         IntPtr ptr = new IntPtr(*(Int32*) a);
         GCHandle value = Teigha.Runtime.GCHandleSlots.Get((Int32) ptr);
         value.Free();
@@ -296,17 +296,17 @@ using System.Security;
       }
       Byte* a = (Byte*) odrxAlloc(52);
       *(Int32*) a = (Int32) s_layerStateReactorVtbl;
-      AllocLayerStateHandlerRoot((dnf*) (a + 4));
-      AllocLayerStateRenameHandlerRoot((dng*) (a + 8));
-      AllocLayerStateHandlerRoot((dnf*) (a + 12));
-      AllocLayerStateHandlerRoot((dnf*) (a + 16));
-      AllocLayerStateHandlerRoot((dnf*) (a + 20));
-      AllocLayerStateDeletedHandlerRoot((dnh*) (a + 24));
-      AllocLayerStateRenameHandlerRoot((dng*) (a + 28));
-      AllocLayerStateHandlerRoot((dnf*) (a + 32));
-      AllocLayerStateHandlerRoot((dnf*) (a + 36));
-      AllocLayerStateRenameHandlerRoot((dng*) (a + 40));
-      AllocLayerStateHandlerRoot((dnf*) (a + 44));
+      AllocLayerStateHandlerRoot((LayerStateHandlerRoot*) (a + 4));
+      AllocLayerStateRenameHandlerRoot((LayerStateRenameHandlerRoot*) (a + 8));
+      AllocLayerStateHandlerRoot((LayerStateHandlerRoot*) (a + 12));
+      AllocLayerStateHandlerRoot((LayerStateHandlerRoot*) (a + 16));
+      AllocLayerStateHandlerRoot((LayerStateHandlerRoot*) (a + 20));
+      AllocLayerStateDeletedHandlerRoot((LayerStateDeletedHandlerRoot*) (a + 24));
+      AllocLayerStateRenameHandlerRoot((LayerStateRenameHandlerRoot*) (a + 28));
+      AllocLayerStateHandlerRoot((LayerStateHandlerRoot*) (a + 32));
+      AllocLayerStateHandlerRoot((LayerStateHandlerRoot*) (a + 36));
+      AllocLayerStateRenameHandlerRoot((LayerStateRenameHandlerRoot*) (a + 40));
+      AllocLayerStateHandlerRoot((LayerStateHandlerRoot*) (a + 44));
       *(Int32*) (a + 48) = 1;
       return (LayerStateManagerReactorImpl*) a;
     }

@@ -84,8 +84,8 @@ namespace Teigha.DatabaseServices
         impl = new CMgdDatabaseEventImpl(db);
         byte* reactor = (byte*)NativeMethods.Allocate(28);
         *(int*)reactor = (int)VTable;
-        Module1.InitDatabaseEventImplRoot((cif*)(reactor + 16));
-        Module1.SetDatabaseEventImplTarget((cif*)(reactor + 16), impl);
+        Module1.InitDatabaseEventImplRoot((DatabaseEventImplRoot*)(reactor + 16));
+        Module1.SetDatabaseEventImplTarget((DatabaseEventImplRoot*)(reactor + 16), impl);
         *(int*)(reactor + 24) = 1;
         NativeMethods.RxEventAddReactor((OdRxEventReactor*)reactor);
         s_impls.Add(new IntPtr(db), impl);
