@@ -11,7 +11,7 @@ using Teigha.Runtime;
 
 internal sealed partial class Module1
 {
-    internal static unsafe void qrx(bbk* self, OdGePoint3d* basePoint, OdGePoint3d* throughPoint)
+    internal static unsafe void WorldGeometryRay(bbk* self, OdGePoint3d* basePoint, OdGePoint3d* throughPoint)
     {
         Point3d basePt;
         Point3d throughPt = new Point3d(throughPoint);
@@ -19,38 +19,38 @@ internal sealed partial class Module1
         // The managed geometry object is reached through the pointer-sized field 4 bytes into
         // self. throughPt is built before basePt, but both are passed to Ray in base-then-through
         // order.
-        qep((ayv*)((IntPtr)self + 4)).Ray(basePt, throughPt);
+        GetGeometryTarget((ayv*)((IntPtr)self + 4)).Ray(basePt, throughPt);
     }
 
-    internal static unsafe void qsa(bbk* self, OdGiDrawable* pDrawable)
+    internal static unsafe void WorldGeometryDraw(bbk* self, OdGiDrawable* pDrawable)
     {
         IntPtr value = new IntPtr((void*)pDrawable);
         // The drawable is wrapped with the second argument false, the same flag used for the clip
         // boundary below.
-        qep((ayv*)((IntPtr)self + 4)).Draw((Drawable)(object)RXObject.Create(value, false));
+        GetGeometryTarget((ayv*)((IntPtr)self + 4)).Draw((Drawable)(object)RXObject.Create(value, false));
     }
 
-    internal static unsafe void qsb(bbk* self, OdGiClipBoundary* pBoundary)
+    internal static unsafe void WorldGeometryPushClipBoundary(bbk* self, OdGiClipBoundary* pBoundary)
     {
         IntPtr value = new IntPtr((void*)pBoundary);
-        // Each push here is expected to be matched by a later call to qsc, which pops the
+        // Each push here is expected to be matched by a later call to WorldGeometryPopClipBoundary, which pops the
         // boundary.
-        qep((ayv*)((IntPtr)self + 4)).PushClipBoundary(new ClipBoundary(value, false));
+        GetGeometryTarget((ayv*)((IntPtr)self + 4)).PushClipBoundary(new ClipBoundary(value, false));
     }
 
-    internal static unsafe void qsc(bbk* self)
+    internal static unsafe void WorldGeometryPopClipBoundary(bbk* self)
     {
-        qep((ayv*)((IntPtr)self + 4)).PopClipBoundary();
+        GetGeometryTarget((ayv*)((IntPtr)self + 4)).PopClipBoundary();
     }
 
-    internal static unsafe void qsd(bbk* self, OdGePoint3d* points)
+    internal static unsafe void WorldGeometryWorldLine(bbk* self, OdGePoint3d* points)
     {
         Point3d startPt;
         // The two points lie back to back, 24 bytes apart (three doubles each). The end point is
         // at points + 24 and the start point at points.
         Point3d endPt = new Point3d((OdGePoint3d*)((IntPtr)points + 24));
         startPt = new Point3d(points);
-        qep((ayv*)((IntPtr)self + 4)).WorldLine(startPt, endPt);
+        GetGeometryTarget((ayv*)((IntPtr)self + 4)).WorldLine(startPt, endPt);
     }
 
     internal static unsafe void qse(bbl* self)

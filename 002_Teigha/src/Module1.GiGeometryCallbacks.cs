@@ -174,24 +174,24 @@ internal unsafe partial class Module1
     /// <summary>
     /// numVertices is cast from uint to int. Values above int.MaxValue turn negative.
     /// </summary>
-    internal static unsafe void qbg(OdMgViewportGeometry* self, uint numVertices, OdGePoint3d* vertexList)
+    internal static unsafe void ViewportGeometryPolylineEye(OdMgViewportGeometry* self, uint numVertices, OdGePoint3d* vertexList)
     {
-        ((ViewportGeometry)qbw((ayv*)((nint)self + 4))).PolylineEye(new Point3dCollection((int)numVertices, vertexList));
+        ((ViewportGeometry)GetManagedGeometry((ayv*)((nint)self + 4))).PolylineEye(new Point3dCollection((int)numVertices, vertexList));
     }
 
-    internal static unsafe void qbh(OdMgViewportGeometry* self, uint numVertices, OdGePoint3d* vertexList)
+    internal static unsafe void ViewportGeometryPolygonEye(OdMgViewportGeometry* self, uint numVertices, OdGePoint3d* vertexList)
     {
-        ((ViewportGeometry)qbw((ayv*)((nint)self + 4))).PolygonEye(new Point3dCollection((int)numVertices, vertexList));
+        ((ViewportGeometry)GetManagedGeometry((ayv*)((nint)self + 4))).PolygonEye(new Point3dCollection((int)numVertices, vertexList));
     }
 
-    internal static unsafe void qbi(OdMgViewportGeometry* self, uint numVertices, OdGePoint3d* vertexList)
+    internal static unsafe void ViewportGeometryDeviceContextPolyline(OdMgViewportGeometry* self, uint numVertices, OdGePoint3d* vertexList)
     {
-        ((ViewportGeometry)qbw((ayv*)((nint)self + 4))).DeviceContextPolyline(new Point3dCollection((int)numVertices, vertexList));
+        ((ViewportGeometry)GetManagedGeometry((ayv*)((nint)self + 4))).DeviceContextPolyline(new Point3dCollection((int)numVertices, vertexList));
     }
 
-    internal static unsafe void qbj(OdMgViewportGeometry* self, uint numVertices, OdGePoint3d* vertexList)
+    internal static unsafe void ViewportGeometryDeviceContextPolygon(OdMgViewportGeometry* self, uint numVertices, OdGePoint3d* vertexList)
     {
-        ((ViewportGeometry)qbw((ayv*)((nint)self + 4))).DeviceContextPolygon(new Point3dCollection((int)numVertices, vertexList));
+        ((ViewportGeometry)GetManagedGeometry((ayv*)((nint)self + 4))).DeviceContextPolygon(new Point3dCollection((int)numVertices, vertexList));
     }
 
     /// <summary>
@@ -245,12 +245,12 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Replaces the target of the existing handle instead of allocating a new one, so qis must have
+    /// Replaces the target of the existing handle instead of allocating a new one, so InitGeometryRoot must have
     /// run first.
     /// </summary>
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe ayv* qbv(ayv* self, Teigha.GraphicsInterface.Geometry t)
+    internal static unsafe ayv* SetGeometryTarget(ayv* self, Teigha.GraphicsInterface.Geometry t)
     {
         IntPtr handlePointer = new IntPtr((void*)(*(int*)self));
         GCHandle handle = (GCHandle)handlePointer;
@@ -259,7 +259,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe Teigha.GraphicsInterface.Geometry qbw(ayv* self)
+    internal static unsafe Teigha.GraphicsInterface.Geometry GetManagedGeometry(ayv* self)
     {
         IntPtr handlePointer = new IntPtr((void*)(*(int*)self));
         GCHandle handle = (GCHandle)handlePointer;
@@ -319,79 +319,79 @@ internal unsafe partial class Module1
         return abqp((OdRefCounter*)((nint)self + 8));
     }
 
-    internal static unsafe void qdi(azg* self, OdGeVector3d* normal)
+    internal static unsafe void ViewportGeometryPushModelTransform(azg* self, OdGeVector3d* normal)
     {
         Vector3d vector3d = new Vector3d(normal);
-        qep((ayv*)((nint)self + 4)).PushModelTransform(vector3d);
+        GetGeometryTarget((ayv*)((nint)self + 4)).PushModelTransform(vector3d);
     }
 
-    internal static unsafe void qdi(azg* self, OdGeMatrix3d* xfm)
+    internal static unsafe void ViewportGeometryPushModelTransform(azg* self, OdGeMatrix3d* xfm)
     {
         Matrix3d matrix3d = new Matrix3d(xfm);
-        qep((ayv*)((nint)self + 4)).PushModelTransform(matrix3d);
+        GetGeometryTarget((ayv*)((nint)self + 4)).PushModelTransform(matrix3d);
     }
 
-    internal static unsafe void qdj(azg* self)
+    internal static unsafe void ViewportGeometryPopModelTransform(azg* self)
     {
-        qep((ayv*)((nint)self + 4)).PopModelTransform();
+        GetGeometryTarget((ayv*)((nint)self + 4)).PopModelTransform();
     }
 
-    internal static unsafe void qdk(azg* self, OdGePoint3d* center, double radius, OdGeVector3d* normal)
+    internal static unsafe void ViewportGeometryCircle(azg* self, OdGePoint3d* center, double radius, OdGeVector3d* normal)
     {
         Point3d point3d;
         Vector3d vector3d = new Vector3d(normal);
         point3d = new Point3d(center);
-        qep((ayv*)((nint)self + 4)).Circle(point3d, radius, vector3d);
+        GetGeometryTarget((ayv*)((nint)self + 4)).Circle(point3d, radius, vector3d);
     }
 
     /// <summary>
     /// Points are built in reverse order, but they are passed in their original first, second,
     /// third order.
     /// </summary>
-    internal static unsafe void qdk(azg* self, OdGePoint3d* firstPoint, OdGePoint3d* secondPoint, OdGePoint3d* thirdPoint)
+    internal static unsafe void ViewportGeometryCircle(azg* self, OdGePoint3d* firstPoint, OdGePoint3d* secondPoint, OdGePoint3d* thirdPoint)
     {
         Point3d point3d;
         Point3d point3d2;
         Point3d point3d3 = new Point3d(thirdPoint);
         point3d2 = new Point3d(secondPoint);
         point3d = new Point3d(firstPoint);
-        qep((ayv*)((nint)self + 4)).Circle(point3d, point3d2, point3d3);
+        GetGeometryTarget((ayv*)((nint)self + 4)).Circle(point3d, point3d2, point3d3);
     }
 
-    internal static unsafe void qdl(azg* self, OdGePoint3d* center, double radius, OdGeVector3d* normal, OdGeVector3d* startVector, double sweepAngle, OdGiArcType arcType)
+    internal static unsafe void ViewportGeometryCircularArc(azg* self, OdGePoint3d* center, double radius, OdGeVector3d* normal, OdGeVector3d* startVector, double sweepAngle, OdGiArcType arcType)
     {
         Point3d point3d;
         Vector3d vector3d;
         Vector3d vector3d2 = new Vector3d(startVector);
         vector3d = new Vector3d(normal);
         point3d = new Point3d(center);
-        qep((ayv*)((nint)self + 4)).CircularArc(point3d, radius, vector3d, vector3d2, sweepAngle, (ArcType)arcType);
+        GetGeometryTarget((ayv*)((nint)self + 4)).CircularArc(point3d, radius, vector3d, vector3d2, sweepAngle, (ArcType)arcType);
     }
 
-    internal static unsafe void qdl(azg* self, OdGePoint3d* firstPoint, OdGePoint3d* secondPoint, OdGePoint3d* thirdPoint, OdGiArcType arcType)
+    internal static unsafe void ViewportGeometryCircularArc(azg* self, OdGePoint3d* firstPoint, OdGePoint3d* secondPoint, OdGePoint3d* thirdPoint, OdGiArcType arcType)
     {
         Point3d point3d;
         Point3d point3d2;
         Point3d point3d3 = new Point3d(thirdPoint);
         point3d2 = new Point3d(secondPoint);
         point3d = new Point3d(firstPoint);
-        qep((ayv*)((nint)self + 4)).CircularArc(point3d, point3d2, point3d3, (ArcType)arcType);
+        GetGeometryTarget((ayv*)((nint)self + 4)).CircularArc(point3d, point3d2, point3d3, (ArcType)arcType);
     }
 
     /// <summary>
     /// The marker is widened into an IntPtr as the managed Polyline call expects.
     /// </summary>
-    internal static unsafe void qdm(azg* self, int numVertices, OdGePoint3d* vertexList, OdGeVector3d* pNormal, int baseSubEntMarker)
+    internal static unsafe void ViewportGeometryPolyline(azg* self, int numVertices, OdGePoint3d* vertexList, OdGeVector3d* pNormal, int baseSubEntMarker)
     {
         Vector3d vector3d;
         IntPtr subEntMarker = new IntPtr(baseSubEntMarker);
         vector3d = new Vector3d(pNormal);
-        qep((ayv*)((nint)self + 4)).Polyline(new Point3dCollection(numVertices, vertexList), vector3d, subEntMarker);
+        GetGeometryTarget((ayv*)((nint)self + 4)).Polyline(new Point3dCollection(numVertices, vertexList), vector3d, subEntMarker);
     }
 
-    internal static unsafe void qdn(azg* self, int numVertices, OdGePoint3d* vertexList)
+    internal static unsafe void ViewportGeometryPolygon(azg* self, int numVertices, OdGePoint3d* vertexList)
     {
-        qep((ayv*)((nint)self + 4)).Polygon(new Point3dCollection(numVertices, vertexList));
+        GetGeometryTarget((ayv*)((nint)self + 4)).Polygon(new Point3dCollection(numVertices, vertexList));
     }
 
     /// <summary>
@@ -399,7 +399,7 @@ internal unsafe partial class Module1
     /// = (rows-1)*(cols-1), vertices = rows*cols. For a 3 by 4 mesh that gives 8+9 = 17 edges, 6
     /// faces and 12 vertices.
     /// </summary>
-    internal static unsafe void qdp(azg* self, int numRows, int numColumns, OdGePoint3d* vertexList, OdGiEdgeData* pEdgeData, OdGiFaceData* pFaceData, OdGiVertexData* pVertexData)
+    internal static unsafe void ViewportGeometryMesh(azg* self, int numRows, int numColumns, OdGePoint3d* vertexList, OdGiEdgeData* pEdgeData, OdGiFaceData* pFaceData, OdGiVertexData* pVertexData)
     {
         int num;
         VertexData vertexData;
@@ -408,7 +408,7 @@ internal unsafe partial class Module1
         faceData = qgf(pFaceData, (numRows - 1) * (numColumns - 1));
         num = numRows * numColumns;
         vertexData = qgg(pVertexData, num);
-        qep((ayv*)((nint)self + 4)).Mesh(numRows, numColumns, new Point3dCollection(num, vertexList), edgeData, faceData, vertexData, false);
+        GetGeometryTarget((ayv*)((nint)self + 4)).Mesh(numRows, numColumns, new Point3dCollection(num, vertexList), edgeData, faceData, vertexData, false);
     }
 
     /// <summary>
@@ -417,7 +417,7 @@ internal unsafe partial class Module1
     /// {3,0,1,2, -3,2,3,0} with size 8 it finds 2 faces and 6 edges. A negative count is taken by
     /// its absolute value. Math.Abs throws OverflowException on int.MinValue.
     /// </summary>
-    internal static unsafe void qdq(azg* self, int numVertices, OdGePoint3d* vertexList, int faceListSize, int* faceList, OdGiEdgeData* pEdgeData, OdGiFaceData* pFaceData, OdGiVertexData* pVertexData)
+    internal static unsafe void ViewportGeometryShell(azg* self, int numVertices, OdGePoint3d* vertexList, int faceListSize, int* faceList, OdGiEdgeData* pEdgeData, OdGiFaceData* pFaceData, OdGiVertexData* pVertexData)
     {
         int i;
         int num = 0;
@@ -433,27 +433,27 @@ internal unsafe partial class Module1
         EdgeData edgeData = qge(pEdgeData, i);
         FaceData faceData = qgf(pFaceData, num);
         VertexData vertexData = qgg(pVertexData, numVertices);
-        qep((ayv*)((nint)self + 4)).Shell(new Point3dCollection(numVertices, vertexList), new IntegerCollection(faceList, faceListSize), edgeData, faceData, vertexData, false);
+        GetGeometryTarget((ayv*)((nint)self + 4)).Shell(new Point3dCollection(numVertices, vertexList), new IntegerCollection(faceList, faceListSize), edgeData, faceData, vertexData, false);
     }
 
     /// <summary>
     /// new string(char*) reads up to the first null character, so this overload relies on a
     /// terminated string.
     /// </summary>
-    internal static unsafe void qdr(azg* self, OdGePoint3d* position, OdGeVector3d* normal, OdGeVector3d* direction, double height, double width, double oblique, OdString* msg)
+    internal static unsafe void ViewportGeometryText(azg* self, OdGePoint3d* position, OdGeVector3d* normal, OdGeVector3d* direction, double height, double width, double oblique, OdString* msg)
     {
         char* ptr = (char*)mec(msg);
         Point3d point3d = new Point3d(position);
         Vector3d normal2 = new Vector3d(normal);
         Vector3d direction2 = new Vector3d(direction);
         string msg2 = new string(ptr);
-        qep((ayv*)((nint)self + 4)).Text(point3d, normal2, direction2, height, width, oblique, msg2);
+        GetGeometryTarget((ayv*)((nint)self + 4)).Text(point3d, normal2, direction2, height, width, oblique, msg2);
     }
 
     /// <summary>
     /// Uses the explicit length, so the text may contain embedded nulls and needs no terminator.
     /// </summary>
-    internal static unsafe void qdr(azg* self, OdGePoint3d* position, OdGeVector3d* normal, OdGeVector3d* direction, ushort* msg, int length, [MarshalAs(UnmanagedType.U1)] bool raw, OdGiTextStyle* pTextStyle)
+    internal static unsafe void ViewportGeometryText(azg* self, OdGePoint3d* position, OdGeVector3d* normal, OdGeVector3d* direction, ushort* msg, int length, [MarshalAs(UnmanagedType.U1)] bool raw, OdGiTextStyle* pTextStyle)
     {
         Point3d point3d;
         Vector3d vector3d;
@@ -461,56 +461,56 @@ internal unsafe partial class Module1
         point3d = new Point3d(position);
         vector3d = new Vector3d(normal);
         vector3d2 = new Vector3d(direction);
-        qep((ayv*)((nint)self + 4)).Text(point3d, vector3d, vector3d2, new string((char*)msg, 0, length), raw, TextStyle.Create((nint)(void*)pTextStyle, false));
+        GetGeometryTarget((ayv*)((nint)self + 4)).Text(point3d, vector3d, vector3d2, new string((char*)msg, 0, length), raw, TextStyle.Create((nint)(void*)pTextStyle, false));
     }
 
-    internal static unsafe void qds(azg* self, OdGePoint3d* firstPoint, OdGePoint3d* secondPoint)
+    internal static unsafe void ViewportGeometryXline(azg* self, OdGePoint3d* firstPoint, OdGePoint3d* secondPoint)
     {
         Point3d firstPoint2;
         Point3d secondPoint2 = new Point3d(secondPoint);
         firstPoint2 = new Point3d(firstPoint);
-        qep((ayv*)((nint)self + 4)).Xline(firstPoint2, secondPoint2);
+        GetGeometryTarget((ayv*)((nint)self + 4)).Xline(firstPoint2, secondPoint2);
     }
 
-    internal static unsafe void qdt(azg* self, OdGePoint3d* basePoint, OdGePoint3d* throughPoint)
+    internal static unsafe void ViewportGeometryRay(azg* self, OdGePoint3d* basePoint, OdGePoint3d* throughPoint)
     {
         Point3d point3d;
         Point3d throughPoint2 = new Point3d(throughPoint);
         point3d = new Point3d(basePoint);
-        qep((ayv*)((nint)self + 4)).Ray(point3d, throughPoint2);
+        GetGeometryTarget((ayv*)((nint)self + 4)).Ray(point3d, throughPoint2);
     }
 
     /// <summary>
     /// The wrapper is created with false as its second argument, the same as the ClipBoundary
     /// wrapper below.
     /// </summary>
-    internal static unsafe void qdw(azg* self, OdGiDrawable* pDrawable)
+    internal static unsafe void ViewportGeometryDraw(azg* self, OdGiDrawable* pDrawable)
     {
         IntPtr p = new IntPtr(pDrawable);
-        qep((ayv*)((nint)self + 4)).Draw((Teigha.GraphicsInterface.Drawable)RXObject.Create(p, false));
+        GetGeometryTarget((ayv*)((nint)self + 4)).Draw((Teigha.GraphicsInterface.Drawable)RXObject.Create(p, false));
     }
 
-    internal static unsafe void qdx(azg* self, OdGiClipBoundary* pBoundary)
+    internal static unsafe void ViewportGeometryPushClipBoundary(azg* self, OdGiClipBoundary* pBoundary)
     {
         IntPtr p = new IntPtr(pBoundary);
-        qep((ayv*)((nint)self + 4)).PushClipBoundary(new ClipBoundary(p, false));
+        GetGeometryTarget((ayv*)((nint)self + 4)).PushClipBoundary(new ClipBoundary(p, false));
     }
 
-    internal static unsafe void qdy(azg* self)
+    internal static unsafe void ViewportGeometryPopClipBoundary(azg* self)
     {
-        qep((ayv*)((nint)self + 4)).PopClipBoundary();
+        GetGeometryTarget((ayv*)((nint)self + 4)).PopClipBoundary();
     }
 
     /// <summary>
     /// points holds two consecutive 24-byte points of three doubles each. The second point starts
     /// at offset 24.
     /// </summary>
-    internal static unsafe void qdz(azg* self, OdGePoint3d* points)
+    internal static unsafe void ViewportGeometryWorldLine(azg* self, OdGePoint3d* points)
     {
         Point3d firstPoint;
         Point3d secondPoint = new Point3d((OdGePoint3d*)((nint)points + 24));
         firstPoint = new Point3d(points);
-        qep((ayv*)((nint)self + 4)).WorldLine(firstPoint, secondPoint);
+        GetGeometryTarget((ayv*)((nint)self + 4)).WorldLine(firstPoint, secondPoint);
     }
 
     internal static unsafe void qea(azh* self)
@@ -551,11 +551,11 @@ internal unsafe partial class Module1
 
     /// <summary>
     /// Reads the GCHandle whose IntPtr is the int at self. Converting a zero IntPtr, as left by
-    /// qit, to a GCHandle throws InvalidOperationException. A target that is not a Geometry throws
+    /// FreeGeometryRoot, to a GCHandle throws InvalidOperationException. A target that is not a Geometry throws
     /// InvalidCastException.
     /// </summary>
     [SecuritySafeCritical]
-    internal static unsafe Teigha.GraphicsInterface.Geometry qep(ayv* self)
+    internal static unsafe Teigha.GraphicsInterface.Geometry GetGeometryTarget(ayv* self)
     {
         IntPtr handlePointer = new IntPtr((void*)(*(int*)self));
         GCHandle handle = (GCHandle)handlePointer;
@@ -859,12 +859,12 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Allocates a normal GCHandle with a null target and stores its IntPtr in the first int. qbv
-    /// sets the target later, and qit must free it, or the handle is never released.
+    /// Allocates a normal GCHandle with a null target and stores its IntPtr in the first int. SetGeometryTarget
+    /// sets the target later, and FreeGeometryRoot must free it, or the handle is never released.
     /// </summary>
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static unsafe ayv* qis(ayv* self)
+    internal static unsafe ayv* InitGeometryRoot(ayv* self)
     {
         IntPtr handlePointer = (IntPtr)GCHandle.Alloc(null);
         *(int*)self = (int)handlePointer.ToPointer();
@@ -872,12 +872,12 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Frees the handle and zeroes the slot. Any later qep or qbw on this slot then fails instead
+    /// Frees the handle and zeroes the slot. Any later GetGeometryTarget or GetManagedGeometry on this slot then fails instead
     /// of reading a freed handle.
     /// </summary>
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void qit(ayv* self)
+    internal static unsafe void FreeGeometryRoot(ayv* self)
     {
         IntPtr handlePointer = new IntPtr((void*)(*(int*)self));
         GCHandle handle = (GCHandle)handlePointer;
