@@ -967,30 +967,30 @@ internal partial class Module1
     {
         // Every filer call reaches the managed filer through the field 4 bytes into the native
         // object, resolved by GetDwgFilerTarget.
-        return (OdDbFiler.FilerType)GetDwgFilerTarget((cyx*)((nint)filer + 4)).FilerType;
+        return (OdDbFiler.FilerType)GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).FilerType;
     }
 
     internal unsafe static void FilerSeek(OdMgDwgFiler* filer, int offset, OdDb.FilerSeekType seekType)
     {
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).Seek(offset, (int)seekType);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).Seek(offset, (int)seekType);
     }
 
     internal unsafe static uint FilerPosition(OdMgDwgFiler* filer)
     {
-        return (uint)GetDwgFilerTarget((cyx*)((nint)filer + 4)).Position;
+        return (uint)GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).Position;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool FilerReadBoolean(OdMgDwgFiler* filer)
     {
-        return GetDwgFilerTarget((cyx*)((nint)filer + 4)).ReadBoolean();
+        return GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).ReadBoolean();
     }
 
     internal unsafe static void FilerReadBytes(OdMgDwgFiler* filer, void* buffer, uint numBytes)
     {
         // ReadBytes fills exactly numBytes bytes. A zero count creates an empty array.
         byte[] bytes = new byte[(int)numBytes];
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).ReadBytes(bytes);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).ReadBytes(bytes);
         // The copy is skipped for zero bytes, so the destination is never touched when nothing is
         // requested.
         if (numBytes != 0u)
@@ -1002,77 +1002,77 @@ internal partial class Module1
     internal unsafe static sbyte FilerReadInt8(OdMgDwgFiler* filer)
     {
         // The unsigned byte is reinterpreted as signed: 0xFF reads as -1.
-        return (sbyte)GetDwgFilerTarget((cyx*)((nint)filer + 4)).ReadByte();
+        return (sbyte)GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).ReadByte();
     }
 
     internal unsafe static byte FilerReadUInt8(OdMgDwgFiler* filer)
     {
-        return GetDwgFilerTarget((cyx*)((nint)filer + 4)).ReadByte();
+        return GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).ReadByte();
     }
 
     internal unsafe static short FilerReadInt16(OdMgDwgFiler* filer)
     {
-        return GetDwgFilerTarget((cyx*)((nint)filer + 4)).ReadInt16();
+        return GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).ReadInt16();
     }
 
     internal unsafe static int FilerReadInt32(OdMgDwgFiler* filer)
     {
-        return GetDwgFilerTarget((cyx*)((nint)filer + 4)).ReadInt32();
+        return GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).ReadInt32();
     }
 
     internal unsafe static long FilerReadInt64(OdMgDwgFiler* filer)
     {
-        return GetDwgFilerTarget((cyx*)((nint)filer + 4)).ReadInt64();
+        return GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).ReadInt64();
     }
 
     internal unsafe static double FilerReadDouble(OdMgDwgFiler* filer)
     {
-        return GetDwgFilerTarget((cyx*)((nint)filer + 4)).ReadDouble();
+        return GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).ReadDouble();
     }
 
     internal unsafe static void* FilerReadAddress(OdMgDwgFiler* filer)
     {
-        return (void*)(IntPtr)GetDwgFilerTarget((cyx*)((nint)filer + 4)).ReadAddress();
+        return (void*)(IntPtr)GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).ReadAddress();
     }
 
     internal unsafe static OdDbHandle* FilerReadHandle(OdMgDwgFiler* filer, OdDbHandle* result)
     {
-        Handle handle = GetDwgFilerTarget((cyx*)((nint)filer + 4)).ReadHandle();
+        Handle handle = GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).ReadHandle();
         *(long*)result = handle.m_Value;
         return result;
     }
 
     internal unsafe static OdDbObjectId* FilerReadSoftOwnershipId(OdMgDwgFiler* filer, OdDbObjectId* result)
     {
-        ObjectId id = GetDwgFilerTarget((cyx*)((nint)filer + 4)).ReadSoftOwnershipId();
+        ObjectId id = GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).ReadSoftOwnershipId();
         *(int*)result = (int)id.m_id;
         return result;
     }
 
     internal unsafe static OdDbObjectId* FilerReadHardOwnershipId(OdMgDwgFiler* filer, OdDbObjectId* result)
     {
-        ObjectId id = GetDwgFilerTarget((cyx*)((nint)filer + 4)).ReadHardOwnershipId();
+        ObjectId id = GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).ReadHardOwnershipId();
         *(int*)result = (int)id.m_id;
         return result;
     }
 
     internal unsafe static OdDbObjectId* FilerReadHardPointerId(OdMgDwgFiler* filer, OdDbObjectId* result)
     {
-        ObjectId id = GetDwgFilerTarget((cyx*)((nint)filer + 4)).ReadHardPointerId();
+        ObjectId id = GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).ReadHardPointerId();
         *(int*)result = (int)id.m_id;
         return result;
     }
 
     internal unsafe static OdDbObjectId* FilerReadSoftPointerId(OdMgDwgFiler* filer, OdDbObjectId* result)
     {
-        ObjectId id = GetDwgFilerTarget((cyx*)((nint)filer + 4)).ReadSoftPointerId();
+        ObjectId id = GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).ReadSoftPointerId();
         *(int*)result = (int)id.m_id;
         return result;
     }
 
     internal unsafe static void FilerWriteBoolean(OdMgDwgFiler* filer, [MarshalAs(UnmanagedType.U1)] bool value)
     {
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WriteBoolean(value);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WriteBoolean(value);
     }
 
     internal unsafe static void FilerWriteString(OdMgDwgFiler* filer, OdString* value)
@@ -1080,7 +1080,7 @@ internal partial class Module1
         // The string is built from the buffer returned by mec and ends at its first null
         // character.
         char* text = (char*)mec(value);
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WriteString(new string(text));
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WriteString(new string(text));
     }
 
     internal unsafe static void FilerWriteBytes(OdMgDwgFiler* filer, void* buffer, uint numBytes)
@@ -1099,100 +1099,100 @@ internal partial class Module1
         }
 
         // The whole array goes out in one call after the byte loop finishes.
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WriteBytes(bytes);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WriteBytes(bytes);
     }
 
     internal unsafe static void FilerWriteInt8(OdMgDwgFiler* filer, sbyte value)
     {
         // The signed value is written as its unsigned byte: -1 becomes 255.
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WriteByte((byte)value);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WriteByte((byte)value);
     }
 
     internal unsafe static void FilerWriteUInt8(OdMgDwgFiler* filer, byte value)
     {
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WriteByte(value);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WriteByte(value);
     }
 
     internal unsafe static void FilerWriteInt16(OdMgDwgFiler* filer, short value)
     {
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WriteInt16(value);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WriteInt16(value);
     }
 
     internal unsafe static void FilerWriteInt32(OdMgDwgFiler* filer, int value)
     {
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WriteInt32(value);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WriteInt32(value);
     }
 
     internal unsafe static void FilerWriteInt64(OdMgDwgFiler* filer, long value)
     {
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WriteInt64(value);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WriteInt64(value);
     }
 
     internal unsafe static void FilerWriteAddress(OdMgDwgFiler* filer, void* value)
     {
         IntPtr address = new IntPtr(value);
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WriteAddress(address);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WriteAddress(address);
     }
 
     internal unsafe static void FilerWriteDouble(OdMgDwgFiler* filer, double value)
     {
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WriteDouble(value);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WriteDouble(value);
     }
 
     internal unsafe static void FilerWriteHandle(OdMgDwgFiler* filer, OdDbHandle* value)
     {
         Handle handle = new Handle(value);
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WriteHandle(handle);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WriteHandle(handle);
     }
 
     internal unsafe static void FilerWriteSoftOwnershipId(OdMgDwgFiler* filer, OdDbObjectId* value)
     {
         ObjectId id = new ObjectId(value);
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WriteSoftOwnershipId(id);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WriteSoftOwnershipId(id);
     }
 
     internal unsafe static void FilerWriteHardOwnershipId(OdMgDwgFiler* filer, OdDbObjectId* value)
     {
         ObjectId id = new ObjectId(value);
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WriteHardOwnershipId(id);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WriteHardOwnershipId(id);
     }
 
     internal unsafe static void FilerWriteSoftPointerId(OdMgDwgFiler* filer, OdDbObjectId* value)
     {
         ObjectId id = new ObjectId(value);
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WriteSoftPointerId(id);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WriteSoftPointerId(id);
     }
 
     internal unsafe static void FilerWriteHardPointerId(OdMgDwgFiler* filer, OdDbObjectId* value)
     {
         ObjectId id = new ObjectId(value);
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WriteHardPointerId(id);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WriteHardPointerId(id);
     }
 
     internal unsafe static void FilerWritePoint2d(OdMgDwgFiler* filer, OdGePoint2d* value)
     {
         // X is at offset 0 and Y at offset 8 of the native point.
         Point2d point = new Point2d(*(double*)value, *(double*)((nint)value + 8));
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WritePoint2d(point);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WritePoint2d(point);
     }
 
     internal unsafe static void FilerWritePoint3d(OdMgDwgFiler* filer, OdGePoint3d* value)
     {
         Point3d point = new Point3d(value);
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WritePoint3d(point);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WritePoint3d(point);
     }
 
     internal unsafe static void FilerWriteVector2d(OdMgDwgFiler* filer, OdGeVector2d* value)
     {
         // X is at offset 0 and Y at offset 8 of the native vector.
         Vector2d vector = new Vector2d(*(double*)value, *(double*)((nint)value + 8));
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WriteVector2d(vector);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WriteVector2d(vector);
     }
 
     internal unsafe static void FilerWriteVector3d(OdMgDwgFiler* filer, OdGeVector3d* value)
     {
         Vector3d vector = new Vector3d(value);
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WriteVector3d(vector);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WriteVector3d(vector);
     }
 
     internal unsafe static void FilerWriteScale3d(OdMgDwgFiler* filer, OdGeScale3d* value)
@@ -1200,16 +1200,16 @@ internal partial class Module1
         // The X, Y and Z factors sit at offsets 0, 8 and 16.
         Scale3d scale = new Scale3d(*(double*)value, *(double*)((nint)value + 8), *(double*)((nint)value + 16));
 
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).WriteScale3d(scale);
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).WriteScale3d(scale);
     }
 
     internal unsafe static OdResult FilerGetStatus(OdMgDwgFiler* filer)
     {
-        return (OdResult)GetDwgFilerTarget((cyx*)((nint)filer + 4)).FilerStatus;
+        return (OdResult)GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).FilerStatus;
     }
 
     internal unsafe static void FilerResetStatus(OdMgDwgFiler* filer)
     {
-        GetDwgFilerTarget((cyx*)((nint)filer + 4)).ResetFilerStatus();
+        GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).ResetFilerStatus();
     }
 }

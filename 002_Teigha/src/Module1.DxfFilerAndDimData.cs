@@ -13,13 +13,13 @@ internal partial class Module1
         // The managed filer's handle slot sits 4 bytes into the native object. Only the major
         // version is returned, and pMaintReleaseVer is never written, so callers must not rely on
         // it.
-        FullDwgVersion dwgVersion = GetDwgFilerTarget((cyx*)((nint)filer + 4)).DwgVersion;
+        FullDwgVersion dwgVersion = GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).DwgVersion;
         return (OdDb.DwgVersion)dwgVersion.MajorVersion;
     }
 
     internal static unsafe OdDbDatabase* DwgFilerDatabase(OdMgDwgFiler* filer)
     {
-        Database database = GetDwgFilerTarget((cyx*)((nint)filer + 4)).Database;
+        Database database = GetDwgFilerTarget((DwgFilerRoot*)((nint)filer + 4)).Database;
         // A filer with no database gives a null native pointer instead of throwing.
         if ((DisposableWrapper)null != (DisposableWrapper)database)
         {
@@ -30,7 +30,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe cyx* SetDwgFilerTarget(cyx* root, DwgFiler t)
+    internal static unsafe DwgFilerRoot* SetDwgFilerTarget(DwgFilerRoot* root, DwgFiler t)
     {
         // The first 4 bytes of the slot hold a GCHandle stored as an int. Pointers throughout this
         // file are read and written as 4-byte ints, so these layouts only hold in a 32-bit
@@ -44,7 +44,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe DwgFiler GetDwgFilerTarget(cyx* root)
+    internal static unsafe DwgFiler GetDwgFilerTarget(DwgFilerRoot* root)
     {
         System.IntPtr handle = new System.IntPtr(*(int*)root);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)handle;
@@ -86,7 +86,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static unsafe cyx* InitDwgFilerRoot(cyx* root)
+    internal static unsafe DwgFilerRoot* InitDwgFilerRoot(DwgFilerRoot* root)
     {
         // The handle is allocated with a null target so the slot holds a valid handle before any
         // filer is attached through SetDwgFilerTarget. Until then, GetDwgFilerTarget returns null.
@@ -97,7 +97,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe void FreeDwgFilerRoot(cyx* root)
+    internal static unsafe void FreeDwgFilerRoot(DwgFilerRoot* root)
     {
         // The handle is freed and then the slot is zeroed, so no later read sees a freed handle. A
         // second call on the zeroed slot fails in the IntPtr-to-GCHandle conversion.
@@ -120,88 +120,88 @@ internal partial class Module1
     internal static unsafe OdDbFiler.FilerType DxfFilerGetType(OdMgDxfFiler* filer)
     {
         // The DXF filer keeps its handle slot at the same 4-byte offset as the DWG filer.
-        return (OdDbFiler.FilerType)GetDxfFilerTarget((czh*)((nint)filer + 4)).FilerType;
+        return (OdDbFiler.FilerType)GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).FilerType;
     }
 
     internal static unsafe void DxfFilerSeek(OdMgDxfFiler* filer, int offset, OdDb.FilerSeekType seekType)
     {
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).Seek(offset, (int)seekType);
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).Seek(offset, (int)seekType);
     }
 
     internal static unsafe ulong DxfFilerPosition(OdMgDxfFiler* filer)
     {
-        return (ulong)GetDxfFilerTarget((czh*)((nint)filer + 4)).Position;
+        return (ulong)GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).Position;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool DxfFilerReadBoolean(OdMgDxfFiler* filer)
     {
-        return GetDxfFilerTarget((czh*)((nint)filer + 4)).ReadBoolean();
+        return GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).ReadBoolean();
     }
 
     internal static unsafe sbyte DxfFilerReadInt8(OdMgDxfFiler* filer)
     {
         // The byte is reinterpreted, not range-checked: 200 comes back as -56.
-        return (sbyte)GetDxfFilerTarget((czh*)((nint)filer + 4)).ReadByte();
+        return (sbyte)GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).ReadByte();
     }
 
     internal static unsafe byte DxfFilerReadUInt8(OdMgDxfFiler* filer)
     {
-        return GetDxfFilerTarget((czh*)((nint)filer + 4)).ReadByte();
+        return GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).ReadByte();
     }
 
     internal static unsafe ushort DxfFilerReadUInt16(OdMgDxfFiler* filer)
     {
-        return GetDxfFilerTarget((czh*)((nint)filer + 4)).ReadUInt16();
+        return GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).ReadUInt16();
     }
 
     internal static unsafe short DxfFilerReadInt16(OdMgDxfFiler* filer)
     {
-        return GetDxfFilerTarget((czh*)((nint)filer + 4)).ReadInt16();
+        return GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).ReadInt16();
     }
 
     internal static unsafe uint DxfFilerReadUInt32(OdMgDxfFiler* filer)
     {
-        return GetDxfFilerTarget((czh*)((nint)filer + 4)).ReadUInt32();
+        return GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).ReadUInt32();
     }
 
     internal static unsafe int DxfFilerReadInt32(OdMgDxfFiler* filer)
     {
-        return GetDxfFilerTarget((czh*)((nint)filer + 4)).ReadInt32();
+        return GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).ReadInt32();
     }
 
     internal static unsafe ulong DxfFilerReadUInt64(OdMgDxfFiler* filer)
     {
-        return GetDxfFilerTarget((czh*)((nint)filer + 4)).ReadUInt64();
+        return GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).ReadUInt64();
     }
 
     internal static unsafe long DxfFilerReadInt64(OdMgDxfFiler* filer)
     {
-        return GetDxfFilerTarget((czh*)((nint)filer + 4)).ReadInt64();
+        return GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).ReadInt64();
     }
 
     internal static unsafe double DxfFilerReadDouble(OdMgDxfFiler* filer)
     {
-        return GetDxfFilerTarget((czh*)((nint)filer + 4)).ReadDouble();
+        return GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).ReadDouble();
     }
 
     internal static unsafe double DxfFilerReadAngle(OdMgDxfFiler* filer)
     {
-        return GetDxfFilerTarget((czh*)((nint)filer + 4)).ReadAngle();
+        return GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).ReadAngle();
     }
 
     internal static unsafe OdDbHandle* DxfFilerReadHandle(OdMgDxfFiler* filer, OdDbHandle* result)
     {
         // Only the 64-bit handle value is copied into the caller's storage, and the same pointer
         // is returned for chaining.
-        Teigha.DatabaseServices.Handle handle = GetDxfFilerTarget((czh*)((nint)filer + 4)).ReadHandle();
+        Teigha.DatabaseServices.Handle handle = GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).ReadHandle();
         *(long*)result = handle.m_Value;
         return result;
     }
 
     internal static unsafe void DxfFilerWriteBoolean(OdMgDxfFiler* filer, int groupCode, [MarshalAs(UnmanagedType.U1)] bool value)
     {
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteBoolean((DxfCode)groupCode, value);
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteBoolean((DxfCode)groupCode, value);
     }
 
     internal static unsafe void DxfFilerWriteString(OdMgDxfFiler* filer, int groupCode, OdString* value)
@@ -209,7 +209,7 @@ internal partial class Module1
         // new string(char*) copies up to the first null char, so the native buffer must be
         // null-terminated, and an embedded null truncates the text.
         char* ch = (char*)mec(value);
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteString((DxfCode)groupCode, new string(ch));
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteString((DxfCode)groupCode, new string(ch));
     }
 
     internal static unsafe void DxfFilerWriteBytes(OdMgDxfFiler* filer, int groupCode, byte* buffer, uint numBytes)
@@ -231,109 +231,109 @@ internal partial class Module1
             }
             while (num != 0u);
         }
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteBytes((DxfCode)groupCode, array);
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteBytes((DxfCode)groupCode, array);
     }
 
     internal static unsafe void DxfFilerWriteInt8(OdMgDxfFiler* filer, int groupCode, sbyte value)
     {
         // The reverse reinterpretation applies here: -1 is written as 255.
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteByte((DxfCode)groupCode, (byte)value);
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteByte((DxfCode)groupCode, (byte)value);
     }
 
     internal static unsafe void DxfFilerWriteUInt8(OdMgDxfFiler* filer, int groupCode, byte value)
     {
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteByte((DxfCode)groupCode, value);
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteByte((DxfCode)groupCode, value);
     }
 
     internal static unsafe void DxfFilerWriteInt16(OdMgDxfFiler* filer, int groupCode, short value)
     {
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteInt16((DxfCode)groupCode, value);
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteInt16((DxfCode)groupCode, value);
     }
 
     internal static unsafe void DxfFilerWriteUInt16(OdMgDxfFiler* filer, int groupCode, ushort value)
     {
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteUInt16((DxfCode)groupCode, value);
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteUInt16((DxfCode)groupCode, value);
     }
 
     internal static unsafe void DxfFilerWriteInt32(OdMgDxfFiler* filer, int groupCode, int value)
     {
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteInt32((DxfCode)groupCode, value);
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteInt32((DxfCode)groupCode, value);
     }
 
     internal static unsafe void DxfFilerWriteUInt32(OdMgDxfFiler* filer, int groupCode, uint value)
     {
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteUInt32((DxfCode)groupCode, value);
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteUInt32((DxfCode)groupCode, value);
     }
 
     internal static unsafe void DxfFilerWriteInt64(OdMgDxfFiler* filer, int groupCode, long value)
     {
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteInt64((DxfCode)groupCode, value);
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteInt64((DxfCode)groupCode, value);
     }
 
     internal static unsafe void DxfFilerWriteUInt64(OdMgDxfFiler* filer, int groupCode, ulong value)
     {
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteUInt64((DxfCode)groupCode, value);
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteUInt64((DxfCode)groupCode, value);
     }
 
     internal static unsafe void DxfFilerWriteDouble(OdMgDxfFiler* filer, int groupCode, double value, int precision)
     {
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteDouble((DxfCode)groupCode, value, precision);
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteDouble((DxfCode)groupCode, value, precision);
     }
 
     internal static unsafe void DxfFilerWritePoint2d(OdMgDxfFiler* filer, int groupCode, OdGePoint2d* value, int precision)
     {
         // The native 2D point is read as two doubles at offsets 0 and 8 (x, y).
         Point2d point2d = new Point2d(*(double*)value, *(double*)((nint)value + 8));
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WritePoint2d((DxfCode)groupCode, point2d, precision);
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WritePoint2d((DxfCode)groupCode, point2d, precision);
     }
 
     internal static unsafe void DxfFilerWritePoint3d(OdMgDxfFiler* filer, int groupCode, OdGePoint3d* value, int precision)
     {
         Point3d point3d = new Point3d(value);
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WritePoint3d((DxfCode)groupCode, point3d, precision);
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WritePoint3d((DxfCode)groupCode, point3d, precision);
     }
 
     internal static unsafe void DxfFilerWriteVector2d(OdMgDxfFiler* filer, int groupCode, OdGeVector2d* value, int precision)
     {
         Vector2d vector2d = new Vector2d(*(double*)value, *(double*)((nint)value + 8));
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteVector2d((DxfCode)groupCode, vector2d, precision);
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteVector2d((DxfCode)groupCode, vector2d, precision);
     }
 
     internal static unsafe void DxfFilerWriteVector3d(OdMgDxfFiler* filer, int groupCode, OdGeVector3d* value, int precision)
     {
         Vector3d vector3d = new Vector3d(value);
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteVector3d((DxfCode)groupCode, vector3d, precision);
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteVector3d((DxfCode)groupCode, vector3d, precision);
     }
 
     internal static unsafe void DxfFilerWriteScale3d(OdMgDxfFiler* filer, int groupCode, OdGeScale3d* value, int precision)
     {
         // The native scale is three doubles at offsets 0, 8 and 16 (x, y, z).
         Scale3d scale3d = new Scale3d(*(double*)value, *(double*)((nint)value + 8), *(double*)((nint)value + 16));
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteScale3d((DxfCode)groupCode, scale3d, precision);
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteScale3d((DxfCode)groupCode, scale3d, precision);
     }
 
     internal static unsafe OdResult DxfFilerGetStatus(OdMgDxfFiler* filer)
     {
-        return (OdResult)GetDxfFilerTarget((czh*)((nint)filer + 4)).FilerStatus;
+        return (OdResult)GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).FilerStatus;
     }
 
     internal static unsafe void DxfFilerResetStatus(OdMgDxfFiler* filer)
     {
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).ResetFilerStatus();
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).ResetFilerStatus();
     }
 
     internal static unsafe OdDb.DwgVersion DxfFilerDwgVersion(OdMgDxfFiler* filer, OdDb.MaintReleaseVer* pMaintReleaseVer)
     {
         // As with the DWG filer, only the major version is returned, and the maintenance release
         // out-parameter stays untouched.
-        FullDwgVersion dwgVersion = GetDxfFilerTarget((czh*)((nint)filer + 4)).DwgVersion;
+        FullDwgVersion dwgVersion = GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).DwgVersion;
         return (OdDb.DwgVersion)dwgVersion.MajorVersion;
     }
 
     internal static unsafe OdDbDatabase* DxfFilerDatabase(OdMgDxfFiler* filer)
     {
         // A null database again maps to a null native pointer.
-        Database database = GetDxfFilerTarget((czh*)((nint)filer + 4)).Database;
+        Database database = GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).Database;
         if ((DisposableWrapper)null != (DisposableWrapper)database)
         {
             return (OdDbDatabase*)(void*)(System.IntPtr)database.UnmanagedObject;
@@ -344,46 +344,46 @@ internal partial class Module1
     internal static unsafe void DxfFilerWriteHandle(OdMgDxfFiler* filer, int groupCode, OdDbHandle* value)
     {
         Teigha.DatabaseServices.Handle handle = new Teigha.DatabaseServices.Handle(value);
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteHandle((DxfCode)groupCode, handle);
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteHandle((DxfCode)groupCode, handle);
     }
 
     internal static unsafe void DxfFilerWriteAngle(OdMgDxfFiler* filer, int groupCode, double value, int precision)
     {
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteAngle((DxfCode)groupCode, value, precision);
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteAngle((DxfCode)groupCode, value, precision);
     }
 
     internal static unsafe void DxfFilerWriteName(OdMgDxfFiler* filer, int groupCode, OdString* value)
     {
         char* ch = (char*)mec(value);
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteName((DxfCode)groupCode, new string(ch));
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteName((DxfCode)groupCode, new string(ch));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool DxfFilerAtEndOfFile(OdMgDxfFiler* filer)
     {
-        return GetDxfFilerTarget((czh*)((nint)filer + 4)).AtEndOfFile;
+        return GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).AtEndOfFile;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool DxfFilerAtExtendedData(OdMgDxfFiler* filer)
     {
-        return GetDxfFilerTarget((czh*)((nint)filer + 4)).AtExtendedData;
+        return GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).AtExtendedData;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool DxfFilerAtEndOfObject(OdMgDxfFiler* filer)
     {
-        return GetDxfFilerTarget((czh*)((nint)filer + 4)).AtEndOfObject;
+        return GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).AtEndOfObject;
     }
 
     internal static unsafe int DxfFilerPrecision(OdMgDxfFiler* filer)
     {
-        return GetDxfFilerTarget((czh*)((nint)filer + 4)).Precision;
+        return GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).Precision;
     }
 
     internal static unsafe void DxfFilerSetPrecision(OdMgDxfFiler* filer, int decimalDigits)
     {
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).Precision = decimalDigits;
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).Precision = decimalDigits;
     }
 
     internal static unsafe void DxfFilerWriteResultBuffer(OdMgDxfFiler* filer, OdResBuf* pRb)
@@ -393,30 +393,30 @@ internal partial class Module1
         {
             // The managed buffer wraps pRb directly instead of building a new chain.
             Teigha.DatabaseServices.ResultBuffer resultBuffer = new Teigha.DatabaseServices.ResultBuffer((System.IntPtr)(void*)pRb, true);
-            GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteResultBuffer(resultBuffer);
+            GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteResultBuffer(resultBuffer);
         }
     }
 
     internal static unsafe void DxfFilerWriteXDataStart(OdMgDxfFiler* filer)
     {
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).WriteXDataStart();
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).WriteXDataStart();
     }
 
     internal static unsafe void DxfFilerPushBackItem(OdMgDxfFiler* filer)
     {
-        GetDxfFilerTarget((czh*)((nint)filer + 4)).PushBackItem();
+        GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).PushBackItem();
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool DxfFilerAtSubclassData(OdMgDxfFiler* filer, OdString* subClassName)
     {
         char* ch = (char*)mec(subClassName);
-        return GetDxfFilerTarget((czh*)((nint)filer + 4)).AtSubclassData(new string(ch));
+        return GetDxfFilerTarget((DxfFilerRoot*)((nint)filer + 4)).AtSubclassData(new string(ch));
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe czh* SetDxfFilerTarget(czh* root, DxfFiler t)
+    internal static unsafe DxfFilerRoot* SetDxfFilerTarget(DxfFilerRoot* root, DxfFiler t)
     {
         System.IntPtr handle = new System.IntPtr(*(int*)root);
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)handle;
@@ -425,7 +425,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe DxfFiler GetDxfFilerTarget(czh* root)
+    internal static unsafe DxfFiler GetDxfFilerTarget(DxfFilerRoot* root)
     {
         // The cast throws unless the handle targets a DxfFiler, and it yields null before SetDxfFilerTarget has
         // run.
@@ -465,7 +465,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static unsafe czh* InitDxfFilerRoot(czh* root)
+    internal static unsafe DxfFilerRoot* InitDxfFilerRoot(DxfFilerRoot* root)
     {
         // Same scheme as InitDwgFilerRoot: a null-target handle must exist before SetDxfFilerTarget can retarget it.
         System.IntPtr intPtr = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((object)null);
@@ -475,7 +475,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe void FreeDxfFilerRoot(czh* root)
+    internal static unsafe void FreeDxfFilerRoot(DxfFilerRoot* root)
     {
         // The handle is freed and the slot zeroed, exactly as in FreeDwgFilerRoot.
         System.IntPtr handle = new System.IntPtr(*(int*)root);

@@ -19,7 +19,7 @@ internal sealed partial class Module1
         // The managed geometry object is reached through the pointer-sized field 4 bytes into
         // self. throughPt is built before basePt, but both are passed to Ray in base-then-through
         // order.
-        GetGeometryTarget((ayv*)((IntPtr)self + 4)).Ray(basePt, throughPt);
+        GetGeometryTarget((GeometryRoot*)((IntPtr)self + 4)).Ray(basePt, throughPt);
     }
 
     internal static unsafe void WorldGeometryDraw(bbk* self, OdGiDrawable* pDrawable)
@@ -27,7 +27,7 @@ internal sealed partial class Module1
         IntPtr value = new IntPtr((void*)pDrawable);
         // The drawable is wrapped with the second argument false, the same flag used for the clip
         // boundary below.
-        GetGeometryTarget((ayv*)((IntPtr)self + 4)).Draw((Drawable)(object)RXObject.Create(value, false));
+        GetGeometryTarget((GeometryRoot*)((IntPtr)self + 4)).Draw((Drawable)(object)RXObject.Create(value, false));
     }
 
     internal static unsafe void WorldGeometryPushClipBoundary(bbk* self, OdGiClipBoundary* pBoundary)
@@ -35,12 +35,12 @@ internal sealed partial class Module1
         IntPtr value = new IntPtr((void*)pBoundary);
         // Each push here is expected to be matched by a later call to WorldGeometryPopClipBoundary, which pops the
         // boundary.
-        GetGeometryTarget((ayv*)((IntPtr)self + 4)).PushClipBoundary(new ClipBoundary(value, false));
+        GetGeometryTarget((GeometryRoot*)((IntPtr)self + 4)).PushClipBoundary(new ClipBoundary(value, false));
     }
 
     internal static unsafe void WorldGeometryPopClipBoundary(bbk* self)
     {
-        GetGeometryTarget((ayv*)((IntPtr)self + 4)).PopClipBoundary();
+        GetGeometryTarget((GeometryRoot*)((IntPtr)self + 4)).PopClipBoundary();
     }
 
     internal static unsafe void WorldGeometryWorldLine(bbk* self, OdGePoint3d* points)
@@ -50,7 +50,7 @@ internal sealed partial class Module1
         // at points + 24 and the start point at points.
         Point3d endPt = new Point3d((OdGePoint3d*)((IntPtr)points + 24));
         startPt = new Point3d(points);
-        GetGeometryTarget((ayv*)((IntPtr)self + 4)).WorldLine(startPt, endPt);
+        GetGeometryTarget((GeometryRoot*)((IntPtr)self + 4)).WorldLine(startPt, endPt);
     }
 
     internal static unsafe void qse(bbl* self)

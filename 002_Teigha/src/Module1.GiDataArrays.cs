@@ -935,29 +935,29 @@ internal partial class Module1
 
     internal unsafe static void SetExtents(Teigha.GraphicsInterface.OdMgWorldGeometry* a, OdGePoint3d* newExtents)
     {
-        ((Teigha.GraphicsInterface.WorldGeometry)(object)Module1.GetManagedGeometry((ayv*)((byte*)a + 4))).SetExtents(new Teigha.DatabaseServices.Extents3d((OdGeExtents3d*)newExtents));
+        ((Teigha.GraphicsInterface.WorldGeometry)(object)Module1.GetManagedGeometry((GeometryRoot*)((byte*)a + 4))).SetExtents(new Teigha.DatabaseServices.Extents3d((OdGeExtents3d*)newExtents));
     }
 
     internal unsafe static void PushModelTransform(Teigha.GraphicsInterface.bbk* a, OdGeVector3d* normal)
     {
-        Module1.GetGeometryTarget((ayv*)((byte*)a + 4)).PushModelTransform(new Teigha.Geometry.Vector3d(normal));
+        Module1.GetGeometryTarget((GeometryRoot*)((byte*)a + 4)).PushModelTransform(new Teigha.Geometry.Vector3d(normal));
     }
 
     internal unsafe static void PushModelTransform(Teigha.GraphicsInterface.bbk* a, OdGeMatrix3d* xfm)
     {
-        Module1.GetGeometryTarget((ayv*)((byte*)a + 4)).PushModelTransform(new Teigha.Geometry.Matrix3d(xfm));
+        Module1.GetGeometryTarget((GeometryRoot*)((byte*)a + 4)).PushModelTransform(new Teigha.Geometry.Matrix3d(xfm));
     }
 
     internal unsafe static void PopModelTransform(Teigha.GraphicsInterface.bbk* a)
     {
-        Module1.GetGeometryTarget((ayv*)((byte*)a + 4)).PopModelTransform();
+        Module1.GetGeometryTarget((GeometryRoot*)((byte*)a + 4)).PopModelTransform();
     }
 
     internal unsafe static void Circle(Teigha.GraphicsInterface.bbk* a, OdGePoint3d* center, double radius, OdGeVector3d* normal)
     {
         Teigha.Geometry.Vector3d vector3d = new Teigha.Geometry.Vector3d(normal);
         Teigha.Geometry.Point3d point3d = new Teigha.Geometry.Point3d(center);
-        Module1.GetGeometryTarget((ayv*)((byte*)a + 4)).Circle(point3d, radius, vector3d);
+        Module1.GetGeometryTarget((GeometryRoot*)((byte*)a + 4)).Circle(point3d, radius, vector3d);
     }
 
     internal unsafe static void Circle(Teigha.GraphicsInterface.bbk* a, OdGePoint3d* firstPoint, OdGePoint3d* secondPoint, OdGePoint3d* thirdPoint)
@@ -965,7 +965,7 @@ internal partial class Module1
         Teigha.Geometry.Point3d firstPoint2 = new Teigha.Geometry.Point3d(firstPoint);
         Teigha.Geometry.Point3d secondPoint2 = new Teigha.Geometry.Point3d(secondPoint);
         Teigha.Geometry.Point3d thirdPoint2 = new Teigha.Geometry.Point3d(thirdPoint);
-        Module1.GetGeometryTarget((ayv*)((byte*)a + 4)).Circle(firstPoint2, secondPoint2, thirdPoint2);
+        Module1.GetGeometryTarget((GeometryRoot*)((byte*)a + 4)).Circle(firstPoint2, secondPoint2, thirdPoint2);
     }
 
     internal unsafe static void CircularArc(Teigha.GraphicsInterface.bbk* a, OdGePoint3d* center, double radius, OdGeVector3d* normal, OdGeVector3d* startVector, double sweepAngle, OdGiArcType arcType)
@@ -973,7 +973,7 @@ internal partial class Module1
         Teigha.Geometry.Point3d center2 = new Teigha.Geometry.Point3d(center);
         Teigha.Geometry.Vector3d normal2 = new Teigha.Geometry.Vector3d(normal);
         Teigha.Geometry.Vector3d startVector2 = new Teigha.Geometry.Vector3d(startVector);
-        Module1.GetGeometryTarget((ayv*)((byte*)a + 4)).CircularArc(center2, radius, normal2, startVector2, sweepAngle, (Teigha.GraphicsInterface.ArcType)arcType);
+        Module1.GetGeometryTarget((GeometryRoot*)((byte*)a + 4)).CircularArc(center2, radius, normal2, startVector2, sweepAngle, (Teigha.GraphicsInterface.ArcType)arcType);
     }
 
     internal unsafe static void CircularArc(Teigha.GraphicsInterface.bbk* a, OdGePoint3d* firstPoint, OdGePoint3d* secondPoint, OdGePoint3d* thirdPoint, OdGiArcType arcType)
@@ -981,7 +981,7 @@ internal partial class Module1
         Teigha.Geometry.Point3d firstPoint2 = new Teigha.Geometry.Point3d(firstPoint);
         Teigha.Geometry.Point3d secondPoint2 = new Teigha.Geometry.Point3d(secondPoint);
         Teigha.Geometry.Point3d thirdPoint2 = new Teigha.Geometry.Point3d(thirdPoint);
-        Module1.GetGeometryTarget((ayv*)((byte*)a + 4)).CircularArc(firstPoint2, secondPoint2, thirdPoint2, (Teigha.GraphicsInterface.ArcType)arcType);
+        Module1.GetGeometryTarget((GeometryRoot*)((byte*)a + 4)).CircularArc(firstPoint2, secondPoint2, thirdPoint2, (Teigha.GraphicsInterface.ArcType)arcType);
     }
 
     internal unsafe static void Polyline(Teigha.GraphicsInterface.bbk* a, int numVertices, OdGePoint3d* vertexList, OdGeVector3d* pNormal, int baseSubEntMarker)
@@ -990,12 +990,12 @@ internal partial class Module1
         // marker in that form.
         IntPtr value = new IntPtr(baseSubEntMarker);
         Teigha.Geometry.Vector3d normal = new Teigha.Geometry.Vector3d(pNormal);
-        Module1.GetGeometryTarget((ayv*)((byte*)a + 4)).Polyline(new Teigha.Geometry.Point3dCollection(numVertices, vertexList), normal, value);
+        Module1.GetGeometryTarget((GeometryRoot*)((byte*)a + 4)).Polyline(new Teigha.Geometry.Point3dCollection(numVertices, vertexList), normal, value);
     }
 
     internal unsafe static void Polygon(Teigha.GraphicsInterface.bbk* a, int numVertices, OdGePoint3d* vertexList)
     {
-        Module1.GetGeometryTarget((ayv*)((byte*)a + 4)).Polygon(new Teigha.Geometry.Point3dCollection(numVertices, vertexList));
+        Module1.GetGeometryTarget((GeometryRoot*)((byte*)a + 4)).Polygon(new Teigha.Geometry.Point3dCollection(numVertices, vertexList));
     }
 
     internal unsafe static void Mesh(Teigha.GraphicsInterface.bbk* a, int numRows, int numColumns, OdGePoint3d* vertexList, OdGiEdgeData* pEdgeData, OdGiFaceData* pFaceData, OdGiVertexData* pVertexData)
@@ -1006,7 +1006,7 @@ internal partial class Module1
         Teigha.GraphicsInterface.EdgeData edgeData = Module1.qsk(pEdgeData, (numRows - 1) * numColumns + (numColumns - 1) * numRows);
         Teigha.GraphicsInterface.FaceData faceData = Module1.qsl(pFaceData, (numRows - 1) * (numColumns - 1));
         Teigha.GraphicsInterface.VertexData vertexData = Module1.qsm(pVertexData, numVertices);
-        Module1.GetGeometryTarget((ayv*)((byte*)a + 4)).Mesh(numRows, numColumns, new Teigha.Geometry.Point3dCollection(numVertices, vertexList), edgeData, faceData, vertexData, false);
+        Module1.GetGeometryTarget((GeometryRoot*)((byte*)a + 4)).Mesh(numRows, numColumns, new Teigha.Geometry.Point3dCollection(numVertices, vertexList), edgeData, faceData, vertexData, false);
     }
 
     internal unsafe static void Shell(Teigha.GraphicsInterface.bbk* a, int numVertices, OdGePoint3d* vertexList, int faceListSize, int* faceList, OdGiEdgeData* pEdgeData, OdGiFaceData* pFaceData, OdGiVertexData* pVertexData)
@@ -1031,7 +1031,7 @@ internal partial class Module1
         Teigha.GraphicsInterface.EdgeData edgeData = Module1.qsk(pEdgeData, num2);
         Teigha.GraphicsInterface.FaceData faceData = Module1.qsl(pFaceData, num);
         Teigha.GraphicsInterface.VertexData vertexData = Module1.qsm(pVertexData, numVertices);
-        Module1.GetGeometryTarget((ayv*)((byte*)a + 4)).Shell(new Teigha.Geometry.Point3dCollection(numVertices, vertexList), new Teigha.Geometry.IntegerCollection(faceList, faceListSize), edgeData, faceData, vertexData, false);
+        Module1.GetGeometryTarget((GeometryRoot*)((byte*)a + 4)).Shell(new Teigha.Geometry.Point3dCollection(numVertices, vertexList), new Teigha.Geometry.IntegerCollection(faceList, faceListSize), edgeData, faceData, vertexData, false);
     }
 
     internal unsafe static void Text(Teigha.GraphicsInterface.bbk* a, OdGePoint3d* position, OdGeVector3d* normal, OdGeVector3d* direction, double height, double width, double oblique, OdString* msg)
@@ -1041,7 +1041,7 @@ internal partial class Module1
         Teigha.Geometry.Vector3d direction2 = new Teigha.Geometry.Vector3d(direction);
         // The native string buffer is copied into a managed string up to its first null character.
         char* pStr = (char*)Module1.mec(msg);
-        Module1.GetGeometryTarget((ayv*)((byte*)a + 4)).Text(position2, normal2, direction2, height, width, oblique, new string(pStr));
+        Module1.GetGeometryTarget((GeometryRoot*)((byte*)a + 4)).Text(position2, normal2, direction2, height, width, oblique, new string(pStr));
     }
 
     internal unsafe static void Text(Teigha.GraphicsInterface.bbk* a, OdGePoint3d* position, OdGeVector3d* normal, OdGeVector3d* direction, ushort* msg, int length, [MarshalAs(UnmanagedType.U1)] bool raw, OdGiTextStyle* pTextStyle)
@@ -1052,13 +1052,13 @@ internal partial class Module1
         IntPtr pTextStyle2 = new IntPtr((void*)pTextStyle);
         // This overload takes an explicit length, so the text is not cut at a null character. The
         // text style is wrapped without the wrapper taking ownership of it.
-        Module1.GetGeometryTarget((ayv*)((byte*)a + 4)).Text(position2, normal2, direction2, new string((char*)msg, 0, length), raw, Teigha.GraphicsInterface.TextStyle.Create(pTextStyle2, false));
+        Module1.GetGeometryTarget((GeometryRoot*)((byte*)a + 4)).Text(position2, normal2, direction2, new string((char*)msg, 0, length), raw, Teigha.GraphicsInterface.TextStyle.Create(pTextStyle2, false));
     }
 
     internal unsafe static void Xline(Teigha.GraphicsInterface.bbk* a, OdGePoint3d* firstPoint, OdGePoint3d* secondPoint)
     {
         Teigha.Geometry.Point3d firstPoint2 = new Teigha.Geometry.Point3d(firstPoint);
         Teigha.Geometry.Point3d secondPoint2 = new Teigha.Geometry.Point3d(secondPoint);
-        Module1.GetGeometryTarget((ayv*)((byte*)a + 4)).Xline(firstPoint2, secondPoint2);
+        Module1.GetGeometryTarget((GeometryRoot*)((byte*)a + 4)).Xline(firstPoint2, secondPoint2);
     }
 }

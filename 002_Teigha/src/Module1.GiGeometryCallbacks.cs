@@ -176,22 +176,22 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void ViewportGeometryPolylineEye(OdMgViewportGeometry* self, uint numVertices, OdGePoint3d* vertexList)
     {
-        ((ViewportGeometry)GetManagedGeometry((ayv*)((nint)self + 4))).PolylineEye(new Point3dCollection((int)numVertices, vertexList));
+        ((ViewportGeometry)GetManagedGeometry((GeometryRoot*)((nint)self + 4))).PolylineEye(new Point3dCollection((int)numVertices, vertexList));
     }
 
     internal static unsafe void ViewportGeometryPolygonEye(OdMgViewportGeometry* self, uint numVertices, OdGePoint3d* vertexList)
     {
-        ((ViewportGeometry)GetManagedGeometry((ayv*)((nint)self + 4))).PolygonEye(new Point3dCollection((int)numVertices, vertexList));
+        ((ViewportGeometry)GetManagedGeometry((GeometryRoot*)((nint)self + 4))).PolygonEye(new Point3dCollection((int)numVertices, vertexList));
     }
 
     internal static unsafe void ViewportGeometryDeviceContextPolyline(OdMgViewportGeometry* self, uint numVertices, OdGePoint3d* vertexList)
     {
-        ((ViewportGeometry)GetManagedGeometry((ayv*)((nint)self + 4))).DeviceContextPolyline(new Point3dCollection((int)numVertices, vertexList));
+        ((ViewportGeometry)GetManagedGeometry((GeometryRoot*)((nint)self + 4))).DeviceContextPolyline(new Point3dCollection((int)numVertices, vertexList));
     }
 
     internal static unsafe void ViewportGeometryDeviceContextPolygon(OdMgViewportGeometry* self, uint numVertices, OdGePoint3d* vertexList)
     {
-        ((ViewportGeometry)GetManagedGeometry((ayv*)((nint)self + 4))).DeviceContextPolygon(new Point3dCollection((int)numVertices, vertexList));
+        ((ViewportGeometry)GetManagedGeometry((GeometryRoot*)((nint)self + 4))).DeviceContextPolygon(new Point3dCollection((int)numVertices, vertexList));
     }
 
     /// <summary>
@@ -250,7 +250,7 @@ internal unsafe partial class Module1
     /// </summary>
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe ayv* SetGeometryTarget(ayv* self, Teigha.GraphicsInterface.Geometry t)
+    internal static unsafe GeometryRoot* SetGeometryTarget(GeometryRoot* self, Teigha.GraphicsInterface.Geometry t)
     {
         IntPtr handlePointer = new IntPtr((void*)(*(int*)self));
         GCHandle handle = (GCHandle)handlePointer;
@@ -259,7 +259,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe Teigha.GraphicsInterface.Geometry GetManagedGeometry(ayv* self)
+    internal static unsafe Teigha.GraphicsInterface.Geometry GetManagedGeometry(GeometryRoot* self)
     {
         IntPtr handlePointer = new IntPtr((void*)(*(int*)self));
         GCHandle handle = (GCHandle)handlePointer;
@@ -322,18 +322,18 @@ internal unsafe partial class Module1
     internal static unsafe void ViewportGeometryPushModelTransform(azg* self, OdGeVector3d* normal)
     {
         Vector3d vector3d = new Vector3d(normal);
-        GetGeometryTarget((ayv*)((nint)self + 4)).PushModelTransform(vector3d);
+        GetGeometryTarget((GeometryRoot*)((nint)self + 4)).PushModelTransform(vector3d);
     }
 
     internal static unsafe void ViewportGeometryPushModelTransform(azg* self, OdGeMatrix3d* xfm)
     {
         Matrix3d matrix3d = new Matrix3d(xfm);
-        GetGeometryTarget((ayv*)((nint)self + 4)).PushModelTransform(matrix3d);
+        GetGeometryTarget((GeometryRoot*)((nint)self + 4)).PushModelTransform(matrix3d);
     }
 
     internal static unsafe void ViewportGeometryPopModelTransform(azg* self)
     {
-        GetGeometryTarget((ayv*)((nint)self + 4)).PopModelTransform();
+        GetGeometryTarget((GeometryRoot*)((nint)self + 4)).PopModelTransform();
     }
 
     internal static unsafe void ViewportGeometryCircle(azg* self, OdGePoint3d* center, double radius, OdGeVector3d* normal)
@@ -341,7 +341,7 @@ internal unsafe partial class Module1
         Point3d point3d;
         Vector3d vector3d = new Vector3d(normal);
         point3d = new Point3d(center);
-        GetGeometryTarget((ayv*)((nint)self + 4)).Circle(point3d, radius, vector3d);
+        GetGeometryTarget((GeometryRoot*)((nint)self + 4)).Circle(point3d, radius, vector3d);
     }
 
     /// <summary>
@@ -355,7 +355,7 @@ internal unsafe partial class Module1
         Point3d point3d3 = new Point3d(thirdPoint);
         point3d2 = new Point3d(secondPoint);
         point3d = new Point3d(firstPoint);
-        GetGeometryTarget((ayv*)((nint)self + 4)).Circle(point3d, point3d2, point3d3);
+        GetGeometryTarget((GeometryRoot*)((nint)self + 4)).Circle(point3d, point3d2, point3d3);
     }
 
     internal static unsafe void ViewportGeometryCircularArc(azg* self, OdGePoint3d* center, double radius, OdGeVector3d* normal, OdGeVector3d* startVector, double sweepAngle, OdGiArcType arcType)
@@ -365,7 +365,7 @@ internal unsafe partial class Module1
         Vector3d vector3d2 = new Vector3d(startVector);
         vector3d = new Vector3d(normal);
         point3d = new Point3d(center);
-        GetGeometryTarget((ayv*)((nint)self + 4)).CircularArc(point3d, radius, vector3d, vector3d2, sweepAngle, (ArcType)arcType);
+        GetGeometryTarget((GeometryRoot*)((nint)self + 4)).CircularArc(point3d, radius, vector3d, vector3d2, sweepAngle, (ArcType)arcType);
     }
 
     internal static unsafe void ViewportGeometryCircularArc(azg* self, OdGePoint3d* firstPoint, OdGePoint3d* secondPoint, OdGePoint3d* thirdPoint, OdGiArcType arcType)
@@ -375,7 +375,7 @@ internal unsafe partial class Module1
         Point3d point3d3 = new Point3d(thirdPoint);
         point3d2 = new Point3d(secondPoint);
         point3d = new Point3d(firstPoint);
-        GetGeometryTarget((ayv*)((nint)self + 4)).CircularArc(point3d, point3d2, point3d3, (ArcType)arcType);
+        GetGeometryTarget((GeometryRoot*)((nint)self + 4)).CircularArc(point3d, point3d2, point3d3, (ArcType)arcType);
     }
 
     /// <summary>
@@ -386,12 +386,12 @@ internal unsafe partial class Module1
         Vector3d vector3d;
         IntPtr subEntMarker = new IntPtr(baseSubEntMarker);
         vector3d = new Vector3d(pNormal);
-        GetGeometryTarget((ayv*)((nint)self + 4)).Polyline(new Point3dCollection(numVertices, vertexList), vector3d, subEntMarker);
+        GetGeometryTarget((GeometryRoot*)((nint)self + 4)).Polyline(new Point3dCollection(numVertices, vertexList), vector3d, subEntMarker);
     }
 
     internal static unsafe void ViewportGeometryPolygon(azg* self, int numVertices, OdGePoint3d* vertexList)
     {
-        GetGeometryTarget((ayv*)((nint)self + 4)).Polygon(new Point3dCollection(numVertices, vertexList));
+        GetGeometryTarget((GeometryRoot*)((nint)self + 4)).Polygon(new Point3dCollection(numVertices, vertexList));
     }
 
     /// <summary>
@@ -408,7 +408,7 @@ internal unsafe partial class Module1
         faceData = qgf(pFaceData, (numRows - 1) * (numColumns - 1));
         num = numRows * numColumns;
         vertexData = qgg(pVertexData, num);
-        GetGeometryTarget((ayv*)((nint)self + 4)).Mesh(numRows, numColumns, new Point3dCollection(num, vertexList), edgeData, faceData, vertexData, false);
+        GetGeometryTarget((GeometryRoot*)((nint)self + 4)).Mesh(numRows, numColumns, new Point3dCollection(num, vertexList), edgeData, faceData, vertexData, false);
     }
 
     /// <summary>
@@ -433,7 +433,7 @@ internal unsafe partial class Module1
         EdgeData edgeData = qge(pEdgeData, i);
         FaceData faceData = qgf(pFaceData, num);
         VertexData vertexData = qgg(pVertexData, numVertices);
-        GetGeometryTarget((ayv*)((nint)self + 4)).Shell(new Point3dCollection(numVertices, vertexList), new IntegerCollection(faceList, faceListSize), edgeData, faceData, vertexData, false);
+        GetGeometryTarget((GeometryRoot*)((nint)self + 4)).Shell(new Point3dCollection(numVertices, vertexList), new IntegerCollection(faceList, faceListSize), edgeData, faceData, vertexData, false);
     }
 
     /// <summary>
@@ -447,7 +447,7 @@ internal unsafe partial class Module1
         Vector3d normal2 = new Vector3d(normal);
         Vector3d direction2 = new Vector3d(direction);
         string msg2 = new string(ptr);
-        GetGeometryTarget((ayv*)((nint)self + 4)).Text(point3d, normal2, direction2, height, width, oblique, msg2);
+        GetGeometryTarget((GeometryRoot*)((nint)self + 4)).Text(point3d, normal2, direction2, height, width, oblique, msg2);
     }
 
     /// <summary>
@@ -461,7 +461,7 @@ internal unsafe partial class Module1
         point3d = new Point3d(position);
         vector3d = new Vector3d(normal);
         vector3d2 = new Vector3d(direction);
-        GetGeometryTarget((ayv*)((nint)self + 4)).Text(point3d, vector3d, vector3d2, new string((char*)msg, 0, length), raw, TextStyle.Create((nint)(void*)pTextStyle, false));
+        GetGeometryTarget((GeometryRoot*)((nint)self + 4)).Text(point3d, vector3d, vector3d2, new string((char*)msg, 0, length), raw, TextStyle.Create((nint)(void*)pTextStyle, false));
     }
 
     internal static unsafe void ViewportGeometryXline(azg* self, OdGePoint3d* firstPoint, OdGePoint3d* secondPoint)
@@ -469,7 +469,7 @@ internal unsafe partial class Module1
         Point3d firstPoint2;
         Point3d secondPoint2 = new Point3d(secondPoint);
         firstPoint2 = new Point3d(firstPoint);
-        GetGeometryTarget((ayv*)((nint)self + 4)).Xline(firstPoint2, secondPoint2);
+        GetGeometryTarget((GeometryRoot*)((nint)self + 4)).Xline(firstPoint2, secondPoint2);
     }
 
     internal static unsafe void ViewportGeometryRay(azg* self, OdGePoint3d* basePoint, OdGePoint3d* throughPoint)
@@ -477,7 +477,7 @@ internal unsafe partial class Module1
         Point3d point3d;
         Point3d throughPoint2 = new Point3d(throughPoint);
         point3d = new Point3d(basePoint);
-        GetGeometryTarget((ayv*)((nint)self + 4)).Ray(point3d, throughPoint2);
+        GetGeometryTarget((GeometryRoot*)((nint)self + 4)).Ray(point3d, throughPoint2);
     }
 
     /// <summary>
@@ -487,18 +487,18 @@ internal unsafe partial class Module1
     internal static unsafe void ViewportGeometryDraw(azg* self, OdGiDrawable* pDrawable)
     {
         IntPtr p = new IntPtr(pDrawable);
-        GetGeometryTarget((ayv*)((nint)self + 4)).Draw((Teigha.GraphicsInterface.Drawable)RXObject.Create(p, false));
+        GetGeometryTarget((GeometryRoot*)((nint)self + 4)).Draw((Teigha.GraphicsInterface.Drawable)RXObject.Create(p, false));
     }
 
     internal static unsafe void ViewportGeometryPushClipBoundary(azg* self, OdGiClipBoundary* pBoundary)
     {
         IntPtr p = new IntPtr(pBoundary);
-        GetGeometryTarget((ayv*)((nint)self + 4)).PushClipBoundary(new ClipBoundary(p, false));
+        GetGeometryTarget((GeometryRoot*)((nint)self + 4)).PushClipBoundary(new ClipBoundary(p, false));
     }
 
     internal static unsafe void ViewportGeometryPopClipBoundary(azg* self)
     {
-        GetGeometryTarget((ayv*)((nint)self + 4)).PopClipBoundary();
+        GetGeometryTarget((GeometryRoot*)((nint)self + 4)).PopClipBoundary();
     }
 
     /// <summary>
@@ -510,7 +510,7 @@ internal unsafe partial class Module1
         Point3d firstPoint;
         Point3d secondPoint = new Point3d((OdGePoint3d*)((nint)points + 24));
         firstPoint = new Point3d(points);
-        GetGeometryTarget((ayv*)((nint)self + 4)).WorldLine(firstPoint, secondPoint);
+        GetGeometryTarget((GeometryRoot*)((nint)self + 4)).WorldLine(firstPoint, secondPoint);
     }
 
     internal static unsafe void qea(azh* self)
@@ -555,7 +555,7 @@ internal unsafe partial class Module1
     /// InvalidCastException.
     /// </summary>
     [SecuritySafeCritical]
-    internal static unsafe Teigha.GraphicsInterface.Geometry GetGeometryTarget(ayv* self)
+    internal static unsafe Teigha.GraphicsInterface.Geometry GetGeometryTarget(GeometryRoot* self)
     {
         IntPtr handlePointer = new IntPtr((void*)(*(int*)self));
         GCHandle handle = (GCHandle)handlePointer;
@@ -864,7 +864,7 @@ internal unsafe partial class Module1
     /// </summary>
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static unsafe ayv* InitGeometryRoot(ayv* self)
+    internal static unsafe GeometryRoot* InitGeometryRoot(GeometryRoot* self)
     {
         IntPtr handlePointer = (IntPtr)GCHandle.Alloc(null);
         *(int*)self = (int)handlePointer.ToPointer();
@@ -877,7 +877,7 @@ internal unsafe partial class Module1
     /// </summary>
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void FreeGeometryRoot(ayv* self)
+    internal static unsafe void FreeGeometryRoot(GeometryRoot* self)
     {
         IntPtr handlePointer = new IntPtr((void*)(*(int*)self));
         GCHandle handle = (GCHandle)handlePointer;

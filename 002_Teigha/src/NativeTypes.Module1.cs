@@ -545,7 +545,7 @@ internal struct aty
 }
 internal struct axg { }
 internal struct ayi { }
-internal struct ayv { }
+internal struct GeometryRoot { }
 internal struct ayw
 {
     internal struct Buffer { }
@@ -655,10 +655,10 @@ internal struct cyn
 {
     internal struct Buffer { }
 }
-internal struct cyx { }
+internal struct DwgFilerRoot { }
 internal struct cyy { }
 internal struct cyz { }
-internal struct czh { }
+internal struct DxfFilerRoot { }
 internal struct czi { }
 internal struct czj { }
 internal struct czs
