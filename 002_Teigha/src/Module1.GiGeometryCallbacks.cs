@@ -319,24 +319,24 @@ internal unsafe partial class Module1
         return abqp((OdRefCounter*)((nint)self + 8));
     }
 
-    internal static unsafe void ViewportGeometryPushModelTransform(azg* self, OdGeVector3d* normal)
+    internal static unsafe void GeometryPushModelTransform(azg* self, OdGeVector3d* normal)
     {
         Vector3d vector3d = new Vector3d(normal);
         GetGeometryTarget((GeometryRoot*)((nint)self + 4)).PushModelTransform(vector3d);
     }
 
-    internal static unsafe void ViewportGeometryPushModelTransform(azg* self, OdGeMatrix3d* xfm)
+    internal static unsafe void GeometryPushModelTransform(azg* self, OdGeMatrix3d* xfm)
     {
         Matrix3d matrix3d = new Matrix3d(xfm);
         GetGeometryTarget((GeometryRoot*)((nint)self + 4)).PushModelTransform(matrix3d);
     }
 
-    internal static unsafe void ViewportGeometryPopModelTransform(azg* self)
+    internal static unsafe void GeometryPopModelTransform(azg* self)
     {
         GetGeometryTarget((GeometryRoot*)((nint)self + 4)).PopModelTransform();
     }
 
-    internal static unsafe void ViewportGeometryCircle(azg* self, OdGePoint3d* center, double radius, OdGeVector3d* normal)
+    internal static unsafe void GeometryCircle(azg* self, OdGePoint3d* center, double radius, OdGeVector3d* normal)
     {
         Point3d point3d;
         Vector3d vector3d = new Vector3d(normal);
@@ -348,7 +348,7 @@ internal unsafe partial class Module1
     /// Points are built in reverse order, but they are passed in their original first, second,
     /// third order.
     /// </summary>
-    internal static unsafe void ViewportGeometryCircle(azg* self, OdGePoint3d* firstPoint, OdGePoint3d* secondPoint, OdGePoint3d* thirdPoint)
+    internal static unsafe void GeometryCircle(azg* self, OdGePoint3d* firstPoint, OdGePoint3d* secondPoint, OdGePoint3d* thirdPoint)
     {
         Point3d point3d;
         Point3d point3d2;
@@ -358,7 +358,7 @@ internal unsafe partial class Module1
         GetGeometryTarget((GeometryRoot*)((nint)self + 4)).Circle(point3d, point3d2, point3d3);
     }
 
-    internal static unsafe void ViewportGeometryCircularArc(azg* self, OdGePoint3d* center, double radius, OdGeVector3d* normal, OdGeVector3d* startVector, double sweepAngle, OdGiArcType arcType)
+    internal static unsafe void GeometryCircularArc(azg* self, OdGePoint3d* center, double radius, OdGeVector3d* normal, OdGeVector3d* startVector, double sweepAngle, OdGiArcType arcType)
     {
         Point3d point3d;
         Vector3d vector3d;
@@ -368,7 +368,7 @@ internal unsafe partial class Module1
         GetGeometryTarget((GeometryRoot*)((nint)self + 4)).CircularArc(point3d, radius, vector3d, vector3d2, sweepAngle, (ArcType)arcType);
     }
 
-    internal static unsafe void ViewportGeometryCircularArc(azg* self, OdGePoint3d* firstPoint, OdGePoint3d* secondPoint, OdGePoint3d* thirdPoint, OdGiArcType arcType)
+    internal static unsafe void GeometryCircularArc(azg* self, OdGePoint3d* firstPoint, OdGePoint3d* secondPoint, OdGePoint3d* thirdPoint, OdGiArcType arcType)
     {
         Point3d point3d;
         Point3d point3d2;
@@ -381,7 +381,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The marker is widened into an IntPtr as the managed Polyline call expects.
     /// </summary>
-    internal static unsafe void ViewportGeometryPolyline(azg* self, int numVertices, OdGePoint3d* vertexList, OdGeVector3d* pNormal, int baseSubEntMarker)
+    internal static unsafe void GeometryPolyline(azg* self, int numVertices, OdGePoint3d* vertexList, OdGeVector3d* pNormal, int baseSubEntMarker)
     {
         Vector3d vector3d;
         IntPtr subEntMarker = new IntPtr(baseSubEntMarker);
@@ -389,7 +389,7 @@ internal unsafe partial class Module1
         GetGeometryTarget((GeometryRoot*)((nint)self + 4)).Polyline(new Point3dCollection(numVertices, vertexList), vector3d, subEntMarker);
     }
 
-    internal static unsafe void ViewportGeometryPolygon(azg* self, int numVertices, OdGePoint3d* vertexList)
+    internal static unsafe void GeometryPolygon(azg* self, int numVertices, OdGePoint3d* vertexList)
     {
         GetGeometryTarget((GeometryRoot*)((nint)self + 4)).Polygon(new Point3dCollection(numVertices, vertexList));
     }
@@ -399,7 +399,7 @@ internal unsafe partial class Module1
     /// = (rows-1)*(cols-1), vertices = rows*cols. For a 3 by 4 mesh that gives 8+9 = 17 edges, 6
     /// faces and 12 vertices.
     /// </summary>
-    internal static unsafe void ViewportGeometryMesh(azg* self, int numRows, int numColumns, OdGePoint3d* vertexList, OdGiEdgeData* pEdgeData, OdGiFaceData* pFaceData, OdGiVertexData* pVertexData)
+    internal static unsafe void GeometryMesh(azg* self, int numRows, int numColumns, OdGePoint3d* vertexList, OdGiEdgeData* pEdgeData, OdGiFaceData* pFaceData, OdGiVertexData* pVertexData)
     {
         int num;
         VertexData vertexData;
@@ -417,7 +417,7 @@ internal unsafe partial class Module1
     /// {3,0,1,2, -3,2,3,0} with size 8 it finds 2 faces and 6 edges. A negative count is taken by
     /// its absolute value. Math.Abs throws OverflowException on int.MinValue.
     /// </summary>
-    internal static unsafe void ViewportGeometryShell(azg* self, int numVertices, OdGePoint3d* vertexList, int faceListSize, int* faceList, OdGiEdgeData* pEdgeData, OdGiFaceData* pFaceData, OdGiVertexData* pVertexData)
+    internal static unsafe void GeometryShell(azg* self, int numVertices, OdGePoint3d* vertexList, int faceListSize, int* faceList, OdGiEdgeData* pEdgeData, OdGiFaceData* pFaceData, OdGiVertexData* pVertexData)
     {
         int i;
         int num = 0;
@@ -440,7 +440,7 @@ internal unsafe partial class Module1
     /// new string(char*) reads up to the first null character, so this overload relies on a
     /// terminated string.
     /// </summary>
-    internal static unsafe void ViewportGeometryText(azg* self, OdGePoint3d* position, OdGeVector3d* normal, OdGeVector3d* direction, double height, double width, double oblique, OdString* msg)
+    internal static unsafe void GeometryText(azg* self, OdGePoint3d* position, OdGeVector3d* normal, OdGeVector3d* direction, double height, double width, double oblique, OdString* msg)
     {
         char* ptr = (char*)mec(msg);
         Point3d point3d = new Point3d(position);
@@ -453,7 +453,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Uses the explicit length, so the text may contain embedded nulls and needs no terminator.
     /// </summary>
-    internal static unsafe void ViewportGeometryText(azg* self, OdGePoint3d* position, OdGeVector3d* normal, OdGeVector3d* direction, ushort* msg, int length, [MarshalAs(UnmanagedType.U1)] bool raw, OdGiTextStyle* pTextStyle)
+    internal static unsafe void GeometryText(azg* self, OdGePoint3d* position, OdGeVector3d* normal, OdGeVector3d* direction, ushort* msg, int length, [MarshalAs(UnmanagedType.U1)] bool raw, OdGiTextStyle* pTextStyle)
     {
         Point3d point3d;
         Vector3d vector3d;
@@ -464,7 +464,7 @@ internal unsafe partial class Module1
         GetGeometryTarget((GeometryRoot*)((nint)self + 4)).Text(point3d, vector3d, vector3d2, new string((char*)msg, 0, length), raw, TextStyle.Create((nint)(void*)pTextStyle, false));
     }
 
-    internal static unsafe void ViewportGeometryXline(azg* self, OdGePoint3d* firstPoint, OdGePoint3d* secondPoint)
+    internal static unsafe void GeometryXline(azg* self, OdGePoint3d* firstPoint, OdGePoint3d* secondPoint)
     {
         Point3d firstPoint2;
         Point3d secondPoint2 = new Point3d(secondPoint);
@@ -472,7 +472,7 @@ internal unsafe partial class Module1
         GetGeometryTarget((GeometryRoot*)((nint)self + 4)).Xline(firstPoint2, secondPoint2);
     }
 
-    internal static unsafe void ViewportGeometryRay(azg* self, OdGePoint3d* basePoint, OdGePoint3d* throughPoint)
+    internal static unsafe void GeometryRay(azg* self, OdGePoint3d* basePoint, OdGePoint3d* throughPoint)
     {
         Point3d point3d;
         Point3d throughPoint2 = new Point3d(throughPoint);
@@ -484,19 +484,19 @@ internal unsafe partial class Module1
     /// The wrapper is created with false as its second argument, the same as the ClipBoundary
     /// wrapper below.
     /// </summary>
-    internal static unsafe void ViewportGeometryDraw(azg* self, OdGiDrawable* pDrawable)
+    internal static unsafe void GeometryDraw(azg* self, OdGiDrawable* pDrawable)
     {
         IntPtr p = new IntPtr(pDrawable);
         GetGeometryTarget((GeometryRoot*)((nint)self + 4)).Draw((Teigha.GraphicsInterface.Drawable)RXObject.Create(p, false));
     }
 
-    internal static unsafe void ViewportGeometryPushClipBoundary(azg* self, OdGiClipBoundary* pBoundary)
+    internal static unsafe void GeometryPushClipBoundary(azg* self, OdGiClipBoundary* pBoundary)
     {
         IntPtr p = new IntPtr(pBoundary);
         GetGeometryTarget((GeometryRoot*)((nint)self + 4)).PushClipBoundary(new ClipBoundary(p, false));
     }
 
-    internal static unsafe void ViewportGeometryPopClipBoundary(azg* self)
+    internal static unsafe void GeometryPopClipBoundary(azg* self)
     {
         GetGeometryTarget((GeometryRoot*)((nint)self + 4)).PopClipBoundary();
     }
@@ -505,7 +505,7 @@ internal unsafe partial class Module1
     /// points holds two consecutive 24-byte points of three doubles each. The second point starts
     /// at offset 24.
     /// </summary>
-    internal static unsafe void ViewportGeometryWorldLine(azg* self, OdGePoint3d* points)
+    internal static unsafe void GeometryWorldLine(azg* self, OdGePoint3d* points)
     {
         Point3d firstPoint;
         Point3d secondPoint = new Point3d((OdGePoint3d*)((nint)points + 24));
