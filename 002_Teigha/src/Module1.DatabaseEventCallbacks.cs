@@ -514,7 +514,7 @@ internal partial class Module1
     /// Every reactor handler finds its state 16 bytes past _This and reads it through GetDatabaseEventImplTarget. That
     /// offset has to match wherever this state is placed next to the native reactor.
     /// </summary>
-    internal unsafe static void tcv(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdDbObject *pObject)
+    internal unsafe static void DatabaseReactorObjectAppended(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdDbObject *pObject)
     {
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
         // Nothing is wrapped or allocated unless someone has subscribed, which keeps unobserved
@@ -537,7 +537,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void tcw(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdDbObject *pObject)
+    internal unsafe static void DatabaseReactorObjectUnappended(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdDbObject *pObject)
     {
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
         if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pObjectUnappendedEvent != (global::System.MulticastDelegate)null)
@@ -554,7 +554,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void tcx(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdDbObject *pObject)
+    internal unsafe static void DatabaseReactorObjectReappended(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdDbObject *pObject)
     {
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
         if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pObjectReappendedEvent != (global::System.MulticastDelegate)null)
@@ -571,7 +571,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void tcy(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdDbObject *pObject)
+    internal unsafe static void DatabaseReactorObjectOpenedForModify(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdDbObject *pObject)
     {
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
         if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pObjectOpenedForModifyEvent != (global::System.MulticastDelegate)null)
@@ -588,7 +588,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void tcz(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdDbObject *pObject)
+    internal unsafe static void DatabaseReactorObjectModified(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdDbObject *pObject)
     {
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
         if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pObjectModifiedEvent != (global::System.MulticastDelegate)null)
@@ -608,7 +608,7 @@ internal partial class Module1
     /// <summary>
     /// erased is passed on unchanged, so one event reports both an erase and an undo of an erase.
     /// </summary>
-    internal unsafe static void tda(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdDbObject *pObject, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool erased)
+    internal unsafe static void DatabaseReactorObjectErased(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdDbObject *pObject, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool erased)
     {
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
         if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pObjectErasedEvent != (global::System.MulticastDelegate)null)
@@ -625,7 +625,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void tdb(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdString *name)
+    internal unsafe static void DatabaseReactorSystemVariableWillChange(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdString *name)
     {
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
         if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pSystemVariableWillChangeEvent != (global::System.MulticastDelegate)null)
@@ -643,7 +643,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void tdc(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdString *name)
+    internal unsafe static void DatabaseReactorSystemVariableChanged(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdString *name)
     {
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
         if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pSystemVariableChangedEvent != (global::System.MulticastDelegate)null)
@@ -665,7 +665,7 @@ internal partial class Module1
     /// Raised when proxy resurrection finishes. The handler gets a separate copy of the id array
     /// together with the application name.
     /// </summary>
-    internal unsafe static void tdd(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdString *appname, global::mo *objectIds)
+    internal unsafe static void DatabaseReactorProxyResurrectionCompleted(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb, global::OdString *appname, global::mo *objectIds)
     {
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
         if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pProxyResurrectionCompletedEvent != (global::System.MulticastDelegate)null)
@@ -728,7 +728,7 @@ internal partial class Module1
     /// <summary>
     /// The sender is typed as object, and the arguments are an empty EventArgs.
     /// </summary>
-    internal unsafe static void tde(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb)
+    internal unsafe static void DatabaseReactorGoodbye(global::Teigha.DatabaseServices.CDatabaseReactorImpl *_This, global::OdDbDatabase *pDb)
     {
         global::Teigha.DatabaseServices.CDatabaseReactorImpl* pThis_0 = (global::Teigha.DatabaseServices.CDatabaseReactorImpl*)((byte*)_This + 16);
         if ((global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_goodByeHandler != (global::System.MulticastDelegate)null)
@@ -743,7 +743,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void tdf(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb, global::OdString *filename)
+    internal unsafe static void DatabaseEventDwgFileOpened(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb, global::OdString *filename)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         // Only the database recorded in m_db is reported; a notification for any other database is
@@ -767,7 +767,7 @@ internal partial class Module1
     /// <summary>
     /// Raised once the first drawing has finished opening, only for the database in m_db.
     /// </summary>
-    internal unsafe static void tdg(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
+    internal unsafe static void DatabaseEventInitialDwgFileOpenComplete(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         // m_db is compared first, so when the database differs the delegate field is never read.
@@ -787,7 +787,7 @@ internal partial class Module1
     /// Uses the static m_pDatabaseConstructedEvent and has no m_db check, so every constructed
     /// database is reported no matter which instance _This is. _This itself is never read.
     /// </summary>
-    internal unsafe static void tdh(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
+    internal unsafe static void DatabaseEventDatabaseConstructed(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
     {
         if ((global::Teigha.DatabaseServices.CMgdDatabaseEventImpl.m_pDatabaseConstructedEvent != null))
         {
@@ -805,7 +805,7 @@ internal partial class Module1
     /// Raised only for the database in m_db. The wrapper is built while the native database is
     /// still there.
     /// </summary>
-    internal unsafe static void tdi(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
+    internal unsafe static void DatabaseEventDatabaseToBeDestroyed(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pDatabaseToBeDestroyedEvent != (global::System.MulticastDelegate)null)
@@ -822,9 +822,9 @@ internal partial class Module1
 
     /// <summary>
     /// intendedName is the name passed at the start of a save. The final name comes later through
-    /// tdk.
+    /// DatabaseEventSaveComplete.
     /// </summary>
-    internal unsafe static void tdj(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb, global::OdString *intendedName)
+    internal unsafe static void DatabaseEventBeginSave(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb, global::OdString *intendedName)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pBeginSaveEvent != (global::System.MulticastDelegate)null)
@@ -843,7 +843,7 @@ internal partial class Module1
     /// <summary>
     /// actualName is copied into the arguments as the name the save completed under.
     /// </summary>
-    internal unsafe static void tdk(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb, global::OdString *actualName)
+    internal unsafe static void DatabaseEventSaveComplete(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb, global::OdString *actualName)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pSaveCompleteEvent != (global::System.MulticastDelegate)null)
@@ -859,7 +859,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void tdl(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
+    internal unsafe static void DatabaseEventAbortSave(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pAbortSaveEvent != (global::System.MulticastDelegate)null)
@@ -874,7 +874,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void tdm(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
+    internal unsafe static void DatabaseEventBeginDxfIn(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pBeginDxfInEvent != (global::System.MulticastDelegate)null)
@@ -889,7 +889,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void tdn(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
+    internal unsafe static void DatabaseEventAbortDxfIn(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pAbortDxfInEvent != (global::System.MulticastDelegate)null)
@@ -904,7 +904,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void tdo(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
+    internal unsafe static void DatabaseEventDxfInComplete(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pDxfInCompleteEvent != (global::System.MulticastDelegate)null)
@@ -919,7 +919,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void tdp(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
+    internal unsafe static void DatabaseEventBeginDxfOut(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pBeginDxfOutEvent != (global::System.MulticastDelegate)null)
@@ -934,7 +934,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void tdq(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
+    internal unsafe static void DatabaseEventAbortDxfOut(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pAbortDxfOutEvent != (global::System.MulticastDelegate)null)
@@ -949,7 +949,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void tdr(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
+    internal unsafe static void DatabaseEventDxfOutComplete(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pDxfOutCompleteEvent != (global::System.MulticastDelegate)null)
@@ -968,7 +968,7 @@ internal partial class Module1
     /// Block-name form of insertion start. blockName is not passed on; the destination database is
     /// the sender and the source database goes in the arguments.
     /// </summary>
-    internal unsafe static void tds(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pToDb, global::OdString *blockName, global::OdDbDatabase *pFromDb)
+    internal unsafe static void DatabaseEventBeginInsert(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pToDb, global::OdString *blockName, global::OdDbDatabase *pFromDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pToDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pBeginInsertEvent != (global::System.MulticastDelegate)null)
@@ -994,7 +994,7 @@ internal partial class Module1
     /// Matrix form of insertion start. xfm is not passed on, so handlers cannot tell this overload
     /// from the block-name one.
     /// </summary>
-    internal unsafe static void tds(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pToDb, global::OdGeMatrix3d *xfm, global::OdDbDatabase *pFromDb)
+    internal unsafe static void DatabaseEventBeginInsert(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pToDb, global::OdGeMatrix3d *xfm, global::OdDbDatabase *pFromDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pToDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pBeginInsertEvent != (global::System.MulticastDelegate)null)
@@ -1017,7 +1017,7 @@ internal partial class Module1
     /// <summary>
     /// The filter is on the destination database. The source database pFromDb is not used.
     /// </summary>
-    internal unsafe static void tdt(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pToDb, global::OdDbIdMapping *idMap, global::OdDbDatabase *pFromDb)
+    internal unsafe static void DatabaseEventInsertMappingAvailable(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pToDb, global::OdDbIdMapping *idMap, global::OdDbDatabase *pFromDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pToDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pInsertMappingAvailableEvent != (global::System.MulticastDelegate)null)
@@ -1040,7 +1040,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void tdu(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pToDb)
+    internal unsafe static void DatabaseEventInsertAborted(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pToDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pToDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pInsertAbortedEvent != (global::System.MulticastDelegate)null)
@@ -1055,7 +1055,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void tdv(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pToDb)
+    internal unsafe static void DatabaseEventInsertEnded(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pToDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pToDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pInsertEndedEvent != (global::System.MulticastDelegate)null)
@@ -1074,7 +1074,7 @@ internal partial class Module1
     /// Here the filter is on the source database, unlike the insert handlers, which check the
     /// destination.
     /// </summary>
-    internal unsafe static void tdw(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pFromDb)
+    internal unsafe static void DatabaseEventWblockNotice(global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl *_This, global::OdDbDatabase *pFromDb)
     {
         global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* pThis_0 = (global::Teigha.DatabaseServices.CUnMgdDatabaseEventImpl*)((byte*)_This + 16);
         if ((GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_db == (global::OdDbDatabase *)pFromDb) && (global::System.MulticastDelegate)GetDatabaseEventImplTarget((global::DatabaseEventImplRoot*)pThis_0).m_pWblockNoticeEvent != (global::System.MulticastDelegate)null)
