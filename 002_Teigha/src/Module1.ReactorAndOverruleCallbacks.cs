@@ -488,29 +488,29 @@ unsafe internal partial class Module1 {
         *(int*)(a) = 0;
         return a;
     }
-  internal static OdResult xbs(Teigha.DatabaseServices.MgObjectOverrule* a, OdDbObject* pSubject, OdDb.OpenMode mode) {
+  internal static OdResult ObjectOverruleOpen(Teigha.DatabaseServices.MgObjectOverrule* a, OdDbObject* pSubject, OdDb.OpenMode mode) {
     try {
       // The managed ObjectOverrule is reached through the handle at offset 20.
-      xcn((dyd*)((int)a + 20)).Open(((Teigha.DatabaseServices.DBObject)Teigha.Runtime.RXObject.Create((OdRxObject*)pSubject)), ((Teigha.DatabaseServices.OpenMode)mode));
+      GetObjectOverruleTarget((ObjectOverruleRoot*)((int)a + 20)).Open(((Teigha.DatabaseServices.DBObject)Teigha.Runtime.RXObject.Create((OdRxObject*)pSubject)), ((Teigha.DatabaseServices.OpenMode)mode));
     } catch (Teigha.Runtime.Exception ex) {
       return ((OdResult)ex.ErrorStatus);
     }
     // Returning normally reports OK.
     return (OdResult)Teigha.Runtime.ErrorStatus.OK;
   }
-  internal static OdResult xbt(Teigha.DatabaseServices.MgObjectOverrule* a, OdDbObject* pSubject) {
+  internal static OdResult ObjectOverruleClose(Teigha.DatabaseServices.MgObjectOverrule* a, OdDbObject* pSubject) {
     try {
-      xcn((dyd*)((int)a + 20)).Close(((Teigha.DatabaseServices.DBObject)Teigha.Runtime.RXObject.Create((OdRxObject*)pSubject)));
+      GetObjectOverruleTarget((ObjectOverruleRoot*)((int)a + 20)).Close(((Teigha.DatabaseServices.DBObject)Teigha.Runtime.RXObject.Create((OdRxObject*)pSubject)));
     } catch (Teigha.Runtime.Exception ex) {
       return ((OdResult)ex.ErrorStatus);
     }
     return (OdResult)Teigha.Runtime.ErrorStatus.OK;
   }
-  internal static OdResult xbu(Teigha.DatabaseServices.MgObjectOverrule* a, 
+  internal static OdResult ObjectOverruleErase(Teigha.DatabaseServices.MgObjectOverrule* a, 
   OdDbObject* pSubject, 
   [MarshalAs(UnmanagedType.U1)] bool erasing) {
     try {
-      xcn((dyd*)((int)a + 20)).Erase(((Teigha.DatabaseServices.DBObject)Teigha.Runtime.RXObject.Create((OdRxObject*)pSubject)), erasing);
+      GetObjectOverruleTarget((ObjectOverruleRoot*)((int)a + 20)).Erase(((Teigha.DatabaseServices.DBObject)Teigha.Runtime.RXObject.Create((OdRxObject*)pSubject)), erasing);
     } catch (Teigha.Runtime.Exception ex) {
       return ((OdResult)ex.ErrorStatus);
     }
@@ -542,13 +542,13 @@ unsafe internal partial class Module1 {
     }
   [SecurityCritical]
   [DebuggerStepThrough]
-  internal static dyd* xcm(dyd* a, ObjectOverrule t) {
+  internal static ObjectOverruleRoot* SetObjectOverruleTarget(ObjectOverruleRoot* a, ObjectOverrule t) {
     GCHandle g = (GCHandle)new IntPtr((void*)(*(int*)a));
     g.Target = t;
     return a;
   }
   [SecuritySafeCritical]
-  internal static ObjectOverrule xcn(dyd* a) {
+  internal static ObjectOverrule GetObjectOverruleTarget(ObjectOverruleRoot* a) {
     GCHandle g = (GCHandle)new IntPtr((void*)(*(int*)a));
     return (ObjectOverrule)g.Target;
   }
@@ -570,13 +570,13 @@ unsafe internal partial class Module1 {
     }
   [SecurityCritical]
   [DebuggerStepThrough]
-  internal static dyh* xda(dyh* a, PropertiesOverrule t) {
+  internal static PropertiesOverruleRoot* SetPropertiesOverruleTarget(PropertiesOverruleRoot* a, PropertiesOverrule t) {
     GCHandle g = (GCHandle)new IntPtr((void*)(*(int*)a));
     g.Target = t;
     return a;
   }
   [SecuritySafeCritical]
-  internal static PropertiesOverrule xdb(dyh* a) {
+  internal static PropertiesOverrule GetPropertiesOverruleTarget(PropertiesOverruleRoot* a) {
     GCHandle g = (GCHandle)new IntPtr((void*)(*(int*)a));
     return (PropertiesOverrule)g.Target;
   }
@@ -623,7 +623,7 @@ unsafe internal partial class Module1 {
     }
   [SecurityCritical]
   [DebuggerStepThrough]
-  internal static void xeh(dyd* a) {
+  internal static void FreeObjectOverruleRoot(ObjectOverruleRoot* a) {
     // After Free the slot is zeroed, so it never keeps the value of a freed handle.
     GCHandle g = (GCHandle)new IntPtr((void*)(*(int*)a));
     g.Free();
@@ -634,7 +634,7 @@ unsafe internal partial class Module1 {
     }
   [SecurityCritical]
   [DebuggerStepThrough]
-  internal static void xek(dyh* a) {
+  internal static void FreePropertiesOverruleRoot(PropertiesOverruleRoot* a) {
     GCHandle g = (GCHandle)new IntPtr((void*)(*(int*)a));
     g.Free();
     *(int*)a = 0;
@@ -644,16 +644,16 @@ unsafe internal partial class Module1 {
     }
   [DebuggerStepThrough]
   [SecuritySafeCritical]
-  internal static dyd* xeo(dyd* a) {
-    // The handle is allocated with a null target. xcm or xda fills in the overrule later, and xeh
-    // frees it.
+  internal static ObjectOverruleRoot* InitObjectOverruleRoot(ObjectOverruleRoot* a) {
+    // The handle is allocated with a null target. SetObjectOverruleTarget or
+    // SetPropertiesOverruleTarget fills in the overrule later, and FreeObjectOverruleRoot frees it.
     IntPtr i = (IntPtr)GCHandle.Alloc(null);
     *(int*)a = (int)i.ToPointer();
     return a;
   }
   [DebuggerStepThrough]
   [SecuritySafeCritical]
-  internal static dyh* xep(dyh* a) {
+  internal static PropertiesOverruleRoot* InitPropertiesOverruleRoot(PropertiesOverruleRoot* a) {
     IntPtr i = (IntPtr)GCHandle.Alloc(null);
     *(int*)a = (int)i.ToPointer();
     return a;

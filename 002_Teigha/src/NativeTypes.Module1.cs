@@ -692,11 +692,11 @@ internal struct LayoutManagerRoot { }
 internal struct RefCountedLayoutManagerReactor { }
 internal struct LayoutManagerReactorPtr { }
 internal struct dyc { }
-internal struct dyd { }
+internal struct ObjectOverruleRoot { }
 internal struct dye { }
 internal struct dyf { }
 internal struct dyg { }
-internal struct dyh { }
+internal struct PropertiesOverruleRoot { }
 internal struct dyi { }
 internal struct dyj { }
 internal struct dzf { }
