@@ -10,7 +10,7 @@ internal partial class Module1
 	/// Forwards a native snap request to the managed overrule. Its GCHandle sits at offset 20 of
 	/// the native object.
 	/// </summary>
-	internal unsafe static OdResult xin(MgOsnapOverrule* a, OdDbEntity* pSubject, OdDb.OsnapMode osnapMode, int gsSelectionMark, OdGePoint3d* pickPoint, OdGePoint3d* lastPoint, OdGeMatrix3d* xWorldToEye, ob* snapPoints)
+	internal unsafe static OdResult OsnapOverruleGetOsnapPoints(MgOsnapOverrule* a, OdDbEntity* pSubject, OdDb.OsnapMode osnapMode, int gsSelectionMark, OdGePoint3d* pickPoint, OdGePoint3d* lastPoint, OdGeMatrix3d* xWorldToEye, ob* snapPoints)
 	{
 		IntPtr value;
 		try
@@ -22,7 +22,7 @@ internal partial class Module1
 			value = (IntPtr)gsSelectionMark;
 			// The snap point collection wraps the native array given by the caller, so points
 			// added here reach the native side.
-			xiy((ear*)((IntPtr)a + 20)).GetObjectSnapPoints((Entity)RXObject.Create((OdRxObject*)pSubject), (ObjectSnapModes)osnapMode, value, pickPoint2, lastPoint2, xWorldToEye2, new Point3dCollection(value2, false), (IntegerCollection)null);
+			GetOsnapOverruleTarget((OsnapOverruleRoot*)((IntPtr)a + 20)).GetObjectSnapPoints((Entity)RXObject.Create((OdRxObject*)pSubject), (ObjectSnapModes)osnapMode, value, pickPoint2, lastPoint2, xWorldToEye2, new Point3dCollection(value2, false), (IntegerCollection)null);
 		}
 		catch (Teigha.Runtime.Exception ex)
 		{
@@ -34,7 +34,7 @@ internal partial class Module1
 	/// <summary>
 	/// Works like the overload above and also passes the insertion matrix.
 	/// </summary>
-	internal unsafe static OdResult xin(MgOsnapOverrule* a, OdDbEntity* pSubject, OdDb.OsnapMode osnapMode, int gsSelectionMark, OdGePoint3d* pickPoint, OdGePoint3d* lastPoint, OdGeMatrix3d* xWorldToEye, ob* snapPoints, OdGeMatrix3d* insertionMat)
+	internal unsafe static OdResult OsnapOverruleGetOsnapPoints(MgOsnapOverrule* a, OdDbEntity* pSubject, OdDb.OsnapMode osnapMode, int gsSelectionMark, OdGePoint3d* pickPoint, OdGePoint3d* lastPoint, OdGeMatrix3d* xWorldToEye, ob* snapPoints, OdGeMatrix3d* insertionMat)
 	{
 		IntPtr value;
 		try
@@ -45,7 +45,7 @@ internal partial class Module1
 			Point3d lastPoint2 = new Point3d(lastPoint);
 			Point3d pickPoint2 = new Point3d(pickPoint);
 			value = (IntPtr)gsSelectionMark;
-			xiy((ear*)((IntPtr)a + 20)).GetObjectSnapPoints((Entity)RXObject.Create((OdRxObject*)pSubject), (ObjectSnapModes)osnapMode, value, pickPoint2, lastPoint2, xWorldToEye2, new Point3dCollection(value2, false), (IntegerCollection)null, insertionMat2);
+			GetOsnapOverruleTarget((OsnapOverruleRoot*)((IntPtr)a + 20)).GetObjectSnapPoints((Entity)RXObject.Create((OdRxObject*)pSubject), (ObjectSnapModes)osnapMode, value, pickPoint2, lastPoint2, xWorldToEye2, new Point3dCollection(value2, false), (IntegerCollection)null, insertionMat2);
 		}
 		catch (Teigha.Runtime.Exception ex)
 		{
@@ -85,7 +85,7 @@ internal partial class Module1
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecurityCritical]
-	internal unsafe static ear* xix(ear* a, OsnapOverrule t)
+	internal unsafe static OsnapOverruleRoot* SetOsnapOverruleTarget(OsnapOverruleRoot* a, OsnapOverrule t)
 	{
 		IntPtr value = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)value;
@@ -94,7 +94,7 @@ internal partial class Module1
 	}
 
 	[System.Security.SecuritySafeCritical]
-	internal unsafe static OsnapOverrule xiy(ear* a)
+	internal unsafe static OsnapOverrule GetOsnapOverruleTarget(OsnapOverruleRoot* a)
 	{
 		IntPtr value = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)value;
@@ -144,7 +144,7 @@ internal partial class Module1
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecurityCritical]
-	internal unsafe static void xjs(ear* a)
+	internal unsafe static void FreeOsnapOverruleRoot(OsnapOverruleRoot* a)
 	{
 		IntPtr value = new IntPtr(*(int*)a);
 		GCHandle gCHandle = (GCHandle)value;
@@ -159,7 +159,7 @@ internal partial class Module1
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecuritySafeCritical]
-	internal unsafe static ear* xjv(ear* a)
+	internal unsafe static OsnapOverruleRoot* InitOsnapOverruleRoot(OsnapOverruleRoot* a)
 	{
 		IntPtr value = (IntPtr)GCHandle.Alloc(null);
 		*(void**)a = value.ToPointer();

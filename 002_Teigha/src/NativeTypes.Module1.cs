@@ -702,7 +702,7 @@ internal struct dyj { }
 internal struct dzf { }
 internal struct dzj { }
 internal struct eaq { }
-internal struct ear { }
+internal struct OsnapOverruleRoot { }
 internal struct eas { }
 internal struct eat { }
 internal struct eck
