@@ -1047,7 +1047,7 @@ internal unsafe partial class Module1
         {
             Matrix3d matrix = new Matrix3d(xform);
             // The transform overrule's handle also sits 20 bytes into the native object.
-            GetTransformOverrule((etd*)((byte*)overrule + 20)).TransformBy(
+            GetTransformOverrule((TransformOverruleRoot*)((byte*)overrule + 20)).TransformBy(
                 (Entity)Teigha.Runtime.RXObject.Create((OdRxObject*)pSubject), matrix);
         }
         catch (Teigha.Runtime.Exception e)
@@ -1064,7 +1064,7 @@ internal unsafe partial class Module1
             Matrix3d matrix = new Matrix3d(xform);
             // The managed copy's native object is stored in the output smart pointer. An exception
             // before that leaves the output unchanged.
-            OdDbEntity* copy = GetTransformOverrule((etd*)((byte*)overrule + 20)).GetTransformedCopy(
+            OdDbEntity* copy = GetTransformOverrule((TransformOverruleRoot*)((byte*)overrule + 20)).GetTransformedCopy(
                 (Entity)Teigha.Runtime.RXObject.Create((OdRxObject*)pSubject), matrix).GetImpObj();
             AssignEntity(pEnt, copy);
         }
@@ -1082,7 +1082,7 @@ internal unsafe partial class Module1
             // The native entity set is wrapped with false passed as the second argument, so
             // exploded entities the handler adds land in the caller's array.
             IntPtr entities = new IntPtr(entitySet);
-            GetTransformOverrule((etd*)((byte*)overrule + 20)).Explode(
+            GetTransformOverrule((TransformOverruleRoot*)((byte*)overrule + 20)).Explode(
                 (Entity)Teigha.Runtime.RXObject.Create((OdRxObject*)pSubject), new DBObjectCollection(entities, false));
         }
         catch (Teigha.Runtime.Exception e)

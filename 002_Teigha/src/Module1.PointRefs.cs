@@ -9,14 +9,14 @@ internal partial class Module1 {
     }
 
     [System.Security.SecurityCritical, System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe etd* AssignHandleTarget(etd* root, Teigha.DatabaseServices.TransformOverrule overrule) {
+    internal static unsafe TransformOverruleRoot* AssignHandleTarget(TransformOverruleRoot* root, Teigha.DatabaseServices.TransformOverrule overrule) {
         System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(*(System.IntPtr*)root);
         handle.Target = overrule;
         return root;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe Teigha.DatabaseServices.TransformOverrule GetTransformOverrule(etd* root) {
+    internal static unsafe Teigha.DatabaseServices.TransformOverrule GetTransformOverrule(TransformOverruleRoot* root) {
         System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(*(System.IntPtr*)root);
         return (Teigha.DatabaseServices.TransformOverrule)handle.Target;
     }
@@ -55,7 +55,7 @@ internal partial class Module1 {
     }
 
     [System.Diagnostics.DebuggerStepThrough, System.Security.SecurityCritical]
-    internal static unsafe void FreeHandle(etd* root) {
+    internal static unsafe void FreeHandle(TransformOverruleRoot* root) {
         // Frees the handle and zeroes the slot. A later FromIntPtr on this root then gets zero,
         // not a handle that has already been freed.
         System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(*(System.IntPtr*)root);
@@ -68,7 +68,7 @@ internal partial class Module1 {
     }
 
     [System.Diagnostics.DebuggerStepThrough, System.Security.SecuritySafeCritical]
-    internal static unsafe etd* AllocHandle(etd* root) {
+    internal static unsafe TransformOverruleRoot* AllocHandle(TransformOverruleRoot* root) {
         // Allocates an empty normal handle and stores it as an IntPtr in the root slot. The target
         // is set later by AssignHandleTarget, and the handle must be released with FreeHandle, or
         // the managed object is kept alive.
@@ -307,7 +307,7 @@ internal partial class Module1 {
     internal static unsafe OdResult EvalPoint(Teigha.DatabaseServices.OdDbMgdPointRef* nativeRef, OdGePoint3d* pnt_wcs) {
         // The managed PointRef is reached through a GCHandle stored 4 bytes into the native
         // wrapper. Every callback below uses that same offset.
-        Teigha.Geometry.Point3d point = GetPointRef((eyu*)((byte*)nativeRef + 4)).EvalPoint();
+        Teigha.Geometry.Point3d point = GetPointRef((PointRefRoot*)((byte*)nativeRef + 4)).EvalPoint();
         *(double*)pnt_wcs = point.x;
         *(double*)((byte*)pnt_wcs + 8) = point.y;
         *(double*)((byte*)pnt_wcs + 16) = point.z;
@@ -315,7 +315,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe OdResult GetEntities(Teigha.DatabaseServices.OdDbMgdPointRef* nativeRef, mw* ents, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool getLastPtRef) {
-        Teigha.DatabaseServices.FullSubentityPath[] paths = GetPointRef((eyu*)((byte*)nativeRef + 4)).GetEntities(getLastPtRef);
+        Teigha.DatabaseServices.FullSubentityPath[] paths = GetPointRef((PointRefRoot*)((byte*)nativeRef + 4)).GetEntities(getLastPtRef);
         // Sizes the native array to the number of paths, then makes each element writable before
         // the managed path is copied into its 12-byte slot. For example, index 2 starts 24 bytes
         // into the data.
@@ -330,7 +330,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe OdResult UpdateXrefSubentPath(Teigha.DatabaseServices.OdDbMgdPointRef* nativeRef) {
-        GetPointRef((eyu*)((byte*)nativeRef + 4)).UpdateXrefSubentPath();
+        GetPointRef((PointRefRoot*)((byte*)nativeRef + 4)).UpdateXrefSubentPath();
         return OdResult.eOk;
     }
 
@@ -338,13 +338,13 @@ internal partial class Module1 {
         System.IntPtr mapping = new System.IntPtr((void*)idMap);
         // The mapping and the ID collections wrap native memory with the ownership flag set to
         // false, so the managed wrappers do not free the caller's objects.
-        GetPointRef((eyu*)((byte*)nativeRef + 4)).UpdateSubentPath(new Teigha.DatabaseServices.IdMapping(mapping, false));
+        GetPointRef((PointRefRoot*)((byte*)nativeRef + 4)).UpdateSubentPath(new Teigha.DatabaseServices.IdMapping(mapping, false));
         return OdResult.eOk;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsGeomErased(Teigha.DatabaseServices.OdDbMgdPointRef* nativeRef) {
-        return GetPointRef((eyu*)((byte*)nativeRef + 4)).IsGeomErased();
+        return GetPointRef((PointRefRoot*)((byte*)nativeRef + 4)).IsGeomErased();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -352,11 +352,11 @@ internal partial class Module1 {
         System.IntPtr first;
         System.IntPtr second = new System.IntPtr((void*)ids2);
         first = new System.IntPtr((void*)ids1);
-        return GetPointRef((eyu*)((byte*)nativeRef + 4)).IsXrefObj(new Teigha.DatabaseServices.ObjectIdCollection(first, false), new Teigha.DatabaseServices.ObjectIdCollection(second, false), isMainObj);
+        return GetPointRef((PointRefRoot*)((byte*)nativeRef + 4)).IsXrefObj(new Teigha.DatabaseServices.ObjectIdCollection(first, false), new Teigha.DatabaseServices.ObjectIdCollection(second, false), isMainObj);
     }
 
     internal static unsafe void UpdateDueToMirror(Teigha.DatabaseServices.OdDbMgdPointRef* nativeRef, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool inMirror) {
-        GetPointRef((eyu*)((byte*)nativeRef + 4)).UpdateDueToMirror(inMirror);
+        GetPointRef((PointRefRoot*)((byte*)nativeRef + 4)).UpdateDueToMirror(inMirror);
     }
 
     /// <summary>
@@ -376,14 +376,14 @@ internal partial class Module1 {
     }
 
     [System.Diagnostics.DebuggerStepThrough, System.Security.SecurityCritical]
-    internal static unsafe eyu* AssignHandleTarget(eyu* root, Teigha.DatabaseServices.PointRef pointRef) {
+    internal static unsafe PointRefRoot* AssignHandleTarget(PointRefRoot* root, Teigha.DatabaseServices.PointRef pointRef) {
         System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(*(System.IntPtr*)root);
         handle.Target = (object)pointRef;
         return root;
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe Teigha.DatabaseServices.PointRef GetPointRef(eyu* root) {
+    internal static unsafe Teigha.DatabaseServices.PointRef GetPointRef(PointRefRoot* root) {
         System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(*(System.IntPtr*)root);
         return (Teigha.DatabaseServices.PointRef)handle.Target;
     }
@@ -414,14 +414,14 @@ internal partial class Module1 {
     }
 
     [System.Diagnostics.DebuggerStepThrough, System.Security.SecuritySafeCritical]
-    internal static unsafe eyu* AllocHandle(eyu* root) {
+    internal static unsafe PointRefRoot* AllocHandle(PointRefRoot* root) {
         System.IntPtr handle = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null));
         *(System.IntPtr*)root = handle;
         return root;
     }
 
     [System.Diagnostics.DebuggerStepThrough, System.Security.SecurityCritical]
-    internal static unsafe void FreeHandle(eyu* root) {
+    internal static unsafe void FreeHandle(PointRefRoot* root) {
         System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(*(System.IntPtr*)root);
         handle.Free();
         *(System.IntPtr*)root = System.IntPtr.Zero;

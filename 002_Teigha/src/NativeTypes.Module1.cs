@@ -726,7 +726,7 @@ internal struct elo
 }
 internal struct em { }
 internal struct etc { }
-internal struct etd { }
+internal struct TransformOverruleRoot { }
 internal struct ete { }
 internal struct etf { }
 internal struct ev { }
@@ -734,7 +734,7 @@ internal struct ew { }
 internal struct ex { }
 internal struct eyk { }
 internal struct eyl { }
-internal struct eyu { }
+internal struct PointRefRoot { }
 internal struct eyv { }
 internal struct eyw { }
 internal struct eze
