@@ -232,19 +232,19 @@ internal partial class Module1
         ViewEventArgs e = new ViewEventArgs((View) Teigha.Runtime.RXObject.Create((OdRxObject*) pView));
         // Reactor callbacks find their GsModule through a handle slot 8 bytes into the reactor
         // object, not the 4 used by devices.
-        GetModule((fde*) (((byte*) reactor) + 8)).FireViewWasCreated(e);
+        GetModule((GsModuleRoot*) (((byte*) reactor) + 8)).FireViewWasCreated(e);
     }
 
     internal static unsafe void ReactorViewToBeDestroyed(OdMgGsReactor* reactor, OdGsView* pView)
     {
         ViewEventArgs e = new ViewEventArgs((View) Teigha.Runtime.RXObject.Create((OdRxObject*) pView));
-        GetModule((fde*) (((byte*) reactor) + 8)).FireViewToBeDestroyed(e);
+        GetModule((GsModuleRoot*) (((byte*) reactor) + 8)).FireViewToBeDestroyed(e);
     }
 
     internal static unsafe void ReactorGsToBeUnloaded(OdMgGsReactor* reactor, OdGsModule* pModule)
     {
         ModuleEventArgs e = new ModuleEventArgs((GsModule) Teigha.Runtime.RXObject.Create((OdRxObject*) pModule));
-        GetModule((fde*) (((byte*) reactor) + 8)).FireGsToBeUnloaded(e);
+        GetModule((GsModuleRoot*) (((byte*) reactor) + 8)).FireGsToBeUnloaded(e);
     }
 
     internal static unsafe void ReleaseGsReactor(OdGsReactor* reactor)
@@ -256,7 +256,7 @@ internal partial class Module1
         *((OdGsDevice**) pointer);
 
     [DebuggerStepThrough, SecuritySafeCritical]
-    internal static unsafe fde* InitModuleHandle(fde* handleSlot)
+    internal static unsafe GsModuleRoot* InitModuleHandle(GsModuleRoot* handleSlot)
     {
         IntPtr ptr = (IntPtr) GCHandle.Alloc(null);
         *((void**) handleSlot) = ptr.ToPointer();
@@ -264,7 +264,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough, SecurityCritical]
-    internal static unsafe void FreeModuleHandle(fde* handleSlot)
+    internal static unsafe void FreeModuleHandle(GsModuleRoot* handleSlot)
     {
         IntPtr ptr = new IntPtr(*((int*) handleSlot));
         GCHandle handle = (GCHandle) ptr;
@@ -273,7 +273,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough, SecurityCritical]
-    internal static unsafe fde* SetModule(fde* handleSlot, GsModule module)
+    internal static unsafe GsModuleRoot* SetModule(GsModuleRoot* handleSlot, GsModule module)
     {
         IntPtr ptr = new IntPtr(*((int*) handleSlot));
         GCHandle handle = (GCHandle) ptr;
@@ -282,7 +282,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe GsModule GetModule(fde* handleSlot)
+    internal static unsafe GsModule GetModule(GsModuleRoot* handleSlot)
     {
         IntPtr ptr = new IntPtr(*((int*) handleSlot));
         GCHandle handle = (GCHandle) ptr;
@@ -775,7 +775,7 @@ internal partial class Module1
     {
         // The managed IEnumerator's handle slot is 8 bytes into the converter. The byte at offset
         // 4 caches whether a current element exists.
-        ffd* enumeratorSlot = (ffd*) (((byte*) converter) + 8);
+        EnumeratorRoot* enumeratorSlot = (EnumeratorRoot*) (((byte*) converter) + 8);
         SetEnumeratorTarget(enumeratorSlot, pEnum);
         *((bool*) (((byte*) converter) + 4)) = GetEnumeratorTarget(enumeratorSlot).MoveNext();
     }
@@ -789,7 +789,7 @@ internal partial class Module1
     {
         // The cached flag is refreshed on every step, so EnumeratorHasCurrent reports the result
         // of the last MoveNext.
-        byte hasCurrent = (byte) (GetEnumeratorTarget((ffd*) (((byte*) converter) + 8)).MoveNext() ? 1 : 0);
+        byte hasCurrent = (byte) (GetEnumeratorTarget((EnumeratorRoot*) (((byte*) converter) + 8)).MoveNext() ? 1 : 0);
         *(((byte*) converter) + 4) = hasCurrent;
         return (hasCurrent != 0);
     }
@@ -805,14 +805,14 @@ internal partial class Module1
         desc.pTransientDrawable = new IntPtr(*(((int*) pDrawableDesc) + 2));
         desc.nDrawableFlags = (uint) *(((int*) pDrawableDesc) + 3);
         desc.nDrawableDescFlags = (uint) *(((int*) pDrawableDesc) + 4);
-        return GetSelectionReactor((ffg*) (((byte*) reactor) + 4)).Selected(desc);
+        return GetSelectionReactor((SelectionReactorRoot*) (((byte*) reactor) + 4)).Selected(desc);
     }
 
     internal static unsafe uint SelectionReactorSelected(OdMgSelectionReactor* reactor, OdGiPathNode* pathNode, OdGiViewport* viewInfo)
     {
         IntPtr viewInfoPtr = new IntPtr((void*) viewInfo);
         IntPtr pathNodePtr = new IntPtr((void*) pathNode);
-        SelectionReactor selectionReactor = GetSelectionReactor((ffg*) (((byte*) reactor) + 4));
+        SelectionReactor selectionReactor = GetSelectionReactor((SelectionReactorRoot*) (((byte*) reactor) + 4));
         // The path node and viewport wrappers are built with false as the second argument, around
         // pointers that stay owned by the native caller.
         return (uint) (int) selectionReactor.Selected(new Teigha.GraphicsInterface.PathNode(pathNodePtr, false), (Teigha.GraphicsInterface.Viewport) new Teigha.GraphicsInterface.ImpViewport(viewInfoPtr, false));
@@ -862,7 +862,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough, SecurityCritical]
-    internal static unsafe ffd* SetEnumeratorTarget(ffd* handleSlot, IEnumerator enumerator)
+    internal static unsafe EnumeratorRoot* SetEnumeratorTarget(EnumeratorRoot* handleSlot, IEnumerator enumerator)
     {
         IntPtr ptr = new IntPtr(*((int*) handleSlot));
         GCHandle handle = (GCHandle) ptr;
@@ -871,7 +871,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe IEnumerator GetEnumeratorTarget(ffd* handleSlot)
+    internal static unsafe IEnumerator GetEnumeratorTarget(EnumeratorRoot* handleSlot)
     {
         IntPtr ptr = new IntPtr(*((int*) handleSlot));
         GCHandle handle = (GCHandle) ptr;
@@ -895,7 +895,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough, SecuritySafeCritical]
-    internal static unsafe ffg* InitSelectionReactorHandle(ffg* handleSlot)
+    internal static unsafe SelectionReactorRoot* InitSelectionReactorHandle(SelectionReactorRoot* handleSlot)
     {
         IntPtr ptr = (IntPtr) GCHandle.Alloc(null);
         *((void**) handleSlot) = ptr.ToPointer();
@@ -903,7 +903,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough, SecurityCritical]
-    internal static unsafe void FreeSelectionReactorHandle(ffg* handleSlot)
+    internal static unsafe void FreeSelectionReactorHandle(SelectionReactorRoot* handleSlot)
     {
         IntPtr ptr = new IntPtr(*((int*) handleSlot));
         GCHandle handle = (GCHandle) ptr;
@@ -912,7 +912,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough, SecurityCritical]
-    internal static unsafe ffg* SetSelectionReactor(ffg* handleSlot, SelectionReactor reactor)
+    internal static unsafe SelectionReactorRoot* SetSelectionReactor(SelectionReactorRoot* handleSlot, SelectionReactor reactor)
     {
         IntPtr ptr = new IntPtr(*((int*) handleSlot));
         GCHandle handle = (GCHandle) ptr;
@@ -921,7 +921,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe SelectionReactor GetSelectionReactor(ffg* handleSlot)
+    internal static unsafe SelectionReactor GetSelectionReactor(SelectionReactorRoot* handleSlot)
     {
         IntPtr ptr = new IntPtr(*((int*) handleSlot));
         GCHandle handle = (GCHandle) ptr;
@@ -979,7 +979,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough, SecuritySafeCritical]
-    internal static unsafe ffd* InitEnumeratorHandle(ffd* handleSlot)
+    internal static unsafe EnumeratorRoot* InitEnumeratorHandle(EnumeratorRoot* handleSlot)
     {
         IntPtr ptr = (IntPtr) GCHandle.Alloc(null);
         *((void**) handleSlot) = ptr.ToPointer();
@@ -987,7 +987,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough, SecurityCritical]
-    internal static unsafe void FreeEnumeratorHandle(ffd* handleSlot)
+    internal static unsafe void FreeEnumeratorHandle(EnumeratorRoot* handleSlot)
     {
         IntPtr ptr = new IntPtr(*((int*) handleSlot));
         GCHandle handle = (GCHandle) ptr;

@@ -750,7 +750,7 @@ internal struct fbp { }
 internal struct fcu { }
 internal struct fcv { }
 internal struct fcw { }
-internal struct fde { }
+internal struct GsModuleRoot { }
 internal struct fdf { }
 internal struct fdg { }
 internal struct fdo
@@ -766,10 +766,10 @@ internal struct ffc
 {
     internal struct Buffer { }
 }
-internal struct ffd { }
+internal struct EnumeratorRoot { }
 internal struct ffe { }
 internal struct fff { }
-internal struct ffg { }
+internal struct SelectionReactorRoot { }
 internal struct flj { }
 internal struct flk { }
 internal struct fln { }
