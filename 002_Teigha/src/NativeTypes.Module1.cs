@@ -692,17 +692,17 @@ internal struct LayoutManagerRoot { }
 internal struct RefCountedLayoutManagerReactor { }
 internal struct LayoutManagerReactorPtr { }
 internal struct dyc { }
-internal struct dyd { }
+internal struct ObjectOverruleRoot { }
 internal struct dye { }
 internal struct dyf { }
 internal struct dyg { }
-internal struct dyh { }
+internal struct PropertiesOverruleRoot { }
 internal struct dyi { }
 internal struct dyj { }
 internal struct dzf { }
 internal struct dzj { }
 internal struct eaq { }
-internal struct ear { }
+internal struct OsnapOverruleRoot { }
 internal struct eas { }
 internal struct eat { }
 internal struct eck
@@ -726,7 +726,7 @@ internal struct elo
 }
 internal struct em { }
 internal struct etc { }
-internal struct etd { }
+internal struct TransformOverruleRoot { }
 internal struct ete { }
 internal struct etf { }
 internal struct ev { }
@@ -734,7 +734,7 @@ internal struct ew { }
 internal struct ex { }
 internal struct eyk { }
 internal struct eyl { }
-internal struct eyu { }
+internal struct PointRefRoot { }
 internal struct eyv { }
 internal struct eyw { }
 internal struct eze
@@ -750,7 +750,7 @@ internal struct fbp { }
 internal struct fcu { }
 internal struct fcv { }
 internal struct fcw { }
-internal struct fde { }
+internal struct GsModuleRoot { }
 internal struct fdf { }
 internal struct fdg { }
 internal struct fdo
@@ -766,10 +766,10 @@ internal struct ffc
 {
     internal struct Buffer { }
 }
-internal struct ffd { }
+internal struct EnumeratorRoot { }
 internal struct ffe { }
 internal struct fff { }
-internal struct ffg { }
+internal struct SelectionReactorRoot { }
 internal struct flj { }
 internal struct flk { }
 internal struct fln { }
