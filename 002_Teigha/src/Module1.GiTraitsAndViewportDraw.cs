@@ -81,7 +81,7 @@ internal partial class Module1
 		// A null native mapper clears the managed Mapper instead of wrapping a null pointer.
 		if (pMapper != null)
 		{
-			mapper = Teigha.GraphicsInterface.Mapper.ahoj(pMapper);
+			mapper = Teigha.GraphicsInterface.Mapper.Create(pMapper);
 		}
 		else
 		{

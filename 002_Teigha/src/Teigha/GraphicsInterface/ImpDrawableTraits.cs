@@ -125,7 +125,7 @@ namespace Teigha.GraphicsInterface
             get
             {
                 OdGiMapper* mapper = NativeMethods.OdGiSubEntityTraits_mapper(GetImpObj());
-                return mapper != null ? Mapper.ahoj(mapper) : null;
+                return mapper != null ? Mapper.Create(mapper) : null;
             }
             set
             {

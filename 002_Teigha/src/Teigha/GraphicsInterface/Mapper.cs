@@ -15,7 +15,7 @@ namespace Teigha.GraphicsInterface
             m_data = data;
         }
 
-        internal static unsafe Mapper ahoj(OdGiMapper* mapper)
+        internal static unsafe Mapper Create(OdGiMapper* mapper)
         {
             byte[] data = new byte[144];
             for (int i = 0; i < data.Length; i++)
