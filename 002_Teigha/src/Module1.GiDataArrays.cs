@@ -847,49 +847,49 @@ internal partial class Module1
     internal unsafe static OdGiWorldGeometry* GetWorldGeometry(Teigha.GraphicsInterface.OdMgWorldDraw* a)
     {
         // The managed draw object is found through the field 4 bytes into the native wrapper.
-        return ((Teigha.GraphicsInterface.WorldDraw)Module1.pwr((ayi*)((byte*)a + 4))).Geometry.GetImpObj();
+        return ((Teigha.GraphicsInterface.WorldDraw)Module1.CommonDrawRootTarget((CommonDrawRoot*)((byte*)a + 4))).Geometry.GetImpObj();
     }
 
     internal unsafe static OdGiRegenType GetRegenType(bay* a)
     {
-        return (OdGiRegenType)Module1.pxg((ayi*)((byte*)a + 4)).RegenType;
+        return (OdGiRegenType)Module1.CommonDrawRootTarget((CommonDrawRoot*)((byte*)a + 4)).RegenType;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool IsRegenAbort(bay* a)
     {
-        return Module1.pxg((ayi*)((byte*)a + 4)).RegenAbort;
+        return Module1.CommonDrawRootTarget((CommonDrawRoot*)((byte*)a + 4)).RegenAbort;
     }
 
     internal unsafe static OdGiSubEntityTraits* GetSubEntityTraits(bay* a)
     {
-        return Module1.pxg((ayi*)((byte*)a + 4)).SubEntityTraits.GetImpObj();
+        return Module1.CommonDrawRootTarget((CommonDrawRoot*)((byte*)a + 4)).SubEntityTraits.GetImpObj();
     }
 
     internal unsafe static OdGiGeometry* GetRawGeometry(bay* a)
     {
-        return Module1.pxg((ayi*)((byte*)a + 4)).RawGeometry.GetImpObj();
+        return Module1.CommonDrawRootTarget((CommonDrawRoot*)((byte*)a + 4)).RawGeometry.GetImpObj();
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool IsDragging(bay* a)
     {
-        return Module1.pxg((ayi*)((byte*)a + 4)).IsDragging;
+        return Module1.CommonDrawRootTarget((CommonDrawRoot*)((byte*)a + 4)).IsDragging;
     }
 
     internal unsafe static double GetDeviation(bay* a, OdGiDeviationType deviationType, OdGePoint3d* pointOnCurve)
     {
-        return Module1.pxg((ayi*)((byte*)a + 4)).Deviation((Teigha.GraphicsInterface.DeviationType)deviationType, new Teigha.Geometry.Point3d(pointOnCurve));
+        return Module1.CommonDrawRootTarget((CommonDrawRoot*)((byte*)a + 4)).Deviation((Teigha.GraphicsInterface.DeviationType)deviationType, new Teigha.Geometry.Point3d(pointOnCurve));
     }
 
     internal unsafe static uint GetNumberOfIsolines(bay* a)
     {
-        return (uint)Module1.pxg((ayi*)((byte*)a + 4)).NumberOfIsolines;
+        return (uint)Module1.CommonDrawRootTarget((CommonDrawRoot*)((byte*)a + 4)).NumberOfIsolines;
     }
 
     internal unsafe static OdGiContext* GetContext(bay* a)
     {
-        return Module1.pxg((ayi*)((byte*)a + 4)).Context.GetImpObj();
+        return Module1.CommonDrawRootTarget((CommonDrawRoot*)((byte*)a + 4)).Context.GetImpObj();
     }
 
     internal unsafe static void AddReference(baz* a)

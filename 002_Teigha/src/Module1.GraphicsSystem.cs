@@ -19,7 +19,7 @@ internal partial class Module1
         Rectangle outputRectangle = new Rectangle(left, top, *(((int*) outputRect) + 2) - left, *(((int*) outputRect) + 3) - top);
         // The GC handle for the managed Device sits 4 bytes into the native device object. Every
         // device callback reaches its Device through this slot.
-        GetDevice((fcu*) (((byte*) device) + 4)).OnSize(outputRectangle);
+        GetDevice((DeviceRoot*) (((byte*) device) + 4)).OnSize(outputRectangle);
     }
 
     internal static unsafe void DeviceOnSize(OdMgDevice* device, OdGsDCRectDouble* outputRect)
@@ -27,22 +27,22 @@ internal partial class Module1
         // The four doubles are passed to Extents2d in their native order, with no width or height
         // conversion, unlike the integer overload.
         Teigha.DatabaseServices.Extents2d outputRectangle = new Teigha.DatabaseServices.Extents2d(*((double*) outputRect), *(((double*) outputRect) + 1), *(((double*) outputRect) + 2), *(((double*) outputRect) + 3));
-        GetDevice((fcu*) (((byte*) device) + 4)).OnSize(outputRectangle);
+        GetDevice((DeviceRoot*) (((byte*) device) + 4)).OnSize(outputRectangle);
     }
 
     internal static unsafe void DeviceOnRealizeForegroundPalette(OdMgDevice* device)
     {
-        GetDevice((fcu*) (((byte*) device) + 4)).OnRealizeForegroundPalette();
+        GetDevice((DeviceRoot*) (((byte*) device) + 4)).OnRealizeForegroundPalette();
     }
 
     internal static unsafe void DeviceOnRealizeBackgroundPalette(OdMgDevice* device)
     {
-        GetDevice((fcu*) (((byte*) device) + 4)).OnRealizeBackgroundPalette();
+        GetDevice((DeviceRoot*) (((byte*) device) + 4)).OnRealizeBackgroundPalette();
     }
 
     internal static unsafe void DeviceOnDisplayChange(OdMgDevice* device, int bitsPerPixel, int xPixels, int yPixels)
     {
-        GetDevice((fcu*) (((byte*) device) + 4)).OnDisplayChange(bitsPerPixel, xPixels, yPixels);
+        GetDevice((DeviceRoot*) (((byte*) device) + 4)).OnDisplayChange(bitsPerPixel, xPixels, yPixels);
     }
 
     internal static unsafe void DeviceAddView(OdMgDevice* device, OdGsView* pView)
@@ -50,41 +50,41 @@ internal partial class Module1
         // A new managed View wrapper is created for each callback. The view passed to Add,
         // InsertView or Erase is therefore a fresh wrapper around the same native pointer.
         View view = (View) Teigha.Runtime.RXObject.Create((OdRxObject*) pView);
-        GetDevice((fcu*) (((byte*) device) + 4)).Add(view);
+        GetDevice((DeviceRoot*) (((byte*) device) + 4)).Add(view);
     }
 
     internal static unsafe void DeviceInsertView(OdMgDevice* device, int viewIndex, OdGsView* pView)
     {
         View view = (View) Teigha.Runtime.RXObject.Create((OdRxObject*) pView);
-        GetDevice((fcu*) (((byte*) device) + 4)).InsertView(viewIndex, view);
+        GetDevice((DeviceRoot*) (((byte*) device) + 4)).InsertView(viewIndex, view);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool DeviceEraseView(OdMgDevice* device, OdGsView* pView)
     {
         View view = (View) Teigha.Runtime.RXObject.Create((OdRxObject*) pView);
-        return GetDevice((fcu*) (((byte*) device) + 4)).Erase(view);
+        return GetDevice((DeviceRoot*) (((byte*) device) + 4)).Erase(view);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool DeviceEraseView(OdMgDevice* device, int viewIndex)
     {
-        return GetDevice((fcu*) (((byte*) device) + 4)).Erase(viewIndex);
+        return GetDevice((DeviceRoot*) (((byte*) device) + 4)).Erase(viewIndex);
     }
 
     internal static unsafe void DeviceEraseAllViews(OdMgDevice* device)
     {
-        GetDevice((fcu*) (((byte*) device) + 4)).EraseAll();
+        GetDevice((DeviceRoot*) (((byte*) device) + 4)).EraseAll();
     }
 
     internal static unsafe int DeviceNumViews(OdMgDevice* device)
     {
-        return GetDevice((fcu*) (((byte*) device) + 4)).NumViews;
+        return GetDevice((DeviceRoot*) (((byte*) device) + 4)).NumViews;
     }
 
     internal static unsafe OdGsView* DeviceViewAt(OdMgDevice* device, int viewIndex)
     {
-        return GetDevice((fcu*) (((byte*) device) + 4)).ViewAt(viewIndex).GetImpObj();
+        return GetDevice((DeviceRoot*) (((byte*) device) + 4)).ViewAt(viewIndex).GetImpObj();
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -96,7 +96,7 @@ internal partial class Module1
             // byte, so the bytes are reordered into Color.FromArgb(alpha, red, green, blue). For
             // example, 0xFF0000FF gives A=255, R=255, G=0, B=0.
             Color color = Color.FromArgb(((int) (argb >> 0x18)) & 0xff, ((int) argb) & 0xff, ((int) (argb >> 8)) & 0xff, ((int) (argb >> 0x10)) & 0xff);
-            GetDevice((fcu*) (((byte*) device) + 4)).BackgroundColor = color;
+            GetDevice((DeviceRoot*) (((byte*) device) + 4)).BackgroundColor = color;
             return true;
         }
         catch (Teigha.Runtime.Exception)
@@ -107,7 +107,7 @@ internal partial class Module1
 
     internal static unsafe uint DeviceGetBackgroundColor(OdMgDevice* device)
     {
-        Color backgroundColor = GetDevice((fcu*) (((byte*) device) + 4)).BackgroundColor;
+        Color backgroundColor = GetDevice((DeviceRoot*) (((byte*) device) + 4)).BackgroundColor;
         // This is the reverse of the unpacking in DeviceSetBackgroundColor: A<<24 | B<<16 | G<<8 |
         // R. For example, opaque red (A=255, R=255) packs to 0xFF0000FF.
         uint result = ((uint) backgroundColor.A) << 8;
@@ -134,7 +134,7 @@ internal partial class Module1
             }
             while (index < numColors);
         }
-        GetDevice((fcu*) (((byte*) device) + 4)).SetLogicalPalette(colors);
+        GetDevice((DeviceRoot*) (((byte*) device) + 4)).SetLogicalPalette(colors);
     }
 
     internal static unsafe void DeviceGetSnapshot(OdMgDevice* device, ni* image, OdGsDCRect* region)
@@ -151,7 +151,7 @@ internal partial class Module1
         *((OdGsModel**) pointer);
 
     [SecuritySafeCritical]
-    internal static unsafe Device GetDevice(fcu* handleSlot)
+    internal static unsafe Device GetDevice(DeviceRoot* handleSlot)
     {
         // The slot is read as a 32-bit int and turned back into the GCHandle that InitDeviceHandle
         // allocated. The slot must not have been cleared by FreeDeviceHandle.
@@ -203,7 +203,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough, SecuritySafeCritical]
-    internal static unsafe fcu* InitDeviceHandle(fcu* handleSlot)
+    internal static unsafe DeviceRoot* InitDeviceHandle(DeviceRoot* handleSlot)
     {
         // The handle is allocated with no target so that the slot is valid before a managed object
         // is attached. Reading Target before one is set returns null.
@@ -213,7 +213,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough, SecurityCritical]
-    internal static unsafe void FreeDeviceHandle(fcu* handleSlot)
+    internal static unsafe void FreeDeviceHandle(DeviceRoot* handleSlot)
     {
         IntPtr ptr = new IntPtr(*((int*) handleSlot));
         GCHandle handle = (GCHandle) ptr;

@@ -18,24 +18,6 @@ internal unsafe partial class Module1
         return (CMgdDatabaseEventImpl)GCHandleSlots.Get(*(int*)a).Target;
     }
 
-    [SecuritySafeCritical]
-    internal static CommonDraw pxg(ayi* a)
-    {
-        return (CommonDraw)((GCHandle)new IntPtr(*(int*)a)).Target;
-    }
-
-    [SecuritySafeCritical]
-    internal static CommonDraw pwr(ayi* a)
-    {
-        return (CommonDraw)((GCHandle)new IntPtr(*(int*)a)).Target;
-    }
-
-    [SecuritySafeCritical]
-    internal static Device zxf(fcu* a)
-    {
-        return GetDevice(a);
-    }
-
     internal static short[] qnv(ushort* ua, int N)
     {
         return qth(ua, N);

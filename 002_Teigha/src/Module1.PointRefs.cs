@@ -819,17 +819,17 @@ internal partial class Module1 {
     }
 
     internal static unsafe OdGiContext* GetUserGiContext(Teigha.GraphicsSystem.OdMgDevice* device) {
-        return (OdGiContext*)zxf((fcu*)((byte*)device + 4)).UserGiContext.GetImpObj();
+        return (OdGiContext*)GetDevice((DeviceRoot*)((byte*)device + 4)).UserGiContext.GetImpObj();
     }
 
     internal static unsafe void SetUserGiContext(Teigha.GraphicsSystem.OdMgDevice* device, OdGiContext* pUserGiContext) {
         // Wraps the native context in a managed RXObject, which is then handed to the managed
         // device.
-        zxf((fcu*)((byte*)device + 4)).UserGiContext = (Teigha.GraphicsInterface.Context)(object)Teigha.Runtime.RXObject.Create((OdRxObject*)pUserGiContext);
+        GetDevice((DeviceRoot*)((byte*)device + 4)).UserGiContext = (Teigha.GraphicsInterface.Context)(object)Teigha.Runtime.RXObject.Create((OdRxObject*)pUserGiContext);
     }
 
     internal static unsafe void Invalidate(Teigha.GraphicsSystem.OdMgDevice* device) {
-        zxf((fcu*)((byte*)device + 4)).Invalidate();
+        GetDevice((DeviceRoot*)((byte*)device + 4)).Invalidate();
     }
 
     internal static unsafe void Invalidate(Teigha.GraphicsSystem.OdMgDevice* device, OdGsDCRect* screenRect) {
@@ -839,24 +839,24 @@ internal partial class Module1 {
         // Turns corner coordinates into width and height. For example, (10,20)-(110,70) becomes a
         // rectangle 100 wide and 50 high at (10,20).
         System.Drawing.Rectangle rect = new System.Drawing.Rectangle(left, top, *(int*)((byte*)screenRect + 8) - left, *(int*)((byte*)screenRect + 12) - top);
-        zxf((fcu*)((byte*)device + 4)).Invalidate(rect);
+        GetDevice((DeviceRoot*)((byte*)device + 4)).Invalidate(rect);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsValid(Teigha.GraphicsSystem.OdMgDevice* device) {
-        return zxf((fcu*)((byte*)device + 4)).IsValid;
+        return GetDevice((DeviceRoot*)((byte*)device + 4)).IsValid;
     }
 
     internal static unsafe void Update(Teigha.GraphicsSystem.OdMgDevice* device, OdGsDCRect* pUpdatedRect) {
         // A null rectangle means the whole device is updated.
         if (pUpdatedRect == null) {
-            zxf((fcu*)((byte*)device + 4)).Update();
+            GetDevice((DeviceRoot*)((byte*)device + 4)).Update();
         } else {
             int left;
             int top = *(int*)((byte*)pUpdatedRect + 4);
             left = *(int*)pUpdatedRect;
             System.Drawing.Rectangle rect = new System.Drawing.Rectangle(left, top, *(int*)((byte*)pUpdatedRect + 8) - left, *(int*)((byte*)pUpdatedRect + 12) - top);
-            zxf((fcu*)((byte*)device + 4)).Update(rect);
+            GetDevice((DeviceRoot*)((byte*)device + 4)).Update(rect);
         }
     }
 }

@@ -544,7 +544,6 @@ internal struct aty
     internal struct Buffer { }
 }
 internal struct axg { }
-internal struct ayi { }
 internal struct GeometryRoot { }
 internal struct ayw
 {
@@ -747,7 +746,7 @@ internal struct fac { }
 internal struct fb { }
 internal struct fba { }
 internal struct fbp { }
-internal struct fcu { }
+internal struct DeviceRoot { }
 internal struct fcv { }
 internal struct fcw { }
 internal struct GsModuleRoot { }
