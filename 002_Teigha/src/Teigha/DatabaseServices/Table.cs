@@ -32,20 +32,16 @@ namespace Teigha.DatabaseServices
     #region Properties
     
     private CellRange m_cells;
-    private int m_cellsRowCount;
-    private int m_cellsColumnCount;
     public CellRange Cells
     {      
       get
       {
         // Created lazily over the whole table, from (0,0) to (rows-1, columns-1), and then cached,
         // and rebuilt when the row or column count changes.
-        if ((CellRange)null == m_cells || m_cellsRowCount != Rows.Count || m_cellsColumnCount != Columns.Count)
+        if ((CellRange)null == m_cells || m_cells.mnBottomRow != Rows.Count - 1 || m_cells.mnRightColumn != Columns.Count - 1)
         {
-          m_cellsRowCount = Rows.Count;
-          m_cellsColumnCount = Columns.Count;
           // A 3x4 table gives the range (0,0)-(2,3); an empty table gives -1 bounds.
-          m_cells = CellRange.Create(this, 0, 0, m_cellsRowCount - 1, m_cellsColumnCount - 1);
+          m_cells = CellRange.Create(this, 0, 0, Rows.Count - 1, Columns.Count - 1);
         }
         return m_cells;
       }
