@@ -2356,7 +2356,7 @@ static int Clip(const GeometryClipper *g, ConveyorNode *next, const double *from
 static int DrawThrough(ConveyorNode *node, const double *from, const double *to) {
   if (!node) return RTERROR;
   if (node->kind == kScreenNode) return AddVector(from, to, 7);
-  if (node->kind != kClipNode || !ClipperOf(node->clipper)) return RTERROR;
+  if (node->kind != kClipNode) return RTERROR;
   return Clip(node->clipper, node->next, from, to);
 }
 
