@@ -1,5 +1,5 @@
 /*
- * Stand-in for the native CAD core (libRALVENOR) that 001_RALRETOR's SWIG proxies call.
+ * Stand-in for the native CAD core (libRALVENOR) that RALRETOR's SWIG proxies call.
  * The real core is a whole CAD host program and can't be had here; this plain C99 file and its
  * siblings export the entry points that the proxies import, and do the plain work each name says.
  * The other RALVENOR*.c files hold the entry points of further jobs; all build one library.

@@ -1,5 +1,5 @@
 /*
- * TD_Native.c - stand-in for the native drawing SDK under TD_Mgd (002_Teigha): its memory,
+ * TD_Native.c - stand-in for the native drawing SDK under TD_Mgd (Teigha): its memory,
  * its runtime classes and their class dictionary, the reference counting and cloning of its
  * objects, strings and arrays, tables, layer states and database events with their reactors,
  * and the graphics draws (world and viewport draws, their viewports and sub-entity traits).

@@ -1,5 +1,5 @@
 // Stand-in for the drawing SDK's SWIG enum DwgVersion (not in this repository).
-// 001_RALRETOR names none of its members; it only casts the native int to and from it.
+// RALRETOR names none of its members; it only casts the native int to and from it.
 namespace Teigha.Core {
 
 public enum DwgVersion {

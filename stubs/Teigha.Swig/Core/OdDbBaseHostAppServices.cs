@@ -1,5 +1,5 @@
 // Stand-in for the drawing SDK's SWIG proxy of OdDbBaseHostAppServices (not in this
-// repository): only what 001_RALRETOR calls.
+// repository): only what RALRETOR calls.
 namespace Teigha.Core {
 
 using System;
@@ -33,7 +33,7 @@ public class OdDbBaseHostAppServices : OdRxObject {
   }
 
   /// <summary>
-  /// 001_RALRETOR names none of the members; it only casts the native int to and from it.
+  /// RALRETOR names none of the members; it only casts the native int to and from it.
   /// </summary>
   public enum FindFileHint {
   }

@@ -1,5 +1,5 @@
 // Stand-in for the drawing SDK's SWIG proxy of OdGeCircArc3d (not in this
-// repository): only what 001_RALRETOR calls.
+// repository): only what RALRETOR calls.
 // Native layout: doubles: centre (3), normal (3), reference vector (3), radius, start angle, end
 // angle (counterclockwise about the normal from the reference vector).
 // An owned block is C heap memory (malloc): Marshal.FreeHGlobal frees it.

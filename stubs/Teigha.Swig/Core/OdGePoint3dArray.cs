@@ -1,5 +1,5 @@
 // Stand-in for the drawing SDK's SWIG proxy of OdGePoint3dArray (not in this
-// repository): only what 001_RALRETOR calls.
+// repository): only what RALRETOR calls.
 // Native layout: a pointer to the elements (C heap, grown by the native side with realloc), then a
 // 32-bit element count.
 // An owned block is C heap memory (malloc): Marshal.FreeHGlobal frees it.

@@ -1,5 +1,5 @@
 // Stand-in for the drawing SDK's SWIG proxy of OdGeVector3d (not in this
-// repository): only what 001_RALRETOR calls.
+// repository): only what RALRETOR calls.
 // Native layout: three doubles x, y, z.
 // An owned block is C heap memory (malloc): Marshal.FreeHGlobal frees it.
 namespace Teigha.Core {

@@ -1,5 +1,5 @@
 // Stand-in for the drawing SDK's SWIG proxy of OdGiClipBoundary (not in this
-// repository): only what 001_RALRETOR calls.
+// repository): only what RALRETOR calls.
 // Native layout: a pointer to the boundary's 2D points (x, y doubles), a 32-bit point count, 32-bit
 // front and back clipping flags, then (at offset 24) the front and back clip z as doubles.
 // An owned block is C heap memory (malloc): Marshal.FreeHGlobal frees it.

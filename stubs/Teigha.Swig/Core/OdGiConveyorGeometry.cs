@@ -1,5 +1,5 @@
 // Stand-in for the drawing SDK's SWIG proxy of OdGiConveyorGeometry (not in this
-// repository): only what 001_RALRETOR calls.
+// repository): only what RALRETOR calls.
 // An owned block is C heap memory (malloc): Marshal.FreeHGlobal frees it.
 namespace Teigha.Core {
 

@@ -1,5 +1,5 @@
 // Stand-in for the drawing SDK's SWIG proxy of OdGsDCPoint (not in this
-// repository): only what 001_RALRETOR calls.
+// repository): only what RALRETOR calls.
 // Native layout: two 32-bit ints x, y.
 // An owned block is C heap memory (malloc): Marshal.FreeHGlobal frees it.
 namespace Teigha.Core {

@@ -1,5 +1,5 @@
 // Stand-in for the drawing SDK's SWIG proxy of OdGsDCRect (not in this
-// repository): only what 001_RALRETOR calls.
+// repository): only what RALRETOR calls.
 // Native layout: two points, m_min then m_max, of two 32-bit ints each.
 // An owned block is C heap memory (malloc): Marshal.FreeHGlobal frees it.
 namespace Teigha.Core {

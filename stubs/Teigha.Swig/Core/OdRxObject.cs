@@ -1,5 +1,5 @@
 // Stand-in for the drawing SDK's SWIG proxy of OdRxObject (not in this
-// repository): only what 001_RALRETOR calls. The SDK's native layer is not here either, so
+// repository): only what RALRETOR calls. The SDK's native layer is not here either, so
 // nothing is released on Dispose and the virtual members that would call into it say so.
 namespace Teigha.Core {
 

@@ -1,5 +1,5 @@
 // Stand-in for the drawing SDK's SWIG proxy of OdRxSystemServices (not in this
-// repository): only what 001_RALRETOR calls.
+// repository): only what RALRETOR calls.
 namespace Teigha.Core {
 
 using System;

@@ -1,5 +1,5 @@
 // Stand-in for the drawing SDK's SWIG proxy of OdCmColor (not in this
-// repository): only what 001_RALRETOR calls.
+// repository): only what RALRETOR calls.
 // Native layout (the CAD core stand-in's): one 32-bit value, the colour method in its top byte
 // (0xC0 by layer, 0xC1 by block, 0xC2 red,green,blue in the low three bytes, 0xC3 an index).
 // An owned block is C heap memory (malloc): Marshal.FreeHGlobal frees it.

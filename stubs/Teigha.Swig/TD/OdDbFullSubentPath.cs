@@ -1,5 +1,5 @@
 // Stand-in for the drawing SDK's SWIG proxy of OdDbFullSubentPath (not in this
-// repository): only what 001_RALRETOR calls.
+// repository): only what RALRETOR calls.
 // Native layout: the path's ids as an OdDbObjectIdArray (a pointer to the ids, then a 32-bit count),
 // then a 32-bit sub-entity type and (at offset 24) a 64-bit sub-entity index.
 // An owned block is C heap memory (malloc): Marshal.FreeHGlobal frees it.

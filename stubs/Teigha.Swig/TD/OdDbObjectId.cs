@@ -1,5 +1,5 @@
 // Stand-in for the drawing SDK's SWIG proxy of OdDbObjectId (not in this
-// repository): only what 001_RALRETOR calls.
+// repository): only what RALRETOR calls.
 // Native layout: the object's pointer.
 // An owned block is C heap memory (malloc): Marshal.FreeHGlobal frees it.
 namespace Teigha.TD {

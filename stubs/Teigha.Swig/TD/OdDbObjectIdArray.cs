@@ -1,5 +1,5 @@
 // Stand-in for the drawing SDK's SWIG proxy of OdDbObjectIdArray (not in this
-// repository): only what 001_RALRETOR calls.
+// repository): only what RALRETOR calls.
 // Native layout: a pointer to the ids (an id is a pointer), then a 32-bit count.
 // An owned block is C heap memory (malloc): Marshal.FreeHGlobal frees it.
 namespace Teigha.TD {
