@@ -236,6 +236,9 @@ namespace Tests
                 pages[0].Thumbnail = pages[1].Preview;
                 Assert.Equal("preview.png", new string(GetStringChars((uint*)(pages[0].UnmanagedObject + 40))));
                 Assert.Equal(7, *(int*)(pages[0].UnmanagedObject + 44));
+                IntPtr second = pages[1].UnmanagedObject;
+                pages[1].Dispose();
+                Assert.Equal(0u, HostDeleteCount(second));
             }
         }
 
